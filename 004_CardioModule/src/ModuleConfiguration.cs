@@ -1,0 +1,284 @@
+using Books.Common;
+using Books.Common.HelperClasses;
+using CommonModule;
+using PluginBase;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml.Linq;
+
+namespace CardioModule
+{
+    public class ModuleConfiguration :  AssemblyConfiguration
+    {
+        public static string _name = "Kardiologia";
+        private bool _serverIsStarted;
+        private int MAX_DESC_LEN = 128;
+        private MainModule mainModule;
+
+        private static List<SearchHit> _staticResults = new List<SearchHit>();
+        private string _bookName;
+        public static int BOOKID = 4;
+        private InternaBooksManager _commonBooksManager;
+
+
+        public ModuleConfiguration()
+        {
+            _assemblyName = _name;
+            _isBookModule = true;
+            _largeIcon = Images.kardio_32;
+            _smallIcon = Images.kardio_16;
+            _extraLargeIcon = Images.kardio_32;
+            _bookName = "Kardiologia";
+            _description = "„Kardiologia”\npodręcznik multimedialny\noparty na zasadach EBM\npod redakcją\nprof. dr. hab. Jana Kowalskiego\ni prof. dr. hab. Piotra Nowaka";
+            _orderNr = 4;
+            _moduleId = 9;
+            _showInMainMenu = false;
+            _commonBooksManager = new InternaBooksManager();
+        }
+
+        public override BookMainPanel GetMainModule()
+        {
+            return null;
+        }
+
+
+        public override string GetLicenceString()
+        {
+            return Constants.license;
+        }
+
+        public override unsafe List<SearchHit> GetSearchHits(string query)
+        {
+            List<SearchHit> result = new List<SearchHit>();
+
+            lock (_staticResults)
+            {
+                // "$reinit$" is a control query: restart the server and return an empty list
+                // instead of searching.
+                if (query.Equals("$reinit$"))
+                {
+                    // Stop runs to completion before start because startThread blocks until its
+                    // thread ends.
+                    startThread(
+                                    delegate()
+                                    {
+                                        endServer();
+                                    }
+                                );
+
+                    startThread(
+                       delegate()
+                       {
+                           startServer();
+                       }
+                    );
+
+
+                    return result;
+                }
+
+                // Lazy start on first query; startThread waits for it, so the check below sees the
+                // new state in the same call.
+                if (!_serverIsStarted)
+                {
+
+                    startThread(
+                                    delegate()
+                                    {
+                                        startServer();
+                                    }
+                                );
+
+                }
+
+                if (_serverIsStarted)
+                {
+                    if (query.Length > 0)
+                    {
+                        try
+                        {
+                            // Native calls share one lock because the server keeps a single result
+                            // set and cursor.
+                            lock (NativeMethods.SynchronisationObject)
+                            {
+                                // "$reindex$" is the text of the header hit added below, so
+                                // choosing that hit opens the rebuild dialog.
+                                if (query.Equals("$reindex$"))
+                                {
+                                    new RebuildIndexDialog(_commonBooksManager).ShowDialog();
+                                }
+                                else
+                                {
+                                    bool needReindex = false;
+
+                                    if (_commonBooksManager.BBookSearch(query, ref needReindex))
+                                    {
+                                        if (needReindex)
+                                        {
+                                            result.Add(SearchHit.CreateHeaderHit("$reindex$", 0));
+                                        }
+
+
+                                        BookSearchResult res = new BookSearchResult();
+
+                                        int position = -1;
+
+                                        while (_commonBooksManager.BGetNextBookSearchResult(ref position, ref res))
+                                        {
+                                            string str1 = new string(res.UrlPtr);
+                                            string str2 = new string(res.TitlePtr);
+
+                                            string str3 = res.Score.ToString();
+
+                                            // MOVIE is the fallback when no marker matches.
+                                            InternaTypes.ContentType contentType = InternaTypes.ContentType.MOVIE;
+
+                                            // Replacing "mov" with the localized movie word lets
+                                            // the Contains checks below match it, and that word
+                                            // also ends up in the built link.
+                                            str1 = str1.Replace("mov", CommonModule.Properties.Resources.Movie);
+
+                                            if (str1.Contains(CommonModule.Properties.Resources.Chapter))
+                                            {
+                                                contentType = InternaTypes.ContentType.CHAPTER;
+                                            }
+                                            else if (str1.Contains(CommonModule.Properties.Resources.Table))
+                                            {
+                                                contentType = InternaTypes.ContentType.TABLE;
+                                            }
+                                            else if (str1.Contains(CommonModule.Properties.Resources.Image))
+                                            {
+                                                contentType = InternaTypes.ContentType.IMAGE;
+                                            }
+                                            else if (str1.Contains(CommonModule.Properties.Resources.Movie))
+                                            {
+                                                contentType = InternaTypes.ContentType.MOVIE;
+                                            }
+                                            
+                                            string title = "";
+                                            title = EnumDescription.GetDescription(contentType) + " ";
+
+                                            if (contentType == InternaTypes.ContentType.CHAPTER)
+                                            {
+                                                // Keeps text after the first dot, for example
+                                                // "rozdzial.B04.3" gives "B04.3"; with no dot
+                                                // IndexOf is -1 and the whole string is kept.
+                                                title += str1.Substring(str1.IndexOf(".") + 1, str1.Length - str1.IndexOf(".") - 1);
+                                            }
+
+                                            // When the title has a space and the URL is longer
+                                            // than 4 characters, the leading word of the title is
+                                            // dropped and the space is kept.
+                                            int ind = str2.IndexOf(" ");
+                                            string comment = "";
+
+                                            if (ind > -1 && str1.Length > 4)
+                                            {
+                                                comment = str2.Substring(ind, str2.Length - ind);
+                                            }
+                                            else
+                                            {
+                                                comment = str2;
+                                            }
+
+                                            // Long descriptions are cut to MAX_DESC_LEN characters
+                                            // plus "..", so a 200-character comment shows 128
+                                            // characters and "..".
+                                            title += comment.Length > MAX_DESC_LEN ? comment.Substring(0, MAX_DESC_LEN) + ".." : comment;
+
+                                            // Each "/" becomes "/?" so the path reads as a query
+                                            // string after the book scheme prefix.
+                                            str1 = CommonModule.Properties.Resources.MpInterna + "//" + str1.Replace(@"/", "/?");
+
+                                          
+                                            // The search phrase goes after '&' so the opened page
+                                            // can highlight it.
+                                            str1 = str1 + '&' + query;
+
+                                            // position has already been advanced by the
+                                            // enumerator, so position - 1 and position bracket
+                                            // this hit.
+                                            SearchHit hit = new SearchHit(title, str1, "", position - 1, position, -1);
+
+                                            result.Add(hit);
+
+
+                                        }
+
+                                        // Runs only when BookSearch returned true, so results are
+                                        // freed only after a search that produced them.
+                                        _commonBooksManager.BDeleteBookSearchResults();
+                                    }
+                                }
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            // Any failure becomes a single error hit instead of propagating to the
+                            // host search.
+                            result.Add(SearchHit.CreateErrorHit(ex.Message));
+                        }
+                    }
+
+                }
+                else
+                {
+                    result.Clear();
+                    result.Add(SearchHit.CreateErrorHit("Nie można odnaleźć bazy Interny."));
+                }
+
+
+                _staticResults.Clear();
+
+            }
+
+            return result;
+
+
+        }
+
+        /// <summary>
+        /// Runs the action on an MTA thread and pumps UI messages until it stops, so the caller
+        /// blocks without freezing the window.
+        /// </summary>
+        private void startThread(Action action)
+        {
+            Thread t = new Thread(new ThreadStart(action));
+            t.SetApartmentState(ApartmentState.MTA);
+            t.Start();
+
+
+            while (t.ThreadState != ThreadState.Stopped)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        private void startServer()
+        {
+            _serverIsStarted = CommonBooksManager.SynchronizedInitServer();
+        }
+
+        private void endServer()
+        {
+            // The flag becomes false only when EndServer reports success.
+            _serverIsStarted = !_commonBooksManager.BEndServer();
+        }
+
+
+
+        public static String GetName()
+        {
+            return _name;
+        }
+
+        public override XElement GetTemplateSchema()
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace EDM2Export.Interfaces
+{
+    /// <summary>
+    /// Reports which kind of record is being mapped and which value, for progress display.
+    /// </summary>
+    public class MappingProgress
+    {
+        public enum CurrentType
+        {
+            Patient,
+            Visit,
+            File,
+            Guardian,
+            Term,
+            OffHours,
+            Structure
+        }
+
+        public CurrentType Type { get; set; }
+        public string CurrentTypeName { get; set; }
+        public string CurrentValueDescription { get; set; }
+    }
+}

@@ -1,0 +1,40 @@
+using System.Linq;
+using System.Linq.Expressions;
+using EDM2Export.Common;
+using EDM2Export.Interfaces;
+using EDM2Export.Interfaces.Orders;
+using EDM2Export.Interfaces.Users;
+using EHR.Import.Api.Commons;
+using EHR.Import.Api.Orders;
+using EHR.Import.Api.Patients;
+using EHR.Import.Api.Validation;
+
+namespace EDM2Export.Repairers.Visit
+{
+    public class CoexistingDiagnosisCountRepairer : MainAndCoexistingDiagnosisCountRepairer
+    {
+        /// <summary>
+        /// Same logic as MainDiagnosisCountRepairer: the one shared pass fixes both the Primary and
+        /// the Coexisting limits.
+        /// </summary>
+        public override ExportWarning SimulateRepair(ExportElement<EHR.Import.Api.Orders.Visit> element, ExportUser exportUser,
+                                                     params PathElement[] path)
+        {
+            // Simulation changes the Types in place through the shared method and does not store
+            // the new order.
+            if (element == null || element.Element == null || element.Element.Diagnoses == null) return null;
+            var changedDiagnoses = RepairMainAndCoexistingCount(element.Element.Diagnoses);
+            return new ExportWarning(HowWasFixed.ChangedValue, GetChangedDisplay(changedDiagnoses), true);
+        }
+
+        public override ExportWarning Repair(ExportElement<EHR.Import.Api.Orders.Visit> element, ExportUser exportUser, params PathElement[] path)
+        {
+            if (element == null || element.Element == null || element.Element.Diagnoses == null) return null;
+
+            var changedDiagnoses = RepairMainAndCoexistingCount(element.Element.Diagnoses);
+
+            element.Element.Diagnoses = changedDiagnoses.Select(d => d.Diagnosis).ToArray();
+            return new ExportWarning(HowWasFixed.ChangedValue, GetChangedDisplay(changedDiagnoses), false);
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.Linq;
+using System.Linq.Expressions;
+using EDM2Export.Common;
+using EDM2Export.Interfaces;
+using EDM2Export.Interfaces.Orders;
+using EDM2Export.Interfaces.Users;
+using EHR.Import.Api.Commons;
+using EHR.Import.Api.Orders;
+using EHR.Import.Api.Patients;
+using EHR.Import.Api.Validation;
+
+namespace EDM2Export.Repairers.Visit
+{
+    public class MainDiagnosisCountRepairer : MainAndCoexistingDiagnosisCountRepairer
+    {
+        public override ExportWarning SimulateRepair(ExportElement<EHR.Import.Api.Orders.Visit> element, ExportUser exportUser, params PathElement[] path)
+        {
+            // Simulation still runs the shared method, which changes each Diagnosis Type in place.
+            // It only skips assigning the new array order.
+            if (element == null || element.Element == null || element.Element.Diagnoses == null) return null;
+            var changedDiagnoses = RepairMainAndCoexistingCount(element.Element.Diagnoses);
+            return new ExportWarning(HowWasFixed.ChangedValue, GetChangedDisplay(changedDiagnoses), true);
+        }
+
+        public override ExportWarning Repair(ExportElement<EHR.Import.Api.Orders.Visit> element, ExportUser exportUser, params PathElement[] path)
+        {
+            if (element == null || element.Element == null || element.Element.Diagnoses == null) return null;
+
+            var changedDiagnoses = RepairMainAndCoexistingCount(element.Element.Diagnoses);
+
+            // Stores the diagnoses in StartDate order, which may differ from the incoming order.
+            element.Element.Diagnoses = changedDiagnoses.Select(d => d.Diagnosis).ToArray();
+            return new ExportWarning(HowWasFixed.ChangedValue, GetChangedDisplay(changedDiagnoses), false);
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace EHR.Import.Api.Patients.EntitlingDocuments
+{
+    using EHR.Import.Api.Commons;
+    using EHR.Import.Api.Validation;
+
+    /// <summary>
+    /// An insurance registration. The type is always set because it is an enum; the NIP, if
+    /// present, must pass the Nip check.
+    /// </summary>
+    public class InsuranceRegistration : EntitlingDocumentData
+    {
+        public InsuranceRegistrationType RegistrationType { get; set; }
+
+        [Nip] public string IssuerNIP { get; set; }
+
+        public string SeriesAndNumber { get; set; }
+
+        public Date? IssueDate { get; set; }
+
+        public string IssuerName { get; set; }
+
+        public Date? From { get; set; }
+
+        public Date? To { get; set; }
+
+        /// <summary>
+        /// A missing bound on either side skips this check.
+        /// </summary>
+        [False] public bool FromDateAfterToDate => this.From != null && this.To != null && this.From.Value > this.To.Value;
+    }
+}

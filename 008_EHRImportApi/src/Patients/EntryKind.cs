@@ -1,0 +1,13 @@
+namespace EHR.Import.Api.Patients
+{
+    /// <summary>
+    /// Hospitalization is zero and is the default when unset.
+    /// </summary>
+    public enum EntryKind 
+    {
+        Hospitalization,
+        Consultation,
+        InterventionsAndSurgery,
+        Other
+    }
+}

@@ -1,0 +1,7 @@
+namespace EHR.Import.Api.Users
+{
+    public enum SpecialtyLevel
+    {
+        I,II,Specialist
+    }
+}

@@ -1,0 +1,22 @@
+using GabinetDB;
+using GabinetDAO.UIObjects;
+using System.Data.SqlClient;
+using AlneLin.Data;
+using GabinetDAO.UIObjects.Dictionaries;
+using AlneLin;
+using System.Data.Objects.DataClasses;
+using GabinetDAO.UIObjects.DictionaryInterfaces;
+
+namespace GabinetDAO.DataManagers.DictionaresDataManagers
+{
+    /// <summary>
+    /// Holds no state and no members; constructing it has no effect.
+    /// </summary>
+    public class DataMappingsManager
+    {
+        public DataMappingsManager()
+        { 
+        
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using GabinetDB;
+
+namespace GabinetDAO.DataManagers.OnlineServicesManagers
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    public class OnlineServiceCommunicationManager
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using GabinetDAO.UIObjects;
+using GabinetDAO.UIObjects.OnlineServices;
+
+namespace GabinetDAO.EventsArgs
+{
+    public class SearchStartClickedArgs
+    {
+        /// <summary>
+        /// The internal constructor means only this assembly can create these arguments.
+        /// </summary>
+        internal SearchStartClickedArgs(){}
+    }
+}

@@ -1,0 +1,17 @@
+using System.ComponentModel;
+
+namespace GabinetDAO.StaticDataManagers
+{
+    /// <summary>
+    /// Description attributes hold the display text, and renaming a member leaves that text
+    /// unchanged.
+    /// </summary>
+    public enum SexEnum
+    {
+        [Description("mężczyzna")]
+        MALE,
+
+        [Description("kobieta")]
+        FEMALE,
+    }
+}

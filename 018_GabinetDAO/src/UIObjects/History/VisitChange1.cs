@@ -1,0 +1,7 @@
+namespace GabinetDAO.UIObjects.History
+{
+    public class VisitChange1 : Change<VisitEdit>
+    { 
+    
+    }
+}

@@ -1,0 +1,12 @@
+namespace GabinetDAO.UIObjects.Inoculations
+{
+    /// <summary>
+    /// Empty object with only a default constructor.
+    /// </summary>
+    public class InoculationTermItem
+    {
+        public InoculationTermItem()
+        {
+        }
+    }
+}

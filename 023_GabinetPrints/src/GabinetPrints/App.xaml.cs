@@ -1,0 +1,7 @@
+namespace GabinetPrints {
+    /// <summary>
+    /// Interaction logic for App.xaml
+    /// </summary>
+    public partial class App {
+    }
+}

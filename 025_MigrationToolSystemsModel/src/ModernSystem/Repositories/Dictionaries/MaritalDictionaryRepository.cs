@@ -1,0 +1,25 @@
+using MigrationTool.Systems.Model.Infrastructure;
+using MigrationTool.Systems.Model.Infrastructure.Config;
+using MigrationTool.Systems.Model.ModernSystem.Domain.Dictionaries;
+using NHibernate;
+using NHibernate.Criterion;
+using NHibernate.Transform;
+
+namespace MigrationTool.Systems.Model.ModernSystem.Repositories.Dictionaries
+{
+    /// <summary>
+    /// Reference list of marital statuses with int keys. It has no queries of its own and relies
+    /// entirely on the generic base repository.
+    /// </summary>
+    public class MaritalDictionaryRepository : AbstractNHibernateRepository<MaritalDictionary, int>, IMaritalDictionary
+    {
+        /// <summary>
+        /// Passes the configuration straight to the base class, which decides which database this
+        /// list is read from and written to.
+        /// </summary>
+        public MaritalDictionaryRepository(DynamicDatabaseConfiguration sessionFactoryDynamicConfiguration) : base(
+            sessionFactoryDynamicConfiguration)
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using MigrationTool.Systems.Model.Infrastructure;
+using MigrationTool.Systems.Model.ModernSystem.Domain.StaffAssociation;
+
+namespace MigrationTool.Systems.Model.ModernSystem.Repositories.StaffRepository
+{
+    public interface IStaffRepository : IBaseRepository<StaffModern, int>
+    {
+        /// <summary>
+        /// Returns the first staff member with exactly this login, or null if none.
+        /// </summary>
+        StaffModern FindStaff(string login);
+    }
+}

@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using NHibernate.Linq;
+using MigrationTool.Systems.Model.Infrastructure;
+using MigrationTool.Systems.Model.Infrastructure.Config;
+using MigrationTool.Systems.Model.ObsoleteSystem.Domain.InvoiceAssociation;
+using MigrationTool.Systems.Model.ObsoleteSystem.RepositoryFactory;
+
+namespace MigrationTool.Systems.Model.ObsoleteSystem.Repositories.InvoiceRepository
+{
+    public class InvoiceServicesRepository: AbstractNHibernateRepository<InvoiceService, int>, IInvoiceServicesRepository
+    {
+        /// <summary>
+        /// Process-wide cache for GetByInvoice, filled on first use. It is static, so it outlives a
+        /// migration run and is never reset here.
+        /// </summary>
+        static IEnumerable<InvoiceService> _items = null;
+
+        public InvoiceServicesRepository(DynamicDatabaseConfiguration sessionFactoryDynamicConfiguration)
+            : base(sessionFactoryDynamicConfiguration)
+        {
+        }
+
+        /// <summary>
+        /// The matching invoice rows are materialized before Service is selected, so each service
+        /// is read from the loaded rows rather than projected in the query.
+        /// </summary>
+        public IList<Services> FindServicesByInvoiceSeriesAndNo(int serie, int no)
+        {
+            return
+            (
+                from service
+                in 
+                (
+                    from i 
+                    in NHibernateSession.Linq<InvoiceService>()
+                    where i.Invoice.Series == serie && i.Invoice.No == no
+                    select i
+                ).ToList()
+                select service.Service
+            ).ToList();
+        }
+
+        public IList<InvoiceService> FindInvoiceServicesByInvoice(Invoices invoice)
+        {
+            IList<InvoiceService> result = (from i in NHibernateSession.Linq<InvoiceService>() where i.Invoice.ID == invoice.ID select i).ToList();
+            return result;
+        }
+
+        public IList<InvoiceService> FindInvoiceServicesByInvoice(int invID)
+        {
+            IList<InvoiceService> result = (from i in NHibernateSession.Linq<InvoiceService>() where i.Invoice.ID == invID select i).ToList();
+            return result;
+        }
+
+        /// <summary>
+        /// invID plays no part in the result: every invoice service is returned.
+        /// </summary>
+        public IList<InvoiceService> GetAll(int invID)
+        {
+            IList<InvoiceService> result = NHibernateSession.Linq<InvoiceService>().ToList();
+
+            return result;
+        }
+
+        public InvoiceService FindInvoiceServicesByInvoiceAndService(Invoices invoice, Services service)
+        {
+            InvoiceService result = (from i in NHibernateSession.Linq<InvoiceService>() where i.Invoice.ID == invoice.ID && i.Service.ID == service.ID select i).FirstOrDefault();
+            return result;
+        }
+
+        /// <summary>
+        /// Counts the loaded rows for the invoice's ID, so the result is 0 or 1 when ID is the key.
+        /// </summary>
+        public int GetInvoicesCount(Invoices invoice)
+        {
+            int result = (from i in NHibernateSession.Linq<Invoices>() where i.ID == invoice.ID select i).ToList().Count();
+            return result;
+        }
+
+        /// <summary>
+        /// The first call loads every invoice service and keeps them in _items. Later calls filter
+        /// in memory, so rows added to the database afterwards are not seen.
+        /// </summary>
+        public static IEnumerable<InvoiceService> GetByInvoice(int invoiceID)
+        {
+            if(_items == null)
+            {
+                _items = new ServicesObsoleteRepositoryFactory().GetInvoideServicesReposoiotory().GetAll();
+            }
+
+            return _items.Where(i => i.Invoice.ID == invoiceID).ToList();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using CommonModule;
+
+namespace PluginBase
+{
+    public enum InvalidReasonEnum
+    {
+        AllInstalationsUsed, LicenceAlreadyActivated, SameModuleLicenceExists, ModuleNotExists, LicenceDataExpiered
+    }
+}

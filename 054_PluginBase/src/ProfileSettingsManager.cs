@@ -1,0 +1,25 @@
+using System;
+using System.IO;
+using System.Xml.Linq;
+using System.Windows.Forms;
+using MPClasses = eMPendium.Common.Classes;
+
+namespace PluginBase
+{
+    public class ProfileSettingsManager
+    {
+        public static XElement GetTemplateSchema()
+        {
+            try
+            {
+                XElement root = XElement.Load(Path.Combine((new FileInfo(Application.ExecutablePath)).DirectoryName, "ProfileSettingsTemplate.xml"));
+                return  root;
+            }
+            catch (Exception ex)
+            {
+                SelteTix.SelteTix.LogError(ex, "Error in ProfileSettingsManager.GetTemplateSchema()");
+                return null;
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using PluginBase;
+
+namespace SearchModule
+{
+    /// <summary>
+    /// Requests to fetch more hits, or to page forward and back.
+    /// </summary>
+    public interface ISearchEngineControl
+    {
+        void SearchForMoreResults(LayoutEnum _layout);
+        void SearchForNextResults();
+        void SearchForPrevResults();
+    }
+}
