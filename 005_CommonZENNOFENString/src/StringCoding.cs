@@ -1,5 +1,5 @@
 using System;
-namespace Common_ZENNOFEN.String
+namespace AlneLin.String
 {
     public class StringCoding
     {
