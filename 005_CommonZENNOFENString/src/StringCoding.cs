@@ -1,10 +1,10 @@
 using System;
 namespace AlneLin.String
 {
-    public class StringCoding
+    public static class StringCoding
     {
 
-        public static string Base64Encode(string data)
+        public static string Base64Encode(this string data)
         {
             // Null input throws here, unlike in decoding.
             var stringBytes = System.Text.Encoding.UTF8.GetBytes(data);

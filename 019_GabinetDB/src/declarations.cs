@@ -5,7 +5,7 @@ namespace GabinetDB {
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="drametraModel", Name="declarations")]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="gabonetModel", Name="declarations")]
     [global::System.Serializable()]
     public class declarations : global::System.Data.Objects.DataClasses.EntityObject {
         #region Factory Method
@@ -337,19 +337,19 @@ namespace GabinetDB {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("drametraModel", "FK_declarations_declarationtypes", "declarationtypes")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_declarations_declarationtypes", "declarationtypes")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public GabinetDB.declarationtypes declarationtypes {
             // Value is null when no related row is attached or loaded, so check it before use.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declarationtypes>("drametraModel.FK_declarations_declarationtypes", "declarationtypes").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declarationtypes>("gabonetModel.FK_declarations_declarationtypes", "declarationtypes").Value;
             }
             // Assigning through Value can set or clear the relationship. The Reference property's
             // setter below cannot clear it.
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declarationtypes>("drametraModel.FK_declarations_declarationtypes", "declarationtypes").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declarationtypes>("gabonetModel.FK_declarations_declarationtypes", "declarationtypes").Value = value;
             }
         }
         /// <summary>
@@ -361,13 +361,13 @@ namespace GabinetDB {
             // Use this reference to call Load or to check IsLoaded before reading
             // declarationtypes.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declarationtypes>("drametraModel.FK_declarations_declarationtypes", "declarationtypes");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declarationtypes>("gabonetModel.FK_declarations_declarationtypes", "declarationtypes");
             }
             set {
                 // A null assignment is ignored, so the existing relationship stays in place. Clear
                 // it through the Value property instead.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.declarationtypes>("drametraModel.FK_declarations_declarationtypes", "declarationtypes", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.declarationtypes>("gabonetModel.FK_declarations_declarationtypes", "declarationtypes", value);
                 }
             }
         }
@@ -375,7 +375,7 @@ namespace GabinetDB {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("drametraModel", "FK_declarations_patients", "patients")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_declarations_patients", "patients")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -383,10 +383,10 @@ namespace GabinetDB {
             // This reads the FK_declarations_patients relationship. patients1 reads a second
             // relationship to the same entity type, so the two can point at different patients.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.patients>("drametraModel.FK_declarations_patients", "patients").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.patients>("gabonetModel.FK_declarations_patients", "patients").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.patients>("drametraModel.FK_declarations_patients", "patients").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.patients>("gabonetModel.FK_declarations_patients", "patients").Value = value;
             }
         }
         /// <summary>
@@ -396,12 +396,12 @@ namespace GabinetDB {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Data.Objects.DataClasses.EntityReference<GabinetDB.patients> patientsReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.patients>("drametraModel.FK_declarations_patients", "patients");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.patients>("gabonetModel.FK_declarations_patients", "patients");
             }
             set {
                 // A null assignment is ignored, so the existing relationship stays in place.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.patients>("drametraModel.FK_declarations_patients", "patients", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.patients>("gabonetModel.FK_declarations_patients", "patients", value);
                 }
             }
         }
@@ -409,17 +409,17 @@ namespace GabinetDB {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("drametraModel", "FK_declarations_declaration_accurance_title", "declaration_accurance_title")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_declarations_declaration_accurance_title", "declaration_accurance_title")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public GabinetDB.declaration_accurance_title declaration_accurance_title {
             // Returns null until the related row is loaded or attached.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declaration_accurance_title>("drametraModel.FK_declarations_declaration_accurance_title", "declaration_accurance_title").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declaration_accurance_title>("gabonetModel.FK_declarations_declaration_accurance_title", "declaration_accurance_title").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declaration_accurance_title>("drametraModel.FK_declarations_declaration_accurance_title", "declaration_accurance_title").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declaration_accurance_title>("gabonetModel.FK_declarations_declaration_accurance_title", "declaration_accurance_title").Value = value;
             }
         }
         /// <summary>
@@ -429,12 +429,12 @@ namespace GabinetDB {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Data.Objects.DataClasses.EntityReference<GabinetDB.declaration_accurance_title> declaration_accurance_titleReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declaration_accurance_title>("drametraModel.FK_declarations_declaration_accurance_title", "declaration_accurance_title");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declaration_accurance_title>("gabonetModel.FK_declarations_declaration_accurance_title", "declaration_accurance_title");
             }
             set {
                 // A null assignment is ignored, so the existing relationship stays in place.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.declaration_accurance_title>("drametraModel.FK_declarations_declaration_accurance_title", "declaration_accurance_title", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.declaration_accurance_title>("gabonetModel.FK_declarations_declaration_accurance_title", "declaration_accurance_title", value);
                 }
             }
         }
@@ -442,17 +442,17 @@ namespace GabinetDB {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("drametraModel", "FK_declarations_declaration_charge_category", "declaration_charge_category")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_declarations_declaration_charge_category", "declaration_charge_category")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public GabinetDB.declaration_charge_category declaration_charge_category {
             // Returns null until the related row is loaded or attached.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declaration_charge_category>("drametraModel.FK_declarations_declaration_charge_category", "declaration_charge_category").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declaration_charge_category>("gabonetModel.FK_declarations_declaration_charge_category", "declaration_charge_category").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declaration_charge_category>("drametraModel.FK_declarations_declaration_charge_category", "declaration_charge_category").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declaration_charge_category>("gabonetModel.FK_declarations_declaration_charge_category", "declaration_charge_category").Value = value;
             }
         }
         /// <summary>
@@ -462,12 +462,12 @@ namespace GabinetDB {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Data.Objects.DataClasses.EntityReference<GabinetDB.declaration_charge_category> declaration_charge_categoryReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declaration_charge_category>("drametraModel.FK_declarations_declaration_charge_category", "declaration_charge_category");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declaration_charge_category>("gabonetModel.FK_declarations_declaration_charge_category", "declaration_charge_category");
             }
             set {
                 // A null assignment is ignored, so the existing relationship stays in place.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.declaration_charge_category>("drametraModel.FK_declarations_declaration_charge_category", "declaration_charge_category", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.declaration_charge_category>("gabonetModel.FK_declarations_declaration_charge_category", "declaration_charge_category", value);
                 }
             }
         }
@@ -475,17 +475,17 @@ namespace GabinetDB {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("drametraModel", "FK_declarations_declaration_school_kind", "declaration_school_kind")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_declarations_declaration_school_kind", "declaration_school_kind")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public GabinetDB.declaration_school_kind declaration_school_kind {
             // Returns null until the related row is loaded or attached.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declaration_school_kind>("drametraModel.FK_declarations_declaration_school_kind", "declaration_school_kind").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declaration_school_kind>("gabonetModel.FK_declarations_declaration_school_kind", "declaration_school_kind").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declaration_school_kind>("drametraModel.FK_declarations_declaration_school_kind", "declaration_school_kind").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declaration_school_kind>("gabonetModel.FK_declarations_declaration_school_kind", "declaration_school_kind").Value = value;
             }
         }
         /// <summary>
@@ -495,12 +495,12 @@ namespace GabinetDB {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Data.Objects.DataClasses.EntityReference<GabinetDB.declaration_school_kind> declaration_school_kindReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declaration_school_kind>("drametraModel.FK_declarations_declaration_school_kind", "declaration_school_kind");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.declaration_school_kind>("gabonetModel.FK_declarations_declaration_school_kind", "declaration_school_kind");
             }
             set {
                 // A null assignment is ignored, so the existing relationship stays in place.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.declaration_school_kind>("drametraModel.FK_declarations_declaration_school_kind", "declaration_school_kind", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.declaration_school_kind>("gabonetModel.FK_declarations_declaration_school_kind", "declaration_school_kind", value);
                 }
             }
         }
@@ -508,17 +508,17 @@ namespace GabinetDB {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("drametraModel", "FK_declarations_school_type", "school_type")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_declarations_school_type", "school_type")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public GabinetDB.school_type school_type {
             // Returns null until the related row is loaded or attached.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.school_type>("drametraModel.FK_declarations_school_type", "school_type").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.school_type>("gabonetModel.FK_declarations_school_type", "school_type").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.school_type>("drametraModel.FK_declarations_school_type", "school_type").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.school_type>("gabonetModel.FK_declarations_school_type", "school_type").Value = value;
             }
         }
         /// <summary>
@@ -528,12 +528,12 @@ namespace GabinetDB {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Data.Objects.DataClasses.EntityReference<GabinetDB.school_type> school_typeReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.school_type>("drametraModel.FK_declarations_school_type", "school_type");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.school_type>("gabonetModel.FK_declarations_school_type", "school_type");
             }
             set {
                 // A null assignment is ignored, so the existing relationship stays in place.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.school_type>("drametraModel.FK_declarations_school_type", "school_type", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.school_type>("gabonetModel.FK_declarations_school_type", "school_type", value);
                 }
             }
         }
@@ -541,7 +541,7 @@ namespace GabinetDB {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("drametraModel", "FK_declarations_staff", "staff")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_declarations_staff", "staff")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -549,10 +549,10 @@ namespace GabinetDB {
             // Returns null until the related staff row is loaded. This is independent of the
             // staff_name text column.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.staff>("drametraModel.FK_declarations_staff", "staff").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.staff>("gabonetModel.FK_declarations_staff", "staff").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.staff>("drametraModel.FK_declarations_staff", "staff").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.staff>("gabonetModel.FK_declarations_staff", "staff").Value = value;
             }
         }
         /// <summary>
@@ -562,12 +562,12 @@ namespace GabinetDB {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Data.Objects.DataClasses.EntityReference<GabinetDB.staff> staffReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.staff>("drametraModel.FK_declarations_staff", "staff");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.staff>("gabonetModel.FK_declarations_staff", "staff");
             }
             set {
                 // A null assignment is ignored, so the existing relationship stays in place.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.staff>("drametraModel.FK_declarations_staff", "staff", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.staff>("gabonetModel.FK_declarations_staff", "staff", value);
                 }
             }
         }
@@ -575,7 +575,7 @@ namespace GabinetDB {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("drametraModel", "FK_declarations_patients1", "patients")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_declarations_patients1", "patients")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -583,10 +583,10 @@ namespace GabinetDB {
             // This uses FK_declarations_patients1, not FK_declarations_patients. Swapping the
             // relationship names would tie the declaration to the wrong patient role.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.patients>("drametraModel.FK_declarations_patients1", "patients").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.patients>("gabonetModel.FK_declarations_patients1", "patients").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.patients>("drametraModel.FK_declarations_patients1", "patients").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.patients>("gabonetModel.FK_declarations_patients1", "patients").Value = value;
             }
         }
         /// <summary>
@@ -596,12 +596,12 @@ namespace GabinetDB {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Data.Objects.DataClasses.EntityReference<GabinetDB.patients> patients1Reference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.patients>("drametraModel.FK_declarations_patients1", "patients");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.patients>("gabonetModel.FK_declarations_patients1", "patients");
             }
             set {
                 // A null assignment is ignored, so the existing relationship stays in place.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.patients>("drametraModel.FK_declarations_patients1", "patients", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.patients>("gabonetModel.FK_declarations_patients1", "patients", value);
                 }
             }
         }
@@ -609,17 +609,17 @@ namespace GabinetDB {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("drametraModel", "FK_declarations_patient_archive", "patient_archive")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_declarations_patient_archive", "patient_archive")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public GabinetDB.patient_archive patient_archive {
             // Returns null until the related archive row is loaded or attached.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.patient_archive>("drametraModel.FK_declarations_patient_archive", "patient_archive").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.patient_archive>("gabonetModel.FK_declarations_patient_archive", "patient_archive").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.patient_archive>("drametraModel.FK_declarations_patient_archive", "patient_archive").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.patient_archive>("gabonetModel.FK_declarations_patient_archive", "patient_archive").Value = value;
             }
         }
         /// <summary>
@@ -629,12 +629,12 @@ namespace GabinetDB {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Data.Objects.DataClasses.EntityReference<GabinetDB.patient_archive> patient_archiveReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.patient_archive>("drametraModel.FK_declarations_patient_archive", "patient_archive");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.patient_archive>("gabonetModel.FK_declarations_patient_archive", "patient_archive");
             }
             set {
                 // A null assignment is ignored, so the existing relationship stays in place.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.patient_archive>("drametraModel.FK_declarations_patient_archive", "patient_archive", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.patient_archive>("gabonetModel.FK_declarations_patient_archive", "patient_archive", value);
                 }
             }
         }
@@ -642,17 +642,17 @@ namespace GabinetDB {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("drametraModel", "FK_declarations_cells", "cells")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_declarations_cells", "cells")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public GabinetDB.cells cells {
             // Returns null until the related cells row is loaded or attached.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.cells>("drametraModel.FK_declarations_cells", "cells").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.cells>("gabonetModel.FK_declarations_cells", "cells").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.cells>("drametraModel.FK_declarations_cells", "cells").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.cells>("gabonetModel.FK_declarations_cells", "cells").Value = value;
             }
         }
         /// <summary>
@@ -662,12 +662,12 @@ namespace GabinetDB {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Data.Objects.DataClasses.EntityReference<GabinetDB.cells> cellsReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.cells>("drametraModel.FK_declarations_cells", "cells");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GabinetDB.cells>("gabonetModel.FK_declarations_cells", "cells");
             }
             set {
                 // A null assignment is ignored, so the existing relationship stays in place.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.cells>("drametraModel.FK_declarations_cells", "cells", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GabinetDB.cells>("gabonetModel.FK_declarations_cells", "cells", value);
                 }
             }
         }
@@ -675,7 +675,7 @@ namespace GabinetDB {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("drametraModel", "FK_nfz_declaration_message_declarations", "nfz_declaration_message")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_nfz_declaration_message_declarations", "nfz_declaration_message")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -683,13 +683,13 @@ namespace GabinetDB {
             // Returns a collection object even when no messages exist. The collection may be empty
             // until Load is called.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<GabinetDB.nfz_declaration_message>("drametraModel.FK_nfz_declaration_message_declarations", "nfz_declaration_message");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<GabinetDB.nfz_declaration_message>("gabonetModel.FK_nfz_declaration_message_declarations", "nfz_declaration_message");
             }
             set {
                 // Assigning null is ignored, so the existing collection is kept. A non-null
                 // collection replaces the tracked one only through InitializeRelatedCollection.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<GabinetDB.nfz_declaration_message>("drametraModel.FK_nfz_declaration_message_declarations", "nfz_declaration_message", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<GabinetDB.nfz_declaration_message>("gabonetModel.FK_nfz_declaration_message_declarations", "nfz_declaration_message", value);
                 }
             }
         }

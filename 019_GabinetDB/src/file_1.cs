@@ -6,8 +6,6 @@ using System.Data.Objects.DataClasses;
 using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using EFTracingProvider;
-using EFProviderWrapperToolkit;
 namespace GabinetDB
 {
 	/// <summary>

@@ -5,7 +5,7 @@ namespace GabinetDB
 /// No Metadata Documentation available.
 /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="drametraModel", Name="nfz_group_message")]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="gabonetModel", Name="nfz_group_message")]
     [global::System.Serializable()]
     public class nfz_group_message : global::System.Data.Objects.DataClasses.EntityObject
     {
@@ -104,7 +104,7 @@ namespace GabinetDB
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("drametraModel", "fk_nfz_group_message_exam_nfz_group_message", "nfz_group_message_exam")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("gabonetModel", "fk_nfz_group_message_exam_nfz_group_message", "nfz_group_message_exam")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -112,9 +112,9 @@ namespace GabinetDB
         {
             get
             {
-                // The relationship name must match the model exactly, including the drametraModel
+                // The relationship name must match the model exactly, including the gabonetModel
                 // prefix; a typo here fails only at run time.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<nfz_group_message_exam>("drametraModel.fk_nfz_group_message_exam_nfz_group_message", "nfz_group_message_exam");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<nfz_group_message_exam>("gabonetModel.fk_nfz_group_message_exam_nfz_group_message", "nfz_group_message_exam");
             }
             set
             {
@@ -123,7 +123,7 @@ namespace GabinetDB
                 // initialized.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<nfz_group_message_exam>("drametraModel.fk_nfz_group_message_exam_nfz_group_message", "nfz_group_message_exam", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<nfz_group_message_exam>("gabonetModel.fk_nfz_group_message_exam_nfz_group_message", "nfz_group_message_exam", value);
                 }
             }
         }
@@ -131,7 +131,7 @@ namespace GabinetDB
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("drametraModel", "fk_nfz_group_message_nfz_message", "nfz_message")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("gabonetModel", "fk_nfz_group_message_nfz_message", "nfz_message")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -141,11 +141,11 @@ namespace GabinetDB
             {
                 // Reads the single related fund message through the reference; returns null when
                 // none is loaded or set, without loading from the database.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<nfz_message>("drametraModel.fk_nfz_group_message_nfz_message", "nfz_message").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<nfz_message>("gabonetModel.fk_nfz_group_message_nfz_message", "nfz_message").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<nfz_message>("drametraModel.fk_nfz_group_message_nfz_message", "nfz_message").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<nfz_message>("gabonetModel.fk_nfz_group_message_nfz_message", "nfz_message").Value = value;
             }
         }
         /// <summary>
@@ -159,7 +159,7 @@ namespace GabinetDB
             {
                 // Exposes the reference object itself, which allows Load and access to the related
                 // key without reading the fund message.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<nfz_message>("drametraModel.fk_nfz_group_message_nfz_message", "nfz_message");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<nfz_message>("gabonetModel.fk_nfz_group_message_nfz_message", "nfz_message");
             }
             set
             {
@@ -167,14 +167,14 @@ namespace GabinetDB
                 // reference is still empty and the entity is not tracked.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<nfz_message>("drametraModel.fk_nfz_group_message_nfz_message", "nfz_message", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<nfz_message>("gabonetModel.fk_nfz_group_message_nfz_message", "nfz_message", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("drametraModel", "fk_nfz_group_message_stat_nfz_group_message", "nfz_group_message_stat")]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("gabonetModel", "fk_nfz_group_message_stat_nfz_group_message", "nfz_group_message_stat")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -182,7 +182,7 @@ namespace GabinetDB
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<nfz_group_message_stat>("drametraModel.fk_nfz_group_message_stat_nfz_group_message", "nfz_group_message_stat");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<nfz_group_message_stat>("gabonetModel.fk_nfz_group_message_stat_nfz_group_message", "nfz_group_message_stat");
             }
             set
             {
@@ -190,7 +190,7 @@ namespace GabinetDB
                 // in only during deserialization before the entity is attached.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<nfz_group_message_stat>("drametraModel.fk_nfz_group_message_stat_nfz_group_message", "nfz_group_message_stat", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<nfz_group_message_stat>("gabonetModel.fk_nfz_group_message_stat_nfz_group_message", "nfz_group_message_stat", value);
                 }
             }
         }

@@ -2,7 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Data;
 using System.IO;
-using Common_MP_PL.Data;
+using AlneLin.Data;
 
 
 

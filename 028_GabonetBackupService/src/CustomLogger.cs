@@ -3,7 +3,7 @@ using System.Collections;
 using System.Linq;
 using System.IO;
 using System.Xml.Linq;
-using Common_MP_PL.String;
+using AlneLin.String;
 
 
 namespace GabonetBackupService

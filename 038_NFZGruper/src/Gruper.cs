@@ -4,9 +4,9 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Xml;
-using Common_MP_PL.Data;
+using AlneLin.Data;
 using NFZGruperInterface;
-using BelraVik.ConnectionSQL;
+using static BelraVik.ConnectionSQL;
 
 
 namespace NFZGruper

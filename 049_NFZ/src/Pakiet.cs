@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using BelraVik;
 using BelraVik.ConnectionSQL;
-using Common_ZENNOFEN.Data;
+using AlneLin.Data;
 using ErrorLogger; 
 
 namespace NFZ

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Xml;
-using Common_MP_PL.Data;
+using AlneLin.Data;
 using BelraVik;
 using BelraVik.ConnectionSQL;
 

@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using System.Data;
 using System.Data.SqlClient;
-using Common_MP_PL.Data;
+using AlneLin.Data;
 using BelraVik.ConnectionSQL;
 using BelraVik;
 

@@ -1,4 +1,4 @@
-using Common_MP_PL.Data;
+using AlneLin.Data;
 using System.Xml;
 using System.Data.SqlClient;
 using BelraVik;

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using Common_MP_PL.Data;
+using AlneLin.Data;
 
 namespace NFZWizyta
 {

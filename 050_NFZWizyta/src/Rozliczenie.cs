@@ -1,5 +1,5 @@
 using System;
-using Common_MP_PL.Data;
+using AlneLin.Data;
 
 namespace NFZWizyta
 {

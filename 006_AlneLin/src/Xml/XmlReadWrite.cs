@@ -9,7 +9,7 @@ namespace AlneLin.Xml
     /// Text values are stored Base64-encoded, while numbers, flags and dates are mostly stored as
     /// plain text, so each value must be read with the matching x64 or plain reader.
     /// </summary>
-    public class XmlReadWrite
+    public static class XmlReadWrite
     {
         private const string DATETIME_FORMAT = "yyyy-MM-dd HH:mm:ss";
         public static XAttribute GetXAttributex64(string name, string value)
@@ -22,7 +22,7 @@ namespace AlneLin.Xml
             return StringCoding.Base64Decode(attr.Value);
         }
         
-        public static string GetValuex64(XElement attr)
+        public static string GetValuex64(this XElement attr)
         {
             return StringCoding.Base64Decode(attr.Value);
         }
@@ -31,7 +31,7 @@ namespace AlneLin.Xml
         /// Throws NullReferenceException if the child element is absent; ReadStringElementValuex64
         /// returns an empty string instead.
         /// </summary>
-        public static string GetValuex64(XElement root, string tag)
+        public static string GetValuex64(this XElement root, string tag)
         {
             return StringCoding.Base64Decode(root.Element(tag).Value);
         }
@@ -40,7 +40,7 @@ namespace AlneLin.Xml
         /// Null and empty strings add nothing, so on reading they both come back as an empty
         /// string.
         /// </summary>
-        public static void AddAttributeIfValueNotEmptyx64(XElement el, string name, string value)
+        public static void AddAttributeIfValueNotEmptyx64(this XElement el, string name, string value)
         {
             if (!string.IsNullOrEmpty(value))
             {
@@ -48,12 +48,12 @@ namespace AlneLin.Xml
             }
         }
         
-        public static void AddAttributeValue(XElement el, string name, bool value)
+        public static void AddAttributeValue(this XElement el, string name, bool value)
         {
             el.Add(new XAttribute(name, value ? "1" : "0"));
         }
         
-        public static void AddAttributeValue(XElement el, string name, decimal? value)
+        public static void AddAttributeValue(this XElement el, string name, decimal? value)
         {
             if (value == null)
             {
@@ -68,7 +68,7 @@ namespace AlneLin.Xml
             el.Add(new XAttribute(name, value.Value.ToString(numberFormatInfo)));
         }
         
-        public static void AddAttributeValue(XElement el, string name, int value)
+        public static void AddAttributeValue(this XElement el, string name, int value)
         {
             el.Add(new XAttribute(name, value));
         }
@@ -77,7 +77,7 @@ namespace AlneLin.Xml
         /// Returns -1 when the attribute is absent, so a stored -1 cannot be told apart from a
         /// missing value; a present but unparsable value throws FormatException.
         /// </summary>
-        public static decimal ReadDecimalAttributeIfValueNotEmptyx64(XElement el, string name)
+        public static decimal ReadDecimalAttributeIfValueNotEmptyx64(this XElement el, string name)
         {
             if (el.Attribute(name) != null)
             {
@@ -166,7 +166,7 @@ namespace AlneLin.Xml
             return DateTime.MinValue;
         }
         
-        public static DateTime? ReadNDateTimeAttributeIfValueNotEmptyx64(XElement el, string name)
+        public static DateTime? ReadNDateTimeAttributeIfValueNotEmptyx64(this XElement el, string name)
         {
             if (el.Attribute(name) != null)
             {
@@ -178,7 +178,7 @@ namespace AlneLin.Xml
         /// <summary>
         /// Uses LINQ to XML's own formatting for the value, not Base64.
         /// </summary>
-        public static void AddAttributeIfValueNotEmpty(XElement el, string name, object value)
+        public static void AddAttributeIfValueNotEmpty(this XElement el, string name, object value)
         {
             if (value != null)
             {
@@ -186,7 +186,7 @@ namespace AlneLin.Xml
             }
         }
         
-        public static void AddAttributeValue(XElement el, string name, DateTime? value)
+        public static void AddAttributeValue(this XElement el, string name, DateTime? value)
         {
             if (value != null)
             {
@@ -226,7 +226,7 @@ namespace AlneLin.Xml
             }
         }
         
-        public static string ReadStringAttributex64(XElement item, string p)
+        public static string ReadStringAttributex64(this XElement item, string p)
         {
             if (item.Attribute(p) != null)
             {

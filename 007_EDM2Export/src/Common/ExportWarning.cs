@@ -5,7 +5,7 @@ namespace EDM2Export.Common
     /// </summary>
     public class ExportWarning
     {
-        public ExportWarning(HowWasFixed howWasFixed, string details, bool isSimulation, string value)
+        public ExportWarning(HowWasFixed howWasFixed, string details, bool isSimulation, string value = null)
         {
             HowWasFixed = howWasFixed;
             Details = details;

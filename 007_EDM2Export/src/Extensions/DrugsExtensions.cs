@@ -27,7 +27,7 @@ namespace EDM2Export.Extensions
                 if (m.Success && m.Groups.Count==3 && m.Groups[1].Success)
                 {
                     return new DrugQuantity(
-                            QuantityUnit.Package,
+                            QuantityUnit.Lag,
                             int.Parse(m.Groups[1].Value), 
                             m.Groups[2].Success ? m.Groups[2].Value.NullIfWhiteSpace() : null);
                 }
@@ -38,7 +38,7 @@ namespace EDM2Export.Extensions
                 if (m.Success && m.Groups.Count==3 && m.Groups[1].Success)
                 {
                     return new DrugQuantity(
-                            QuantityUnit.Unit,
+                            QuantityUnit.No,
                             int.Parse(m.Groups[1].Value),
                             m.Groups[2].Success ? m.Groups[2].Value.NullIfWhiteSpace() : null);
                 }

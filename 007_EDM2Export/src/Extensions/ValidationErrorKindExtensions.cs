@@ -24,35 +24,33 @@ namespace EDM2Export.Extensions
         private static readonly Dictionary<ValidationErrorKind, string> _errorsMapping =
             new Dictionary<ValidationErrorKind, string>
             {
-                {ValidationErrorKind.EmptyArrayVal, "Brak tablicy z wartościami"},
-                {ValidationErrorKind.NullOrNoElements, "Brak elementów"},
-                {ValidationErrorKind.NullOrEmptyVal, "Brak treści"},
-                {ValidationErrorKind.EmptyVal, "Pusty tekst"},
-                {ValidationErrorKind.WhiteSpaceVal, "Nieprawidłowy (nieobcięty) tekst"},
-                {ValidationErrorKind.NullVal, "Brak wartości"},
-                {ValidationErrorKind.NoneOfManyValsSpecified, "Żadna z wartości nie została podana"},
-                {ValidationErrorKind.OnlyOneOfOptionalWithTwoVals, "Żadna z wartości nie została podana"},
-                {ValidationErrorKind.MoreThanOneOfOptionalSpecified, "Podano więcej niż jedną wartość"},
+                {ValidationErrorKind.NullArray, "Brak tablicy z wartościami"},
+                {ValidationErrorKind.EmptyArray, "Brak elementów"},
+                {ValidationErrorKind.EmptyString, "Brak treści"},
+                {ValidationErrorKind.WhitespaceString, "Pusty tekst"},
+                {ValidationErrorKind.NonTrimmedString, "Nieprawidłowy (nieobcięty) tekst"},
+                {ValidationErrorKind.EmptyValue, "Brak wartości"},
+                {ValidationErrorKind.EmptyEither, "Żadna z wartości nie została podana"},
+                {ValidationErrorKind.NullEither, "Żadna z wartości nie została podana"},
+                {ValidationErrorKind.MoreThanOneCaseInEither, "Podano więcej niż jedną wartość"},
                 {ValidationErrorKind.InvalidNip, "Niepoprawny NIP"},
                 {ValidationErrorKind.InvalidPesel, "Niepoprawny PESEL"},
-                {ValidationErrorKind.InvalidPhone, "Niepoprawny nr telefonu"},
+                {ValidationErrorKind.InvalidPhoneNumber, "Niepoprawny nr telefonu"},
                 {ValidationErrorKind.InvalidEmail, "Niepoprawny email"},
                 {ValidationErrorKind.InvalidRegon9, "Niepoprawny REGON (9)"},
                 {ValidationErrorKind.InvalidRegon14, "Niepoprawny REGON (14)"},
                 {ValidationErrorKind.InvalidIban, "Niepoprawny IBAN"},
-                {ValidationErrorKind.InvalidDoctorNpwz, "Niepoprawny NPWZ lekarza"},
+                {ValidationErrorKind.InvalidPhysicianNpwz, "Niepoprawny NPWZ lekarza"},
                 {ValidationErrorKind.InvalidNurseNpwz, "Niepoprawny NPWZ pielęgniarki"},
                 {ValidationErrorKind.InvalidMidwifeNpwz, "Niepoprawny NPWZ położnej"},
-                {ValidationErrorKind.InvalidKrsNumber, "Niepoprawny numer KRS"},
-                {ValidationErrorKind.NumberHasTooManyDigits, "Wartość liczbowa za duża"},
-                {ValidationErrorKind.NumberIsTooSmall, "Wartość liczbowa za mała"},
-                {ValidationErrorKind.NumberHasTooManyDecimalDigits, "Wartość liczbowa zbyt precyzyjna"},
-                {ValidationErrorKind.PostalCodeDoesNotMatchTeryt, string.Empty},
-                {ValidationErrorKind.TerytDoesNotMatchAddress, string.Empty},
+                {ValidationErrorKind.InvalidKrs, "Niepoprawny numer KRS"},
+                {ValidationErrorKind.NumberTooBig, "Wartość liczbowa za duża"},
+                {ValidationErrorKind.NumberTooSmall, "Wartość liczbowa za mała"},
+                {ValidationErrorKind.NumberToPrecise, "Wartość liczbowa zbyt precyzyjna"},
                 {ValidationErrorKind.InvalidRegisterNumber,"Niepoprawnny numer księgi rejestrowej" },
-                {ValidationErrorKind.InvalidUnitIdentifier, "Nieprawidłowy identyfikator komórki" },
-                {ValidationErrorKind.InvalidUnitIdentifier2, "Nieprawidłowy identyfikator jednostki" },
-                {ValidationErrorKind.InvalidOmegaAssignmentAuthorityIdentifier, "Nieprawidłowy identyfikator eWUŚ" },
+                {ValidationErrorKind.InvalidCellIdentifier, "Nieprawidłowy identyfikator komórki" },
+                {ValidationErrorKind.InvalidUnitIdentifier, "Nieprawidłowy identyfikator jednostki" },
+                {ValidationErrorKind.InvalidEwusOperationId, "Nieprawidłowy identyfikator eWUŚ" },
             };
 
         /// <summary>
@@ -395,7 +393,7 @@ namespace EDM2Export.Extensions
 		/// <summary>
 		/// Same result as TranslatePathElements.
 		/// </summary>
-		public static string TranslatePath(IImportData importData, IEnumerable<PathElement> elements)
+		public static string TranslatePath(this IImportData importData, IEnumerable<PathElement> elements)
 		{
 			return TranslatePathElements(importData, elements);
 		}
@@ -544,10 +542,10 @@ namespace EDM2Export.Extensions
                 case Sex.Male:
                     return "Mężczyzna";
 
-                case Sex.Unspecified:
+                case Sex.Unknown:
                     return "Nieokreślona";
 
-                case Sex.Undetermined:
+                case Sex.NotDetermined:
                     return "Nieokreślona";
 
                 default:
@@ -560,7 +558,7 @@ namespace EDM2Export.Extensions
         /// Unmapped names are returned unchanged. The name must not be null, because
         /// Dictionary.ContainsKey throws on a null key.
         /// </summary>
-        public static string TranslatePath(string name)
+        public static string TranslatePath(this string name)
         {
             if (_propertyMapping.ContainsKey(name))
                 return _propertyMapping[name];

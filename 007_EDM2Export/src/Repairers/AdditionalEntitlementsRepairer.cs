@@ -13,6 +13,10 @@ namespace EDM2Export.Repairers
     /// </summary>
     public class AdditionalEntitlementsRepairer : PatientArrayNotesMoverRepairer<AdditionalEntitlementDocument[], AdditionalEntitlementDocument>
     {
+        public AdditionalEntitlementsRepairer() : base(p => p.AdditionalEntitlementDocuments)
+        {
+        }
+
         public override string GetArrayPropertyValueDisplay(AdditionalEntitlementDocument element)
         {
             // A null element yields a null description instead of a header-only note.

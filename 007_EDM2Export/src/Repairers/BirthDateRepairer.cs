@@ -4,7 +4,6 @@ using EDM2Export.Interfaces;
 using EDM2Export.Interfaces.Patient;
 using EDM2Export.Interfaces.Users;
 using EHR.Import.Api.Commons;
-using EHR.Import.Api.Enumerations;
 using EHR.Import.Api.Patients;
 using EHR.Import.Api.Validation;
 using System.Text;
@@ -21,6 +20,10 @@ namespace EDM2Export.Repairers
     /// </summary>
     public class BirthDateRepairer : PatientNotesMoverRepairer<Date?>
     {
+        public BirthDateRepairer() : base(p => p.BirthDate)
+        {
+        }
+
         private readonly BirthDateValidator _birthDateValidator;
 
         public override ExportWarning Repair(ExportElement<Patient> element, ExportUser exportUser, PathElement[] path)

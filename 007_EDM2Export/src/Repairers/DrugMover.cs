@@ -2,7 +2,6 @@ using EDM2Export.Common;
 using EDM2Export.Interfaces.Orders;
 using EDM2Export.Interfaces.Patient;
 using EDM2Export.Interfaces.Users;
-using FENLEVIA.AddressFixer.Dictionaries.AddressTerc;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,7 +10,6 @@ using EHR.Import.Api.Orders;
 using EHR.Import.Api.Patients;
 using EHR.Import.Api.Commons;
 using EHR.Import.Api.Validation;
-using EDM2Export.Validators.Graphs;
 using EDM2Export.Extensions;
 
 namespace EDM2Export.Repairers
@@ -160,7 +158,7 @@ namespace EDM2Export.Repairers
             return new Note
                 {
                     Content = sb.ToString().Trim(),
-                    Importance = NoteImportance.Normal
+                    Importance = NoteImportance.Information
                 };
         }
 
@@ -177,9 +175,9 @@ namespace EDM2Export.Repairers
         {
             switch (quantityUnit)
             {
-                case QuantityUnit.PC:
+                case QuantityUnit.Lag:
                     return String.Format("Lag {0} a {1}", count, pack);
-                case QuantityUnit.TB:
+                case QuantityUnit.No:
                     return String.Format("No {0}", count);
                 default:
                     return String.Empty;
@@ -194,15 +192,15 @@ namespace EDM2Export.Repairers
         {
             switch (paymentLevel)
             {
-                case PaymentLevel.Full:
+                case PaymentLevel._100:
                     return "100%";
-                case PaymentLevel.Half:
+                case PaymentLevel._50:
                     return "50%";
-                case PaymentLevel.Low:
+                case PaymentLevel._30:
                     return "30%";
-                case PaymentLevel.NA:
+                case PaymentLevel.B:
                     return "B";
-                case PaymentLevel.Refund:
+                case PaymentLevel.R:
                     return "R";
             }
             return null;

@@ -17,6 +17,10 @@ namespace EDM2Export.Repairers
     /// </summary>
     public class ChronicRegularDrugsRepairer : PatientArrayNotesMoverRepairer<ChronicallyTakenRegularDrug[], ChronicallyTakenRegularDrug>
     {
+        public ChronicRegularDrugsRepairer() : base(p => p.ChronicallyTakenRegularDrugs)
+        {
+        }
+
         public override string GetArrayPropertyValueDisplay(ChronicallyTakenRegularDrug drug)
         {
             // Null signals that there is nothing to show for this element.
@@ -41,6 +45,10 @@ namespace EDM2Export.Repairers
     /// </summary>
     public class AuthorizationsRepairer : PatientArrayNotesMoverRepairer<Authorization[], Authorization>
     {
+        public AuthorizationsRepairer() : base(p => p.Authorizations)
+        {
+        }
+
         protected override void DoSomethingBeforeDelete(Authorization badElement, ExportPatient patient)
         {
 
@@ -121,20 +129,20 @@ namespace EDM2Export.Repairers
                 {
                     switch (aut)
                     {
-                        // WholeMedicalRecord adds no text, and flag values without a case here are
+                        // None adds no text, and flag values without a case here are
                         // also left out.
-                        case AuthorizationPurposes.WholeMedicalRecord:
+                        case AuthorizationPurposes.None:
                             continue;
-                        case AuthorizationPurposes.MedicalDocumentation:
+                        case AuthorizationPurposes.AccessToMedicalDocumentation:
                             strings.Add(" do uzyskania dokumentacji medycznej ");
                             continue;
-                        case AuthorizationPurposes.HealthCondition:
+                        case AuthorizationPurposes.InformationAboutStateOfHealth:
                             strings.Add(" do uzyskiwania informacji o stanie zdrowia ");
                             continue;
-                        case AuthorizationPurposes.PrescriptionReceipt:
+                        case AuthorizationPurposes.ReceiptReception:
                             strings.Add("do odbioru recept");
                             continue;
-                        case AuthorizationPurposes.MedicalDevicePrescription:
+                        case AuthorizationPurposes.OrderReception:
                             strings.Add("do odbioru zleceń na zaopatrzenie w wyroby medyczne");
                             continue;
                     }

@@ -20,6 +20,10 @@ namespace EDM2Export.Repairers
     [Obsolete]
     public class EwusOperationIdValidator : AbstractPropertyValidator<Patient, EntitlingDocument<EwusEvaluation>[]>, ISinglePropertyValidator<ExportPatient, Patient>
     {
+        public EwusOperationIdValidator() : base(p => p.EntitlingDocuments.EwusEvaluations)
+        {
+        }
+
         /// <summary>
         /// Returns null when the patient or its document lists are missing, and an empty array when
         /// every id is valid.

@@ -9,6 +9,10 @@ namespace EDM2Export.Repairers
     /// </summary>
     public class ExternalTreatmentHistoryDatesInvertedRepairer : PatientArrayNotesMoverRepairer<ExternalTreatmentHistoryEntry[],ExternalTreatmentHistoryEntry>
     {
+        public ExternalTreatmentHistoryDatesInvertedRepairer() : base(p => p.ExternalTreatmentHistoryEntries)
+        {
+        }
+
         public override string GetArrayPropertyValueDisplay(ExternalTreatmentHistoryEntry element)
         {
             if(element == null)

@@ -15,6 +15,10 @@ namespace EDM2Export.Repairers
     /// </summary>
     public class FamilyDiagnosisCodeRepairer : AbstractWrongDiagnosisCodeRepairer<Patient, FamilyHistoryEntry[], FamilyHistoryEntry>
     {
+        public FamilyDiagnosisCodeRepairer(IRepairerEHRDataProvider repairerEhrDataProvider) : base(p => p.FamilyHistoryEntries, e => e.Icd10Code, repairerEhrDataProvider)
+        {
+        }
+
         protected override void RepairIcd10(FamilyHistoryEntry el)
         {
             // el is dereferenced here, so the null test below never saves a null item.

@@ -13,6 +13,10 @@ namespace EDM2Export.Repairers
     /// </summary>
     public class HasBirthDateAfterDeathDte : AbstractPropertyRepairer<Patient, bool>
     {
+        public HasBirthDateAfterDeathDte() : base(p => p.HasBirthDateAfterDeathDate)
+        {
+        }
+
         private readonly string _repairDescription;
 
         public override ExportWarning Repair(ExportElement<Patient> element, ExportUser exportUser, PathElement[] path)

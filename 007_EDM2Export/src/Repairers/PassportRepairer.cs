@@ -11,6 +11,10 @@ namespace EDM2Export.Repairers
     /// </summary>
     public class PassportRepairer : PatientNotesMoverRepairer<Passport>
     {
+        public PassportRepairer() : base(p => p.Identifiers.Passport)
+        {
+        }
+
         protected override string GetValueDescription(Passport value)
         {
             if(value != null)

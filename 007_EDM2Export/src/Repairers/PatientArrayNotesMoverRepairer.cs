@@ -6,7 +6,6 @@ using EHR.Import.Api.Commons;
 using EHR.Import.Api.Patients;
 using EDM2Export.Common;
 using EHR.Import.Api.Validation;
-using EDM2Export.Validators.Graphs;
 using EDM2Export.Interfaces.Patient;
 using EDM2Export.Interfaces.Users;
 using EDM2Export.Interfaces;

@@ -15,6 +15,10 @@ namespace EDM2Export.Repairers
 	/// </summary>
 	public class PatientBirthDateValidator : AbstractPropertyValidator<Patient, Date?>, ISinglePropertyValidator<ExportPatient, Patient>
     {
+		public PatientBirthDateValidator() : base(p => p.BirthDate)
+		{
+		}
+
 		private readonly BirthDateValidator _birthDateValidator;
 
 		public IEnumerable<InternalValidationError> Validate(ExportPatient element)

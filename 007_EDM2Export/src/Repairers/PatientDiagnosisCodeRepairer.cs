@@ -13,6 +13,10 @@ namespace EDM2Export.Repairers
     /// </summary>
     public class PatientDiagnosisCodeRepairer : AbstractWrongDiagnosisCodeRepairer<Patient, Diagnosis[], Diagnosis>
     {
+        public PatientDiagnosisCodeRepairer(IRepairerEHRDataProvider repairerEhrDataProvider) : base(p => p.Diagnoses, d => d.Icd10Code, repairerEhrDataProvider)
+        {
+        }
+
         protected override void RepairIcd10(Diagnosis el)
         {
             // el is dereferenced before the null test, so a null item throws here.

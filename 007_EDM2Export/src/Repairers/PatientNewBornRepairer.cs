@@ -14,6 +14,10 @@ namespace EDM2Export.Repairers
     /// </summary>
     public class PatientNewBornRepairer : AbstractPropertyRepairer<Patient, bool>
     {
+        public PatientNewBornRepairer() : base(p => p.IsNewbornAndHasIdentifiers)
+        {
+        }
+
         private readonly string _repairDescription;
 
         public override ExportWarning Repair(ExportElement<Patient> element, ExportUser exportUser, PathElement[] path)

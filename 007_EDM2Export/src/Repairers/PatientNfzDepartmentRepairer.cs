@@ -4,10 +4,8 @@ using EDM2Export.Extensions;
 using EDM2Export.Interfaces;
 using EDM2Export.Interfaces.Patient;
 using EDM2Export.Interfaces.Users;
-using EDM2Export.Other;
 using EDM2Export.Validators;
 using EHR.Import.Api.Patients;
-using EHR.Import.Api.Patients.Dictionaries;
 using EHR.Import.Api.Validation;
 
 namespace EDM2Export.Repairers
@@ -17,6 +15,10 @@ namespace EDM2Export.Repairers
 	/// </summary>
 	public class PatientNfzDepartmentRepairer : PatientNotesMoverRepairer<string>
 	{
+		public PatientNfzDepartmentRepairer() : base(p => p.NfzDivisionCode)
+		{
+		}
+
 		private readonly PatientNfzDepartmentValidator _nfzValidator;
 
 		public override ExportWarning Repair(ExportElement<Patient> element, ExportUser exportUser, PathElement[] path)

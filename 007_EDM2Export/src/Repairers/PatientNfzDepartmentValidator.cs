@@ -16,6 +16,10 @@ namespace EDM2Export.Repairers
 	/// </summary>
 	public class PatientNfzDepartmentValidator : AbstractPropertyValidator<Patient, string>, ISinglePropertyValidator<ExportPatient, Patient>
     {
+		public PatientNfzDepartmentValidator() : base(p => p.NfzDivisionCode)
+		{
+		}
+
 		public IEnumerable<InternalValidationError> Validate(ExportPatient patient)
 		{
 			if (patient != null && !IsValid(patient.Element))

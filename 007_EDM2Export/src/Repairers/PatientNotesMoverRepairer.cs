@@ -8,7 +8,6 @@ using EHR.Import.Api.Patients;
 using EHR.Import.Api.Patients.EntitlingDocuments;
 using EDM2Export.Common;
 using EHR.Import.Api.Validation;
-using EDM2Export.Validators.Graphs;
 using EDM2Export.Interfaces.Patient;
 using EDM2Export.Interfaces.Users;
 using EDM2Export.Interfaces;
@@ -72,7 +71,7 @@ namespace EDM2Export.Repairers
             return new Note
             {
                 Content = MakeNotImportedContent(propertyValue),
-                Importance = NoteImportance.High
+                Importance = NoteImportance.Warning
             };
         }
 

@@ -15,6 +15,10 @@ namespace EDM2Export.Repairers
 	/// </summary>
 	public class PatientSexValidator : AbstractPropertyValidator<Patient, Sex>, ISinglePropertyValidator<ExportPatient, Patient>
     {
+		public PatientSexValidator() : base(p => p.Sex)
+		{
+		}
+
 		public IEnumerable<InternalValidationError> Validate(ExportPatient element)
 		{
 			var p = element.Element;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq.Expressions;
 
-using EHR.Import.Api.Enumerations;
 using EHR.Import.Api.Patients;
 
 namespace EDM2Export.Repairers

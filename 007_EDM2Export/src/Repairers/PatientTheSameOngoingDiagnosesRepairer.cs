@@ -15,6 +15,10 @@ namespace EDM2Export.Repairers
     /// </summary>
     public class PatientTheSameOngoingDiagnosesRepairer : AbstractPropertyRepairer<Patient, bool>
     {
+        public PatientTheSameOngoingDiagnosesRepairer() : base(p => p.HasTheSameOngoingDiagnoseTwoTimes)
+        {
+        }
+
         private readonly string _repairDescription;
 
 

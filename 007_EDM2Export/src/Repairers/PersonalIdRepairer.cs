@@ -15,6 +15,10 @@ namespace EDM2Export.Repairers
     /// </summary>
     public class PersonalIdRepairer : PatientNotesMoverRepairer<PersonalId>
     {
+        public PersonalIdRepairer() : base(p => p.Identifiers.PersonalId)
+        {
+        }
+
         private readonly PersonalIdValidator _personalIdValidator;
 
         protected override string GetValueDescription(PersonalId value)

@@ -11,6 +11,10 @@ namespace EDM2Export.Repairers
     /// </summary>
     public class PeselRepairer : PatientStringNotesMoverRepairer
     {
+        public PeselRepairer() : base(p => p.Identifiers.Pesel)
+        {
+        }
+
         public override ExportWarning Repair(ExportElement<Patient> element, ExportUser exportUser, PathElement[] path)
         {
             var res = base.Repair(element, exportUser, path);

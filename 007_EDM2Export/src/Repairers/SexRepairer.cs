@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using EDM2Export.Common;
-using EDM2Export.Common.Users;
 using EDM2Export.Extensions;
 using EDM2Export.Interfaces;
 using EDM2Export.Interfaces.Users;
@@ -20,6 +19,10 @@ namespace EDM2Export.Repairers
     /// </summary>
     public class SexRepairer : PatientNotesMoverRepairer<Sex>
     {
+        public SexRepairer() : base(p => p.Sex)
+        {
+        }
+
         public override ExportWarning Repair(ExportElement<Patient> element, ExportUser exportUser, params PathElement[] path)
         {
             return Repair(element, exportUser, false);

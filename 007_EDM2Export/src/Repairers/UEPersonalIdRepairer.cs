@@ -11,6 +11,10 @@ namespace EDM2Export.Repairers
     /// </summary>
     public class UEPersonalIdRepairer : PatientNotesMoverRepairer<UePersonalId>
     {
+        public UEPersonalIdRepairer() : base(p => p.Identifiers.UePersonalId)
+        {
+        }
+
         protected override string GetValueDescription(UePersonalId value)
         {
             if(value != null)

@@ -12,8 +12,12 @@ namespace EDM2Export.Repairers
     /// <summary>
     /// Repairs diagnoses of a visit; the old code and its name are appended to Comment.
     /// </summary>
-    public class VisitDiagnosisCodeRepairer : AbstractWrongDiagnosisCodeRepairer<Visit, Diagnosis[], Diagnosis>
+    public class VisitDiagnosisCodeRepairer : AbstractWrongDiagnosisCodeRepairer<EHR.Import.Api.Orders.Visit, Diagnosis[], Diagnosis>
     {
+        public VisitDiagnosisCodeRepairer(IRepairerEHRDataProvider repairerEhrDataProvider) : base(v => v.Diagnoses, d => d.Icd10Code, repairerEhrDataProvider)
+        {
+        }
+
         protected override void RepairIcd10(Diagnosis el)
         {
             // el is dereferenced before the null test, so a null item throws here.

@@ -1,4 +1,3 @@
-using AlneLin.Model;
 using System;
 using System.Collections.Generic;
 using System.Text;

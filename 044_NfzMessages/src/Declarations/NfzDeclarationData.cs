@@ -5,7 +5,7 @@ using System.Linq;
 using renneMex.Controls.Dialogs;
 using eMPendium.Icons;
 using eMPendium.Resources.Properties;
-using Common.MP.Data.Gabinet;
+using AlneLin.Data;
 using NfzMessages.Commons;
 using NfzMessages.Contracts;
 using NfzMessages.Patients;

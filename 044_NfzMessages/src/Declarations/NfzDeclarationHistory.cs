@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using eMPendium.Icons;
 using eMPendium.Resources.Properties;
-using Common.MP.Data.Gabinet;
+using AlneLin.Data;
 using NfzMessages.Messages;
 
 namespace NfzMessages.Declarations

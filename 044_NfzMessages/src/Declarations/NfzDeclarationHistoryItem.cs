@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using eMPendium.Icons;
 using eMPendium.Resources.Properties;
-using Common.MP.Data.Gabinet;
+using AlneLin.Data;
 using NfzMessages.Messages;
 
 namespace NfzMessages.Declarations

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Common.MP.Data.Gabinet;
+using AlneLin.Data;
 using NfzMessages.Commons;
 
 namespace NfzMessages.Declarations

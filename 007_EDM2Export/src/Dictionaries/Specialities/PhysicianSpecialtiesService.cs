@@ -13,7 +13,7 @@ namespace EDM2Export.Dictionaries.Specialities
         {
             public string Id { get; set; }
             public string Name { get; set; }
-            public PhysicianSpecialtyLevel[] AvailableLevels { get; set; }
+            public EHR.Import.Api.Users.SpecialtyLevel[] AvailableLevels { get; set; }
             public string HealthMinistryCode { get; set; }
             public string LabourMinistryCode { get; set; }
             public string FirstLevelStampDisplay { get; set; }

@@ -15,6 +15,10 @@ namespace EDM2Export.Repairers.EntitlingDocuments
                     EntitlingDocument<EHR.Import.Api.Patients.EntitlingDocuments.Certificate>,
                     EHR.Import.Api.Patients.EntitlingDocuments.Certificate>
     {
+        public CertificateRepairer() : base(p => p.EntitlingDocuments.Certificates)
+        {
+        }
+
         /// <summary>
         /// Element.Data must not be null. Only the name, NIP and dates are shown. Each one is
         /// printed only when it is set.

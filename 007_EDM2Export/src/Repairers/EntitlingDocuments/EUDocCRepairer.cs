@@ -1,13 +1,11 @@
 using System.Text;
 using EDM2Export.Interfaces;
 using EDM2Export.Interfaces.Patient;
-using EDM2Export.Other;
 using EDM2Export.Validators;
 using EHR.Import.Api.Commons;
 using EHR.Import.Api.Patients;
 using EHR.Import.Api.Patients.EntitlingDocuments;
 using System.Linq;
-using EHR.Import.Api.Patients.Dictionaries;
 using EDM2Export.Common;
 
 namespace EDM2Export.Repairers.EntitlingDocuments
@@ -17,6 +15,10 @@ namespace EDM2Export.Repairers.EntitlingDocuments
     /// </summary>
     public class EUDocCRepairer : EntitlingDocumentsRepairere<EntitlingDocument<EUDocumentC>[], EntitlingDocument<EUDocumentC>, EUDocumentC>
     {
+        public EUDocCRepairer() : base(p => p.EntitlingDocuments.EUDocumentCs)
+        {
+        }
+
         public override string GetArrayPropertyValueDisplay(EntitlingDocument<EUDocumentC> element)
         {
             var builder = new StringBuilder();

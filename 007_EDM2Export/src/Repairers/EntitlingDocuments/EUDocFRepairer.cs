@@ -14,6 +14,10 @@ namespace EDM2Export.Repairers.EntitlingDocuments
                     EntitlingDocument<EHR.Import.Api.Patients.EntitlingDocuments.EUDocumentF>,
                     EHR.Import.Api.Patients.EntitlingDocuments.EUDocumentF>
     {
+        public EUDocFRepairer() : base(p => p.EntitlingDocuments.EUDocumentFs)
+        {
+        }
+
         /// <summary>
         /// Element.Data must not be null. From and To are printed only when set, while the issue
         /// date is always written.

@@ -14,6 +14,10 @@ namespace EDM2Export.Repairers.EntitlingDocuments
 					EntitlingDocument<EHR.Import.Api.Patients.EntitlingDocuments.EUDocumentO>,
 					EHR.Import.Api.Patients.EntitlingDocuments.EUDocumentO>
 	{
+		public EUDocORepairer() : base(p => p.EntitlingDocuments.EUDocumentOs)
+		{
+		}
+
 		/// <summary>
 		/// Element.Data must not be null. From and IssueDate are always printed; To only when set.
 		/// </summary>

@@ -14,6 +14,10 @@ namespace EDM2Export.Repairers.EntitlingDocuments
                     EntitlingDocument<EHR.Import.Api.Patients.EntitlingDocuments.EUDocumentE>,
                     EHR.Import.Api.Patients.EntitlingDocuments.EUDocumentE>
     {
+        public EuDocERepairer() : base(p => p.EntitlingDocuments.EUDocumentEs)
+        {
+        }
+
         /// <summary>
         /// Element.Data must not be null. The expiration date is always printed; the number and
         /// institution only when set.

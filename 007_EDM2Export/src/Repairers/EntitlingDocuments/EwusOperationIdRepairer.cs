@@ -16,6 +16,10 @@ namespace EDM2Export.Repairers.EntitlingDocuments
     /// </summary>
     public class EwusOperationIdRepairer : EntitlingDocumentsRepairere<EntitlingDocument<EwusEvaluation>[], EntitlingDocument<EwusEvaluation>, EwusEvaluation>
     {
+        public EwusOperationIdRepairer() : base(p => p.EntitlingDocuments.EwusEvaluations)
+        {
+        }
+
         /// <summary>
         /// This override replaces the base version that copies files into attachments, so Ewuś
         /// documents never carry their files over to the patient.

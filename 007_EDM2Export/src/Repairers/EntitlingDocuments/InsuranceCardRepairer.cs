@@ -14,6 +14,10 @@ namespace EDM2Export.Repairers.EntitlingDocuments
 					EntitlingDocument<InsuranceCard>,
 					InsuranceCard>
 	{
+		public InsuranceCardRepairer() : base(p => p.EntitlingDocuments.InsuranceCards)
+		{
+		}
+
 		/// <summary>
 		/// Element.Data must not be null. Each optional field is printed only when it is set.
 		/// </summary>

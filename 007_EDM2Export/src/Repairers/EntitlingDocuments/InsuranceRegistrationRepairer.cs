@@ -9,6 +9,10 @@ namespace EDM2Export.Repairers.EntitlingDocuments
     /// </summary>
     public class InsuranceRegistrationRepairer : EntitlingDocumentsRepairere<EntitlingDocument<InsuranceRegistration>[], EntitlingDocument<InsuranceRegistration>, InsuranceRegistration>
     {
+        public InsuranceRegistrationRepairer() : base(p => p.EntitlingDocuments.InsuranceRegistrations)
+        {
+        }
+
         public override string GetArrayPropertyValueDisplay(EntitlingDocument<InsuranceRegistration> element)
         {
             var note = new StringBuilder();
@@ -44,6 +48,10 @@ namespace EDM2Export.Repairers.EntitlingDocuments
     }
     public class MedicalInsuranceCardRepairer : EntitlingDocumentsRepairere<EntitlingDocument<MedicalInsuranceCard>[], EntitlingDocument<MedicalInsuranceCard>, MedicalInsuranceCard>
     {
+        public MedicalInsuranceCardRepairer() : base(p => p.EntitlingDocuments.MedicalInsuranceCards)
+        {
+        }
+
         public override string GetArrayPropertyValueDisplay(EntitlingDocument<MedicalInsuranceCard> element)
         {
             var note = new StringBuilder();
@@ -59,6 +67,10 @@ namespace EDM2Export.Repairers.EntitlingDocuments
     }
     public class PolishCardRepairer : EntitlingDocumentsRepairere<EntitlingDocument<PolishCard>[], EntitlingDocument<PolishCard>, PolishCard>
     {
+        public PolishCardRepairer() : base(p => p.EntitlingDocuments.PolishCards)
+        {
+        }
+
         public override string GetArrayPropertyValueDisplay(EntitlingDocument<PolishCard> element)
         {
             var note = new StringBuilder();

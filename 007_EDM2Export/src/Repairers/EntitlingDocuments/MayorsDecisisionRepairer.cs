@@ -13,6 +13,10 @@ namespace EDM2Export.Repairers.EntitlingDocuments
 			MayorsDecision
 		>
 	{
+		public MayorsDecisisionRepairer() : base(p => p.EntitlingDocuments.MayorsDecisions)
+		{
+		}
+
 		/// <summary>
 		/// Element.Data must not be null. From and To are written without null checks, so the
 		/// validity period is always printed.

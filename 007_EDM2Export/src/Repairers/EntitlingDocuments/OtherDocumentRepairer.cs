@@ -13,6 +13,10 @@ namespace EDM2Export.Repairers.EntitlingDocuments
 				EntitlingDocument<OtherDocument>,
 				OtherDocument>
 	{
+		public OtherDocumentRepairer() : base(p => p.EntitlingDocuments.OtherDocuments)
+		{
+		}
+
 		/// <summary>
 		/// Element.Data must not be null. Each optional field is printed only when it is set.
 		/// </summary>

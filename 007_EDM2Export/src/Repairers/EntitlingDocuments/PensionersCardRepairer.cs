@@ -13,6 +13,10 @@ namespace EDM2Export.Repairers.EntitlingDocuments
                 EntitlingDocument<PensionersCard>,
                 PensionersCard>
     {
+        public PensionersCardRepairer() : base(p => p.EntitlingDocuments.PensionersCards)
+        {
+        }
+
         /// <summary>
         /// Element.Data must not be null. Issuer is always printed, even when it is empty.
         /// </summary>

@@ -17,6 +17,10 @@ namespace EDM2Export.Repairers.EntitlingDocuments
     /// </summary>
     public class ResidanceCardRepairer : EntitlingDocumentsRepairere<EntitlingDocument<ResidenceCard>[], EntitlingDocument<ResidenceCard>, ResidenceCard>
     {
+        public ResidanceCardRepairer() : base(p => p.EntitlingDocuments.ResidenceCards)
+        {
+        }
+
 
         public override string GetArrayPropertyValueDisplay(EntitlingDocument<ResidenceCard> element)
         {

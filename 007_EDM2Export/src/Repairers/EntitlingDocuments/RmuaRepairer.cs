@@ -10,6 +10,10 @@ namespace EDM2Export.Repairers.EntitlingDocuments
 		:
 			EntitlingDocumentsRepairere<EntitlingDocument<Rmua>[], EntitlingDocument<Rmua>, Rmua>
 	{
+		public RmuaRepairer() : base(p => p.EntitlingDocuments.Rmuas)
+		{
+		}
+
 		/// <summary>
 		/// Every optional field is printed only when it is set. Element.Data must not be null.
 		/// </summary>

@@ -9,7 +9,6 @@ using EHR.Import.Api.Patients;
 using EDM2Export.Common;
 using EHR.Import.Api.Validation;
 using EDM2Export.Repairers;
-using EDM2Export.Validators.Graphs;
 using EDM2Export.Dictionaries.Icd9;
 using EDM2Export.Extensions;
 using EHR.Import.Api;

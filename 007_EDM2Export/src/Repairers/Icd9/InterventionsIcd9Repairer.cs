@@ -11,8 +11,12 @@ namespace EDM2Export.Repairers.Icd9
     /// Repairs visit interventions whose ICD-9 code is unknown by moving the code into the
     /// intervention content.
     /// </summary>
-    public class InterventionsIcd9Repairer : AbstractWrongIcd9CodeRepairer<Visit, Intervention[], Intervention>
+    public class InterventionsIcd9Repairer : AbstractWrongIcd9CodeRepairer<EHR.Import.Api.Orders.Visit, Intervention[], Intervention>
     {
+        public InterventionsIcd9Repairer() : base(v => v.Interventions, i => i.Icd9Code)
+        {
+        }
+
         protected override void RepairIcd9(Intervention el)
         {
             var sb = new StringBuilder();

@@ -13,6 +13,10 @@ namespace EDM2Export.Repairers.Visit
 {
     public class CoexistingDiagnosisCountRepairer : MainAndCoexistingDiagnosisCountRepairer
     {
+        public CoexistingDiagnosisCountRepairer() : base(v => v.ContainsMoreThanThreeCoexistingDiagnoses)
+        {
+        }
+
         /// <summary>
         /// Same logic as MainDiagnosisCountRepairer: the one shared pass fixes both the Primary and
         /// the Coexisting limits.

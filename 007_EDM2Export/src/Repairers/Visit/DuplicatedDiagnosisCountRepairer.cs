@@ -6,7 +6,6 @@ using EDM2Export.Interfaces.Orders;
 using EDM2Export.Interfaces.Users;
 using EHR.Import.Api.Commons;
 using EHR.Import.Api.Orders;
-using EHR.Import.Api.Patients;
 using EHR.Import.Api.Validation;
 
 namespace EDM2Export.Repairers.Visit
@@ -17,6 +16,10 @@ namespace EDM2Export.Repairers.Visit
     /// </summary>
     public class DuplicatedDiagnosisCountRepairer : AbstractPropertyRepairer<EHR.Import.Api.Orders.Visit, bool>
     {
+        public DuplicatedDiagnosisCountRepairer() : base(v => v.ContainsDuplicateDiagnosis)
+        {
+        }
+
         private readonly string _repairDescription;
 
         public override ExportWarning Repair(ExportElement<EHR.Import.Api.Orders.Visit> element, ExportUser exportUser,

@@ -42,7 +42,7 @@ namespace EDM2Export.Repairers.Visit
                 if (foundMain)
                 {
                     //nie może być więcej niż jedno rozpoznanie główne
-                    if (diagnosis.Type == DiagnosisType.Primary)
+                    if (diagnosis.Type == DiagnosisType.Main)
                     {
                         diagnosis.Type = DiagnosisType.Coexisting;
                         changed = "Zamiana główne na współistniejące";
@@ -50,7 +50,7 @@ namespace EDM2Export.Repairers.Visit
                 }
                 // This check must follow the demotion above, so a demoted Primary is counted as
                 // Coexisting in the same step.
-                if (diagnosis.Type == DiagnosisType.Primary) foundMain = true;
+                if (diagnosis.Type == DiagnosisType.Main) foundMain = true;
                 else if (diagnosis.Type == DiagnosisType.Coexisting) coexistingCounter++;
 
                 // The counter keeps growing, so every Coexisting from the third onward becomes
@@ -60,7 +60,7 @@ namespace EDM2Export.Repairers.Visit
                     //nie może być więcej niż 2 rozpoznania współistniejące - jeśli to któreś z dalszych to zmieniamy na zwykłe
                     if (diagnosis.Type == DiagnosisType.Coexisting)
                     {
-                        diagnosis.Type = DiagnosisType.Simple;
+                        diagnosis.Type = DiagnosisType.Subsequent;
                         // The += joins the Simple text onto the Primary text when both changes hit
                         // one diagnosis, with no separator. A null on the left adds nothing.
                         changed += "Zamiana współistniejące na zwykłe";

@@ -13,6 +13,10 @@ namespace EDM2Export.Repairers.Visit
 {
     public class MainDiagnosisCountRepairer : MainAndCoexistingDiagnosisCountRepairer
     {
+        public MainDiagnosisCountRepairer() : base(v => v.ContainsMoreThanOneMainDiagnosis)
+        {
+        }
+
         public override ExportWarning SimulateRepair(ExportElement<EHR.Import.Api.Orders.Visit> element, ExportUser exportUser, params PathElement[] path)
         {
             // Simulation still runs the shared method, which changes each Diagnosis Type in place.

@@ -1,0 +1,23 @@
+namespace GabinetDB
+{
+    using System;
+    using System.Data.Objects.DataClasses;
+    using System.Runtime.Serialization;
+
+    [EdmEntityTypeAttribute(NamespaceName="gabonetModel", Name="payer_kinds")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class payer_kinds : EntityObject
+    {
+        public static payer_kinds Createpayer_kinds(int id) { payer_kinds o = new payer_kinds(); o.id = id; return o; }
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        private int _id;
+
+        [EdmScalarPropertyAttribute()]
+        public string code { get { return _code; } set { ReportPropertyChanging("code"); _code = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("code"); } }
+        private string _code;
+
+    }
+}

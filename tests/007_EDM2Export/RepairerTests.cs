@@ -1,0 +1,82 @@
+using System;
+using System.Linq;
+using EDM2Export.Common;
+using EDM2Export.Interfaces;
+using EDM2Export.Interfaces.Orders;
+using EDM2Export.Interfaces.Patient;
+using EDM2Export.Repairers;
+using EHR.Import.Api.Commons;
+using EHR.Import.Api.Orders;
+using EHR.Import.Api.Patients;
+using EHR.Import.Api.Patients.EntitlingDocuments;
+using EHR.Import.Api.Validation;
+using Xunit;
+
+namespace LorveZo.Tests.EhrImport.Export
+{
+    public class RepairerTests
+    {
+        private class NoIcd10Names : IRepairerEHRDataProvider
+        {
+            public string GetIcd10Name(string icd10Code) => null;
+        }
+
+        private static Patient SamplePatient()
+        {
+            var documents = new AllEntitlingDocuments();
+            foreach (var property in typeof(AllEntitlingDocuments).GetProperties())
+                property.SetValue(documents, Array.CreateInstance(property.PropertyType.GetElementType(), 0));
+            return new Patient
+            {
+                FileId = "P1",
+                IdentificationData = new Either<Name, UnidentifiedPatientData> { First = new Name { GivenName = "Anna", FamilyName = "Nowak" } },
+                Hcp = new HcpId { Id = new Either<SubjectHcpId, PracticeHcpId, BranoMexHcpId> { Second = new PracticeHcpId { RegisterNumber = "123", MedicalChamberCode = "14" } } },
+                EntitlingDocuments = documents,
+                Diagnoses = new EHR.Import.Api.Patients.Diagnosis[0],
+                ChronicallyTakenRegularDrugs = new ChronicallyTakenRegularDrug[0],
+                Identifiers = new Identifiers { Pesel = "44051401358" },
+                Email = "anna.nowak"
+            };
+        }
+
+        [Fact]
+        public void PatientRepairer_MovesWrongPeselAndEmailToNotes_AndThePatientThenValidates()
+        {
+            var patient = SamplePatient();
+            var errors = new PatientRepairer(new NoIcd10Names()).ValidateAndRepair(new ExportPatient(patient, 1, null, null), null, false);
+
+            Assert.Contains(errors, e => e.ValidationError.Kind == ValidationErrorKind.InvalidPesel && e.HowWasFixed == HowWasFixed.MovedToPatientNotes);
+            Assert.Contains(errors, e => e.ValidationError.Kind == ValidationErrorKind.InvalidEmail && e.HowWasFixed == HowWasFixed.MovedToPatientNotes);
+            Assert.DoesNotContain(errors, e => e.Level == InternalValidationError.ErrorLevel.Critical);
+            Assert.Null(patient.Identifiers);
+            Assert.Null(patient.Email);
+            Assert.Contains(patient.Notes, n => n.Content.Contains("44051401358"));
+            Assert.Contains(patient.Notes, n => n.Content.Contains("anna.nowak"));
+            Assert.True(Validator.Validate(patient).IsValid);
+        }
+
+        [Fact]
+        public void SimulatedRepair_OnlyReportsWhatWouldBeMended()
+        {
+            var patient = SamplePatient();
+            var errors = new PatientRepairer(new NoIcd10Names()).ValidateAndRepair(new ExportPatient(patient, 1, null, null), null, true);
+
+            var pesel = errors.Single(e => e.ValidationError.Kind == ValidationErrorKind.InvalidPesel);
+            Assert.True(pesel.RepairWasSimulated);
+            Assert.Equal("Identifiers.Pesel", pesel.ValidationError.Path.Display);
+            Assert.Equal("44051401358", patient.Identifiers.Pesel);
+            Assert.Null(patient.Notes);
+        }
+
+        [Fact]
+        public void VisitsRepairer_MovesOutOfRangeMeasurementIntoPhysicalExam()
+        {
+            var visit = new Visit { Measurements = new Measurements { Pulse = 320, Waist = 80 }, PhysicalInterview = "Osłuchowo bez zmian" };
+            new VisitsRepairer(new NoIcd10Names()).ValidateAndRepair(new ExportVisit(visit, 1, null), null, false);
+
+            Assert.Null(visit.Measurements.Pulse);
+            Assert.Equal(80, visit.Measurements.Waist);
+            Assert.Equal("Osłuchowo bez zmian" + Environment.NewLine + "Nie zaimportowano: Tętno 320 /min", visit.PhysicalInterview);
+        }
+    }
+}

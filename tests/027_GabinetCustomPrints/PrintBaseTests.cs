@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using GabinetCustomPrints;
+using Xunit;
+
+namespace LorveZo.Tests.GabinetCustomPrints
+{
+    public class PrintBaseTests
+    {
+        [Fact]
+        public void IsChanged_TracksEditsMadeAfterTheOriginalsAreSet()
+        {
+            var print = new PrintBase { PatientSurnameOriginal = "Nowak" };
+            Assert.False(print.IsChanged());
+            print.PatientSurname = "Kowalska";
+            Assert.True(print.IsChanged());
+            print.PatientSurnameOriginal = "Nowak";
+            Assert.False(print.IsChanged());
+        }
+
+        [Fact]
+        public void Unit_AppendsTheNfzContractNumberOnce()
+        {
+            var print = new PrintBase { Unit = "Poradnia", NfzContractNumber = "123" };
+            Assert.Equal("Poradnia\nNumer umowy NFZ: 123", print.Unit);
+            Assert.Equal("Poradnia\nNumer umowy NFZ: 123", print.Unit);
+        }
+
+        [Fact]
+        public void CustomPrint_IsChangedUntilSaved_ThenWhenItsDataIsReplaced()
+        {
+            var data = new Dictionary<string, string> { { "rozpoznanie", "J06" } };
+            var print = new CustomPrintBase { OriginalPrintData = data, CustomPrintData = data };
+            Assert.True(print.IsChanged());
+            print.CustomPrintDataId = 5;
+            Assert.False(print.IsChanged());
+            print.CustomPrintData = new Dictionary<string, string>(data);
+            Assert.True(print.IsChanged());
+        }
+    }
+}
