@@ -355,7 +355,7 @@ namespace MigrationTool.Systems.Model.Migration
 
                 IList<InvoiceService> invoice = servicesObsoleteRepositoryFactory.GetInvoideServicesReposoiotory().
                     FindInvoiceServicesByInvoice(oldInvoice);
-                foreach(Services service in invoice.Select(s => s.Service))
+                foreach(ObsoleteSystem.Domain.InvoiceAssociation.Services service in invoice.Select(s => s.Service))
                 {
                     // Services are matched by name only. Every service on an old invoice must
                     // already exist in the modern services list.

@@ -2,7 +2,6 @@ using MigrationTool.Systems.Model.Infrastructure.Config;
 using MigrationTool.Systems.Model.Migration;
 using MigrationTool.Systems.Model.ObsoleteSystem.Repositories;
 using MigrationTool.Systems.Model.ObsoleteSystem.Repositories.PatientsRepository;
-using MigrationTool.Systems.Model.ObsoleteSystem.Repositories.PersonRepo;
 
 namespace MigrationTool.Systems.Model.ObsoleteSystem.RepositoryFactory
 {

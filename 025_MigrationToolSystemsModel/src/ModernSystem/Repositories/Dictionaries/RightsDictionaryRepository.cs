@@ -3,7 +3,6 @@ using System.Linq;
 using MigrationTool.Systems.Model.Infrastructure;
 using MigrationTool.Systems.Model.Infrastructure.Config;
 using MigrationTool.Systems.Model.ModernSystem.Domain.Dictionaries;
-using Microsoft.SqlServer.Management.Smo;
 using NHibernate;
 using NHibernate.Criterion;
 using NHibernate.Linq;

@@ -1,7 +1,6 @@
 using MigrationTool.Systems.Model.Infrastructure;
 using MigrationTool.Systems.Model.Infrastructure.Config;
 using MigrationTool.Systems.Model.ModernSystem.Domain.LabsAssociation;
-using MigrationTool.Systems.Model.ModernSystem.Repositories.Labs;
 
 namespace MigrationTool.Systems.Model.ModernSystem.Repositories.LabsRepository
 {

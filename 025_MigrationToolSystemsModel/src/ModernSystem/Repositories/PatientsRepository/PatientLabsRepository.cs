@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using MigrationTool.Systems.Model.Infrastructure;
 using MigrationTool.Systems.Model.Infrastructure.Config;
 using MigrationTool.Systems.Model.ModernSystem.Domain.PatientAssociation;
-using MigrationTool.Systems.Model.ModernSystem.Repositories.Patients;
 
 namespace MigrationTool.Systems.Model.ModernSystem.Repositories.PatientsRepository
 {

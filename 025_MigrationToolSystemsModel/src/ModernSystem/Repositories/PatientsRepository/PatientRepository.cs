@@ -27,9 +27,8 @@ namespace MigrationTool.Systems.Model.ModernSystem.Repositories.PatientsReposito
 
         public int GetCount(Patient patient)
         {
-            // The decryption call sits inside the LINQ provider expression, so it depends on the
-            // provider being able to evaluate it rather than translate it to SQL.
-            return NHibernateSession.Linq<PatientModern>().Where(p => ModernEncodeService.GetDecryptedData(p.Pesel).Equals(patient.Pesel) &&
+            // The stored values are encrypted, so the rows are compared in memory after decryption.
+            return NHibernateSession.Linq<PatientModern>().AsEnumerable().Where(p => ModernEncodeService.GetDecryptedData(p.Pesel).Equals(patient.Pesel) &&
                 ModernEncodeService.GetDecryptedData(p.Name).Equals(patient.NameDecode) && ModernEncodeService.GetDecryptedData(p.Surname).Equals(patient.Surname)).ToList().Count;
         }
 

@@ -2,7 +2,6 @@ using System.Linq;
 using MigrationTool.Systems.Model.Infrastructure;
 using MigrationTool.Systems.Model.Infrastructure.Config;
 using MigrationTool.Systems.Model.ModernSystem.Domain.UnitsAssociation;
-using MigrationTool.Systems.Model.ModernSystem.Repositories.Units;
 using MigrationTool.Systems.Model.Services;
 using NHibernate.Linq;
 

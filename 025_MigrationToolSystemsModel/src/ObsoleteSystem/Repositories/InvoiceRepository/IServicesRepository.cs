@@ -7,12 +7,12 @@ namespace MigrationTool.Systems.Model.ObsoleteSystem.Repositories.InvoiceReposit
     /// <summary>
     /// Services of the old system.
     /// </summary>
-    public interface IServicesRepository : IBaseRepository<Services, int>
+    public interface IServicesRepository : IBaseRepository<Domain.InvoiceAssociation.Services, int>
     {
         /// <summary>
         /// All services that belong to one institute id.
         /// </summary>
-        IList<Services> GetByInstituteID(int insID);
+        IList<Domain.InvoiceAssociation.Services> GetByInstituteID(int insID);
 
      }
 

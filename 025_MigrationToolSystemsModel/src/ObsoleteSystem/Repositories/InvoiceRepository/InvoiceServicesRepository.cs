@@ -26,7 +26,7 @@ namespace MigrationTool.Systems.Model.ObsoleteSystem.Repositories.InvoiceReposit
         /// The matching invoice rows are materialized before Service is selected, so each service
         /// is read from the loaded rows rather than projected in the query.
         /// </summary>
-        public IList<Services> FindServicesByInvoiceSeriesAndNo(int serie, int no)
+        public IList<Domain.InvoiceAssociation.Services> FindServicesByInvoiceSeriesAndNo(int serie, int no)
         {
             return
             (
@@ -64,7 +64,7 @@ namespace MigrationTool.Systems.Model.ObsoleteSystem.Repositories.InvoiceReposit
             return result;
         }
 
-        public InvoiceService FindInvoiceServicesByInvoiceAndService(Invoices invoice, Services service)
+        public InvoiceService FindInvoiceServicesByInvoiceAndService(Invoices invoice, Domain.InvoiceAssociation.Services service)
         {
             InvoiceService result = (from i in NHibernateSession.Linq<InvoiceService>() where i.Invoice.ID == invoice.ID && i.Service.ID == service.ID select i).FirstOrDefault();
             return result;

@@ -11,18 +11,18 @@ namespace MigrationTool.Systems.Model.ObsoleteSystem.Repositories.InvoiceReposit
    /// <summary>
    /// Reads billable services that belong to a unit.
    /// </summary>
-   public class ServicesRepository : AbstractNHibernateRepository<Services, int>, IServicesRepository
+   public class ServicesRepository : AbstractNHibernateRepository<Domain.InvoiceAssociation.Services, int>, IServicesRepository
     {
        public ServicesRepository(DynamicDatabaseConfiguration sessionFactoryDynamicConfiguration)
           : base(sessionFactoryDynamicConfiguration) { }
 
-       public IList<Services> GetByInstituteID(int insID)
+       public IList<Domain.InvoiceAssociation.Services> GetByInstituteID(int insID)
         {
            // The parameter is compared with the unit ID, so it must be a unit ID.
-           return NHibernateSession.Linq<Services>().Where(i => i.Unit.ID == insID).ToList();
+           return NHibernateSession.Linq<Domain.InvoiceAssociation.Services>().Where(i => i.Unit.ID == insID).ToList();
        }
 
-        public static IList<Services> GetByInstutite(int id)
+        public static IList<Domain.InvoiceAssociation.Services> GetByInstutite(int id)
         {
           // Builds a new factory each call and reads straight from the database, with no caching.
           return new ServicesObsoleteRepositoryFactory().GetServicesRepository().GetByInstituteID(id);
