@@ -3,7 +3,7 @@ namespace ErrorLogger
 	/// <summary>
 	/// Kinds are numbered from zero in order: UNKNOWN 0, OK 1, CURL 2.
 	/// </summary>
-	enum EUpdateErrKnd
+	public enum EUpdateErrKnd
 	{
 		UERR_KIND_UNKNOWN = 0,
 		UERR_KIND_OK,
@@ -17,13 +17,13 @@ namespace ErrorLogger
 		UERR_KIND_CRYPTO
 	};
 
-	struct SUpdateErr
+	public struct SUpdateErr
 	{
 		public EUpdateErrKnd eKind;
 		public int iCode;
 	};
 
-	struct SUpdateXMLC
+	public struct SUpdateXMLC
 	{
 		public string szURL;
 		public string szIdent;

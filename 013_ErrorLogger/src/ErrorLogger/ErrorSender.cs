@@ -79,7 +79,7 @@ namespace ErrorLogger
     }
 
 
-    class XmlRequestOutput
+    public class XmlRequestOutput
     {
         private SUpdateErr _err;
 
