@@ -26,7 +26,7 @@ namespace renneMex.Controls {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("eMPendium.Controls.ControlResources", typeof(ControlResources).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("renneMex.Controls.ControlResources", typeof(ControlResources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

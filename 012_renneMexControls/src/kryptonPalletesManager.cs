@@ -1,8 +1,7 @@
 using ComponentFactory.Krypton.Toolkit;
 using System.Windows.Forms;
 using AlneLin;
-using eMPendium.Icons;
-using eMPendium.Properties;
+using renneMex.Icons;
 
 namespace renneMex.Controls
 {

@@ -1,6 +1,6 @@
 using System;
 using ComponentFactory.Krypton.Toolkit;
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 using renneMex.Controls.Dialogs;
 using System.Drawing;
 namespace renneMex.Controls.Controls

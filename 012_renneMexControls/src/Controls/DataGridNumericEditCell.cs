@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using ComponentFactory.Krypton.Toolkit;
-using eMPendium.Icons;
+using renneMex.Icons;
 
 namespace renneMex.Controls.Controls
 {

@@ -1,6 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using eMPendium.Icons;
+using renneMex.Icons;
 
 namespace renneMex.Controls.Controls
 {

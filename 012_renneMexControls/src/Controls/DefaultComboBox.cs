@@ -2,10 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using renneMex.Controls.Dialogs;
-using eMPendium.Icons;
+using renneMex.Icons;
 using ComponentFactory.Krypton.Toolkit;
-using AlneLin.CustomEventArgs;
-using AlneLin.MPComponents;
 
 namespace renneMex.Controls.Controls
 {

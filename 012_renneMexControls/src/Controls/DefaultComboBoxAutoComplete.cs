@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using AlneLin.MPComponents;
 using ComponentFactory.Krypton.Toolkit;
 
 namespace renneMex.Controls.Controls

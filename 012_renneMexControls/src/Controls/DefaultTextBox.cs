@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using ComponentFactory.Krypton.Toolkit;
 using renneMex.Controls.Dialogs;
-using eMPendium.Icons;
+using renneMex.Icons;
 
 namespace renneMex.Controls.Controls
 {

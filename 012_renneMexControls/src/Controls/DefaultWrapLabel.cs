@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using eMPendium.Icons;
+using renneMex.Icons;
 using System;
 using ComponentFactory.Krypton.Toolkit;
 

@@ -4,7 +4,7 @@ using renneMex.Controls.Controls;
 
 namespace renneMex.Controls.Dialogs
 {
-    public class MPRichTextPreview : OsDependantForm
+    public partial class MPRichTextPreview : OsDependantForm
     {
         public MPRichTextPreview()
         {

@@ -1,4 +1,4 @@
-using eMPendium.Icons;
+using renneMex.Icons;
 using System.Windows.Forms;
 
 namespace renneMex.Controls.Dialogs

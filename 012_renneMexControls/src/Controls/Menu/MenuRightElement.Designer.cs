@@ -1,3 +1,4 @@
+using renneMex.Controls.Controls.Search;
 namespace renneMex.Controls.Controls.Menu {
     public class MenuRightElement : System.Windows.Forms.UserControl,IMiniModeControl {
         private bool _isInMiniMode;
