@@ -1,4 +1,5 @@
 using ComponentFactory.Krypton.Toolkit;
+using ComponentFactory.Krypton.Navigator;
 using ErrorLogger;
 using ErrorLogger.MedStat;
 using renneMex.Controls.Dialogs;
@@ -833,7 +834,7 @@ namespace MedsModule
 
             if (trueOrNull.HasValue && trueOrNull.Value)
             {
-                using (DescriptionsForm form = new DescriptionsForm(currentItem, manager, new MedsListItem(currentItem.SubstId, currentItem.NameIn, currentItem.Type, currentItem.SubstId), showShortDescription ? DescriptionType.SHORT : DescriptionType.FULL, _isInFullScreen))
+                using (DescriptionsForm form = new DescriptionsForm(currentItem, manager, new MedsListItem(currentItem.SubstId, currentItem.NameIn, currentItem.Type, currentItem.SubstId), showShortDescription ? DescriptionType.SHORT : DescriptionType.ITEM, _isInFullScreen))
                 {
                     form.ShowDialog();
                 }

@@ -210,7 +210,7 @@ namespace MedsModule
         {
             manager = man;
             // The label shows the list type at this moment, so set ListType before calling this.
-            kryptonLabel1.Text = EnumDescription.GetDescription(type);            
+            kryptonLabel1.Text = PluginBase.EnumTools.GetDescription(type);            
         }
 
         private void kryptonListBox1_DrawItem(object sender, DrawItemEventArgs e)

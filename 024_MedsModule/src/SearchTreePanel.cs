@@ -40,7 +40,7 @@ namespace MedsModule
             manager = man;
             // The label shows the Description attribute of the current type. Set ListType before
             // calling SetManager, or the label shows the previous type.
-            kryptonLabel1.Text = CommonModule.EnumDescription.GetDescription(type);
+            kryptonLabel1.Text = PluginBase.EnumTools.GetDescription(type);
         }
 
         public void fillList()

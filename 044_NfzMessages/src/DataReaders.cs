@@ -8,8 +8,6 @@ using NfzMessages.Contracts;
 using NfzMessages.Settlements;
 using GabinetObjects.Dictionaries;
 using GabinetObjects;
-using GabinetObjects.MessagesObjects;
-using GabinetObjects.Queues;
 using System.Xml.Linq;
 using NfzMessages.Patients;
 using NfzMessages.Commons;

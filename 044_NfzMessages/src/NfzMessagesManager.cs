@@ -15,14 +15,9 @@ using renneMex.Controls;
 using renneMex.Controls.Dialogs;
 using GabinetDB;
 using SelteTix;
-using NfzMessages.Codebooks;
 using NfzMessages.Declarations;
-using NfzMessages.Declarations.Emergency;
-using NfzMessages.Devices;
 using NfzMessages.Messages;
 using NfzMessages.Patients;
-using NfzMessages.Visits;
-using NfzMessages.Visits.Emergency;
 using NfzMessages.Contracts;
 
 namespace NfzMessages

@@ -189,7 +189,7 @@ namespace NfzMessages
                         continue;
                     // These checks run once per entitlement in the window. Two current
                     // entitlements with the same gap give the same message twice.
-                    if (pEntitlement.PayerType == NfzPatientEntitlement.EntitlementPayerType.NFZ && string.IsNullOrEmpty(pEntitlement.PayerCode))
+                    if (pEntitlement.PayerType == NfzPatientEntitlement.EntitlementPayerType.NfzMinistry && string.IsNullOrEmpty(pEntitlement.PayerCode))
                     {
                         ret.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = "Nie wybrano oddziału NFZ lub odpowiedniego ministerstwa " });
                     }

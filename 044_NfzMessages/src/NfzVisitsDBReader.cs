@@ -690,7 +690,7 @@ namespace NfzMessages
                                     visit.NfzPatientQueue = new NfzPatientQueue();
                                     visit.NfzPatientQueue.ProcedureCode = ((System.Data.Common.DbDataReader)reader).GetStringValue("PROCEDURECODE");
                                     visit.NfzPatientQueue.AddDate = ((System.Data.Common.DbDataReader)reader).GetDateTimeValue("ADDITIONDATE");
-                                    visit.NfzPatientQueue.QueueKind = ((System.Data.Common.DbDataReader)reader).GetBoolValue("QUEUESTABLE") ? NfzQueueKind.Stable : NfzQueueKind.Emergency;
+                                    visit.NfzPatientQueue.QueueKind = ((System.Data.Common.DbDataReader)reader).GetBoolValue("QUEUESTABLE") ? NfzQueueKind.Stable : NfzQueueKind.NotStable;
                                     visit.NfzPatientQueue.CellCode = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("QCELLRESCODE7"));
                                 }
                                 // QUEUEACTIVE may be absent or NULL, and it then reads as false.

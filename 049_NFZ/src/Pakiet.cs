@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
 using BelraVik;
-using BelraVik.ConnectionSQL;
+using static BelraVik.ConnectionSQL;
 using AlneLin.Data;
 using ErrorLogger; 
 

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.Xml;
 using AlneLin.Data;
 using BelraVik;
-using BelraVik.ConnectionSQL;
+using static BelraVik.ConnectionSQL;
 
 namespace NFZ
 {

@@ -3,7 +3,7 @@ using System.Xml;
 using System.Data;
 using System.Data.SqlClient;
 using AlneLin.Data;
-using BelraVik.ConnectionSQL;
+using static BelraVik.ConnectionSQL;
 using BelraVik;
 
 namespace NFZ

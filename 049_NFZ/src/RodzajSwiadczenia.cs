@@ -1,7 +1,7 @@
 using System.Data.SqlClient;
 using System.Xml;
 using BelraVik;
-using BelraVik.ConnectionSQL;
+using static BelraVik.ConnectionSQL;
 
 namespace NFZ
 {

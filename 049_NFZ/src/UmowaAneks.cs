@@ -2,7 +2,7 @@ using AlneLin.Data;
 using System.Xml;
 using System.Data.SqlClient;
 using BelraVik;
-using BelraVik.ConnectionSQL;
+using static BelraVik.ConnectionSQL;
 
 namespace NFZ
 {

@@ -182,7 +182,7 @@ namespace PluginBase
         {
             ProfilesStore store = ProfilesStore.GetProfilesStore();
             List<Licence> licences = new List<Licence>(); 
-            foreach (CommonModule.Licence licence in store.Licences)
+            foreach (Licence licence in store.Licences)
             {
                 if (licence.ModuleId == _moduleId)
                     licences.Add(licence);

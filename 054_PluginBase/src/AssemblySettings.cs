@@ -1,5 +1,5 @@
 using System.Drawing;
-using eMPendium.Resources;
+using PluginBase.Properties;
 namespace PluginBase
 {
     using System.Collections.Generic;

@@ -4,7 +4,6 @@ using ComponentFactory.Krypton.Navigator;
 using ComponentFactory.Krypton.Ribbon;
 using ComponentFactory.Krypton.Toolkit;
 using renneMex.Controls;
-using eMPendium.Common;
 using CommonModule;
 using SelteTix;
 

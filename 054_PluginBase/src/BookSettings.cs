@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
-using eMPendium.Resources;
-using eMPendium.Common;
+using PluginBase.Properties;
 using CommonModule;
 using SelteTix;
 using System.Windows.Forms;

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Reflection;
 using System.Drawing;
-using LayoutEnum = eMPendium.Data.LayoutEnum;
+using PluginBase.Properties;
 
 namespace PluginBase
 {
@@ -81,26 +81,26 @@ namespace PluginBase
         /// </summary>
         /// <param name="type">Bookmark type</param>
         /// <returns></returns>
-        public static System.Drawing.Image GetBitmapForBookmarkType(eMPendium.Data.Bookmark.BookmarkType type)
+        public static System.Drawing.Image GetBitmapForBookmarkType(BookmarkType type)
         {
             switch (type)
             {
-                case eMPendium.Data.Bookmark.BookmarkType.INTERNA:
+                case BookmarkType.INTERNA:
                     return Resources.Interna_16x16;
-                case eMPendium.Data.Bookmark.BookmarkType.KARDIOLOGIA:
+                case BookmarkType.KARDIOLOGIA:
                     return Resources.kardio_16;
-                case eMPendium.Data.Bookmark.BookmarkType.CHIRURGIA:
+                case BookmarkType.CHIRURGIA:
                     return Resources.Scalpel16;
-                case eMPendium.Data.Bookmark.BookmarkType.HIPERTENSJOLOGIA:
+                case BookmarkType.HIPERTENSJOLOGIA:
                     return Resources.cover_16;
-                case eMPendium.Data.Bookmark.BookmarkType.BOOK23:
+                case BookmarkType.BOOK23:
                     return Resources.book23_16;
-                case eMPendium.Data.Bookmark.BookmarkType.BOOK25:
+                case BookmarkType.BOOK25:
                     return Resources.book25_16;
-                case eMPendium.Data.Bookmark.BookmarkType.BOOK41:
+                case BookmarkType.BOOK41:
                     return Resources.book41_16;
                 // Articles share the globe icon that GetBitmapForLayout uses as its fallback.
-                case eMPendium.Data.Bookmark.BookmarkType.ARTICLE:
+                case BookmarkType.ARTICLE:
                     return Resources.Select_Globe;
                 // Unknown bookmark types get the small application icon rather than the globe.
                 default:

@@ -10,14 +10,14 @@ namespace PluginBase
 	/// </summary>
 	public class LoginInfos
 	{
-		private Dictionary<string, eMPendium.Common.LoginInfo> _logins = new Dictionary<string, eMPendium.Common.LoginInfo>();
+		private Dictionary<string, LoginInfo> _logins = new Dictionary<string, LoginInfo>();
 
 		/// <summary>
 		/// Returns the Login Info stored for the given url, or null if there is none.
 		/// </summary>
 		/// <param name="url">Url key</param>
 		/// <returns></returns>
-		public eMPendium.Common.LoginInfo this[string url]
+		public LoginInfo this[string url]
 		{
 			get
 			{
@@ -36,7 +36,7 @@ namespace PluginBase
 		/// <summary>
 		/// Live view of the keys; adding a login while enumerating it throws.
 		/// </summary>
-		public Dictionary<string, eMPendium.Common.LoginInfo>.KeyCollection Urls
+		public Dictionary<string, LoginInfo>.KeyCollection Urls
 		{
 			get
 			{

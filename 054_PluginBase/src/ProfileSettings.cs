@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.IO;
 using System.Xml.Linq;
-using MPClasses = eMPendium.Common.Classes;
 namespace PluginBase
 {
     public class ProfileSettings

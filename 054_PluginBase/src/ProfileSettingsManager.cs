@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml.Linq;
 using System.Windows.Forms;
-using MPClasses = eMPendium.Common.Classes;
 
 namespace PluginBase
 {

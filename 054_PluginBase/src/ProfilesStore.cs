@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using FirebirdSql.Data.FirebirdClient;
-using MPClasses = eMPendium.Common.Classes;
 using System.Xml.Linq;
 using System.IO;
-using eMPendium.Common.Classes;
 
 namespace PluginBase
 {
@@ -86,14 +84,14 @@ namespace PluginBase
         private Dictionary<string, List<XElement>> _categoryItemsConnection = new Dictionary<string, List<XElement>>();
 
         bool? _hasDrametraConfig = null;
-        public bool HasDrametraConfig
+        public bool HasGabonetConfig
         {
             get
             {
                 try
                 {
                     if (_hasDrametraConfig == null)
-                        _hasDrametraConfig = _dbManager.GetDrametraConfigValue();
+                        _hasDrametraConfig = _dbManager.GetGabonetConfigValue();
 
                     if (_hasDrametraConfig == null)
                         return false;
@@ -107,7 +105,7 @@ namespace PluginBase
             }
             set
             {
-                _dbManager.SetDrametraConfigValue(value);
+                _dbManager.SetGabonetConfigValue(value);
                 _hasDrametraConfig = value;
             }
         } 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using CommonModule;
+using PluginBase.Properties;
 namespace PluginBase
 {
     public static class SearchSettings

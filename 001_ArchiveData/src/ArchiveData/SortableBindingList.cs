@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using AlneLin.Data;
 
 namespace ArchiveData {
     /// <summary>
@@ -22,7 +23,7 @@ namespace ArchiveData {
             List<T> items = this.Items as List<T>;
 
             if(items != null) {
-                PropertyComparer<T> propertyComparer = new PropertyComparer<T>(property, direction);
+                PropertyComparer<T> propertyComparer = new PropertyComparer<T>(property, direction == ListSortDirection.Descending);
                 items.Sort(propertyComparer);
                 _isSorted = true;
             } else {

@@ -6,7 +6,7 @@ using PluginBase;
 namespace MedsModule.MedsManagers
 {
     /// <summary>
-    /// The Description texts are shown as panel labels through EnumDescription.GetDescription.
+    /// The Description texts are shown as panel labels through EnumTools.GetDescription.
     /// </summary>
     public enum MedsListType
     {

@@ -1,5 +1,4 @@
 using System;
-using NfzMessages.Core;
 
 namespace NfzMessages.Contracts
 {

@@ -311,7 +311,7 @@ namespace NfzMessages.Contracts
         [Serializable]
         public enum ContractType
         {
-            POZ, Specialist, Unknown
+            POZ, Specialist, Unknown, Zachowawcze
         }
     }
 

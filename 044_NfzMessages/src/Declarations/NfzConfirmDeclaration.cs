@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
-using eMPendium.Icons;
-using eMPendium.Resources.Properties;
+using renneMex.Icons;
+using renneMex.Resources.Properties;
 using NfzMessages.Declarations;
 using NfzMessages.Messages;
 

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using eMPendium.Icons;
-using eMPendium.Resources.Properties;
+using renneMex.Icons;
+using renneMex.Resources.Properties;
 using AlneLin.Data;
 using NfzMessages.Messages;
 

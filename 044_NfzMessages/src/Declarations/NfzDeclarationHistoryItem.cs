@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using eMPendium.Icons;
-using eMPendium.Resources.Properties;
+using renneMex.Icons;
+using renneMex.Resources.Properties;
 using AlneLin.Data;
 using NfzMessages.Messages;
 
@@ -126,11 +126,11 @@ namespace NfzMessages.Declarations
 
                 switch (ver.VerificationResult)
                 {
-                    case NfzVerificationDeclaration.NfzDeclarationVerificationResult.Accepted:
+                    case NfzVerificationDeclaration.NfzDeclarationVerificationResult.NfzDeclarationAccepted:
                         return MessageStatusses.OK;
-                    case NfzVerificationDeclaration.NfzDeclarationVerificationResult.NotAccepted:
+                    case NfzVerificationDeclaration.NfzDeclarationVerificationResult.NfzDeclarationRejected:
                         return MessageStatusses.Error;
-                    case NfzVerificationDeclaration.NfzDeclarationVerificationResult.NotVerified:
+                    case NfzVerificationDeclaration.NfzDeclarationVerificationResult.NfzDeclarationNotVerified:
                         return MessageStatusses.Waiting;
                     default:
                         throw new ArgumentOutOfRangeException();

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using NfzMessages.Commons;
 using renneMex.Controls.Dialogs;
-using eMPendium.Resources.Properties;
-using eMPendium.Icons;
+using renneMex.Resources.Properties;
+using renneMex.Icons;
 using System.Drawing;
 
 namespace NfzMessages.Declarations

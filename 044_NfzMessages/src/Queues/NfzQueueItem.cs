@@ -3,7 +3,7 @@ namespace NfzMessages.Queues
     using System;
     using GabinetObjects.Dictionaries;
     using System.Drawing;
-    using eMPendium.Icons;
+    using renneMex.Icons;
 
     /// <summary>
     /// One waiting-list entry: who was added, when, for which term, and whether and why it was

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using eMPendium.Icons;
+using renneMex.Icons;
 using NfzMessages.Messages;
 
 namespace NfzMessages.Settlements

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using eMPendium.Icons;
-using eMPendium.Resources;
+using renneMex.Icons;
+using renneMex.Resources;
 using NfzMessages.Messages;
 
 namespace NfzMessages.Settlements

@@ -1,8 +1,8 @@
 using System;
 using System.Drawing;
 using GabinetDB;
-using eMPendium.Resources.Properties;
-using eMPendium.Icons;
+using renneMex.Resources.Properties;
+using renneMex.Icons;
 
 namespace NfzMessages.Settlements
 {

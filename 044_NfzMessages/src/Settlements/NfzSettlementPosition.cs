@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using NfzMessages.Contracts;
 using NfzMessages.Patients;
-using renneMex.Controls.ChangeTracker;
 using AlneLin.Xml;
 
 namespace NfzMessages.Settlements
@@ -163,19 +162,19 @@ namespace NfzMessages.Settlements
             // Shows the accepted icon only when the position is marked for export. Otherwise it
             // returns the empty resource image rather than null, so an image cell can still bind
             // to it.
-            get { return _export == false ? eMPendium.Resources.Properties.Resources.empty : eMPendium.Icons.MPIcons.notif_accepted; }
+            get { return _export == false ? renneMex.Resources.Properties.Resources.empty : renneMex.Icons.MPIcons.notif_accepted; }
         }
         public System.Drawing.Image ForceUpdateImage
         {
             // Follows the same rule as ExportImage, applied to the ForceUpdate flag.
-            get { return _forceUpdate == false ? eMPendium.Resources.Properties.Resources.empty : eMPendium.Icons.MPIcons.notif_accepted; } 
+            get { return _forceUpdate == false ? renneMex.Resources.Properties.Resources.empty : renneMex.Icons.MPIcons.notif_accepted; } 
         }
         public System.Drawing.Image RemoveRefreshImage
         {
             // Unlike the other icons, this one never shows the empty image. A live position shows
             // the recycle bin as its remove action, and a removed one shows the redo icon as its
             // restore action.
-            get { return _removed == false ? eMPendium.Icons.MPIcons.Recycle_Bin : eMPendium.Icons.MPIcons.Redo16; }
+            get { return _removed == false ? renneMex.Icons.MPIcons.Recycle_Bin : renneMex.Icons.MPIcons.Redo16; }
         }
 
         private int? _minImportStatus;

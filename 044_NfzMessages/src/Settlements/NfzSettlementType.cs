@@ -1,4 +1,3 @@
-using GabinetObjects.Collections;
 
 namespace NfzMessages.Settlements
 {

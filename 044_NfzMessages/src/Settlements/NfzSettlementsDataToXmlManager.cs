@@ -3,14 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Xml.Linq;
-using NfzMessages.Entitlements;
 using NfzMessages.Patients;
 using NfzMessages.Commons;
 using NfzMessages.Contracts;
-using NfzMessages.Dictionaries;
 using GabinetObjects.Dictionaries;
-using GabinetDB.Common;
-using GabinetDB.Data;
 using GabinetDB;
 
 namespace NfzMessages.Settlements
@@ -80,7 +76,7 @@ namespace NfzMessages.Settlements
 
 
             //HospitalizationFields - wszystkie pola nieobowiÄ…zkowe.
-            if (settlement.AdmissionMode != null && settlement.SelectedContract.SettlementContractType != default(NfzSettlementContractType))
+            if (settlement.AdmissionMode != null && settlement.SelectedContract.SettlementContractType != default(NfzContractInDB.ContractType))
                 xDaneSwiad.Add(new XAttribute("tryb", StringsManager.GetString(settlement.AdmissionMode.Code, 1)));
             // When no treatment day count is stored, it is derived as an inclusive day span and
             // written back into the settlement. Later calls then reuse it instead of recomputing

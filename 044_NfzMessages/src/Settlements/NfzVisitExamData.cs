@@ -1,7 +1,6 @@
 namespace NfzMessages.Settlements
 {
     using System;
-    using NfzMessages.Visits;
 
     /// <summary>
     /// Exam code with a quantity for a visit settlement.

@@ -5,13 +5,11 @@ using System.Linq;
 using System.Text;
 using AlneLin.Data;
 using renneMex.Controls.Dialogs;
-using renneMex.Controls.Helpers;
 using renneMex.Icons;
 using renneMex.Resources.Properties;
 using GabinetObjects;
 using GabinetObjects.Dictionaries;
 using SelteTix;
-using GabinetObjects.Registration;
 using System.Data.Objects;
 using NfzMessages.Patients;
 using NfzMessages.Contracts;
@@ -19,15 +17,11 @@ using NfzMessages.Jgp;
 using System.Xml.Linq;
 using System.Security.Cryptography;
 using AlneLin.Xml;
-using NfzMessages.Consts;
 using NfzMessages.Interfaces;
-using NfzMessages.Dictionaries;
 using NfzMessages.Queues;
-using NfzMessages.Common.Exceptions;
 using NfzMessages.Commons;
 using NfzMessages.Messages;
 using GabinetDB;
-using NfzMessages.Common;
 using System.Data;
 using System.Windows.Forms;
 using CommonModule;
@@ -958,7 +952,7 @@ namespace NfzMessages.Settlements
             // contracts.
             if ((_icd9List.CurrentList.Count == 0) || (_icd9List.CurrentList.Count(i=>i.Export) == 0))
                 //Na zachowawczych nie trzeba podawać procedur (gdy kat. rozliczania jest różna od 0)
-                if (_selectedContract.SettlementContractType != SettlementContractType.Zachowawcze)
+                if (_selectedContract.SettlementContractType != NfzContractInDB.ContractType.Zachowawcze)
                     result.Add(new ValidationResult(){Message="Brak procedur ICD-9, co może spowodować nieprzyjęcie rozliczenia przed oddział NFZ",
                                                   LevelResult = ValidationResult.Level._warning});
             if ((_positions.CurrentList.Count == 0) || (_positions.CurrentList.Count(p=>p.Export && !p.Removed) == 0))

@@ -1,7 +1,7 @@
 namespace PluginBase.SettingsProfile
 {
     using ComponentFactory.Krypton.Toolkit;
-    using eMPendium.Themes;
+    using PluginBase.Properties;
     using PluginBase.SettingsProfile.Controls;
     using PluginBase.Tools;
     using System;

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using CommonModule;
 using ComponentFactory.Krypton.Toolkit;
 using renneMex.Controls.Dialogs;
+using PluginBase.Properties;
 
 namespace PluginBase.SettingsProfile;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Linq;
 using System.Windows.Forms;
 using System.IO;
-using eMPendium.Data;
 using renneMex.Controls;
 
 namespace PluginBase.SettingsProfile.Controls

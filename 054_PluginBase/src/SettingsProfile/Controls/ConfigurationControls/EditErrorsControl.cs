@@ -101,7 +101,7 @@ namespace PluginBase.SettingsProfile.Controls.ConfigurationControls
             }
             catch (Exception exception)
             {
-                PluginBase.SelteTix.SelteTix.LogError(exception);
+                SelteTix.SelteTix.LogError(exception);
                 renneMex.Controls.Dialogs.MpMessageBox.ShowError("Wystąpił błąd podczas uruchamiania modułu zdalnej pomocy");
             }
         }
