@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace AlneLin.Data
 {
-  public class SqlExtensions
+  public static class SqlExtensions
   {
 
     /// <summary>
@@ -32,7 +32,7 @@ namespace AlneLin.Data
     /// Builds a table-valued parameter. The single "id" column and TypeName "MP_ID" must match the
     /// user-defined table type on the server.
     /// </summary>
-    public static SqlParameter GetIdListParameter(IEnumerable<int> list, string paramName)
+    public static SqlParameter GetIdListParameter(this IEnumerable<int> list, string paramName)
     {
       DataTable table = new DataTable();
       table.Columns.Add("id", typeof(int));
@@ -55,7 +55,7 @@ namespace AlneLin.Data
       return param;
     }
 
-    public static SqlParameter GetIdListParameter(IEnumerable<long> list, string paramName)
+    public static SqlParameter GetIdListParameter(this IEnumerable<long> list, string paramName)
     {
       DataTable table = new DataTable();
       table.Columns.Add("id", typeof(int));

@@ -9,15 +9,15 @@ namespace GabinetDB
     [DataContractAttribute(IsReference=true)]
     public partial class nfz_message_error : EntityObject
     {
-        public static nfz_message_error Createnfz_message_error(int id, int weight, string code, string description) { nfz_message_error o = new nfz_message_error(); o.id = id; o.weight = weight; o.code = code; o.description = description; return o; }
+        public static nfz_message_error Createnfz_message_error(int id, string weight, string code, string description) { nfz_message_error o = new nfz_message_error(); o.id = id; o.weight = weight; o.code = code; o.description = description; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]
-        public int weight { get { return _weight; } set { ReportPropertyChanging("weight"); _weight = StructuralObject.SetValidValue(value); ReportPropertyChanged("weight"); } }
-        private int _weight;
+        public string weight { get { return _weight; } set { ReportPropertyChanging("weight"); _weight = StructuralObject.SetValidValue(value, false); ReportPropertyChanged("weight"); } }
+        private string _weight;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]
         public string code { get { return _code; } set { ReportPropertyChanging("code"); _code = StructuralObject.SetValidValue(value, false); ReportPropertyChanged("code"); } }
