@@ -12,6 +12,7 @@ namespace CommonModule.commonevents
     public delegate void MedsItemRequestedHandler(object sender, MedsItemRequestedArgs args);
     public delegate void NavigateToUrlEventHandler(object sender, NavigateToUrlEventArgs args);
     public delegate void NotificationRequestHandler(NotificationPopupEventArgs args);
+    public delegate void ProfileSettingChangedHandler(object sender, ProfileSettingChangedEventArgs args);
     public delegate void RibbonContextChangedHandler(object sender, RibbonContextChangedArgs args);
     public delegate void ShortcutKeyDownHandler(object sender, ShortcutKeyDownEventArgs args);
     public delegate void ShowBookmarkArchiveEventHandler(object sender, ShowBookmarkArchiveEventArgs args);
