@@ -10,7 +10,7 @@ namespace renneMex.Controls
     /// <summary>
     /// Klasa zarządzająca wykorzystaniem kontrolek.
     /// </summary>
-    public class ControlsManager
+    public static class ControlsManager
     {
         /// <summary>
         /// Metoda inicjalizująca działanie kontrolki.
@@ -271,7 +271,7 @@ namespace renneMex.Controls
             }
         }
 
-        public static void SetEnableControl(KryptonDataGridView grid, params ButtonSpecHeaderGroup[] buttons)
+        public static void SetEnableControl(this KryptonDataGridView grid, params ButtonSpecHeaderGroup[] buttons)
         {
             // With no selected row, the buttons use ButtonEnabled.Container, so they follow the
             // header group's own enabled state rather than being forced off.
@@ -282,7 +282,7 @@ namespace renneMex.Controls
             }
         }
 
-        public static void SetEnableControl(KryptonListBox cellsListBox, params Control[] ctrl)
+        public static void SetEnableControl(this KryptonListBox cellsListBox, params Control[] ctrl)
         {
             foreach (var curr in ctrl)
             {
@@ -291,7 +291,7 @@ namespace renneMex.Controls
             }
         }
 
-        public static void SetEnableControl(KryptonDataGridView grid, params Control[] ctrls)
+        public static void SetEnableControl(this KryptonDataGridView grid, params Control[] ctrls)
         {
             foreach(Control curr in ctrls)
             {
@@ -299,12 +299,12 @@ namespace renneMex.Controls
             }
         }
 
-        public static void SetEnableControl(KryptonCheckBox chk, Control ctrl)
+        public static void SetEnableControl(this KryptonCheckBox chk, Control ctrl)
         {
             ctrl.Enabled = chk.Checked;
         }
 
-        public static void SetEnableControl(KryptonCheckBox chk, params Control[] ctrls)
+        public static void SetEnableControl(this KryptonCheckBox chk, params Control[] ctrls)
         {
             foreach(Control curr in ctrls)
             {
@@ -312,17 +312,17 @@ namespace renneMex.Controls
             }
         }
 
-        public static void SetEnableControl(KryptonRadioButton chk, Control cmb)
+        public static void SetEnableControl(this KryptonRadioButton chk, Control cmb)
         {
             cmb.Enabled = chk.Checked;
         }
 
-        public static void SetDisabledControl(KryptonRadioButton rd, Control ctrl)
+        public static void SetDisabledControl(this KryptonRadioButton rd, Control ctrl)
         {
             ctrl.Enabled = !rd.Checked;
         }
 
-        public static void SetDisabledControl(KryptonRadioButton rd, params Control[] ctrls)
+        public static void SetDisabledControl(this KryptonRadioButton rd, params Control[] ctrls)
         {
             foreach (Control curr in ctrls)
             {
@@ -330,12 +330,12 @@ namespace renneMex.Controls
             }
         }
 
-        public static void SetDisabledControl(KryptonCheckBox rd, Control ctrl)
+        public static void SetDisabledControl(this KryptonCheckBox rd, Control ctrl)
         {
             ctrl.Enabled = !rd.Checked;
         }
 
-        public static void SetDisabledControl(KryptonCheckBox rd, params Control[] ctrls)
+        public static void SetDisabledControl(this KryptonCheckBox rd, params Control[] ctrls)
         {
             foreach (Control curr in ctrls)
             {
@@ -343,7 +343,7 @@ namespace renneMex.Controls
             }
         }
 
-        public static void SetEnableControl(KryptonRadioButton rd, params Control[] ctrls)
+        public static void SetEnableControl(this KryptonRadioButton rd, params Control[] ctrls)
         {
             foreach (Control curr in ctrls)
             {
@@ -355,13 +355,13 @@ namespace renneMex.Controls
         /// The message box is shown before logging, so the log call runs only after the user closes
         /// the box.
         /// </summary>
-        public static void CatchException(Exception ex, string exDescription, string messageToDisplay)
+        public static void CatchException(this Exception ex, string exDescription, string messageToDisplay)
         {
             MpMessageBox.ShowError(messageToDisplay);
             SelteTix.SelteTix.LogError(ex, exDescription);
         }
 
-        public static void CatchException(Exception ex, string messageToDisplay)
+        public static void CatchException(this Exception ex, string messageToDisplay)
         {
             MpMessageBox.ShowError(messageToDisplay);
 

@@ -15,12 +15,28 @@ namespace renneMex.Controls.Controls
         private readonly List<CheckBoxComboBoxItem> _checkBoxItems = new List<CheckBoxComboBoxItem>();
         private readonly FlowLayoutPanel _panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, WrapContents = false };
         private readonly ToolStripDropDown _dropDown = new ToolStripDropDown { Padding = Padding.Empty };
+        private CheckBoxProperties _checkBoxProperties = new CheckBoxProperties();
 
         public CheckBoxComboBox()
         {
             DrawMode = DrawMode.OwnerDrawFixed;
             _dropDown.Items.Add(new ToolStripControlHost(_panel) { Padding = Padding.Empty, Margin = Padding.Empty });
         }
+
+        /// <summary>
+        /// How the check boxes of the list look.
+        /// </summary>
+        public CheckBoxProperties CheckBoxProperties
+        {
+            get { return _checkBoxProperties; }
+            set { _checkBoxProperties = value; }
+        }
+
+        /// <summary>
+        /// The member of an item that the box shows when that item is the only one ticked; empty
+        /// shows the item as the list does.
+        /// </summary>
+        public string DisplayMemberSingleItem { get; set; }
 
         /// <summary>
         /// One check box per entry of Items, in the same order.
@@ -45,6 +61,7 @@ namespace renneMex.Controls.Controls
                         _panel.Controls.Add(item);
                     }
                     _checkBoxItems[i].Text = GetItemText(Items[i]);
+                    _checkBoxItems[i].ForeColor = _checkBoxProperties.ForeColor;
                 }
                 return _checkBoxItems;
             }
@@ -70,9 +87,16 @@ namespace renneMex.Controls.Controls
         protected override void OnDrawItem(DrawItemEventArgs e)
         {
             e.DrawBackground();
-            string text = (e.State & DrawItemState.ComboBoxEdit) != 0 || e.Index < 0
-                ? string.Join(", ", CheckBoxItems.Where(c => c.Checked).Select(c => c.Text))
-                : GetItemText(Items[e.Index]);
+            string text;
+            if ((e.State & DrawItemState.ComboBoxEdit) != 0 || e.Index < 0)
+            {
+                List<int> ticked = Enumerable.Range(0, CheckBoxItems.Count).Where(i => _checkBoxItems[i].Checked).ToList();
+                text = ticked.Count == 1 && !string.IsNullOrEmpty(DisplayMemberSingleItem)
+                    ? Convert.ToString(FilterItemOnProperty(Items[ticked[0]], DisplayMemberSingleItem))
+                    : string.Join(", ", ticked.Select(i => _checkBoxItems[i].Text));
+            }
+            else
+                text = GetItemText(Items[e.Index]);
             TextRenderer.DrawText(e.Graphics, text, Font, e.Bounds, e.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
         }
 
@@ -82,6 +106,14 @@ namespace renneMex.Controls.Controls
                 _dropDown.Dispose();
             base.Dispose(disposing);
         }
+    }
+
+    /// <summary>
+    /// The look of the check boxes of a CheckBoxComboBox.
+    /// </summary>
+    public class CheckBoxProperties
+    {
+        public Color ForeColor { get; set; } = SystemColors.ControlText;
     }
 
     /// <summary>
