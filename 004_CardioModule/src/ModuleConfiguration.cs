@@ -159,7 +159,7 @@ namespace CardioModule
                                             }
                                             
                                             string title = "";
-                                            title = EnumDescription.GetDescription(contentType) + " ";
+                                            title = EnumTools.GetDescription(contentType) + " ";
 
                                             if (contentType == InternaTypes.ContentType.CHAPTER)
                                             {

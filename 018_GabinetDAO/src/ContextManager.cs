@@ -66,7 +66,7 @@ namespace GabinetDAO
         {
             // The password goes into the connection string already passed through EncryptData, and
             // that same value is stored in the session.
-            string password = EncryptClass.EncryptData(pass);
+            string password = EncryptData.Encrypt(pass);
             _connectionString = new SqlConnectionStringBuilder
             {
                 UserID = login,
@@ -247,7 +247,7 @@ namespace GabinetDAO
             // credentials in use.
             _connectionString = null;
             CreateConnectionString(CommonSessionSettings.Login, newPassword, CommonSessionSettings.Server);
-            CommonSessionSettings.Password = EncryptClass.EncryptData(newPassword);
+            CommonSessionSettings.Password = EncryptData.Encrypt(newPassword);
 
             // Pooled connections opened with the old password are discarded so new connections use
             // the changed credentials.

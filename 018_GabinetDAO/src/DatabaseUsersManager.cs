@@ -9,7 +9,7 @@ using GabinetObjects;
 using CommonModule;
 using GabinetDB;
 using MigrationTool.Systems.Model.ObsoleteSystem.Domain.StaffAssociation;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.Common;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Migration;
@@ -17,10 +17,7 @@ using PluginBase;
 using System.Data;
 using renneMex.Controls.Dialogs;
 using AlneLin.Data;
-using eMPendium.IntegrationPlugins;
-using GabinetDAO.UIObjects.Config;
 using GabinetDAO.DataManagers;
-using PluginBase.ConfigInstitution;
 using System.Data.SqlTypes;
 using System.Transactions;
 
@@ -51,7 +48,7 @@ namespace GabinetDAO
             // The SQL password is the encrypted form of what the user typed, so the same
             // EncryptData call has to be used everywhere a connection is built from a typed
             // password.
-            connString1.Password = CommonModule.EncryptClass.EncryptData(password);
+            connString1.Password = EncryptData.Encrypt(password);
             connString1.InitialCatalog = CommonGabinetSettings.InitialCatalog;
 
             // Only the silent check gets an explicit 30 second connect timeout.
@@ -247,7 +244,7 @@ namespace GabinetDAO
             connString1.DataSource = server;
             connString1.IntegratedSecurity = false;
             connString1.UserID = login;
-            connString1.Password = CommonModule.EncryptClass.EncryptData(password);
+            connString1.Password = EncryptData.Encrypt(password);
             // Clearing can be slow, hence the 180 second connect timeout.
             connString1.ConnectTimeout = 180;
 
@@ -288,7 +285,7 @@ namespace GabinetDAO
             connString1.DataSource = server;
             connString1.IntegratedSecurity = false;
             connString1.UserID = login;
-            connString1.Password = CommonModule.EncryptClass.EncryptData(password);
+            connString1.Password = EncryptData.Encrypt(password);
             // Scripts can run for a long time, so the connect timeout is raised to 1800 seconds.
             connString1.ConnectTimeout = 1800;
 
@@ -414,7 +411,7 @@ namespace GabinetDAO
                 SQLConnectionManager.ExecuteAsAdmin1(connection1);
                 using (SqlCommand cmd = new SqlCommand("usp_CreateNewUser", connection1))
                 {
-                    string pass = EncryptClass.EncryptData(password);
+                    string pass = EncryptData.Encrypt(password);
                     cmd.CommandType = CommandType.StoredProcedure;
                     cmd.Parameters.AddWithValue("login", login);
                     cmd.Parameters.AddWithValue("password", pass);
@@ -519,7 +516,7 @@ namespace GabinetDAO
                 SQLConnectionManager.ExecuteTSql(connection1, @"use [gabonet]");
                 using (SqlCommand cmd = new SqlCommand("gabonet..usp_CreateNewUser", connection1))
                 {
-                    string pass = EncryptClass.EncryptData(password);
+                    string pass = EncryptData.Encrypt(password);
                     cmd.CommandType = CommandType.StoredProcedure;
                     cmd.Parameters.AddWithValue("login", login);
                     cmd.Parameters.AddWithValue("password", pass);
@@ -592,7 +589,7 @@ namespace GabinetDAO
             connString1.DataSource = server;
             connString1.IntegratedSecurity = false;
             connString1.UserID = connLogin;
-            connString1.Password = CommonModule.EncryptClass.EncryptData(connPassword);
+            connString1.Password = EncryptData.Encrypt(connPassword);
 
             SqlConnection connection1 = null;
             try
@@ -603,7 +600,7 @@ namespace GabinetDAO
                 connection1.Open();
                 using (SqlCommand cmd = new SqlCommand("gabonet..usp_CreateNewUser", connection1))
                 {
-                    string pass = EncryptClass.EncryptData(password);
+                    string pass = EncryptData.Encrypt(password);
                     cmd.CommandType = CommandType.StoredProcedure;
                     cmd.Parameters.AddWithValue("login", login);
                     cmd.Parameters.AddWithValue("password", pass);
@@ -804,7 +801,7 @@ namespace GabinetDAO
             {
                 // The staff row is updated first and its old pass and date are kept, so they can
                 // be written back if changing the SQL login password fails.
-                using (gabonetDBEntities context = ContextManager.GetContext())
+                using (gabonetEntities context = ContextManager.GetContext())
                 {
                     var staff = (from st in context.staff
                                  where st.person_id == staffID
@@ -829,7 +826,7 @@ namespace GabinetDAO
                         cmd.CommandType = CommandType.StoredProcedure;
                         // The SQL login password is always the encrypted form of the plain
                         // password, while staff.pass stores it encrypted with the data key.
-                        cmd.Parameters.AddWithValue("new", EncryptClass.EncryptData(newPassword));
+                        cmd.Parameters.AddWithValue("new", EncryptData.Encrypt(newPassword));
                         cmd.Parameters.AddWithValue("loginame", login);
                         cmd.ExecuteNonQuery();
                     }
@@ -838,7 +835,7 @@ namespace GabinetDAO
                 catch (Exception ex)
                 {
                     SelteTix.SelteTix.LogError(ex, "Error in DatabaseUserManager.ChangePassword");
-                    using (gabonetDBEntities context = ContextManager.GetContext())
+                    using (gabonetEntities context = ContextManager.GetContext())
                     {
                         var staff = (from st in context.staff
                                      where st.person_id == staffID
@@ -883,7 +880,7 @@ namespace GabinetDAO
             DateTime? currentOldDate = DateTime.Now;
             try
             {
-                using (gabonetDBEntities context = ContextManager.GetContext())
+                using (gabonetEntities context = ContextManager.GetContext())
                 {
                     var staff = (from st in context.staff
                                  where st.person_id == staffID
@@ -907,8 +904,8 @@ namespace GabinetDAO
                     using (SqlCommand cmd = new SqlCommand("sp_password", connection))
                     {
                         cmd.CommandType = CommandType.StoredProcedure;
-                        cmd.Parameters.AddWithValue("old", EncryptClass.EncryptData(oldPassword));
-                        cmd.Parameters.AddWithValue("new", EncryptClass.EncryptData(newPassword));
+                        cmd.Parameters.AddWithValue("old", EncryptData.Encrypt(oldPassword));
+                        cmd.Parameters.AddWithValue("new", EncryptData.Encrypt(newPassword));
                         connection.Open();
 
                         cmd.ExecuteNonQuery();
@@ -919,7 +916,7 @@ namespace GabinetDAO
                 catch (Exception ex)
                 {
                     SelteTix.SelteTix.LogError(ex, "Error in DatabaseUserManager.ChangeMyPassword");
-                    using (gabonetDBEntities context = ContextManager.GetContext())
+                    using (gabonetEntities context = ContextManager.GetContext())
                     {
                         var staff = (from st in context.staff
                                      where st.person_id == staffID
@@ -1124,7 +1121,7 @@ namespace GabinetDAO
         {
             try
             {
-                using (gabonetDBEntities client = new gabonetEntities())
+                using (gabonetEntities client = new gabonetEntities())
                 {
                     // The match ignores case and returns the login as stored, e.g. "ADMIN" gives
                     // back "admin". No match or any error gives an empty string.
@@ -1147,7 +1144,7 @@ namespace GabinetDAO
         /// <returns></returns>
         public static LoginResult LogIn(string login, string password, string server, bool showMessages)
         {
-            string pwd = CommonModule.EncryptClass.EncryptData(password);
+            string pwd = EncryptData.Encrypt(password);
             SqlConnectionStringBuilder connStr = new SqlConnectionStringBuilder()
            {
                UserID = login,

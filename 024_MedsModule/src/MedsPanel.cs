@@ -1,14 +1,14 @@
 using ComponentFactory.Krypton.Toolkit;
 using ComponentFactory.Krypton.Navigator;
 using ErrorLogger;
-using ErrorLogger.MedStat;
+using static ErrorLogger.MedStat;
 using renneMex.Controls.Dialogs;
 using MedsModule.Banners;
 using MedsModule.events;
 using MedsModule.MedsManagers;
 using PluginBase;
 using PluginBase.commonevents;
-using PluginBase.events;
+using renneMex.Controls.Controls.Search;
 using PluginBase.SettingsProfile;
 using System;
 using System.Collections.Generic;
@@ -1418,7 +1418,7 @@ namespace MedsModule
         {
 
             string term = string.Empty;
-            SearchType logType = SearchType.List;
+            SearchType logType = SearchType.UNI;
             if (kryptonNavigator1.SelectedPage == nhTab)
             {
                 term = searchListPanel2.TypedText;
@@ -1427,12 +1427,12 @@ namespace MedsModule
             if (kryptonNavigator1.SelectedPage == atcTab)
             {
                 term = searchTreePanel1.TypedText;
-                logType = SearchType.Atc;
+                logType = SearchType.ATC;
             }
             if (kryptonNavigator1.SelectedPage == uniTab)
             {
                 term = searchListPanel1.TypedText;
-                logType = SearchType.List;
+                logType = SearchType.UNI;
             }
             if (kryptonNavigator1.SelectedPage == ffTab)
             {

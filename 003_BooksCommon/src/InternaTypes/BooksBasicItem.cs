@@ -38,7 +38,7 @@ namespace Books.Common.InternaTypes
 
         public string TypeDescription
         {
-            get { return EnumDescription.GetDescription(_type); }
+            get { return EnumTools.GetDescription(_type); }
         }
 
 

@@ -120,7 +120,7 @@ namespace Books.Common.InternaTypes
         /// </summary>
         public string TypeDescription
         {
-            get { return EnumDescription.GetDescription(_type); }
+            get { return EnumTools.GetDescription(_type); }
         }
 
         public string Description

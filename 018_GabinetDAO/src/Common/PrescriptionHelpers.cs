@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using GabinetDAO.UIObjects.PrintSetting;
 using GabinetDAO.DataManagers.UnitDataManagers;
 using GabinetDAO.UIObjects.UnitData;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using renneMex.Controls.Dialogs;
 
 namespace GabinetDAO.Common

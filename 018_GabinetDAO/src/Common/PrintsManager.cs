@@ -1,6 +1,4 @@
 using FirebirdSql.Data.FirebirdClient;
-using GabinetDAO.DataManagers.EventDataManager;
-using GabinetDAO.UIObjects.SearchCriterias;
 using System.Windows;
 using System.Windows.Controls;
 using GabinetDAO.UIObjects.Dictionaries;
@@ -12,9 +10,7 @@ using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.UIObjects;
 using PrivaNo;
 using Validators_MP;
-using GabinetDAO.DataManagers.StaffDataManagers;
-using renneMex.Common.Db;
-using MigrationTool.Systems.Model.BaseClasses;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetCustomPrints;
 
 

@@ -4,9 +4,6 @@ using SelteTix;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using GabinetDAO.UIObjects.MedicalDocuments;
-using GabinetDB.Objects;
-using GabinetDAO.UIObjects.Examinations;
 
 namespace GabinetDAO.PatientDataManagers
 {

@@ -8,7 +8,6 @@ using SelteTix;
 using GabinetDB;
 using GabinetDAO.DataManagers;
 using AlneLin.Data;
-using GabinetDAO.DataManagers.SystemManagers;
 
 namespace GabinetDAO.PatientDataManagers
 {

@@ -1,13 +1,10 @@
 using System;
 using System.Xml.Serialization;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
-using GabinetDAO.Managers;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDB;
 using GabinetObjects.Dictionaries;
-using GabinetObjects.NfzContracts;
 using NfzMessages.Contracts;
-using NfzMessages.Global;
 using AlneLin.Data;
 using GabinetDAO.BusinessObjects.Extenders;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using AlneLin.Data;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.Prescriptions;
-using AlneLin.Extension;
 using GabinetDAO.UIObjects.Dictionaries;
 
 namespace GabinetDAO.UIObjects

@@ -4,9 +4,9 @@ using GabinetDAO.PatientDataManagers;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects.Patients;
 using GabinetObjects;
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 using GabinetObjects.Dictionaries;
-using eMPendium.Icons;
+using renneMex.Icons;
 using System.Drawing;
 using NfzMessages.Settlements;
 
@@ -174,7 +174,7 @@ namespace GabinetDAO.UIObjects
                     if (_isCoExisting)
                         return MPIcons.Status_Flag_Yellow;
 
-                    return eMPendium.Resources.Properties.Resources.empty;
+                    return renneMex.Resources.Properties.Resources.empty;
                 }
 
             }

@@ -13,10 +13,9 @@ using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.DataManagers.Dictionaries;
 using GabinetDAO.UnitDataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
-using GabinetDAO.UIObjects.Documents;
 using AlneLin.Dates;
 using Validators_MP;
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 using NfzeWUS;
 using GabinetDAO.UIObjects.Visits;
 using GabinetDAO.UIObjects.Patients;
@@ -200,7 +199,7 @@ namespace GabinetDAO.UIObjects
             // derived from EwusResult.
             if (ewus != null)
                 return ewus.EwusImage;
-            return eMPendium.Icons.MPIcons.Symbol_Help16_16;
+            return renneMex.Icons.MPIcons.Symbol_Help16_16;
         }
 
         public List<VisitEdit> VisitsToEdit { get; set; }
@@ -1587,7 +1586,7 @@ namespace GabinetDAO.UIObjects
                 if (PeselValidator.IsCorrectPeselNumber(Pesel, false))
                     return NfzEwusResponse.GetImageByResult(_ewusResult);
                 else
-                    return eMPendium.Resources.Properties.Resources.empty;
+                    return renneMex.Resources.Properties.Resources.empty;
             }
         }
 

@@ -1377,7 +1377,7 @@ namespace GabinetDAO.UIObjects
                 {
                     // The default is narrowed to short, so a default above short.MaxValue would
                     // not survive the cast.
-                    _visitDuration = (short)GabinetDAO.DataManagers.StaffDataManagers.StaffManager.GetDefaultVisitTimeByStaffCellID(this._staffCellIDX);
+                    _visitDuration = (short)GabinetDAO.DataManagers.StafDataManagers.StaffManager.GetDefaultVisitTimeByStaffCellID(this._staffCellIDX);
                 }
             }
 

@@ -1,5 +1,4 @@
 using System;
-using GabinetObjects.NfzContracts;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 
 

@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using GabinetDAO.Common;
-using AlneLin.Interfaces;
-using AlneLin.Constants;
 using AlneLin.Data;
 using GabinetDAO.UIObjects.Visits;
 using GabinetDAO.UIObjects.Schedule;
 using GabinetDAO.DataManagers.VisitsDataManager;
-using GabinetDAO.DataManagers.ScheduleDataManagers;
 using System.Data.SqlClient;
 using GabinetDAO.DataManagers;
 using GabinetCustomPrints;
@@ -16,25 +13,16 @@ using System.Transactions;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects.Visits.VisitSchemas;
 using GabinetDAO.VisitsDataManager;
-using GabinetDAO.Resources;
-using GabinetDAO.UIObjects.Schedule.Dictionaries;
-using GabinetDAO.UIObjects.Visits.VisitMaterials;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.History;
-using GabinetDAO.DataManagers.NFZManagers;
 using GabinetDAO.UIObjects.RecomendationCards;
-using GabinetDAO.UIObjects.Dictionaries.NFZ;
 using GabinetDAO.UIObjects.Patients.Documents;
 using GabinetDAO.PatientDataManagers;
 using GabinetObjects.Dictionaries;
-using AlneLin.Helpers;
-using NfzMessages.DataAccess;
-using NfzMessages.Common;
 using NfzMessages.Settlements;
 using NfzMessages.Interfaces;
 using Ionic.Zip;
-using GabinetDAO.DataManagers.SystemDataManagers;
 
 
 

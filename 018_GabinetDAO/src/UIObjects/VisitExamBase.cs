@@ -23,9 +23,9 @@ namespace GabinetDAO.UIObjects
             {
                 if (_isAccepted)
                 {
-                    return eMPendium.Resources.Properties.Resources.check ;
+                    return renneMex.Resources.Properties.Resources.check ;
                 }
-                return eMPendium.Resources.Properties.Resources.empty;
+                return renneMex.Resources.Properties.Resources.empty;
             }
         }
 

@@ -147,9 +147,9 @@ namespace GabinetDAO.UIObjects
             {
                 if (!_icd9Object.IsExam)
                 {
-                    return eMPendium.Resources.Properties.Resources.Scalpel1;
+                    return renneMex.Resources.Properties.Resources.Scalpel1;
                 }
-                return eMPendium.Resources.Properties.Resources.Xray_Broken_Bone2;
+                return renneMex.Resources.Properties.Resources.Xray_Broken_Bone2;
 
             }
         }
@@ -172,7 +172,7 @@ namespace GabinetDAO.UIObjects
             {
                 if (!_isWaitingForDecision)
                 {
-                    return eMPendium.Resources.Properties.Resources.empty ;
+                    return renneMex.Resources.Properties.Resources.empty ;
                 }
                 else
                 {
@@ -180,17 +180,17 @@ namespace GabinetDAO.UIObjects
                     {
                         if (_decision.Value)
                         {
-                            return eMPendium.Icons.MPIcons.Status_Flag_Green;
+                            return renneMex.Icons.MPIcons.Status_Flag_Green;
                         }
                         else
                         {
-                            return eMPendium.Icons.MPIcons.Status_Flag_Red;
+                            return renneMex.Icons.MPIcons.Status_Flag_Red;
                         }
 
                     }
                     else
                     {
-                        return eMPendium.Icons.MPIcons.Status_Flag_Yellow;
+                        return renneMex.Icons.MPIcons.Status_Flag_Yellow;
                     }
                 }
             }

@@ -75,7 +75,7 @@ namespace GabinetDAO.UIObjects
             set { _files = value; }
         }
 
-        public Image Icon { get { return eMPendium.Resources.Properties.Resources.Xray_Broken_Bone16; } }
+        public Image Icon { get { return renneMex.Resources.Properties.Resources.Xray_Broken_Bone16; } }
 
         #endregion Public Properties
 

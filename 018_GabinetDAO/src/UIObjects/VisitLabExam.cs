@@ -3,7 +3,7 @@ using GabinetDAO.UIObjects;
 using GabinetDAO.Common;
 using System.Drawing;
 using GabinetDAO.DataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 
 namespace GabinetDAO.UIObjects
 {
@@ -224,7 +224,7 @@ namespace GabinetDAO.UIObjects
         /// <value>The icon.</value>
         public Image Icon
         {
-            get { return eMPendium.Resources.Properties.Resources.Labs16  ; }
+            get { return renneMex.Resources.Properties.Resources.Labs16  ; }
         }
 
         #endregion Public Properties

@@ -1,5 +1,4 @@
 using System;
-using GabinetDAO.UIObjects.ViewObjects;
 
 namespace GabinetDAO.UIObjects
 {
@@ -61,9 +60,9 @@ namespace GabinetDAO.UIObjects
             {
                 _visitServiceID = value.visit_service_id;
                 NetPrice = value.net_price;
-                Code = GabinetDAO.DataManagers.Core.ContextManager.DecryptString(value.code);
-                Name = GabinetDAO.DataManagers.Core.ContextManager.DecryptString(value.name);
-                Sww = GabinetDAO.DataManagers.Core.ContextManager.DecryptString(value.sww);
+                Code = ContextManager.DecryptString(value.code);
+                Name = ContextManager.DecryptString(value.name);
+                Sww = ContextManager.DecryptString(value.sww);
                 Vat = value.vat;
                 Vat_off = value.vat_off;
             }

@@ -179,7 +179,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             }
             catch (Exception ex)
             {
-                GabinetDAO.SelteTix.SelteTix.LogError(ex, string.Format("Error in CommonsManager.GetByID, searcher id = {0}", id));
+                SelteTix.SelteTix.LogError(ex, string.Format("Error in CommonsManager.GetByID, searcher id = {0}", id));
                 return null;
             }
         }
@@ -196,7 +196,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             }
             catch (Exception ex)
             {
-                GabinetDAO.SelteTix.SelteTix.LogError(ex, string.Format("Error in CommonsManager.GetByID, searcher id = {0}", id));
+                SelteTix.SelteTix.LogError(ex, string.Format("Error in CommonsManager.GetByID, searcher id = {0}", id));
                 return null;
             }
         }
@@ -233,7 +233,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             }
             catch (Exception ex)
             {
-                GabinetDAO.SelteTix.SelteTix.LogError(ex, string.Format("Error in CommonsManager.GetByName, searcher id = {0}", p));
+                SelteTix.SelteTix.LogError(ex, string.Format("Error in CommonsManager.GetByName, searcher id = {0}", p));
                 return null;
             }
         }
@@ -265,7 +265,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             }
             catch (Exception ex)
             {
-                GabinetDAO.SelteTix.SelteTix.LogError(ex, string.Format("Error in CommonsManager.GetByTeryt, searcher id = {0}", teryt));
+                SelteTix.SelteTix.LogError(ex, string.Format("Error in CommonsManager.GetByTeryt, searcher id = {0}", teryt));
                 return null;
             }
         }

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using AlneLin.Data;
 using GabinetDAO.UIObjects.Dictionaries;
-using GabinetDAO.UIObjects.UserData;
 using GabinetDB;
 using SelteTix;
 

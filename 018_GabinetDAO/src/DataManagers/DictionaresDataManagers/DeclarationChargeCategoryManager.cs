@@ -40,7 +40,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             try
             {
                 List<DeclarationChargeCategory> categories = new List<DeclarationChargeCategory>();
-                conn = new SqlConnection(GabinetDAO.DataManagers.ContextManager.ConnectionString);
+                conn = new SqlConnection(ContextManager.ConnectionString);
                 using (SqlCommand comm = new SqlCommand("usp_GetDeclChargeCategories", conn))
                 {
                     conn.Open();

@@ -52,7 +52,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             SqlDataReader reader = null;
             try
             {
-                conn = new SqlConnection(GabinetDAO.DataManagers.ContextManager.ConnectionString);
+                conn = new SqlConnection(ContextManager.ConnectionString);
                 // The connection is opened before the command is built; the finally block still
                 // closes it if the command fails.
                 conn.Open();

@@ -123,7 +123,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             {
                 
                 List<DeclarationType> declarations = new List<DeclarationType>();
-                conn = new SqlConnection(GabinetDAO.DataManagers.ContextManager.ConnectionString);
+                conn = new SqlConnection(ContextManager.ConnectionString);
                 using (SqlCommand comm = new SqlCommand("usp_GetDeclarationTypes", conn))
                 {
                     conn.Open();

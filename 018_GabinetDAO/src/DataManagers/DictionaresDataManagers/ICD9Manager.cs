@@ -13,7 +13,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
 
     using GabinetDB;
 
-    using SelteTix;
 
     public class ICD9Manager
     {

@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using GabinetDAO.UIObjects.UserToEdit;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDB;
 using SelteTix;
@@ -111,7 +110,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
             try
             {
-                using (gabonetDBEntities entities = ContextManager.GetContext())
+                using (gabonetEntities entities = ContextManager.GetContext())
                 {
                     // Only active staff types are cached, ordered by name, so the ID and code
                     // lookups below never return an inactive type.

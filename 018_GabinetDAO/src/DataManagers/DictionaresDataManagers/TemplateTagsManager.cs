@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using GabinetObjects;
-using Gabinet.GabinetDAO.DataManagers;
 using GabinetDB;
 using GabinetDAO.UIObjects.Dictionaries;
 

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using GabinetObjects;
-using Gabinet.GabinetDAO.DataManagers.DictionaresDataManagers;
 
-using Gabinet.GabinetDAO.DataManagers;
 using GabinetDB;
 using GabinetDAO.UIObjects.Dictionaries;
 

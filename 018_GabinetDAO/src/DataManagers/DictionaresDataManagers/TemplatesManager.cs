@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using AlneLin.Data;
 using GabinetDAO.UIObjects.Dictionaries;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using SelteTix;
 using GabinetDB;
 
@@ -205,7 +205,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
             try
             {
-                using (gabonetDBEntities entity = ContextManager.GetContext())
+                using (gabonetEntities entity = ContextManager.GetContext())
                 {
                     // An unknown id makes First throw, so the method returns false.
                     templates t = entity.templates.Where(te => te.template_id == template.TemplateID).First();

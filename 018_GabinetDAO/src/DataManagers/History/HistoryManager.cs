@@ -4,15 +4,13 @@ using System.Linq;
 using System.Text;
 using System.Xml;
 using System.IO;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using SelteTix;
 using GabinetDAO.UIObjects.History;
 using Microsoft.XmlDiffPatch;
 using System.Windows.Forms;
-using GabinetDAO.Helpers;
 using System.IO.Compression;
-using GabinetDAO.DataManagers.AptsDataManagers;
-using ContextManager = GabinetDAO.DataManagers.AptsDataManagers.ContextManager;
+using ContextManager = GabinetDAO.ContextManager;
 
 namespace GabinetDAO.DataManagers.History
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using GabinetDAO.DataManagers.AptsDataManagers;
 using GabinetDAO.DataManagers.ImportExport.Extensions;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.History;
@@ -37,7 +36,7 @@ namespace GabinetDAO.DataManagers.History
                 var result = new List<Change<VisitEdit>>();
                 if (visitId >= 0)
                 {
-                    foreach (history_visits h in ((gabonetDBEntities)entity).history_visits.Include("visits").Where(h => h.visits.visit_id == visitId).OrderBy(h => h.id))
+                    foreach (history_visits h in ((gabonetEntities)entity).history_visits.Include("visits").Where(h => h.visits.visit_id == visitId).OrderBy(h => h.id))
                     {
                         var change = new Change<VisitEdit>();
                         change.Id = h.id;
@@ -105,7 +104,7 @@ namespace GabinetDAO.DataManagers.History
             var entity = ContextManager.GetContext();
             try
             {
-                var visit = ((gabonetDBEntities)entity).visits.Where(v => v.visit_id == ve.VisitID).First();
+                var visit = ((gabonetEntities)entity).visits.Where(v => v.visit_id == ve.VisitID).First();
                 saveChanges(ve, visit, entity);
                 entity.SaveChanges();
             }
@@ -123,7 +122,7 @@ namespace GabinetDAO.DataManagers.History
             var hv = history_visits.Createhistory_visits(-1, GabinetCurrent.CurrentStaffID, initial, bytes, DateTime.Now);
             hv.visits = visit;
             hv.host = ContextManager.EncryptString(SystemInformation.ComputerName);
-            ((gabonetDBEntities)entity).AddTohistory_visits(hv);
+            ((gabonetEntities)entity).AddTohistory_visits(hv);
         }
 
         /// <summary>

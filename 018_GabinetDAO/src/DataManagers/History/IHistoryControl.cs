@@ -4,7 +4,6 @@ using GabinetDAO.Common;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.History;
 using GabinetDAO.UIObjects.Visits;
-using Nfz.Consts;
 
 namespace GabinetDAO.DataManagers.History
 {

@@ -4,9 +4,7 @@ using System.Linq;
 using System.Xml.Linq;
 using System.IO;
 using GabinetDAO.UIObjects.License;
-using AlneLin.Exceptions;
 using renneMex.Controls;
-using AlneLin.FBExtensions;
 
 
 

@@ -9,34 +9,19 @@ using GabinetDAO.Common;
 using GabinetDAO.PatientDataManagers;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.VisitsDataManager;
 using GabinetDAO.DataManagers.VisitsDataManager;
-using GabinetDAO.DataManagers.DiseasesDataManagers;
 using GabinetDAO.UnitDataManagers;
 using GabinetDAO.DataManagers.UnitDataManager;
 using Validators_MP;
 using System.Data.Objects;
-using GabinetDAO.DataManagers.DataSecurity;
-using GabinetDAO.DataManagers.AppointmentsDataManagers;
-using ArchiveManagerPL2;
-using GabinetDAO.DataManagers.DisState;
-using ArchiveManagerPL2.BasicTypes;
-using ArchiveManagerPL2.Managers;
-using GabinetDAO.DataManagers.ArchiveManagerPL2;
 using AlneLin.Data;
 using System.Transactions;
-using GabinetDAO.VisitsDataManager.Tasks;
 using GabinetDAO.UIObjects;
-using Xml_MP_PL2;
 using Ionic.Zip;
-using Sanml_MP_PL2;
-using GabinetDAO.DataManagers.DictionaresDataManagers.SanmlFactories;
-using eMPendium.Common;
-using GabinetCustomPrints.PrintTasks;
 using GabinetCustomPrints;
-using eMPendium.Resources;
-using eMPendium.Icons;
+using renneMex.Icons;
 
 namespace GabinetDAO.DataManagers.Migrations
 {

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using File = System.IO.File;
 using System.Linq;
-using AlneLin.File;
 using AlneLin.Data;
 using AlneLin.String;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
@@ -11,16 +11,11 @@ using System.Xml.Linq;
 using AlneLin.Xml;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.UnitData;
-using GabinetDAO.Classes;
 using GabinetDAO.UIObjects;
 using GabinetDAO.PatientDataManagers;
 using GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetCustomPrints;
-using GabinetDAO.DataManagers.ReceptsDataManagers;
 using GabinetDAO.UIObjects.Visits;
-using gabinet.common_gab;
-using GabinetObjects.Prints;
-using GabinetObjects.Icd10;
 using System.Security.Cryptography;
 
 namespace GabinetDAO.DataManagers.Migrations

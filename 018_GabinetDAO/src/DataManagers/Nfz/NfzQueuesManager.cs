@@ -13,7 +13,6 @@ using DataReaders = NfzMessages.DataReaders;
 using QueueModels = NfzMessages.Queues;
 using NfzMessages;
 using GabinetDAO.Common;
-using GabinetDAO.Common.Xml;
 using GabinetDAO.UIObjects.Schedule;
 using GabinetDAO.UIObjects.Staff;
 using AlneLin.Data;

@@ -4,7 +4,6 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
 
     using ErrorLogger;
 
-    using GabinetDAO.DBInterface;
     using GabinetDAO.UIObjects.Inoculations;
 
     public class InoculationsManager

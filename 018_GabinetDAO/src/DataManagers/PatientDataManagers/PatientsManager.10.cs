@@ -8,7 +8,7 @@ using GabinetDAO.UIObjects;
 using SelteTix;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.VisitsDataManager;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using System.Text.RegularExpressions;
 
 namespace GabinetDAO.DataManagers.PatientDataManagers

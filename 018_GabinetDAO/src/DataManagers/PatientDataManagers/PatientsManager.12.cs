@@ -2,15 +2,10 @@ using System;
 using System.Linq;
 using System.Text;
 using GabinetDB;
-using GabinetObjects.Helpers;
 using AlneLin.Dates;
 using SelteTix;
-using GabinetDAO.Errors;
-using GabinetObjects.Constants;
-using GabonetOnlineServices.PatientProfile.Models;
 using GabinetDAO.UIObjects.Patients;
 using GabinetObjects;
-using GabinetDAO.InformedConsents;
 
 
 namespace GabinetDAO.DataManagers.PatientDataManagers

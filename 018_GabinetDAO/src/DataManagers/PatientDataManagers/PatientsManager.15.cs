@@ -4,7 +4,6 @@ namespace GabinetDAO.DataManagers.PatientDataManagers {
 	using System.Data.SqlClient;
 	using System.Linq;
 	using AlneLin.Data;
-	using GabinetDAO.DataManagers.VisitsDataManagers;
 	using GabinetDAO.UIObjects;
 	using SelteTix;
 	using GabinetDAO.UIObjects.Patients;

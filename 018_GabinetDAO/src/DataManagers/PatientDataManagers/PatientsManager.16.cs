@@ -1,16 +1,11 @@
 using AlneLin;
-using AlneLin.Base;
 using AlneLin.Data;
-using GabinetDAO.Enums.PriviligesEnums;
-using GabinetDAO.Enums.PriviligesEnums.PatientPriv;
 using GabinetDAO.PatientDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects.Patients;
-using GabinetDAO.UIObjects.ReferralNotes;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetDAO.UIObjects.Visits;
-using GabinetDAO.WUSConnector;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;

@@ -16,7 +16,6 @@ using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.PatientDataManagers;
 using NfzeWUS;
-using GabinetDAO.Controls;
 using SelteTix;
 using NfzMessages;
 
@@ -399,9 +398,9 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
         {
             try
             {
-                using (var conn = Controls.SQLConnectionManager.GetGabonetConnection())
+                using (var conn = SQLConnectionManager.GetGabonetConnection())
                 {
-                    using (var cmd = Controls.SQLConnectionManager.GetSqlProcedureCommand("usp_getPatientInsureInformations", conn))
+                    using (var cmd = SQLConnectionManager.GetSqlProcedureCommand("usp_getPatientInsureInformations", conn))
                     {
                         cmd.Parameters.AddWithValue("patientID", patientID);
                         using (var reader = cmd.ExecuteReader())

@@ -6,7 +6,6 @@ using GabinetDAO.UIObjects;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using System.Data.Objects;
 using AlneLin.Data;
-using GabinetDAO.DataManagers.SystemManagers;
 
 namespace GabinetDAO.DataManagers.PatientDataManagers
 {
@@ -20,7 +19,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
         {
             try
             {
-                using (gabonetDBEntities context = ContextManager.GetContext())
+                using (gabonetEntities context = ContextManager.GetContext())
                 {
                     patients patient = context.patients.FirstOrDefault(c => c.patient_id == patientId);
 
@@ -47,7 +46,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
         {
             try
             {
-                using (gabonetDBEntities context = ContextManager.GetContext())
+                using (gabonetEntities context = ContextManager.GetContext())
                 {
                     patients patient = context.patients.FirstOrDefault(c => c.patient_id == patientId);
 

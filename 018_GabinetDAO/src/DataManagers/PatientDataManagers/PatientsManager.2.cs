@@ -3,15 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using GabinetDB;
 using GabinetDAO.UIObjects.Patients;
-using GabinetObjects.Interviews;
 using System.Data.SqlClient;
-using GabinetDAO.UIObjects.Patients.Search;
 using System.Data;
 using System.Transactions;
-using GabinetObjects.Patients;
-using GabinetObjects.UIObjects;
 using AlneLin.Data;
-using GabinetDAO.Tools;
 using NfzeWUS;
 
 namespace GabinetDAO.DataManagers.PatientDataManagers
@@ -56,7 +51,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                             // The STATUS integer is cast straight to the enum with no range check.
                             // An unknown value passes through as an undefined enum member.
                             result.VerificationResult = (NfzMessages.Declarations.NfzVerificationDeclaration.NfzDeclarationVerificationResult)reader.GetInt32Value("STATUS");
-                            result.RejectReason = Tools.ContextManager.DecryptString(reader.GetStringValue("REJECTREASON"));
+                            result.RejectReason = ContextManager.DecryptString(reader.GetStringValue("REJECTREASON"));
                             result.RejectDate = reader.GetNullableDateTimeValue("REJECTDATE");
 
                             result.VerificationErrors = new List<NfzMessages.Declarations.NfzVerificationDeclarationError>();
@@ -77,9 +72,9 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                                     // null and .Value throws. A non-numeric id makes int.Parse
                                     // throw.
                                     blad.ID = int.Parse(xmlElem.Element("id").Value);
-                                    blad.Code = Tools.ContextManager.DecryptString(xmlElem.Element("code").Value);
-                                    blad.Description = Tools.ContextManager.DecryptString(xmlElem.Element("description").Value);
-                                    blad.AdditionalDescription = Tools.ContextManager.DecryptString(xmlElem.Element("adddesc").Value);
+                                    blad.Code = ContextManager.DecryptString(xmlElem.Element("code").Value);
+                                    blad.Description = ContextManager.DecryptString(xmlElem.Element("description").Value);
+                                    blad.AdditionalDescription = ContextManager.DecryptString(xmlElem.Element("adddesc").Value);
                                     // Weight is stored as read. Unlike code and the two
                                     // descriptions, it is not decrypted.
                                     blad.Weight = xmlElem.Element("weight").Value;
@@ -107,16 +102,16 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                             var patientPreview = new PatientPreview
                             {
                                 PatientID = reader.GetInt32Value("PATIENTID"),
-                                Name = Tools.ContextManager.DecryptString(reader.GetStringValue("PATIENTNAME")),
-                                Surname = Tools.ContextManager.DecryptString(reader.GetStringValue("PATIENTSURNAME")),
-                                Pesel = Tools.ContextManager.DecryptString(reader.GetStringValue("PATiENTPESEL")),
-                                FileID = Tools.ContextManager.DecryptString(reader.GetStringValue("PATIENTFILEID")),
+                                Name = ContextManager.DecryptString(reader.GetStringValue("PATIENTNAME")),
+                                Surname = ContextManager.DecryptString(reader.GetStringValue("PATIENTSURNAME")),
+                                Pesel = ContextManager.DecryptString(reader.GetStringValue("PATiENTPESEL")),
+                                FileID = ContextManager.DecryptString(reader.GetStringValue("PATIENTFILEID")),
                                 BirthDate = reader.GetNullableDateTimeValue("BIRTHDATE"),
                                 DeathDate = reader.GetNullableDateTimeValue("DEATHDATE"),
                                 IsActive = reader.GetBoolValue("ISACTIVE"),
-                                Mail = Tools.ContextManager.DecryptString(reader.GetStringValue("PATIENTMAIL")),
-                                Phone = Tools.ContextManager.DecryptString(reader.GetStringValue("PHONE")),
-                                CellPhone = Tools.ContextManager.DecryptString(reader.GetStringValue("CELLPHONE")),
+                                Mail = ContextManager.DecryptString(reader.GetStringValue("PATIENTMAIL")),
+                                Phone = ContextManager.DecryptString(reader.GetStringValue("PHONE")),
+                                CellPhone = ContextManager.DecryptString(reader.GetStringValue("CELLPHONE")),
                                 AllowReceiveMail = reader.GetBoolWithDefaultValue("PATALLOWMAIL", false),
                                 AllowReceiveSms = reader.GetBoolWithDefaultValue("PATALLOWSMS", false),
                                 DeclarationDoctorId = reader.GetNullableInt32Value("DECLLID"),
@@ -242,7 +237,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                 result.DeclarationId = declId;
                 // As in GetPreviewByID, STATUS is cast to the enum without validation.
                 result.VerificationResult = (NfzMessages.Declarations.NfzVerificationDeclaration.NfzDeclarationVerificationResult)reader.GetInt32Value("STATUS");
-                result.RejectReason = Tools.ContextManager.DecryptString(reader.GetStringValue("REJECTREASON"));
+                result.RejectReason = ContextManager.DecryptString(reader.GetStringValue("REJECTREASON"));
                 result.RejectDate = reader.GetNullableDateTimeValue("REJECTDATE");
 
                 result.VerificationErrors = new List<NfzMessages.Declarations.NfzVerificationDeclarationError>();
@@ -257,9 +252,9 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                     {
                         var blad = new NfzMessages.Declarations.NfzVerificationDeclarationError();
                         blad.ID = int.Parse(xmlElem.Element("id").Value);
-                        blad.Code = Tools.ContextManager.DecryptString(xmlElem.Element("code").Value);
-                        blad.Description = Tools.ContextManager.DecryptString(xmlElem.Element("description").Value);
-                        blad.AdditionalDescription = Tools.ContextManager.DecryptString(xmlElem.Element("adddesc").Value);
+                        blad.Code = ContextManager.DecryptString(xmlElem.Element("code").Value);
+                        blad.Description = ContextManager.DecryptString(xmlElem.Element("description").Value);
+                        blad.AdditionalDescription = ContextManager.DecryptString(xmlElem.Element("adddesc").Value);
                         // Weight is not decrypted, matching GetPreviewByID.
                         blad.Weight = xmlElem.Element("weight").Value;
 
@@ -281,16 +276,16 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
             {
                 PatientSearchResult patient = new PatientSearchResult();
                 patient.PatientID = reader.GetInt32Value("PATIENTID");
-                patient.Name = Tools.ContextManager.DecryptString(reader.GetStringValue("PATIENTNAME"));
-                patient.Surname = Tools.ContextManager.DecryptString(reader.GetStringValue("PATIENTSURNAME"));
-                patient.Pesel = Tools.ContextManager.DecryptString(reader.GetStringValue("PATiENTPESEL"));
-                patient.FileID = Tools.ContextManager.DecryptString(reader.GetStringValue("PATIENTFILEID"));
+                patient.Name = ContextManager.DecryptString(reader.GetStringValue("PATIENTNAME"));
+                patient.Surname = ContextManager.DecryptString(reader.GetStringValue("PATIENTSURNAME"));
+                patient.Pesel = ContextManager.DecryptString(reader.GetStringValue("PATiENTPESEL"));
+                patient.FileID = ContextManager.DecryptString(reader.GetStringValue("PATIENTFILEID"));
                 patient.DeathDate = reader.GetNullableDateTimeValue("DEATHDATE");
                 patient.IsActive = reader.GetBoolValue("ISACTIVE");
-                patient.Mail = Tools.ContextManager.DecryptString(reader.GetStringValue("PATIENTMAIL"));
+                patient.Mail = ContextManager.DecryptString(reader.GetStringValue("PATIENTMAIL"));
                 // The phone column here is PATIENTPHONE, whereas the preview reads PHONE and
                 // CELLPHONE. The two procedures name their columns differently.
-                patient.Phone = Tools.ContextManager.DecryptString(reader.GetStringValue("PATIENTPHONE"));
+                patient.Phone = ContextManager.DecryptString(reader.GetStringValue("PATIENTPHONE"));
                 patient.AllowReceiveMail = reader.GetBoolWithDefaultValue("PATALLOWMAIL", false);
                 patient.AllowReceiveSms = reader.GetBoolWithDefaultValue("PATALLOWSMS", false);
                 patient.DeclarationDoctorId = reader.GetNullableInt32Value("DECLLID");
@@ -383,14 +378,14 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
             {
                 PatientSearchResult patient = new PatientSearchResult();
                 patient.PatientID = reader.GetInt32Value("PATIENTID");
-                patient.Name = Tools.ContextManager.DecryptString(reader.GetStringValue("PATIENTNAME"));
-                patient.Surname = Tools.ContextManager.DecryptString(reader.GetStringValue("PATIENTSURNAME"));
-                patient.Pesel = Tools.ContextManager.DecryptString(reader.GetStringValue("PATiENTPESEL"));
-                patient.FileID = Tools.ContextManager.DecryptString(reader.GetStringValue("PATIENTFILEID"));
+                patient.Name = ContextManager.DecryptString(reader.GetStringValue("PATIENTNAME"));
+                patient.Surname = ContextManager.DecryptString(reader.GetStringValue("PATIENTSURNAME"));
+                patient.Pesel = ContextManager.DecryptString(reader.GetStringValue("PATiENTPESEL"));
+                patient.FileID = ContextManager.DecryptString(reader.GetStringValue("PATIENTFILEID"));
                 patient.DeathDate = reader.GetNullableDateTimeValue("DEATHDATE");
                 patient.IsActive = reader.GetBoolValue("ISACTIVE");
-                patient.Mail = Tools.ContextManager.DecryptString(reader.GetStringValue("PATIENTMAIL"));
-                patient.Phone = Tools.ContextManager.DecryptString(reader.GetStringValue("PATIENTPHONE"));
+                patient.Mail = ContextManager.DecryptString(reader.GetStringValue("PATIENTMAIL"));
+                patient.Phone = ContextManager.DecryptString(reader.GetStringValue("PATIENTPHONE"));
                 patient.Prepaited = false;
 
                 patients.Add(patient);

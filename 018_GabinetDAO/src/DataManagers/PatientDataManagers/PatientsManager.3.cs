@@ -2,6 +2,7 @@ using GabinetDAO.Common;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDB;
+using Address = GabinetDB.Address;
 using SelteTix;
 using System;
 using System.Collections.Generic;

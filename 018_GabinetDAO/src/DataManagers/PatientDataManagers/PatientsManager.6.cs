@@ -8,6 +8,7 @@ using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.PatientDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDB;
+using Address = GabinetDB.Address;
 using GabinetDAO.UnitDataManagers;
 
 using GabinetDAO.Common;
@@ -80,11 +81,11 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                             foreach (var pat in patList)
                             {
                                 count++;
-                                if (progressChanged != null)
+                                if (ReportProgress != null)
                                 {
                                     // count is cumulative across batches, so progress keeps rising
                                     // instead of restarting at each batch.
-                                    progressChanged(count, string.Format("{0} z {1}", count, ctr2));
+                                    ReportProgress(count, string.Format("{0} z {1}", count, ctr2));
                                 }
 
                                 patients patient = null;
@@ -243,8 +244,8 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                             // If anything fails before Complete, only this batch rolls back.
                             context.SaveChanges();
                             transactionScope.Complete();
-                            if (progressChanged != null)
-                                progressChanged(-1, string.Format("{0} z {1}", count, ctr2));
+                            if (ReportProgress != null)
+                                ReportProgress(-1, string.Format("{0} z {1}", count, ctr2));
                         }
                     }
                 } while (count2 < patList2.Count);
@@ -252,8 +253,8 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
             }
             catch (Exception ex)
             {
-                if (progressChanged != null)
-                    progressChanged(-2, "Niepowodzenie");
+                if (ReportProgress != null)
+                    ReportProgress(-2, "Niepowodzenie");
                 SelteTix.SelteTix.LogError(ex, "Exception in PaitentsManager.SavePatientFromXls()");
                 return false;
             }

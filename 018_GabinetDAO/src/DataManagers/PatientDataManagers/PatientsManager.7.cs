@@ -7,11 +7,10 @@ using GabinetDAO.Common;
 using GabinetDAO.DataManagers;
 using GabinetDB;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.PatientDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
-using GabinetDAO.UIObjects.Documents;
 using GabinetDAO.UIObjects.Patients;
 
 namespace GabinetDAO.DataManagers.PatientDataManagers

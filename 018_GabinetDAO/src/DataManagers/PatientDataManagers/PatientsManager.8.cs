@@ -8,7 +8,7 @@ using GabinetDAO.PatientDataManagers;
 using GabinetDAO.Common;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.DataManagers.VisitsDataManager;
 

@@ -6,23 +6,18 @@ using System.Data.Objects;
 
 using AlneLin.Data;
 
-using GabinetObjects.Permissions;
 using GabinetObjects.Dictionaries;
-using GabinetObjects.VisitTerms;
-using GabinetObjects.Patients;
 
 using GabinetDAO.Common;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.Patients.Documents;
-using GabinetDAO.UIObjects.Patients.Records;
 using GabinetDAO.UIObjects.Visits;
 using GabinetDAO.DataManagers.UnitDataManagers;
 using GabinetDAO.DataManagers.UnitDataManager;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.VisitsDataManager;
-using GabinetDAO.DataManagers.StaffDataManagers;
-using GabinetDAO.UIObjects.Staffs; 
+using GabinetDAO.DataManagers.StafDataManagers;
 
 
 using GabinetDB;

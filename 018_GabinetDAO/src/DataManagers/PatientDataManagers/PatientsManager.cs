@@ -3,17 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using GabinetDAO.Common;
-using GabinetDAO.DictionariesDataManager;
 using System.Data;
 using GabinetDB;
-using GabinetDAO.DataManagers.VisitsDataManagers;
-using GabinetDAO.DataManagers.ReportsDataManagers;
+using Address = GabinetDB.Address;
 using GabinetDAO.UIObjects.Visits;
 using GabinetDAO.UIObjects.Dictionaries;
-using SettingsGate;
 using SelteTix;
 using GabinetDAO.PatientDataManagers;
-using GabinetDAO.DataManagers.ICDDataManagers;
 using NfzeWUS;
 using GabinetDAO.UIObjects;
 using System.Data.SqlClient;
@@ -298,7 +294,5 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
             }
         }
         public static event ChangedEventHandler EventChanged;
-
-        public delegate void ChangedEventHandler();
     }
 }

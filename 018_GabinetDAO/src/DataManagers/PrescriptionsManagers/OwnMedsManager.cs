@@ -7,8 +7,7 @@ using System.Data.Entity;
 using GabinetDAO.UIObjects;
 using SelteTix;
 using System.Transactions;
-using GabinetDAO.UIObjects.PrescriptionItem;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.Common;
 
 

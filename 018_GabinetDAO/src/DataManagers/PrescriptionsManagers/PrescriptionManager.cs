@@ -11,7 +11,6 @@ using AlneLin.Data;
 using GabinetDAO.UIObjects.Visits;
 using System.Globalization;
 using GabinetDAO.Common;
-using GabinetDAO.UIObjects.PrescriptionItem;
 
 namespace GabinetDAO.DataManagers.PrescriptionsManagers
 {

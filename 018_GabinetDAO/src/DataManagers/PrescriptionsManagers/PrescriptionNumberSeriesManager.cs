@@ -49,7 +49,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                 using (GabinetDB.gabonetEntities entity = ContextManager.GetContext())
                 {
                     var series = (from p in
-                                     ((GabinetDB.gabonetDBEntities)entity).
+                                     ((GabinetDB.gabonetEntities)entity).
                                          prescription_serie.Include("staff_cells")
                                  where (p.staff_cells.staff_units_idx == staffCellID) && p.active
                                  select new PrescriptionSerie() { NameEncrypted = p.name, PrescSerieID = p.prescription_serie_idx, StaffCellID = p.staff_cells.staff_units_idx }).ToList();
@@ -59,7 +59,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                     {
                         serie.PrescNumbers = new AddRemoveList<PrescriptionNumber>(
                              (from p in
-                                                   ((GabinetDB.gabonetDBEntities)entity).prescription_number.Include("prescription_serie").Include("prescription_serie.staff_cells").Include("prescription_serie.staff_cells.cells")
+                                                   ((GabinetDB.gabonetEntities)entity).prescription_number.Include("prescription_serie").Include("prescription_serie.staff_cells").Include("prescription_serie.staff_cells.cells")
                               where (p.prescription_serie.prescription_serie_idx == serie.PrescSerieID) && p.active && p.used == false
                               select new PrescriptionNumber()
                               {
@@ -161,7 +161,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                         // Only the first active row with this encrypted value is reported, so a
                         // number held by several cells names just one of them. Numbers not found
                         // add nothing.
-                        var info = ((GabinetDB.gabonetDBEntities)context).
+                        var info = ((GabinetDB.gabonetEntities)context).
                                    prescription_number.Include("prescription_serie").
                                    Include("staff_cells").Include("cells").
                                    Where(c => c.active && (c.number == numEnc)).Select(c => c.prescription_serie.staff_cells.cells).FirstOrDefault();
@@ -239,7 +239,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                 using (GabinetDB.gabonetEntities entity = ContextManager.GetContext())
                 {
                     var series = (from p in
-                                     ((GabinetDB.gabonetDBEntities)entity).
+                                     ((GabinetDB.gabonetEntities)entity).
                                          prescription_serie.Include("staff_cells").Include("staff_cells.staff")
                                   where (p.staff_cells.staff.person_id == staffID) && p.active
                                   select new PrescriptionSerie() { NameEncrypted = p.name, PrescSerieID = p.prescription_serie_idx, StaffCellID = p.staff_cells.staff_units_idx }).ToList();
@@ -249,7 +249,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                     {
                         serie.PrescNumbers = new AddRemoveList<PrescriptionNumber>(
                              (from p in
-                                  ((GabinetDB.gabonetDBEntities)entity).prescription_number.Include("prescription_serie.staff_cells.cells").Include("prescription_serie")
+                                  ((GabinetDB.gabonetEntities)entity).prescription_number.Include("prescription_serie.staff_cells.cells").Include("prescription_serie")
                               where (p.prescription_serie.prescription_serie_idx == serie.PrescSerieID) && p.active
                               select new PrescriptionNumber()
                               {
@@ -283,7 +283,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
             {
                 using (GabinetDB.gabonetEntities entity = ContextManager.GetContext())
                 {
-                    var result = (from p in ((GabinetDB.gabonetDBEntities)entity).prescription_serie.Include("staff_cells")
+                    var result = (from p in ((GabinetDB.gabonetEntities)entity).prescription_serie.Include("staff_cells")
                                   where p.staff_cells.staff_units_idx == staffCellID && p.active
                                   select new PrescriptionSerie() { NameEncrypted = p.name, PrescSerieID = p.prescription_serie_idx, StaffCellID = p.staff_cells.staff_units_idx }).FirstOrDefault();
 
@@ -294,7 +294,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
 
                     //elementy wymagane załadowane powyżej
                     result.PrescNumbers = new AddRemoveList<PrescriptionNumber>((from p in
-                                                                                    ((GabinetDB.gabonetDBEntities)entity).
+                                                                                    ((GabinetDB.gabonetEntities)entity).
                                                                                         prescription_number.Include("prescription_serie.staff_cells.cells").Include("prescription_serie")
                                                                                 where (p.prescription_serie.prescription_serie_idx == result.PrescSerieID) && p.active
                                                                                 select new PrescriptionNumber()
@@ -324,8 +324,8 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
             {
                 using (GabinetDB.gabonetEntities entity = ContextManager.GetContext())
                 {
-                    var result = (from p in ((GabinetDB.gabonetDBEntities)entity).prescription_serie
-                                  join sc in ((GabinetDB.gabonetDBEntities)entity).staff_cells on p.staff_cells equals sc
+                    var result = (from p in ((GabinetDB.gabonetEntities)entity).prescription_serie
+                                  join sc in ((GabinetDB.gabonetEntities)entity).staff_cells on p.staff_cells equals sc
                                   select new { p, sc }).Where(h => h.p.active && (h.sc.staff_units_idx == staffCellID)).
                                   OrderBy(h => h.p.name).Select(h => h.p.name);
 
@@ -356,8 +356,8 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
             {
                 using (GabinetDB.gabonetEntities entity = ContextManager.GetContext())
                 {
-                    var result = ((from p in ((GabinetDB.gabonetDBEntities)entity).prescription_serie
-                                   join sc in ((GabinetDB.gabonetDBEntities)entity).staff_cells on p.staff_cells equals sc
+                    var result = ((from p in ((GabinetDB.gabonetEntities)entity).prescription_serie
+                                   join sc in ((GabinetDB.gabonetEntities)entity).staff_cells on p.staff_cells equals sc
                                    select new { p, sc }).Where(h => h.p.active && (h.sc.staff_units_idx == staffCellID)).
                                   OrderBy(h => h.p.name).Select(h => h.p.name).ToList()).
                                   Select(s => ContextManager.DecryptString(s)).Union(currentSeries.Select(s => s.Name)).Where(s => s.StartsWith("Seria")).ToList();
@@ -427,7 +427,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
         {
             using (GabinetDB.gabonetEntities context = ContextManager.GetContext())
             {
-                var numbers = from p in ((GabinetDB.gabonetDBEntities)context).prescription_number.Include("prescription_serie")
+                var numbers = from p in ((GabinetDB.gabonetEntities)context).prescription_number.Include("prescription_serie")
                               where (p.active && p.prescription_serie.prescription_serie_idx == prescription_serie.PrescSerieID
                               && p.used == false)
                               select p.prescription_number_id;
@@ -445,7 +445,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
             using (GabinetDB.gabonetEntities context = ContextManager.GetContext())
             {
                 List<string> numbers =
-                   (from p in ((GabinetDB.gabonetDBEntities)context).prescription_number.Include("prescription_serie")
+                   (from p in ((GabinetDB.gabonetEntities)context).prescription_number.Include("prescription_serie")
                     where (p.active && p.prescription_serie.prescription_serie_idx == prescription_serie.PrescSerieID
                     && p.used == false)
                     select p.number).ToList().Select(p => ContextManager.DecryptString(p)).ToList();
@@ -497,7 +497,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                 // First() throws when the ID does not exist. The catch logs the error and
                 // rethrows, so callers get the exception rather than null. IDs of zero or below
                 // return null without a query.
-                GabinetDB.prescription_number result = (((GabinetDB.gabonetDBEntities)entity).prescription_number.Where(p => p.prescription_number_id == prescNumberID).First());
+                GabinetDB.prescription_number result = (((GabinetDB.gabonetEntities)entity).prescription_number.Where(p => p.prescription_number_id == prescNumberID).First());
 
                 if (!Validators.IsCorrectPrescNumber(ContextManager.DecryptString(result.number)))
                 {
@@ -559,7 +559,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
             using (GabinetDB.gabonetEntities context = ContextManager.GetContext())
             {
                 var numbers =
-                    (from p in ((GabinetDB.gabonetDBEntities)context).prescription_number.Include("prescription_serie").Include("prescription_serie.staff_cells")
+                    (from p in ((GabinetDB.gabonetEntities)context).prescription_number.Include("prescription_serie").Include("prescription_serie.staff_cells")
                      where (p.prescription_serie.prescription_serie_idx == prescription_serie.PrescSerieID
                      && p.active && p.used == false)
                      select new PrescriptionNumber()
@@ -598,7 +598,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                     // Finds the stored row by its encrypted value, so the row and the in-memory
                     // copy must still match before the number is rewritten. The repaired value is
                     // saved at once, inside this context.
-                    GabinetDB.prescription_number number = ((GabinetDB.gabonetDBEntities)context).prescription_number.First(c => c.number == nrEncr);
+                    GabinetDB.prescription_number number = ((GabinetDB.gabonetEntities)context).prescription_number.First(c => c.number == nrEncr);
 
                     numbers.First().Number = CorrectNumber(numbers.First().Number);
 
@@ -633,7 +633,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                 using (GabinetDB.gabonetEntities entity = ContextManager.GetContext())
                 {
                     var result = (from sc in
-                                     ((GabinetDB.gabonetDBEntities)entity).
+                                     ((GabinetDB.gabonetEntities)entity).
                                          staff_cells.Include("prescription_serie1")
                                   where (sc.staff_units_idx == staffCellID) && sc.prescription_serie1 != null && sc.prescription_serie1.active
                                   select new PrescriptionSerie() { NameEncrypted = sc.prescription_serie1.name, PrescSerieID = sc.prescription_serie1.prescription_serie_idx, StaffCellID = sc.staff_units_idx }).FirstOrDefault();
@@ -645,7 +645,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                     }
 
                     result.PrescNumbers = new AddRemoveList<PrescriptionNumber>((from p in
-                                                                                    ((GabinetDB.gabonetDBEntities)entity).
+                                                                                    ((GabinetDB.gabonetEntities)entity).
                                                                                         prescription_number.Include("prescription_serie").Include("prescription_serie.staff_cells.cells")
                                                                                 where (p.prescription_serie.prescription_serie_idx == result.PrescSerieID) && p.active
                                                                                 select new PrescriptionNumber()
@@ -680,7 +680,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
 
                 using (GabinetDB.gabonetEntities entity = ContextManager.GetContext())
                 {
-                    GabinetDB.prescription_number numberObject = ((GabinetDB.gabonetDBEntities)entity).prescription_number.Include("prescription_serie").Include("prescription_serie.staff_cells.cells").
+                    GabinetDB.prescription_number numberObject = ((GabinetDB.gabonetEntities)entity).prescription_number.Include("prescription_serie").Include("prescription_serie.staff_cells.cells").
                                                                  Where(p => p.prescription_serie.staff_cells.staff_units_idx == staffCellID && p.number == number).FirstOrDefault();
 
                     PrescriptionNumber result = null;
@@ -702,7 +702,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                     if (result != null && !Validators.IsCorrectPrescNumber(result.Number))
                     {
                         string nrEncr = ContextManager.EncryptString(result.Number);
-                        GabinetDB.prescription_number number1 = ((GabinetDB.gabonetDBEntities)entity).prescription_number.First(c => c.number == nrEncr);
+                        GabinetDB.prescription_number number1 = ((GabinetDB.gabonetEntities)entity).prescription_number.First(c => c.number == nrEncr);
 
                         result.Number = CorrectNumber(result.Number);
 

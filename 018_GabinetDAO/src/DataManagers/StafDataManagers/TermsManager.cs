@@ -14,17 +14,14 @@ using GabinetDAO.UIObjects.Visits;
 using SelteTix;
 using NfzMessages;
 using NfzMessages.Queues;
-using Common.CommonSqlFunctions;
-using AlneLin.CommonModule.Configs;
 using System.Transactions;
 using System.Data.Common;
 using System.Data;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using CommonModule;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.OnlineServicesManagers;
-using AlneLin.Data.databaseUtils;
 using GabinetDAO.DataManagers.UnitDataManager;
 using GabinetDAO.VisitsDataManager;
 using GabinetDAO.UIObjects.UnitData;
@@ -50,7 +47,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
             {
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    return ((gabonetDBEntities)entities)
+                    return ((gabonetEntities)entities)
                         .term
                         .Include("staff_cells")
                         .Include("visitkinds")
@@ -97,7 +94,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                 DateTime endDate = date.AddDays(1);
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    return ((gabonetDBEntities)entities)
+                    return ((gabonetEntities)entities)
                         .term
                         .Include("staff_cells")
                         .Include("visitkinds")
@@ -148,7 +145,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
             {
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    return ((gabonetDBEntities)entities)
+                    return ((gabonetEntities)entities)
                         .term
                         .Include("staff_cells")
                         .Include("visitkinds")
@@ -206,7 +203,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                 List<term> dbTerms;
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    dbTerms = ((gabonetDBEntities)entities)
+                    dbTerms = ((gabonetEntities)entities)
                         .term
                         .Include("staff_cells")
                         .Include("visitkinds")
@@ -752,7 +749,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                 List<Term> emptyTerms = new List<Term>();
                 // This duration comes from the staff cell and applies to every schedule.
                 // Per-schedule durations are not used here.
-                double defaultDuration = GabinetDAO.DataManagers.StaffDataManagers.StaffManager.
+                double defaultDuration = GabinetDAO.DataManagers.StafDataManagers.StaffManager.
                     GetDefaultVisitTimeByStaffCellID(staffCellID);
 
                 foreach (StaffSchedule sch in staffSchedules)
@@ -1615,7 +1612,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     List<term> dbTerms = null;
                     try
                     {
-                        dbTerms = ((gabonetDBEntities)entities)
+                        dbTerms = ((gabonetEntities)entities)
                             .term
                             .Include("staff_cells")
                             .Include("patients")
@@ -1704,7 +1701,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                 {
                     // Soft delete: the row stays and is only deactivated. An unknown TermID makes
                     // First throw, and the method returns false.
-                    term te = ((gabonetDBEntities)entities).term.Where(te1 => te1.term1 == term.TermID).First();
+                    term te = ((gabonetEntities)entities).term.Where(te1 => te1.term1 == term.TermID).First();
                     te.active = false;
                     entities.SaveChanges();
                     return true;
@@ -1724,7 +1721,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                 using(gabonetEntities entities = ContextManager.GetContext())
                 {
                     // An unknown ID is a no-op. SaveChanges then has nothing to write.
-                    invalidated_term inv = ((gabonetDBEntities)entities).invalidated_term.Where(c => c.id == invId).FirstOrDefault();
+                    invalidated_term inv = ((gabonetEntities)entities).invalidated_term.Where(c => c.id == invId).FirstOrDefault();
 
                     if (inv != null)
                     {
@@ -1758,7 +1755,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     te.visitkinds = VisitKindsManager.GetByID((Byte)Visit.VisitKindGab.Wizyta, entities);
                     // Stored inactive, so the term is kept but excluded by every active filter.
                     te.active = false;
-                    ((gabonetDBEntities)entities).AddToterm(te);
+                    ((gabonetEntities)entities).AddToterm(te);
                     entities.SaveChanges();
                     return true;
                 }
@@ -1786,7 +1783,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     te.staff_cells = StaffCellsManager.GetByID(staffCellId, entities);
                     te.commentary = string.Empty;
                     te.visitkinds = VisitKindsManager.GetByID((Byte)Visit.VisitKindGab.Wizyta, entities);
-                    ((gabonetDBEntities)entities).AddToterm(te);
+                    ((gabonetEntities)entities).AddToterm(te);
                     entities.SaveChanges();
                     return true;
                 }
@@ -1816,7 +1813,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     if (visitKind != null)
                         te.visitkinds = VisitKindsManager.GetByID(visitKind.VisitKindID, entities);
 
-                    ((gabonetDBEntities)entities).AddToterm(te);
+                    ((gabonetEntities)entities).AddToterm(te);
                     entities.SaveChanges();
                     return true;
                 }
@@ -1922,7 +1919,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
             if (tTerm.VisitKind != null)
                 te.visitkinds = VisitKindsManager.GetByID(tTerm.VisitKind.VisitKindID, entity);
 
-            ((gabonetDBEntities)entity).AddToterm(te);
+            ((gabonetEntities)entity).AddToterm(te);
             tTerm.DbTerm = te;
         }
 
@@ -1932,7 +1929,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                                               ContextManager.EmptyTimeStamp, tTerm.ExportNfz, DateTime.Now, false);
             te.patients = patient;
             te.staff_cells = StaffCellsManager.GetByID(tTerm.StaffCellIDX, entity);
-            te.staff = ((gabonetDBEntities)entity).staff.First(s => s.person_id == GabinetCurrent.CurrentStaffID);
+            te.staff = ((gabonetEntities)entity).staff.First(s => s.person_id == GabinetCurrent.CurrentStaffID);
             te.export_nfz = tTerm.ExportNfz;
             te.commentary = tTerm.Commentary;
             te.is_first = tTerm.IsFirst;
@@ -1942,7 +1939,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
             if (tTerm.VisitKind != null)
                 te.visitkinds = VisitKindsManager.GetByID(tTerm.VisitKind.VisitKindID, entity);
 
-            ((gabonetDBEntities)entity).AddToterm(te);
+            ((gabonetEntities)entity).AddToterm(te);
             tTerm.DbTerm = te;
 
             // Queue entries are numbered per queue, per year and per stable flag (category code
@@ -1952,7 +1949,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
             {
                 int year = DateTime.Now.Year;
                 List<int> numbers =
-                    ((gabonetDBEntities)entity).nfz_term_queue.Include("nfz_queue").Where(
+                    ((gabonetEntities)entity).nfz_term_queue.Include("nfz_queue").Where(
                         q => q.nfz_queue.id == tTerm.CellQueue.ID && q.id_year == year && q.is_stable == (tTerm.MedicalCategory.Code == "01")).Select(q => q.id_no).
                         ToList();
                 int newId;
@@ -1961,11 +1958,11 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                 else
                     newId = numbers.Max() + 1;
                 nfz_term_queue queue = nfz_term_queue.Createnfz_term_queue(-1, true, DateTime.Now, tTerm.MedicalCategory.Code == "01", year, newId);
-                queue.nfz_queue = ((gabonetDBEntities)entity).nfz_queue.First(q => q.id == tTerm.CellQueue.ID);
+                queue.nfz_queue = ((gabonetEntities)entity).nfz_queue.First(q => q.id == tTerm.CellQueue.ID);
                 queue.term = te;
                 queue.added_by_staff =
-                    ((gabonetDBEntities)entity).staff.First(s => s.person_id == GabinetCurrent.CurrentStaffID);
-                ((gabonetDBEntities)entity).AddTonfz_term_queue(queue);
+                    ((gabonetEntities)entity).staff.First(s => s.person_id == GabinetCurrent.CurrentStaffID);
+                ((gabonetEntities)entity).AddTonfz_term_queue(queue);
             }
         }
 
@@ -1986,7 +1983,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                         // Any active hour-bound term of the same staff cell that overlaps the
                         // requested interval blocks the booking. The general catch below turns the
                         // resulting exception into false.
-                        var termDb = ((gabonetDBEntities)entities).term.Include("staff_cells")
+                        var termDb = ((gabonetEntities)entities).term.Include("staff_cells")
                             .Where(c => c.staff_cells.staff_units_idx == tTerm.StaffCellIDX &&
                                         c.active && c.HasHour && c.term_start < tTerm.TermEnd &&
                                         c.term_end > tTerm.TermStart).FirstOrDefault();
@@ -1996,7 +1993,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                             throw new System.Data.DBConcurrencyException("W bazie danych istnieje już termin o podanych parametrach");
                         }
 
-                        patients pat = ((gabonetDBEntities)entities).patients.Where(c => c.patient_id == tTerm.PatientIDX && c.active).FirstOrDefault();
+                        patients pat = ((gabonetEntities)entities).patients.Where(c => c.patient_id == tTerm.PatientIDX && c.active).FirstOrDefault();
 
                         // An inactive or unknown patient aborts the booking without an exception.
                         if (pat == null)
@@ -2008,7 +2005,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                                               ContextManager.EmptyTimeStamp, tTerm.ExportNfz, DateTime.Now, false);
                         te.patients = pat;
                         te.staff_cells = StaffCellsManager.GetByID(tTerm.StaffCellIDX, entities);
-                        te.staff = ((gabonetDBEntities)entities).staff.First(s => s.person_id == GabinetCurrent.CurrentStaffID);
+                        te.staff = ((gabonetEntities)entities).staff.First(s => s.person_id == GabinetCurrent.CurrentStaffID);
                         te.export_nfz = tTerm.ExportNfz;
                         te.commentary = tTerm.Commentary;
                         te.is_first = tTerm.IsFirst;
@@ -2032,7 +2029,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                         // A negative refferalId leaves the term without a referral.
                         if (refferalId >= 0)
                         {
-                            te.referral = ((gabonetDBEntities)entities).referral.Where(c => c.id == refferalId && c.active).FirstOrDefault();
+                            te.referral = ((gabonetEntities)entities).referral.Where(c => c.id == refferalId && c.active).FirstOrDefault();
                         }
 
                         if (tTerm.MedicalCategory != null)
@@ -2041,7 +2038,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                         if (tTerm.VisitKind != null)
                             te.visitkinds = VisitKindsManager.GetByID(tTerm.VisitKind.VisitKindID, entities);
 
-                        ((gabonetDBEntities)entities).AddToterm(te);
+                        ((gabonetEntities)entities).AddToterm(te);
                         tTerm.DbTerm = te;
 
                         DateTime earliest = DateTime.MinValue;
@@ -2068,7 +2065,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                             {
                                 int year = DateTime.Now.Year;
                                 List<int> numbers =
-                                    ((gabonetDBEntities)entities).nfz_term_queue.Include("nfz_queue").Where(
+                                    ((gabonetEntities)entities).nfz_term_queue.Include("nfz_queue").Where(
                                         q => q.nfz_queue.id == queueId && q.id_year == year && q.is_stable).Select(q => q.id_no).
                                         ToList();
                                 int newId;
@@ -2079,11 +2076,11 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                                 nfz_term_queue queue = nfz_term_queue.Createnfz_term_queue(-1, true, DateTime.Now,
                                                                                            tTerm.MedicalCategory.Code ==
                                                                                            "01", year, newId);
-                                queue.nfz_queue = ((gabonetDBEntities)entities).nfz_queue.First(q => q.id == queueId);
+                                queue.nfz_queue = ((gabonetEntities)entities).nfz_queue.First(q => q.id == queueId);
                                 queue.term = te;
                                 queue.added_by_staff =
-                                    ((gabonetDBEntities)entities).staff.First(s => s.person_id == GabinetCurrent.CurrentStaffID);
-                                ((gabonetDBEntities)entities).AddTonfz_term_queue(queue);
+                                    ((gabonetEntities)entities).staff.First(s => s.person_id == GabinetCurrent.CurrentStaffID);
+                                ((gabonetEntities)entities).AddTonfz_term_queue(queue);
                             }
                         }
 
@@ -2096,7 +2093,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                         {
                             term nt = te;
                             nfz_term_queue t =
-                                ((gabonetDBEntities)entities).nfz_term_queue.Where(c => c.term.term1 == oldTermId).First();
+                                ((gabonetEntities)entities).nfz_term_queue.Where(c => c.term.term1 == oldTermId).First();
                             t.changed_date = DateTime.Now;
                             t.change_term_reason = reason.Reason;
                             t.change_term_is_medical = reason.IsMedical;
@@ -2192,10 +2189,10 @@ namespace GabinetDAO.DataManagers.StafDataManagers
 
                     // Without a visit kind, the first one in the table is used.
                     te.visitkinds = t.VisitKind == null
-                                        ? ((gabonetDBEntities)entities).visitkinds.First()
+                                        ? ((gabonetEntities)entities).visitkinds.First()
                                         : VisitKindsManager.GetByID(t.VisitKind.VisitKindID, entities);
 
-                    ((gabonetDBEntities)entities).AddToterm(te);
+                    ((gabonetEntities)entities).AddToterm(te);
                     entities.SaveChanges();
                     return true;
                 }
@@ -2225,7 +2222,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     te.is_first = t.IsFirst;
 
                     te.visitkinds = t.VisitKind == null
-                                        ? ((gabonetDBEntities)entities).visitkinds.First()
+                                        ? ((gabonetEntities)entities).visitkinds.First()
                                         : VisitKindsManager.GetByID(t.VisitKind.VisitKindID, entities);
 
                     if (CommonGabinetSettings.UseNfzQueues)
@@ -2233,7 +2230,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                         te.visit_medical_category = VisitMedicalCategoriesManager.GetEntityByCode(t.VisitCategoryCode, entities);
                     }
 
-                    ((gabonetDBEntities)entities).AddToterm(te);
+                    ((gabonetEntities)entities).AddToterm(te);
                     entities.SaveChanges();
                     return true;
                 }
@@ -2263,12 +2260,12 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     te.is_first = t.IsFirst;
 
                     te.visitkinds = t.VisitKind == null
-                                        ? ((gabonetDBEntities)entities).visitkinds.First()
+                                        ? ((gabonetEntities)entities).visitkinds.First()
                                         : VisitKindsManager.GetByID(t.VisitKind.VisitKindID, entities);
 
                     te.visit_medical_category = VisitMedicalCategoriesManager.GetEntityByCode(t.VisitCategoryCode, entities);
 
-                    ((gabonetDBEntities)entities).AddToterm(te);
+                    ((gabonetEntities)entities).AddToterm(te);
                     entities.SaveChanges();
                     // 0 is the failure result, so a valid term ID is expected to be non-zero.
                     return (int)te.term1;
@@ -2287,7 +2284,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
             {
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    term te = ((gabonetDBEntities)entities).term.Where(te1 => te1.term1 == _term.TermID).First();
+                    term te = ((gabonetEntities)entities).term.Where(te1 => te1.term1 == _term.TermID).First();
                     te.commentary = commentary;
                     te.is_first = isFirst;
                     // A null visitKind clears the term's visit kind.
@@ -2314,7 +2311,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                         // Same overlap rule as the wizard above. Here the exception is mapped to
                         // DataNotUnique instead of a generic error.
                         term termTemp =
-                            ((gabonetDBEntities)entities).term.Include("staff_cells")
+                            ((gabonetEntities)entities).term.Include("staff_cells")
                                 .FirstOrDefault(
                                     t => t.staff_cells.staff_units_idx == data.StaffCellIDX && t.active && t.HasHour &&
                                          t.term_start < data.TermEnd && t.term_end > data.TermStart);
@@ -2331,7 +2328,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                         if (data.PatientIDX > 0)
                         {
                             pat =
-                                 ((gabonetDBEntities)entities).patients.FirstOrDefault(
+                                 ((gabonetEntities)entities).patients.FirstOrDefault(
                                      p => p.patient_id == data.PatientIDX);
                         }
                         else

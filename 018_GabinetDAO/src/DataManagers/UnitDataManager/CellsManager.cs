@@ -16,8 +16,6 @@ using NfzMessages;
 using NfzMessages.Contracts;
 using NfzMessages.Queues;
 using GabinetDAO.Common;
-using GabinetObjects.Dictionaries.ContactInformation.Spec;
-using GabinetObjects.Dictionaries.JobDescription.CellSpec;
 using GabinetObjects.Base;
 using System.Data.Objects;
 using System.Transactions;

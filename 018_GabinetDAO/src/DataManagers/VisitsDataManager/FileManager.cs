@@ -14,7 +14,6 @@ using System.Xml.Linq;
 using System.Xml.XPath;
 using System.Data.Objects;
 using System.Data;
-using GabinetDAO.DataManagers.SalesManagers;
 
 namespace GabinetDAO.DataManagers.VisitsDataManager
 {

@@ -8,7 +8,7 @@ using GabinetDAO.UIObjects;
 using GabinetDAO.UnitDataManagers;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.PatientDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.DataManagers.UnitDataManager;
 
 namespace GabinetDAO.DataManagers.VisitsDataManager

@@ -8,7 +8,7 @@ using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.PatientDataManagers;
 using GabinetDAO.DataManagers.PrescriptionsManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;

@@ -5,28 +5,20 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
     using ComponentFactory.Krypton.Toolkit;
 
     using GabinetCustomPrints;
-    using GabinetCustomPrints.Forms.MedicalHistory;
 
-    using GabinetDAO.Reports.DataClasses;
     using GabinetDAO.UIObjects;
     using GabinetDAO.UIObjects.Visits;
 
-    using GabinetObjects.PrintObjects;
 
-    using AlneLin.Data.Stores;
 
     using System;
     using System.Collections.Generic;
     using System.Data.SqlClient;
     using System.Windows.Forms;
 
-    using GabinetDAO.Resources;
     using Gabinet_Resources.Classes;
-    using GabinetDAO.Resources.DatabaseProcedures;
     using Gabinet_Resources;
-    using ZENNORIO.AppCore;
     using AlneLin.Data;
-    using GabinetObjects.VisitObject;
 
     #endregion
 

@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Transactions;
 using AlneLin.Data;
-using Gabinet.Base;
-using Gabinet.Resources;
-using GabinetDAO.DataAccess;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
-using GabinetObjects.HelperClases;
 using System.Xml.Serialization;
 using GabinetCustomPrints;
 

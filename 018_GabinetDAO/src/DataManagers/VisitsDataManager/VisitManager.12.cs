@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
 using GabinetDB;
-using GabinetDAO.Mssql;
 using GabinetObjects;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using GabinetDAO.UIObjects;
-using GabinetDAO.DataManagers.CoreDataManager;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.UIObjects.Visits;
 using System.Data.SqlClient;
@@ -244,7 +243,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             using (gabonetEntities ctx = ContextManager.GetContext())
             {
                 //get all prints
-                List<GabinetDB.print_direction_hospital> items = ((GabinetDB.gabonetDBEntities)ctx)
+                List<GabinetDB.print_direction_hospital> items = ((GabinetDB.gabonetEntities)ctx)
                     .print_direction_hospital
                     .Include("visits")
                     .Include("visits.patients")
@@ -291,7 +290,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             using (gabonetEntities ctx = ContextManager.GetContext())
             {
                 //get all prints
-                var items = ((GabinetDB.gabonetDBEntities)ctx)
+                var items = ((GabinetDB.gabonetEntities)ctx)
                     .print_custom_data
                     .Include("print_custom")
                     .Include("visits")
@@ -325,7 +324,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             using (gabonetEntities ctx = ContextManager.GetContext())
             {
                 //get all prints
-                var items = ((GabinetDB.gabonetDBEntities)ctx)
+                var items = ((GabinetDB.gabonetEntities)ctx)
                     .print_direction_spec
                     .Include("visits")
                     .Include("visits.patients")
@@ -370,7 +369,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             using (gabonetEntities ctx = ContextManager.GetContext())
             {
                 //get all prints
-                var items = ((GabinetDB.gabonetDBEntities)ctx)
+                var items = ((GabinetDB.gabonetEntities)ctx)
                     .print_direction_transport
                     .Include("visits")
                     .Include("visits.patients")
@@ -416,7 +415,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             using (gabonetEntities ctx = ContextManager.GetContext())
             {
                 //get all prints
-                var items = ((GabinetDB.gabonetDBEntities)ctx)
+                var items = ((GabinetDB.gabonetEntities)ctx)
                     .print_information_doctor
                     .Include("visits")
                     .Include("visits.patients")
@@ -456,7 +455,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             using (gabonetEntities ctx = ContextManager.GetContext())
             {
                 //get all prints
-                var items = ((GabinetDB.gabonetDBEntities)ctx)
+                var items = ((GabinetDB.gabonetEntities)ctx)
                     .print_medical_certificate
                     .Include("visits")
                     .Include("visits.patients")
@@ -498,7 +497,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             using (gabonetEntities ctx = ContextManager.GetContext())
             {
                 //get all prints
-                var items = ((GabinetDB.gabonetDBEntities)ctx)
+                var items = ((GabinetDB.gabonetEntities)ctx)
                     .print_template
                     .Include("visits")
                     .Where(p => p.visits.patients.patient_id == patientID && p.active == true && p.visits.active == true)
@@ -528,7 +527,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             using (gabonetEntities ctx = ContextManager.GetContext())
             {
                 //get all prints
-                var items = ((GabinetDB.gabonetDBEntities)ctx)
+                var items = ((GabinetDB.gabonetEntities)ctx)
                     .print_zuszla
                     .Include("visits")
                     .Include("visits.patients")

@@ -6,21 +6,11 @@ using System.Data.Objects;
 using AlneLin.Data;
 using GabinetCustomPrints;
 using GabinetDAO.Common;
-using GabinetDAO.DataConversions;
-using GabinetDAO.DataFinders.PatientFinders;
-using GabinetDAO.DataFinders.VisitFinders;
-using GabinetDAO.DataManagers.DictManager.VisitDictManagers;
-using GabinetDAO.DataManagers.PatientManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects;
-using GabinetDAO.UIObjects.Cells;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.Visits;
-using GabinetDAO.UIObjects.Visits.Documentation;
-using GabinetDAO.UIObjects.Visits.Historie;
-using GabinetDAO.UIObjects.Visits.Historie.Intern;
 using GabinetDAO.UIObjects.Visits.Prints;
-using GabinetDAO.UIObjects.Visits.Statistics;
 using GabinetDB;
 using NfzMessages;
 
@@ -44,7 +34,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                     note.note = ContextManager.EncryptString(text);
                     // The note is tied to the staff member currently signed in, loaded through the
                     // same context so the relation is saved in one SaveChanges.
-                    note.staff = GabinetDAO.DataManagers.StaffDataManagers.StaffManager.GetStaffByID(GabinetCurrent.CurrentStaffID, context);
+                    note.staff = GabinetDAO.DataManagers.StafDataManagers.StaffManager.GetStaffByID(GabinetCurrent.CurrentStaffID, context);
                     note.staff_name = ContextManager.EncryptString(GabinetCurrent.CurrentStaff.FirstLastName);
                     // First throws if the visit does not exist. The catch then logs the error and
                     // returns false, so no note is saved.

@@ -2,14 +2,12 @@ using GabinetDAO.UIObjects.Visits;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using GabinetDAO.Cipher;
-using GabinetDAO.ErrorFactory;
 using GabinetDB;
 
 
 namespace GabinetDAO.DataManagers.VisitsDataManager
 {
-    public class VisitManager
+    public partial class VisitManager
     {
         /// <summary>
         /// Loads one issued medical certificate by id and decrypts its patient fields for

@@ -7,15 +7,9 @@ using System.Data.Objects;
 using System.Linq;
 using System.Linq.Expressions;
 using GabinetDAO.Common;
-using GabinetDAO.Global;
-using GabinetDAO.History;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
-using GabinetDAO.Utils;
 using GabinetDB;
-using GabinetDAO.DataManagers.Core;
-using GabinetDAO.GlobalUtils;
-using GabinetDAO.UIObjects.Invoice;
 using System.Text;
 using System.Data.SqlClient;
 using GabinetDAO.DataManagers.History;
@@ -30,13 +24,6 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
 	public partial class VisitManager
 	{
 		public delegate void ChangedProgress(double val);
-
-		public enum VisitSaveResult
-		{
-			OK,
-			NFzError,
-			Error
-		}
 
 		#region Prints
 

@@ -9,11 +9,7 @@ using SelteTix;
 using GabinetDAO.UIObjects;
 using AlneLin.Data;
 using NfzMessages.Settlements;
-using GabinetObjects.Common.Visits;
-using GabinetDAO.UIObjects.UI.VisitCommon;
-using GabinetDAO.UIObjects.UI.Visits;
 using GabinetDAO.UIObjects.Visits;
-using GabinetDAO.DataManagers.MedsDataManager;
 
 namespace GabinetDAO.DataManagers.VisitsDataManager
 {
@@ -27,7 +23,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
         {
             try
             {
-                using (gabonetDBEntities context = (gabonetDBEntities)ContextManager.GetContext())
+                using (gabonetEntities context = (gabonetEntities)ContextManager.GetContext())
                 {
                     if (visitID >= 0)
                     {
@@ -327,7 +323,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             {
                 if (patientID > 0)
                 {
-                    using (gabonetDBEntities context = (gabonetDBEntities)ContextManager.GetContext())
+                    using (gabonetEntities context = (gabonetEntities)ContextManager.GetContext())
                     {
                         // The Include chain loads the visit, patient and staff navigation used by
                         // the projection in one query.
@@ -369,7 +365,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             try
             {
 
-                using (gabonetDBEntities context = (gabonetDBEntities)ContextManager.GetContext())
+                using (gabonetEntities context = (gabonetEntities)ContextManager.GetContext())
                 {
                     // Both active flags are checked, so deactivating either the interview or its
                     // visit hides the entry.

@@ -9,9 +9,6 @@ using AlneLin.Data;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using System.Data.SqlClient;
 using GabinetDAO.DataManagers.PrescriptionsManagers;
-using GabinetDAO.DataManagers.Consts;
-using GabinetDAO.Validators;
-using GabinetDAO.DataManagers.RecomendationManagers;
 
 
 namespace GabinetDAO.DataManagers.VisitsDataManager

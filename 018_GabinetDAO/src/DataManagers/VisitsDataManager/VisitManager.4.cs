@@ -7,16 +7,13 @@ using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using System.Data.Common;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
-using GabinetDAO.Holders;
 using GabinetDAO.Common;
+using PrintsManager = GabinetDAO.DataManagers.DictionaresDataManagers.PrintsManager;
 using GabinetDAO.DataManagers.UnitDataManagers;
 using GabinetDAO.UIObjects.Patients.Documents;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects.Nfz;
-using GabinetDAO.DataManagers.NfzDataManagers;
-using NfzSwiad_Common.DataObjects.StaticInsurance;
 using GabinetCustomPrints;
-using GabinetDAO.UIObjects.ServiceUtilities;
 using NfzeWUS;
 
 namespace GabinetDAO.DataManagers.VisitsDataManager

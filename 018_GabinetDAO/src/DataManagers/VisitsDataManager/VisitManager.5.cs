@@ -6,26 +6,15 @@ using System.Transactions;
 using GabinetDB;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Patients;
-using GabinetDAO.UIObjects.MultiReferral;
 using GabinetDAO.UIObjects.Prescriptions;
 using GabinetDAO.DataManagers;
-using GabinetDAO.DataManagers.PatientsMultiReferralDataManagers;
-using GabinetDAO.DataManagers.NfzDataManagers.TaskServicesDataManager;
-using GabinetDAO.DataManagers.NfzDataManagers.NfzCoverageDataManagers;
-using GabinetDAO.DataManagers.NfzDataManagers.eZwmDataManager;
-using GabinetDAO.DataManagers.ICD10MultiClassificationDataManagers;
 
 using System.Data.Objects;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.PatientDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.Common;
-using GabinetDAO.NfzRelated;
-using GabinetDAO.DataManagers.AccessRightsDataManagers;
 using System.Windows.Forms;
-using Nfz.NFZExportDocuments.UIObjects;
-using GabinetDAO.UIObjects.Tomograph;
-using Nfz.NfzRelated.DataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 
 

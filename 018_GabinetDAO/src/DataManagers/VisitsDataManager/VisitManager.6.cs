@@ -9,16 +9,11 @@ using GabinetDB;
 using GabinetObjects;
 
 using GabinetDAO.UIObjects;
-using GabinetDAO.DataAccessObjects;
-using GabinetDAO.DataManagers.PatientDataManager.Generals;
-using GabinetDAO.DataManagers.PatientDataManager.SpecialityData;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 
-using MedsModule.Visits;
 
 using GabinetDAO.UIObjects.Patients;
 
-using DocumentManagement;
 
 namespace GabinetDAO.DataManagers.VisitsDataManager
 {

@@ -5,20 +5,10 @@ using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
 using GabinetDAO.Common;
 using System.Windows.Forms;
-using GabinetDAO.DataManagers.ErData;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.UnitDataManager;
 using GabinetDAO.VisitsDataManager;
-using renneMex.Controls.Visits;
-using renneMex.Controls.PrescriptionsController;
-using UIObjects.PatientArchives;
-using GabinetDAO.DataManagers.VisitsPrescriptionsDataManagers;
-using GabinetDAO.DataManagers.ExaminationsManagers;
 using GabinetDAO.DataManagers.History;
-using GabinetDAO.DataManagers.RecomendationDataManagers;
-using GabinetDAO.DataManagers.VisitsFileDataManagers;
-using GabinetDAO.DataManagers.ExaminationsManagers.LabExamination;
-using GabinetDAO.DataManagers.PersonalDataManager;
 using System.Data.Objects;
 using System.Transactions;
 
@@ -26,18 +16,6 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
 {
     public partial class VisitManager
     {
-        /// <summary>
-        /// Description of ChangedProgress.
-        /// </summary>
-        /// <param name="Current">Current Status</param>
-        /// <param name="Computed">Anticipated Total</param>
-        /// <param name="Message">Status Description</param>
-        /// <returns>If False Stops, If True Continues</returns>
-        public delegate Boolean ChangedProgress(int Current, int Computed, String Message);
-        /// <summary>
-        /// Progress callback. By its contract, returning false asks the listener's operation to
-        /// stop.
-        /// </summary>
         public static event ChangedProgress Changed;
         private static void saveInvoices(VisitEdit visitEdit, visits visit, gabonetEntities entity)
         {

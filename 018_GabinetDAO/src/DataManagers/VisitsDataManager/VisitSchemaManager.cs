@@ -5,12 +5,10 @@ using System.Data.SqlClient;
 using System.Linq;
 using AlneLin.Data;
 using GabinetDAO.Common;
-using GabinetDAO.DataManagers.StaffDataManagers;
-using GabinetDAO.DataManagers.Utilities;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects.Visits.VisitSchemas;
 using GabinetDB;
 using SelteTix;
-using XmlDiffPatch;
 using System.Linq.Expressions;
 using NfzMessages.Settlements;
 

@@ -1,6 +1,4 @@
 using System;
-using GabinetDAO.Global;
-using GabinetDAO.DataManagers.Core;
 
 namespace GabinetDAO.DataManagers.VisitsDataManager
 {

@@ -8,7 +8,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
     using AlneLin.Data;
     using GabinetDAO.UIObjects.Patients.Documents;
     using GabinetDB;
-    using GabinetDAO.DataManagers.StaffDataManagers;
+    using GabinetDAO.DataManagers.StafDataManagers;
     using GabinetDAO.Common;
     using System.Data.Objects;
     using SelteTix;

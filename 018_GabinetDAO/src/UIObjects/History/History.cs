@@ -4,7 +4,6 @@ using GabinetDAO.DataManagers;
 using GabinetDAO.PatientDataManagers;
 using GabinetDAO.UIObjects.OnlineServices;
 using GabinetDAO.UIObjects.UnitData;
-using Nfz.Consts;
 
 namespace GabinetDAO.UIObjects.History
 {

@@ -4,7 +4,6 @@ namespace GabinetDAO.UIObjects.History
     using System.Linq;
     using GabinetCustomPrints;
     using System.Windows.Forms;
-    using eMPendium.Common;
 
     public class TrackedList<T,T2> : Tracked<T>
     { 
@@ -56,7 +55,7 @@ namespace GabinetDAO.UIObjects.History
         {
             ComponentFactory.Krypton.Toolkit.ButtonSpecAny bs = new ComponentFactory.Krypton.Toolkit.ButtonSpecAny();
             bs.Edge = ComponentFactory.Krypton.Toolkit.PaletteRelativeEdgeAlign.Near;
-            bs.Image = eMPendium.Icons.MPIcons.Push_Pin_and_Note16;
+            bs.Image = renneMex.Icons.MPIcons.Push_Pin_and_Note16;
             bs.Visible = true;
             bs.Click += new EventHandler(bbbb_Click);
             bs.ToolTipStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.ItalicPanel;
@@ -72,7 +71,7 @@ namespace GabinetDAO.UIObjects.History
         {
             ComponentFactory.Krypton.Toolkit.ButtonSpecHeaderGroup bs = new ComponentFactory.Krypton.Toolkit.ButtonSpecHeaderGroup();
             bs.Edge = ComponentFactory.Krypton.Toolkit.PaletteRelativeEdgeAlign.Near;
-            bs.Image = eMPendium.Icons.MPIcons.Push_Pin_and_Note16;
+            bs.Image = renneMex.Icons.MPIcons.Push_Pin_and_Note16;
             bs.Visible = true;
             bs.Click += new EventHandler(bbbb_Click);
 

@@ -1,6 +1,4 @@
-using GabinetDAO.UIObjects.NonSendedClasses.Inoculations;
 using AlneLin.Data;
-using GabinetObjects.MedicalEntities;
 
 namespace GabinetDAO.UIObjects.Inoculations
 {

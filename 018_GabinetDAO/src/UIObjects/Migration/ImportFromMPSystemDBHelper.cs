@@ -4,6 +4,7 @@ using System.Linq;
 using GabinetDB;
 using MigrationTool.Systems.Model.ObsoleteSystem.Domain;
 using MigrationTool.Systems.Model.ObsoleteSystem.Domain.StaffAssociation;
+using Staff = MigrationTool.Systems.Model.ObsoleteSystem.Domain.StaffAssociation.Staff;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.VisitsDataManager;
 using GabinetDAO.UIObjects.Dictionaries;

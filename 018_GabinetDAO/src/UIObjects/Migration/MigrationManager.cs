@@ -1,8 +1,7 @@
 using GabinetDAO.DataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.PatientDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
-using GabinetDAO.DataManagers.VisitDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDB;
 using MigrationTool.Systems.Model.ObsoleteSystem.Domain;

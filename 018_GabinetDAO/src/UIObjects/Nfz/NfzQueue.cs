@@ -2,8 +2,6 @@ using System;
 using NfzMessages.Queues;
 using GabinetDAO.UIObjects.UnitData;
 using AlneLin.Data;
-using GabinetDAO.UIObjects.Settings.QueueStructure;
-using GabinetDAO.UIObjects.Cells;
 using System.Data.SqlClient;
 
 namespace GabinetDAO.UIObjects.Nfz

@@ -1,6 +1,4 @@
 using System;
-using GabinetDAO.Utils;
-using GabinetDAO.Utils.XmlFormats;
 
 namespace GabinetDAO.UIObjects.Nfz {
   /// <summary>

@@ -1,9 +1,6 @@
 using System;
 using GabinetDAO.DataManagers;
 using GabinetObjects.Enums;
-using GabinetObjects.Objects.Administration.Versioning;
-using GabinetObjects.ObjectsInterfaces;
-using GabinetObjects.ObjectsInterfaces.Versioning;
 
 namespace GabinetDAO.UIObjects.Patients
 {

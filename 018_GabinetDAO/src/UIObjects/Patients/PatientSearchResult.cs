@@ -5,9 +5,9 @@ using System.Linq;
 using System.Drawing;
 using System.Text;
 using AlneLin.Data;
-using eMPendium.Icons;
+using renneMex.Icons;
 using NfzMessages.Declarations;
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 using NfzeWUS;
 using Validators_MP;
 

@@ -2,7 +2,6 @@
 
 using System.Data.Entity;
 using AlneLin.Data;
-using GabinetDAO.DataManagers.CommonDataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.UIObjects.Dictionaries;

@@ -7,7 +7,7 @@ using GabinetDB;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects.Patients;
 using Drawing = System.Drawing;
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 using NfzeWUS;
 
 namespace GabinetDAO.UIObjects.Schedule
@@ -139,7 +139,7 @@ namespace GabinetDAO.UIObjects.Schedule
 		{
 			get
 			{
-				return IsFirst ? eMPendium.Icons.MPIcons.first_time_patient : Resources.empty;
+				return IsFirst ? renneMex.Icons.MPIcons.first_time_patient : Resources.empty;
 			}
 		}
 		/// <summary>
@@ -152,9 +152,9 @@ namespace GabinetDAO.UIObjects.Schedule
 			{
 				if (_termStart < DateTime.Today)
 				{
-					return _hadVisit ? eMPendium.Icons.MPIcons.Symbol_Check16_16 : eMPendium.Icons.MPIcons.Symbol_Delete16_16;
+					return _hadVisit ? renneMex.Icons.MPIcons.Symbol_Check16_16 : renneMex.Icons.MPIcons.Symbol_Delete16_16;
 				}
-				return eMPendium.Icons.MPIcons.Hour_Glass16;
+				return renneMex.Icons.MPIcons.Hour_Glass16;
 			}
 		}
 
@@ -718,7 +718,7 @@ namespace GabinetDAO.UIObjects.Schedule
 			{
 				if (!Validators_MP.PeselValidator.IsCorrectPeselNumber(_patientPesel, false))
 				{
-					return eMPendium.Resources.Properties.Resources.empty;
+					return renneMex.Resources.Properties.Resources.empty;
 				}
 				return NfzEwusResponse.GetImageByResult(_ewusCheckResult);
 			}

@@ -1,6 +1,4 @@
 using GabinetDAO.UIObjects.Dictionaries;
-using GabinetDAO.UIObjects.PersonData;
-using GabinetDAO.UIObjects.WorkerData;
 using System;
 
 namespace GabinetDAO.UIObjects.UnitData

@@ -1,6 +1,4 @@
-using GabinetDAO.DataManagers.StaffDataManagers;
-using GabinetDB.DataModules;
-using GabinetObjects.DataObjects;
+using GabinetDAO.DataManagers.StafDataManagers;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,6 @@
 #region Using directives
 
 using GabinetDAO.Common;
-using GabinetDAO.UIObjects.OtherValues;
 
 #endregion
 

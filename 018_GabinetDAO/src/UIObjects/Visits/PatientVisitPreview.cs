@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using GabinetDAO.Common;
-using GabinetDAO.GabinetDB;
-using eMPendium.Icons;
-using eMPendium.Resources.Properties;
+using renneMex.Icons;
+using renneMex.Resources.Properties;
 using NfzMessages.Settlements;
 
 

@@ -1,6 +1,5 @@
 using GabinetCustomPrints;
 using System.ComponentModel;
-using GabinetDAO.UIObjects.Visits.Interfases;
 
 namespace GabinetDAO.UIObjects.Visits
 {

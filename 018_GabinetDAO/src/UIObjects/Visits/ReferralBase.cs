@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using AlneLin.Data;
 using GabinetCustomPrints;
 using GabinetDAO.UIObjects.Patients;
-using GabinetDAO.UIObjects.ReportObjects;
 using GabinetDAO.UIObjects.Visits;
 using GabinetDB;
 

@@ -9,7 +9,7 @@ using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.PatientDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.DictionaresDataManagers;
 using AlneLin.Data;
 using GabinetObjects.Dictionaries;

@@ -2,7 +2,7 @@ using gabinet.data.importexport.empendiumFormat;
 using GabinetDAO.DataManagers;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.PrescriptionsManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Patients;

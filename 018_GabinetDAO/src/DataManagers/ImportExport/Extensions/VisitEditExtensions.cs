@@ -6,7 +6,7 @@ using System.Linq;
 using GabinetDAO.UIObjects.Visits;
 using GabinetDAO.UIObjects;
 using gabinet.data.importexport.empendiumFormat;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 
 #endregion
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Patients;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.Common;
 

@@ -1,8 +1,5 @@
 using GabinetDAO.DataManagers;
 using GabinetObjects.Enums;
-using GabinetObjects.Objects.Administration.Versioning;
-using GabinetObjects.ObjectsInterfaces;
-using GabinetObjects.ObjectsInterfaces.Versioning;
 
 namespace GabinetDAO.UIObjects.Patients.Documents
 {

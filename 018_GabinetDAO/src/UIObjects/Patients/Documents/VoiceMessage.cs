@@ -135,8 +135,8 @@ namespace GabinetDAO.UIObjects.Patients.Documents
         // Column image for grids: a check mark once transcription is done, otherwise a blank image
         // so the cell never shows a missing-image placeholder.
         return _isTextTranslated
-          ? eMPendium.Resources.Properties.Resources.check
-          : eMPendium.Resources.Properties.Resources.empty;
+          ? renneMex.Resources.Properties.Resources.check
+          : renneMex.Resources.Properties.Resources.empty;
       }
     }
 

@@ -1,4 +1,3 @@
-using GabinetDAO.UIObjects.Printing;
 
 
 namespace GabinetDAO.UIObjects.Visits.VisitSchemas

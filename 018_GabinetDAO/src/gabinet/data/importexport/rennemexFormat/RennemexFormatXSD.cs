@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-namespace gabinet.data.importexport.rennemexFormat
+namespace gabinet.data.importexport.empendiumFormat
 {
 	using System.Diagnostics;
 	using System.Xml.Serialization;
