@@ -1,5 +1,4 @@
 using renneMex.Controls.Controls;
-using renneMex.Controls.Controls.Grid;
 using renneMex.Controls.Dialogs;
 using NfzMessages.Settlements;
 using System;
@@ -7,7 +6,6 @@ using System.Windows.Forms;
 using renneMex.Controls;
 using renneMex.Controls.Dialogs;
 using renneMex.Controls.Controls;
-using renneMex.Controls.Controls.Grid;
 using NfzMessages.Settlements;
 
 namespace NfzSwiad_Common

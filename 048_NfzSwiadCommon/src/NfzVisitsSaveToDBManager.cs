@@ -147,12 +147,12 @@ namespace NfzSwiad_Common
             // The grouper version depends on today's date, not on the settlement's dates, with 1
             // January 2015 as the boundary. DateTime.Parse uses the current culture to read the
             // boundary date.
-            if (position.NfzProductUnit.Type == NfzMessages.Contracts.NfzProductUnit.ProductUnitType.Grouper && DateTime.Today < DateTime.Parse("01-01-2015"))
+            if (position.NfzProductUnit.Type == NfzMessages.Contracts.NfzProductUnit.ProductUnitType.AOSGrouper && DateTime.Today < DateTime.Parse("01-01-2015"))
             {
                 position.GrouperVersion = "AOS.2.4";
             }
 
-            if(position.NfzProductUnit.Type == NfzMessages.Contracts.NfzProductUnit.ProductUnitType.Grouper && DateTime.Today >= DateTime.Parse("01-01-2015"))
+            if(position.NfzProductUnit.Type == NfzMessages.Contracts.NfzProductUnit.ProductUnitType.AOSGrouper && DateTime.Today >= DateTime.Parse("01-01-2015"))
             {
                 position.GrouperVersion = "AOS.2.5";
             }
@@ -374,7 +374,7 @@ namespace NfzSwiad_Common
         {
             // Each save creates a new patient snapshot row for the set, even when the set itself
             // is being updated.
-            set.nfz_patient = nfz_patient.Createnfz_patient(-1, NfzMessages.NfzContextManager.Encrypt(visitSettlement.PatientType == VisitSettlement.PatientTypes.Ssn ? "P" : "O"),
+            set.nfz_patient = nfz_patient.Createnfz_patient(-1, NfzMessages.NfzContextManager.Encrypt(visitSettlement.PatientType == VisitSettlement.PatientTypes.Patient ? "P" : "O"),
                                                                 NfzMessages.NfzContextManager.Encrypt(visitSettlement.Patient.SsnNumber),
                                                                 NfzMessages.NfzContextManager.Encrypt(visitSettlement.Patient.PatientName),
                                                                 NfzMessages.NfzContextManager.Encrypt(visitSettlement.Patient.Surname));
@@ -532,10 +532,10 @@ namespace NfzSwiad_Common
                                 // loops below lower it only while it is still OK, so the first
                                 // error level found (set, then visit, then position) wins and a
                                 // removed status is kept.
-                                settConf.nfz_visits_set.settlement_status = (int)Enums.SettlementMessageStatus.Message_OK;
+                                settConf.nfz_visits_set.settlement_status = (int)VisitSettlement.SettlementStatusses.ReadyForEdit;
                                 if (settConf.nfz_visits_set.removed)
                                 {
-                                    settConf.nfz_visits_set.settlement_status = (int)Enums.SettlementMessageStatus.SettlementRemoved;
+                                    settConf.nfz_visits_set.settlement_status = (int)VisitSettlement.SettlementStatusses.RemoveConfirmed;
                                 }
 
                                 settConf.instalation_id = NfzMessages.NfzContextManager.Encrypt(set.InstalationId);
@@ -548,15 +548,15 @@ namespace NfzSwiad_Common
                                     // A set is queued when it is fully imported or validated OK.
                                     // Only an OK validation also puts it in the list of sets
                                     // needing a new version.
-                                    if (set.ImportStatus == NfzMessages.Settlements.NfzConfirmSet.ImportStatusses.FullyImported ||
-                                        set.ValidationResult == NfzMessages.Settlements.NfzConfirmSet.ValidationResults.OK)
+                                    if (set.ImportStatus == NfzMessages.Settlements.NfzConfirmSet.ImportStatusses.Imported ||
+                                        set.ValidationResult == NfzMessages.Settlements.NfzConfirmSet.ValidationResults.ValidationOK)
                                     {
                                         if (!settlementsIDS.Contains(settConf.nfz_visits_set.id))
                                         {
                                             settlementsIDS.Add(settConf.nfz_visits_set.id);
                                         }
                                         if (!settlementsMedNewVersionIDS.Contains(settConf.nfz_visits_set.id) &&
-                                            set.ValidationResult == NfzMessages.Settlements.NfzConfirmSet.ValidationResults.OK)
+                                            set.ValidationResult == NfzMessages.Settlements.NfzConfirmSet.ValidationResults.ValidationOK)
                                         {
                                             settlementsMedNewVersionIDS.Add(settConf.nfz_visits_set.id);
                                         }
@@ -565,8 +565,8 @@ namespace NfzSwiad_Common
 
                                 foreach (var error in set.Errors)
                                 {
-                                    if (settConf.nfz_visits_set.settlement_status == (int)Enums.SettlementMessageStatus.Message_OK)
-                                        settConf.nfz_visits_set.settlement_status = (int)Enums.SettlementMessageStatus.Set_Error;
+                                    if (settConf.nfz_visits_set.settlement_status == (int)VisitSettlement.SettlementStatusses.ReadyForEdit)
+                                        settConf.nfz_visits_set.settlement_status = (int)VisitSettlement.SettlementStatusses.ReadyForEditLastSetError;
                                     var setError = nfz_message_error.Createnfz_message_error(-1, error.Weight, NfzMessages.NfzContextManager.Encrypt(error.Code), NfzMessages.NfzContextManager.Encrypt(error.Description));
                                     setError.nfz_visits_set_confirmation = settConf;
                                 }
@@ -577,8 +577,8 @@ namespace NfzSwiad_Common
                                     visitConf.nfz_visits_set_confirmation = settConf;
                                     foreach (var error in visit.Errors)
                                     {
-                                        if (settConf.nfz_visits_set.settlement_status == (int)Enums.SettlementMessageStatus.Message_OK)
-                                            settConf.nfz_visits_set.settlement_status = (int)Enums.SettlementMessageStatus.Visit_Error;
+                                        if (settConf.nfz_visits_set.settlement_status == (int)VisitSettlement.SettlementStatusses.ReadyForEdit)
+                                            settConf.nfz_visits_set.settlement_status = (int)VisitSettlement.SettlementStatusses.ReadyForEditLastVisitError;
                                         var visitError = nfz_message_error.Createnfz_message_error(-1, error.Weight, NfzMessages.NfzContextManager.Encrypt(error.Code), NfzMessages.NfzContextManager.Encrypt(error.Description));
                                         visitError.nfz_visit_confirmation = visitConf;
                                     }
@@ -613,8 +613,8 @@ namespace NfzSwiad_Common
                                         bool isMAServiceDataNumberInvalid = false;
                                         foreach (var error in position.Errors)
                                         {
-                                            if (settConf.nfz_visits_set.settlement_status == (int)Enums.SettlementMessageStatus.Message_OK)
-                                                settConf.nfz_visits_set.settlement_status = (int)Enums.SettlementMessageStatus.Position_Error;
+                                            if (settConf.nfz_visits_set.settlement_status == (int)VisitSettlement.SettlementStatusses.ReadyForEdit)
+                                                settConf.nfz_visits_set.settlement_status = (int)VisitSettlement.SettlementStatusses.ReadyForEditLastPositionsError;
 
                                             var posError = nfz_message_error.Createnfz_message_error(-1, error.Weight, NfzMessages.NfzContextManager.Encrypt(error.Code), NfzMessages.NfzContextManager.Encrypt(error.Description));
                                             posError.nfz_visit_settlement_position_confirmation = positionConf;
@@ -630,7 +630,7 @@ namespace NfzSwiad_Common
                                             // position. Only such positions go into the position
                                             // new-version list; fully imported ones add just their
                                             // set.
-                                            if (position.ImportStatus == NfzMessages.Settlements.NfzConfirmSet.ImportStatusses.FullyImported || isMAServiceDataNumberInvalid)
+                                            if (position.ImportStatus == NfzMessages.Settlements.NfzConfirmSet.ImportStatusses.Imported || isMAServiceDataNumberInvalid)
                                             {
                                                 if (!settlementsIDS.Contains(settConf.nfz_visits_set.id))
                                                 {
@@ -683,7 +683,7 @@ namespace NfzSwiad_Common
                             // confirmations are stored.
                             foreach (var visit in context.nfz_visit_set_message.Include("nfz_visits_set").Include("nfz_message").Where(m => m.nfz_message.id == conf.Header.Header.ReceiverMessageId).Select(m2 => m2.nfz_visits_set))
                             {
-                                visit.settlement_status = (int)Enums.SettlementMessageStatus.Message_Error;
+                                visit.settlement_status = (int)VisitSettlement.SettlementStatusses.ReadyToSend;
                             }
                         }
 

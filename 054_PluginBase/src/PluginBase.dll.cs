@@ -64,7 +64,7 @@ namespace PluginBase
 	using System;
 	
 	/// <summary>
-	/// Values run explicitly from 0 to 13; new commands go at the end so existing numbers keep
+	/// Values run explicitly from 0 to 16; new commands go at the end so existing numbers keep
 	/// their meaning.
 	/// </summary>
 	public enum RequestType {
@@ -96,6 +96,12 @@ namespace PluginBase
 		highlight = 12,
 		
 		unhighlight = 13,
+		
+		Analyzer = 14,
+		
+		PassageReference = 15,
+		
+		Hebrew = 16,
 	}
 	
 	/// <summary>

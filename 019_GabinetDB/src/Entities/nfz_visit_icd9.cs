@@ -39,9 +39,8 @@ namespace GabinetDB
         public bool active { get { return _active; } set { ReportPropertyChanging("active"); _active = StructuralObject.SetValidValue(value); ReportPropertyChanged("active"); } }
         private bool _active;
 
-        [EdmScalarPropertyAttribute()]
-        public string visit_icd9 { get { return _visit_icd9; } set { ReportPropertyChanging("visit_icd9"); _visit_icd9 = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("visit_icd9"); } }
-        private string _visit_icd9;
+        [EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_nfz_visit_icd9_visit_icd9", "visit_icd9")]
+        public visit_icd9 visit_icd9 { get { return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<visit_icd9>("gabonetModel.FK_nfz_visit_icd9_visit_icd9", "visit_icd9").Value; } set { ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<visit_icd9>("gabonetModel.FK_nfz_visit_icd9_visit_icd9", "visit_icd9").Value = value; } }
 
         [EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_nfz_visit_icd9_nfz_visit", "nfz_visit")]
         public nfz_visit nfz_visit { get { return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<nfz_visit>("gabonetModel.FK_nfz_visit_icd9_nfz_visit", "nfz_visit").Value; } set { ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<nfz_visit>("gabonetModel.FK_nfz_visit_icd9_nfz_visit", "nfz_visit").Value = value; } }

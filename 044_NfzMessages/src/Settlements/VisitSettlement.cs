@@ -554,11 +554,11 @@ namespace NfzMessages.Settlements
             {
                 if (ValidationResultsList.Count == 0)
                     return Resources.Symbol_Check;
-                if (ValidationResultsList.Any(e => e.LevelResult == ValidationResult.Level._error))
+                if (ValidationResultsList.Any(e => e.LevelResult == ValidationResult.Level.Error))
                     return MPIcons.Symbol_Error_16;
-                if (ValidationResultsList.Any(e => e.LevelResult == ValidationResult.Level._warning))
+                if (ValidationResultsList.Any(e => e.LevelResult == ValidationResult.Level.Warning))
                     return MPIcons.Symbol_Warning_16;
-                if (ValidationResultsList.Any(e => e.LevelResult == ValidationResult.Level._info))
+                if (ValidationResultsList.Any(e => e.LevelResult == ValidationResult.Level.Info))
                     return MPIcons.Symbol_Information_16;
                 return Resources.empty;
             }
@@ -669,14 +669,14 @@ namespace NfzMessages.Settlements
             get
             {
                 if (ValidationResultsList.Count == 0)
-                    return ValidationResult.Level._OK;
-                if (ValidationResultsList.Any(e => e.LevelResult == ValidationResult.Level._error))
-                    return ValidationResult.Level._error;
-                if (ValidationResultsList.Any(e => e.LevelResult == ValidationResult.Level._warning))
-                    return ValidationResult.Level._warning;
-                if (ValidationResultsList.Any(e => e.LevelResult == ValidationResult.Level._info))
-                    return ValidationResult.Level._info;
-                return ValidationResult.Level._OK;
+                    return ValidationResult.Level.Ok;
+                if (ValidationResultsList.Any(e => e.LevelResult == ValidationResult.Level.Error))
+                    return ValidationResult.Level.Error;
+                if (ValidationResultsList.Any(e => e.LevelResult == ValidationResult.Level.Warning))
+                    return ValidationResult.Level.Warning;
+                if (ValidationResultsList.Any(e => e.LevelResult == ValidationResult.Level.Info))
+                    return ValidationResult.Level.Info;
+                return ValidationResult.Level.Ok;
             }
         }
 
@@ -803,9 +803,9 @@ namespace NfzMessages.Settlements
             if (!Export) return;
             if (Removed) return;
             if (this.SelectedContract == null)
-                ValidationResultsList.Add(new ValidationResult() { LevelResult = ValidationResult.Level._error, Message = "Nie wybrano ważnej umowy z NFZ" });
+                ValidationResultsList.Add(new ValidationResult() { LevelResult = ValidationResult.Level.Error, Message = "Nie wybrano ważnej umowy z NFZ" });
             else if (this.SelectedContract.DateFrom > this.DateToSettlement || this.SelectedContract.DateTo < this.DateToSettlement)
-                ValidationResultsList.Add(new ValidationResult() { LevelResult = ValidationResult.Level._error, Message = "Data świadczenia jest poza datą obowiązywania wybranej umowy" });
+                ValidationResultsList.Add(new ValidationResult() { LevelResult = ValidationResult.Level.Error, Message = "Data świadczenia jest poza datą obowiązywania wybranej umowy" });
             // Settlement, patient, staff and position checks all add to one list. The worst level
             // in that list decides ValidationImage and ValidationDataResult.
             ValidationResultsList.AddRange(GetSettlementValidation());
@@ -834,7 +834,7 @@ namespace NfzMessages.Settlements
                 if (!productUnitsDictionary.Any(p => p.Code == pos.ProductUnitCode))
                 {
                     result.Add(new ValidationResult(){ Message = String.Format("Pozycja o kodzie produktu \"{0}\" nie powinna być rozliczana komunikatem Świad",pos.ProductUnitCode),
-                        LevelResult = ValidationResult.Level._warning});
+                        LevelResult = ValidationResult.Level.Warning});
                 }
                 if (pos.NfzProductUnit.Type == NfzProductUnit.ProductUnitType.AOSGrouper)
                 {
@@ -867,7 +867,7 @@ namespace NfzMessages.Settlements
                 if (!String.IsNullOrEmpty(pos.ValidationText))
                 {
                     result.Add( new ValidationResult(){ 
-                        Message = pos.ValidationText, LevelResult = ValidationResult.Level._error});
+                        Message = pos.ValidationText, LevelResult = ValidationResult.Level.Error});
                 }
             }
             return result;
@@ -885,7 +885,7 @@ namespace NfzMessages.Settlements
             // contract.
             if (_selectedContract == null) return result;
             if (_visitCode == null)
-                result.Add(new ValidationResult() { Message = "Nie wybrano kodu świadczenia wizyty", LevelResult=ValidationResult.Level._error });
+                result.Add(new ValidationResult() { Message = "Nie wybrano kodu świadczenia wizyty", LevelResult=ValidationResult.Level.Error });
             if (!Removed)
             {
                 // A warning is raised when a newer original settlement exists for this visit than
@@ -898,7 +898,7 @@ namespace NfzMessages.Settlements
                         {
                             Message = String.Format(
                                 "Wykryto konflikt rozliczeń - aktualne rozliczenie dla tej wizyty to {0}. Zaleca się usunięcie bieżącego rozliczenia.", LatestOriginalId),
-                            LevelResult = ValidationResult.Level._warning
+                            LevelResult = ValidationResult.Level.Warning
                         });
             }
             // Settlement kind "01" or "1" does not need an admission mode. Every other kind does.
@@ -906,21 +906,21 @@ namespace NfzMessages.Settlements
             {
                 //W lecznictwie nie mozna ustawiać trybu przyjęcia - stad reguła
                 if (AdmissionMode == null)
-                    result.Add(new ValidationResult() { Message = "W przypadku innym niż POZ konieczne jest podanie trybu przyjęcia", LevelResult = ValidationResult.Level._error});
+                    result.Add(new ValidationResult() { Message = "W przypadku innym niż POZ konieczne jest podanie trybu przyjęcia", LevelResult = ValidationResult.Level.Error});
             }
             if ((AdmissionMode != null) && (AdmissionMode.RequiresReferral))
             {
                 if (Referral == null)
-                    result.Add(new ValidationResult() { Message = "W wybranym trybie przyjęcia wymagane jest skierowanie", LevelResult = ValidationResult.Level._error});
+                    result.Add(new ValidationResult() { Message = "W wybranym trybie przyjęcia wymagane jest skierowanie", LevelResult = ValidationResult.Level.Error});
                 else
                 {
                     if (Referral.Date > StartDate)
-                        result.Add(new ValidationResult() { Message = "Data wystawienia skierowania nie może być większa niż data wizyty", LevelResult = ValidationResult.Level._error });
+                        result.Add(new ValidationResult() { Message = "Data wystawienia skierowania nie może być większa niż data wizyty", LevelResult = ValidationResult.Level.Error });
                     if (String.IsNullOrEmpty(Referral.InstituteRegon) && String.IsNullOrEmpty(Referral.InstituteResCode1))
-                        result.Add(new ValidationResult() { Message = "Instytucja występująca w skierowaniu powinna posiadać wprowadzony Regon lub Nr Ksiegi Rejestrowej", LevelResult = ValidationResult.Level._error});
+                        result.Add(new ValidationResult() { Message = "Instytucja występująca w skierowaniu powinna posiadać wprowadzony Regon lub Nr Ksiegi Rejestrowej", LevelResult = ValidationResult.Level.Error});
                     // The seventh part of the referring code must be 3 or 4 digits.
                     if (String.IsNullOrEmpty(Referral.ResCode7) || !Referral.ResCode7.MatchRegex("^[0-9][0-9][0-9][0-9]?$"))
-                        result.Add(new ValidationResult() { Message = String.Format("Instytucja występująca w skierowaniu powinna posiadać 7 część kodu resortowego składającą sie z 3 lub 4 cyfr(aktualnie :{0})", Referral.ResCode7), LevelResult = ValidationResult.Level._error});
+                        result.Add(new ValidationResult() { Message = String.Format("Instytucja występująca w skierowaniu powinna posiadać 7 część kodu resortowego składającą sie z 3 lub 4 cyfr(aktualnie :{0})", Referral.ResCode7), LevelResult = ValidationResult.Level.Error});
                     // For a medical institute without a type, the type is first copied from the
                     // other-institution record. The warning applies only when that fails and the
                     // date is May to December of 2014 or later, because both the month and the
@@ -934,7 +934,7 @@ namespace NfzMessages.Settlements
                                 result.Add(new ValidationResult(){ Message = "Instytucja występująca w skierowaniu powinna mieć określony typ świadczeniodawcy " +
                                                                 "według definicji ustawy o świadczeniach opieki zdrowotnej finansowanych ze środków publicznych " +
                                                                 "na podstawie ustawy o działalności leczniczej",
-                                                            LevelResult = ValidationResult.Level._warning});
+                                                            LevelResult = ValidationResult.Level.Warning});
                             }
                         }
                     }
@@ -943,21 +943,21 @@ namespace NfzMessages.Settlements
             else
             {
                 if ((Referral != null) && (Referral.Date > StartDate))
-                    result.Add(new ValidationResult() { Message = "Data wystawienia skierowania nie może być większa niż data wizyty", LevelResult = ValidationResult.Level._error });
+                    result.Add(new ValidationResult() { Message = "Data wystawienia skierowania nie może być większa niż data wizyty", LevelResult = ValidationResult.Level.Error });
             }
             if (_icd10Main == null)
                 result.Add(new ValidationResult(){Message="Brak rozpoznania głównego, co może spowodować nieprzyjęcie rozliczenia przed oddział NFZ",
-                                                  LevelResult = ValidationResult.Level._warning});
+                                                  LevelResult = ValidationResult.Level.Warning});
             // Missing procedures are only a warning, and are not reported for Zachowawcze
             // contracts.
             if ((_icd9List.CurrentList.Count == 0) || (_icd9List.CurrentList.Count(i=>i.Export) == 0))
                 //Na zachowawczych nie trzeba podawać procedur (gdy kat. rozliczania jest różna od 0)
                 if (_selectedContract.SettlementContractType != NfzContractInDB.ContractType.Zachowawcze)
                     result.Add(new ValidationResult(){Message="Brak procedur ICD-9, co może spowodować nieprzyjęcie rozliczenia przed oddział NFZ",
-                                                  LevelResult = ValidationResult.Level._warning});
+                                                  LevelResult = ValidationResult.Level.Warning});
             if ((_positions.CurrentList.Count == 0) || (_positions.CurrentList.Count(p=>p.Export && !p.Removed) == 0))
                 result.Add(new ValidationResult(){Message="Brak pozycji rozliczeniowych, co może spowodować nieprzyjęcie rozliczenia przed oddział NFZ",
-                                                  LevelResult = ValidationResult.Level._warning});
+                                                  LevelResult = ValidationResult.Level.Warning});
             return result;
         }
 

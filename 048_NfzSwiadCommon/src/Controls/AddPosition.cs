@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Common.MP2.Data;
+using AlneLin.Data;
 using SelteTix;
 using NfzMessages.Contracts;
-using NfzMessages.NfzNewVisit;
 using NfzMessages.Patients;
 using NfzMessages.Settlements;
 using renneMex.Controls.Dialogs;
@@ -42,7 +41,7 @@ namespace NfzSwiad_Common.Controls
 
             this.spoTODateTimePicker.Value = DateTime.Now;
             this.spoTODateTimePicker.Checked = false;
-            addSurveyButton.Values.Image = eMPendium.Icons.MPIcons.Add16_16;
+            addSurveyButton.Values.Image = renneMex.Icons.MPIcons.Add16_16;
             
         }
 
@@ -168,12 +167,12 @@ namespace NfzSwiad_Common.Controls
                 if (_position.Punctuality.HasValue)
                 {
                     if (_position.Punctuality.Value)
-                        _position.Tariff = SelectedPosition.ProductUnit.Type == NfzProductUnit.ProductUnitType.JGP ? SelectedPosition.ProductUnitWeight * 1.1m : (decimal?)null;
+                        _position.Tariff = SelectedPosition.ProductUnit.Type == NfzProductUnit.ProductUnitType.AOSGrouper ? SelectedPosition.ProductUnitWeight * 1.1m : (decimal?)null;
                     else
-                        _position.Tariff = SelectedPosition.ProductUnit.Type == NfzProductUnit.ProductUnitType.JGP ? SelectedPosition.ProductUnitWeight : (decimal?)null;
+                        _position.Tariff = SelectedPosition.ProductUnit.Type == NfzProductUnit.ProductUnitType.AOSGrouper ? SelectedPosition.ProductUnitWeight : (decimal?)null;
                 }
                 else
-                    _position.Tariff = SelectedPosition.ProductUnit.Type == NfzProductUnit.ProductUnitType.JGP ? SelectedPosition.ProductUnitWeight : (decimal?)null;
+                    _position.Tariff = SelectedPosition.ProductUnit.Type == NfzProductUnit.ProductUnitType.AOSGrouper ? SelectedPosition.ProductUnitWeight : (decimal?)null;
 
 
                 _position.ValidationText = SelectedPosition.ValidationText;
@@ -240,22 +239,22 @@ namespace NfzSwiad_Common.Controls
         private void loadSelectedPosition()
         {
             // The quantity mode decides whether the multiplicity can be edited and its step;
-            // Dictionary allows fractional steps of 0.0001. An unknown mode throws, which the
+            // QuantityDecimal allows fractional steps of 0.0001. An unknown mode throws, which the
             // selection handler catches and reports.
             switch (SelectedPosition.PackagePosition.QuantityMode)
             {
-                case NfzPackagePosition.NfzQuantitySchema.Constant_1: multiplicityNumericUpDown.Value = 1; multiplicityNumericUpDown.Increment = 1; multiplicityNumericUpDown.Enabled = false; break;
-                case NfzPackagePosition.NfzQuantitySchema.Dictionary: multiplicityNumericUpDown.Increment = (decimal)0.0001; multiplicityNumericUpDown.Enabled = true; break;
-                case NfzPackagePosition.NfzQuantitySchema.FromTo: multiplicityNumericUpDown.Increment = 1; multiplicityNumericUpDown.Enabled = true; break;
-                case NfzPackagePosition.NfzQuantitySchema.Unlimited: multiplicityNumericUpDown.Increment = 1; multiplicityNumericUpDown.Enabled = true; break;
-                case NfzPackagePosition.NfzQuantitySchema.Weighted: multiplicityNumericUpDown.Increment = 1; multiplicityNumericUpDown.Enabled = true; break;
+                case NfzPackagePosition.NfzQuantitySchema.Quantity1: multiplicityNumericUpDown.Value = 1; multiplicityNumericUpDown.Increment = 1; multiplicityNumericUpDown.Enabled = false; break;
+                case NfzPackagePosition.NfzQuantitySchema.QuantityDecimal: multiplicityNumericUpDown.Increment = (decimal)0.0001; multiplicityNumericUpDown.Enabled = true; break;
+                case NfzPackagePosition.NfzQuantitySchema.QuantityInt: multiplicityNumericUpDown.Increment = 1; multiplicityNumericUpDown.Enabled = true; break;
+                case NfzPackagePosition.NfzQuantitySchema.PersonPerDayWithoutEnd: multiplicityNumericUpDown.Increment = 1; multiplicityNumericUpDown.Enabled = true; break;
+                case NfzPackagePosition.NfzQuantitySchema.PersonPerDayWithEnd: multiplicityNumericUpDown.Increment = 1; multiplicityNumericUpDown.Enabled = true; break;
                 default: throw new ArgumentOutOfRangeException();
             }
             // The timeliness option is offered only for JGP units whose symbol is in the
             // first-time list; the default is checked unless the visit schema explicitly sets
             // FirstVisitAsTimely to false. For all other positions it is disabled and cleared, so
             // no 1.1 bonus can apply.
-            if (SelectedPosition.ProductUnit.Type == NfzProductUnit.ProductUnitType.JGP && _firstTimePosition.Exists(s => s == SelectedPosition.ProductUnit.Jgp.Symbol))
+            if (SelectedPosition.ProductUnit.Type == NfzProductUnit.ProductUnitType.AOSGrouper && _firstTimePosition.Exists(s => s == SelectedPosition.ProductUnit.Jgp.Symbol))
             {
                 punctualityCheckBox.Enabled = true;
                 if (_visit.Schema == null)
@@ -268,7 +267,7 @@ namespace NfzSwiad_Common.Controls
             defaultPanel1.Enabled = true;
             // For AOS/AOSI contracts, symbol W02 gets no correcting factors; clearing the data
             // source fires the factor handler, which resets types 15 and 16 to type 1.
-            if (_contract.SettlementContractType == NfzContractInDB.ContractType.AOS_AOSI)
+            if (_contract.SettlementContractType == NfzContractInDB.ContractType.Specialist)
             {
                 if (SelectedPosition.ProductUnit.Jgp != null && SelectedPosition.ProductUnit.Jgp.Symbol == "W02")
                     correctingRatioComboBox.DataSource = null;

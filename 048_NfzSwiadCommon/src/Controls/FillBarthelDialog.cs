@@ -60,7 +60,7 @@ namespace NfzSwiad_Common.Controls
                 // radio buttons.
                 readValues();
 
-                if(_result.Answers.Any(a => a.Value == NfzBarthelResult.AnswerItem.Unspecify))
+                if(_result.Answers.Any(a => a.Value == NfzBarthelResult.AnswerItem.Unknown))
                 {
                     MpMessageBox.Show("Nie zaznaczono wszystkich odpowiedzi");
                     return;
@@ -107,18 +107,18 @@ namespace NfzSwiad_Common.Controls
             {
                 switch(answer.Value)
                 {
-                    case NfzBarthelResult.AnswerItem.Unspecify:
+                    case NfzBarthelResult.AnswerItem.Unknown:
                         break;
-                    case NfzBarthelResult.AnswerItem.One:
+                    case NfzBarthelResult.AnswerItem.Answer1:
                         ((DefaultRadioButton)getControl(answer.Key, (int)answer.Value)).Checked = true;
                         break;
-                    case NfzBarthelResult.AnswerItem.Two:
+                    case NfzBarthelResult.AnswerItem.Answer2:
                         ((DefaultRadioButton)getControl(answer.Key, (int)answer.Value)).Checked = true;
                         break;
-                    case NfzBarthelResult.AnswerItem.Three:
+                    case NfzBarthelResult.AnswerItem.Answer3:
                         ((DefaultRadioButton)getControl(answer.Key, (int)answer.Value)).Checked = true;
                         break;
-                    case NfzBarthelResult.AnswerItem.Four:
+                    case NfzBarthelResult.AnswerItem.Answer4:
                         ((DefaultRadioButton)getControl(answer.Key, (int)answer.Value)).Checked = true;
                         break;
                     default:
@@ -153,10 +153,10 @@ namespace NfzSwiad_Common.Controls
         /// </summary>
         private void readValues()
         {
-            const int one = (int)NfzBarthelResult.AnswerItem.One;
-            const int two = (int)NfzBarthelResult.AnswerItem.Two;
-            const int three = (int)NfzBarthelResult.AnswerItem.Three;
-            const int four = (int)NfzBarthelResult.AnswerItem.Four;
+            const int one = (int)NfzBarthelResult.AnswerItem.Answer1;
+            const int two = (int)NfzBarthelResult.AnswerItem.Answer2;
+            const int three = (int)NfzBarthelResult.AnswerItem.Answer3;
+            const int four = (int)NfzBarthelResult.AnswerItem.Answer4;
 
             // The keys are copied first because the dictionary is written to inside the loop.
             foreach(var key in _result.Answers.Keys.ToList())
@@ -169,53 +169,53 @@ namespace NfzSwiad_Common.Controls
 
                 if(rb.Checked)
                 {
-                    _result.Answers[key] = NfzBarthelResult.AnswerItem.One;
+                    _result.Answers[key] = NfzBarthelResult.AnswerItem.Answer1;
                     continue;
                 }
 
                 ctrl = getControl(key, two);
                 if(ctrl == null)
                 {
-                    _result.Answers[key] = NfzBarthelResult.AnswerItem.Unspecify;
+                    _result.Answers[key] = NfzBarthelResult.AnswerItem.Unknown;
                     continue;
                 }
 
                 rb = (DefaultRadioButton)ctrl;
                 if(rb.Checked)
                 {
-                    _result.Answers[key] = NfzBarthelResult.AnswerItem.Two;
+                    _result.Answers[key] = NfzBarthelResult.AnswerItem.Answer2;
                     continue;
                 }
 
                 ctrl = getControl(key, three);
                 if(ctrl == null)
                 {
-                    _result.Answers[key] = NfzBarthelResult.AnswerItem.Unspecify;
+                    _result.Answers[key] = NfzBarthelResult.AnswerItem.Unknown;
                     continue;
                 }
 
                 rb = (DefaultRadioButton)ctrl;
                 if(rb.Checked)
                 {
-                    _result.Answers[key] = NfzBarthelResult.AnswerItem.Three;
+                    _result.Answers[key] = NfzBarthelResult.AnswerItem.Answer3;
                     continue;
                 }
 
                 ctrl = getControl(key, four);
                 if(ctrl == null)
                 {
-                    _result.Answers[key] = NfzBarthelResult.AnswerItem.Unspecify;
+                    _result.Answers[key] = NfzBarthelResult.AnswerItem.Unknown;
                     continue;
                 }
 
                 rb = (DefaultRadioButton)ctrl;
                 if(rb.Checked)
                 {
-                    _result.Answers[key] = NfzBarthelResult.AnswerItem.Four;
+                    _result.Answers[key] = NfzBarthelResult.AnswerItem.Answer4;
                     continue;
                 }
 
-                _result.Answers[key] = NfzBarthelResult.AnswerItem.Unspecify;
+                _result.Answers[key] = NfzBarthelResult.AnswerItem.Unknown;
             }
         }
     }
