@@ -100,25 +100,25 @@ namespace Books.Common
         {
             switch (request)
             {
-                case RequestType.NavigateFullScreen:
+                case RequestType.fullscreen:
                     mainInternaControl.StartFullScreen();
                     break;
-                case RequestType.OpenNote:
+                case RequestType.bookmark:
                     mainInternaControl.BookmarkCurrent();
                     break;
-                case RequestType.Back:
+                case RequestType.back:
                     mainInternaControl.GoBack();
                     break;
-                case RequestType.TreeRecursiveSearchOn:
+                case RequestType.leftPanel:
                     mainInternaControl.SwitchLeftPanel();
                     break;
-                case RequestType.TreeRecursiveSearchOff:
+                case RequestType.fastSearch:
                     mainInternaControl.SwitchFastSearchPanel();
                     break;
-                case RequestType.Configuration:
+                case RequestType.Settings:
                     mainInternaControl.ShowConfiguration();
                     break;
-                case RequestType.Exit:
+                case RequestType.Close:
                     mainInternaControl.CloseModule();
                     break;
                 case RequestType.ZoomIn:
@@ -127,10 +127,10 @@ namespace Books.Common
                 case RequestType.ZoomOut:
                     mainInternaControl.ZoomOut();
                     break;
-                case RequestType.HighlightSelection:
+                case RequestType.highlight:
                     mainInternaControl.HighlightSelection();
                     break;
-                case RequestType.CancelHighlight:
+                case RequestType.unhighlight:
                     mainInternaControl.ClearHighlights();
                     break;
             }

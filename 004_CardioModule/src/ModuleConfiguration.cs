@@ -8,6 +8,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using InternaTypes = Books.Common.InternaTypes;
 
 namespace CardioModule
 {
@@ -151,7 +152,7 @@ namespace CardioModule
                                             }
                                             else if (str1.Contains(CommonModule.Properties.Resources.Image))
                                             {
-                                                contentType = InternaTypes.ContentType.IMAGE;
+                                                contentType = InternaTypes.ContentType.PICTURE;
                                             }
                                             else if (str1.Contains(CommonModule.Properties.Resources.Movie))
                                             {

@@ -9,7 +9,7 @@ using System.IO;
 
 namespace CommonModule
 {
-    public class CommonTools
+    public static class CommonTools
     {
         #region PInvoke
 
@@ -21,7 +21,7 @@ namespace CommonModule
 
         #endregion
 
-        public static void BlockPaint(Control ctrl)
+        public static void BlockPaint(this Control ctrl)
         {
             try
             {
@@ -30,7 +30,7 @@ namespace CommonModule
             }
             catch { }
         }
-        public static void ResumePaint(Control ctrl)
+        public static void ResumePaint(this Control ctrl)
         {
             try
             {

@@ -281,16 +281,16 @@ namespace MedsModule
         {
             switch (request)
             {
-                case RequestType.FullScreen:
+                case RequestType.fullscreen:
                     medsPanel1.StartFullScreen();
                     break;
-                case RequestType.SwitchLeftPanel:
+                case RequestType.leftPanel:
                     medsPanel1.SwitchLeftPanel();
                     break;
-                case RequestType.UnloadModule:
+                case RequestType.Close:
                     medsPanel1.CloseModule();
                     break;
-                case RequestType.ShowConfiguration:
+                case RequestType.Settings:
                     medsPanel1.ShowConfiguration();
                     break;
             }

@@ -304,7 +304,7 @@ namespace MedsModule
             if (args.Kind == LocalSearchkind.Commodity)
             {
                 List<LayoutEnum> layouts = new List<LayoutEnum>();
-                layouts.Add(LayoutEnum.LEKI_STOCK);
+                layouts.Add(LayoutEnum.Leki);
                 EventDispatcher.FireSearchQueryWasRunnedEvent(this,
                     new SearchQueryWasRunnedArgs(args.Phrase, layouts));
                 return;

@@ -3,6 +3,7 @@
 using Books.Common.HelperClasses;
 using Books.Common.InternaTypes;
 using CommonModule;
+using Properties = CommonModule.Properties;
 using renneMex.Controls.Dialogs;
 using System;
 using System.ComponentModel;

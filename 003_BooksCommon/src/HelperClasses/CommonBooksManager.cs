@@ -208,7 +208,7 @@ namespace Books.Common.HelperClasses
         /// </summary>
         public virtual string FIRST_PAGE { get { return "B01."; } }
         public virtual LayoutEnum LAYOUT_ENUM { get { return LayoutEnum.Interna; } }
-        public virtual BookmarkType BOOKMARK_TYPE { get { return BookmarkType.BookmarkInterna; } }
+        public virtual BookmarkType BOOKMARK_TYPE { get { return BookmarkType.INTERNA; } }
 
         #endregion
 

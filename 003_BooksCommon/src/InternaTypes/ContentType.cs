@@ -16,6 +16,7 @@ namespace Books.Common.InternaTypes
         [Description("Tabela")]
         TABLE,
         [Description("Rozdział")]
-        CHAPTER
+        CHAPTER,
+        RECALL
     }
 }

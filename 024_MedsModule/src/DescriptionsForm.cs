@@ -1,0 +1,38 @@
+using System.Drawing;
+using System.Windows.Forms;
+using MedsModule.MedsManagers;
+
+namespace MedsModule
+{
+    /// <summary>
+    /// Shows a description from the medicines manager: of the substance, or the full or short one
+    /// of the product.
+    /// </summary>
+    public class DescriptionsForm : Form
+    {
+        public DescriptionsForm(SubstAndItemInfo item, IMedsManager manager, MedsListItem substItem, DescriptionType type, bool fullScreen)
+        {
+            string html;
+            switch (type)
+            {
+                case DescriptionType.SUBST:
+                    Text = substItem.Name;
+                    html = manager.GetSubstDescription(substItem.Id, substItem.Type);
+                    break;
+                case DescriptionType.SHORT:
+                    Text = item.Name;
+                    html = manager.GetItemShortDescription(item.ItemShortDescIdx, item.Name);
+                    break;
+                default:
+                    Text = item.Name;
+                    html = manager.GetItemDescription(item.ItemId, item.NamePl, item.ItemShortDescIdx);
+                    break;
+            }
+            Controls.Add(new WebBrowser { Dock = DockStyle.Fill, DocumentText = html });
+            StartPosition = FormStartPosition.CenterParent;
+            Size = new Size(800, 600);
+            if (fullScreen)
+                WindowState = FormWindowState.Maximized;
+        }
+    }
+}
