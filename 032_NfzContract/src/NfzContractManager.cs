@@ -20,9 +20,9 @@ namespace NfzContract
         {
             try
             {
-                // A strict, validating read comes first. The non-validating read runs only when it
-                // returns null, so a file that fails validation can still be loaded.
-                XElement xmlElement = NfzMessageReader.ReadFile(path, NfzMessagesManager.ReadMethod.Validate) ?? NfzMessageReader.ReadFile(path, NfzMessagesManager.ReadMethod.SkipValidation);
+                // The file is read as a ZIP archive first; the plain-XML read runs only when that
+                // returns null, so an uncompressed contract file can still be loaded.
+                XElement xmlElement = NfzMessageReader.ReadFile(path, NfzMessagesManager.ReadMethod.Zip) ?? NfzMessageReader.ReadFile(path, NfzMessagesManager.ReadMethod.NotCompressed);
                 if (xmlElement == null)
                     return new NfzContractImport { ErrorMessage = "Błąd podczas wczytywania pliku umowy" };
 

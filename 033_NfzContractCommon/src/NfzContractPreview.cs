@@ -182,7 +182,7 @@ namespace NfzContract_Common
         {
             nameTextBox.Text = String.Empty;
             nameTextBox.Enabled = false;
-            _iContractPreview.SetPreview(null);
+            _iContractPreview.SetPreview((NfzContractData)null);
         }
 
         #endregion

@@ -628,10 +628,10 @@ namespace NfzContract_Common
     switch (typeAtt)
     {
         case "U":
-            info.ContractType = NfzContractInfo.ContractDataType.COMPLEX;
+            info.ContractType = NfzContractInfo.ContractDataType.Contract;
             break;
         case "A":
-            info.ContractType = NfzContractInfo.ContractDataType.ANNEX;
+            info.ContractType = NfzContractInfo.ContractDataType.Anex;
             break;
         default:
             throw new InvalidOperationException(String.Format("Nieznana wartosc atrybutu rodzaj-info: {0}", typeAtt));

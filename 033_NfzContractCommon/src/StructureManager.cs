@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data.SqlClient;
 using NfzMessages;
 using NfzMessages.Contracts;
-using AlneLin.Const;
 using GabinetDB;
 using System.Data;
 using AlneLin.Data;

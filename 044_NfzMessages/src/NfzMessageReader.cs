@@ -12,23 +12,34 @@ namespace NfzMessages
     /// </summary>
     public static class NfzMessageReader
     {
+        /// <summary>
+        /// The message's XML, or null (the error logged) where the file can't be read the given way.
+        /// </summary>
         public static XElement ReadFile(string path, NfzMessagesManager.ReadMethod method)
         {
-            switch (method)
+            try
             {
-                case NfzMessagesManager.ReadMethod.Zip:
-                    using (ZipArchive archive = ZipFile.OpenRead(path))
-                    {
-                        ZipArchiveEntry entry = archive.Entries.First(e => e.Length > 0);
-                        using (Stream stream = entry.Open())
+                switch (method)
+                {
+                    case NfzMessagesManager.ReadMethod.Zip:
+                        using (ZipArchive archive = ZipFile.OpenRead(path))
+                        {
+                            ZipArchiveEntry entry = archive.Entries.First(e => e.Length > 0);
+                            using (Stream stream = entry.Open())
+                                return XElement.Load(stream);
+                        }
+                    case NfzMessagesManager.ReadMethod.GZip:
+                        using (FileStream file = File.OpenRead(path))
+                        using (GZipStream stream = new GZipStream(file, CompressionMode.Decompress))
                             return XElement.Load(stream);
-                    }
-                case NfzMessagesManager.ReadMethod.GZip:
-                    using (FileStream file = File.OpenRead(path))
-                    using (GZipStream stream = new GZipStream(file, CompressionMode.Decompress))
-                        return XElement.Load(stream);
-                default:
-                    return XElement.Load(path);
+                    default:
+                        return XElement.Load(path);
+                }
+            }
+            catch (System.Exception ex)
+            {
+                SelteTix.SelteTix.LogError(ex, "NfzMessageReader.ReadFile: " + path);
+                return null;
             }
         }
 

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using renneMex.Controls;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
-using eMPendium.Icons;
+using renneMex.Icons;
 using SelteTix;
 using NfzMessages.Contracts;
 using AlneLin;

@@ -8,7 +8,7 @@ using ComponentFactory.Krypton.Toolkit;
 using renneMex.Controls;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
-using eMPendium.Icons;
+using renneMex.Icons;
 using NfzMessages.Contracts;
 using ValidationResult = renneMex.Controls.Dialogs.ValidationResult;
 
