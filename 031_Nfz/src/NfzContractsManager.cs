@@ -7,11 +7,9 @@ using SelteTix;
 using NfzMessages;
 using NfzMessages.Contracts;
 using NfzMessages.Interfaces;
-using NfzMessages.Settings;
 using Nfz.Managers;
 using System.Xml.Linq;
 using NfzMessages.Jgp;
-using NfzMessages.JgpLine;
 using AlneLin.Data;
 
 namespace Nfz
@@ -40,7 +38,7 @@ namespace Nfz
             }
             catch (Exception e)
             {
-                e.LogError();
+                SelteTix.SelteTix.LogError(e);
                 return null;
             }
         }
@@ -70,7 +68,7 @@ namespace Nfz
                         // product unit list. When a list was passed, the NextResult below skips
                         // that set unread. Either way the reader ends up on the agreement set.
                         if (productUnitsDict == null)
-                            productUnitsDict = reader.GetProductUnitsDict();
+                            productUnitsDict = DataReaders.GetProductUnitsDict(reader);
                         reader.NextResult();
 
                         while (reader.Read())
@@ -440,7 +438,7 @@ namespace Nfz
                                             // A group descriptor is attached only to group-type
                                             // units, and only when the caller supplied groups. A
                                             // missing group leaves Jgp unset without error.
-                                            if (pr.Type == NfzProductUnit.ProductUnitType.GroupUnit && groupes!=null)
+                                            if (pr.Type == NfzProductUnit.ProductUnitType.AOSGrouper && groupes!=null)
                                             {
                                                 var gr = groupes.FirstOrDefault(g => g.ProductUnitCode == pr.Code);
                                                 if (gr != null)
@@ -537,7 +535,7 @@ namespace Nfz
 
             catch (Exception ex)
             {
-                ex.LogError();
+                SelteTix.SelteTix.LogError(ex);
                 // Rethrow keeps the original stack trace after logging, so the caller still sees
                 // the failure.
                 throw;
@@ -567,7 +565,7 @@ namespace Nfz
                         // Same rule as the unfiltered loader: the first set is read only when no
                         // product unit list was passed, and skipped otherwise.
                         if (productUnitsDict == null)
-                            productUnitsDict = reader.GetProductUnitsDict();
+                            productUnitsDict = DataReaders.GetProductUnitsDict(reader);
                         reader.NextResult();
 
                         while (reader.Read())
@@ -886,7 +884,7 @@ namespace Nfz
                                             pos.ProductUnit.Type = pr.Type;
                                             pos.ProductUnit.Weight = pr.Weight;
 
-                                            if (pr.Type == NfzProductUnit.ProductUnitType.GroupUnit && groupes != null)
+                                            if (pr.Type == NfzProductUnit.ProductUnitType.AOSGrouper && groupes != null)
                                             {
                                                 var gr = groupes.FirstOrDefault(g => g.ProductUnitCode == pr.Code);
                                                 if (gr != null)
@@ -945,7 +943,7 @@ namespace Nfz
 
             catch (Exception ex)
             {
-                ex.LogError();
+                SelteTix.SelteTix.LogError(ex);
                 throw;
             }
         }

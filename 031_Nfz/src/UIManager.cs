@@ -455,7 +455,7 @@ namespace Nfz
                                 // example, "Jan" and "Kowalski" become "JanKowalski".
                                 data.PatientsFullName = NfzContextManager.Decrypt(reader.GetStringValue("PATIENTNAME")) + NfzContextManager.Decrypt(reader.GetStringValue("PATIENTSURNAME"));;
                                 data.PatientsPesel = NfzContextManager.Decrypt(reader.GetStringValue("PATIENTPESEL"));
-                                if (data.VerificationResult == NfzVerificationDeclaration.NfzDeclarationVerificationResult.TwoStepFailure)
+                                if (data.VerificationResult == NfzVerificationDeclaration.NfzDeclarationVerificationResult.NfzDeclarationRejected)
                                 {
                                     //dla tego rekordu znajdz atrybuty
                                     data.XmlWithDeclaration = verifications.FirstOrDefault(v => v.Attribute("id-dekl").Value.ToString() == data.DeclarationId.ToString());
@@ -966,7 +966,7 @@ namespace Nfz
                 // assumes both dates fall in the same year. All created entries use DateFrom.Year.
                 for (int i = contract.DateFrom.Month; i <= contract.DateTo.Month; i++)
                 {
-                    // Half-yearly "Doraznie_I2016" entries are produced only for contracts ending
+                    // Half-yearly HalfYear entries are produced only for contracts ending
                     // in 2013–2014, or in 2016 or later from month 4 on. Since i % 6 must be 0,
                     // the months are 6 and 12.
                     if (contract.DateTo.Year >= 2013 && (contract.DateTo.Year < 2015 || (contract.DateTo.Year >= 2016 && i > 3)))
@@ -981,7 +981,7 @@ namespace Nfz
                                 // variable. In C# the lambda reads the current i each time it
                                 // runs, so it still filters by the month being processed.
                                 if(predicateDoraznaI2016 == null)
-                                    predicateDoraznaI2016 = dm => dm.Month != null && (dm.Month.Value == i) && (dm.Year.Value == contract.DateFrom.Year) && (dm.Kind == NfzGroupMessage.GroupKind.Doraznie_I2016);
+                                    predicateDoraznaI2016 = dm => dm.Month != null && (dm.Month.Value == i) && (dm.Year.Value == contract.DateFrom.Year) && (dm.Kind == NfzGroupMessage.GroupKind.HalfYear);
 
 
                                 var checkIfEmptyList = groupMessages.Values.Where(predicateDoraznaI2016);
@@ -1000,7 +1000,7 @@ namespace Nfz
                                         Year = contract.DateFrom.Year,
                                         GenerateNewVersion = false,
                                         CustomId = -1,
-                                        Kind = NfzGroupMessage.GroupKind.Doraznie_I2016
+                                        Kind = NfzGroupMessage.GroupKind.HalfYear
                                     };
                                     result.Messages.Add(nfzGroupMessage);
                                 }
@@ -1010,7 +1010,7 @@ namespace Nfz
                                     {
                                         Func<NfzGroupMessage, bool> predicate = dm => (dm.Month == nfzGroupMessage.Month)
                                             && (dm.Year == nfzGroupMessage.Year)
-                                            && (dm.Kind == NfzGroupMessage.GroupKind.Doraznie_I2016);
+                                            && (dm.Kind == NfzGroupMessage.GroupKind.HalfYear);
 
 
                                         var maxVersion = groupMessages.Values.Where(predicate).Max(dm => dm.Version);
@@ -1023,7 +1023,7 @@ namespace Nfz
                             }
                         }
                     }
-                    // Quarterly "Okresowe_I2016" entries cover contracts ending in 2015, and the
+                    // Quarterly TreeMonth entries cover contracts ending in 2015, and the
                     // first quarter of 2016. The months are 3, 6, 9 and 12, and for 2016 only 3.
                     if (contract.DateTo.Year == 2015 || (contract.DateTo.Year == 2016 && i <= 3))
                     {
@@ -1032,7 +1032,7 @@ namespace Nfz
                             if ((i <= DateTime.Now.Month || contract.DateTo.Year != DateTime.Now.Year))
                             {
                                 if(predicateI2016 == null)
-                                    predicateI2016 = dm => dm.Month != null && (dm.Month.Value == i) && (dm.Year.Value == contract.DateFrom.Year) && (dm.Kind == NfzGroupMessage.GroupKind.Okresowe_I2016);
+                                    predicateI2016 = dm => dm.Month != null && (dm.Month.Value == i) && (dm.Year.Value == contract.DateFrom.Year) && (dm.Kind == NfzGroupMessage.GroupKind.TreeMonth);
 
                                 var checkIfEmptyList = groupMessages.Values.Where(predicateI2016);
                                 if (!checkIfEmptyList.Any())
@@ -1047,7 +1047,7 @@ namespace Nfz
                                         Year = contract.DateFrom.Year,
                                         GenerateNewVersion = false,
                                         CustomId = -1,
-                                        Kind = NfzGroupMessage.GroupKind.Okresowe_I2016
+                                        Kind = NfzGroupMessage.GroupKind.TreeMonth
                                     };
                                     result.Messages.Add(nfzGroupMessage);
                                 }
@@ -1057,7 +1057,7 @@ namespace Nfz
                                     {
                                         Func<NfzGroupMessage, bool> predicate = dm => (dm.Month == nfzGroupMessage.Month)
                                             && (dm.Year == nfzGroupMessage.Year)
-                                            && (dm.Kind == NfzGroupMessage.GroupKind.Okresowe_I2016);
+                                            && (dm.Kind == NfzGroupMessage.GroupKind.TreeMonth);
 
 
                                         var maxVersion = groupMessages.Values.Where(predicate).Max(dm => dm.Version);
@@ -1072,7 +1072,7 @@ namespace Nfz
 
                     // Monthly entries exist for every month, whatever the year.
                     if(pD2016OrOld == null)
-                        pD2016OrOld = dm => dm.Month != null && (dm.Month.Value == i) && (dm.Year.Value == contract.DateFrom.Year) && ((dm.Kind == NfzGroupMessage.GroupKind.Miesieczna2016) || (dm.Kind == NfzGroupMessage.GroupKind.Okresowa));
+                        pD2016OrOld = dm => dm.Month != null && (dm.Month.Value == i) && (dm.Year.Value == contract.DateFrom.Year) && ((dm.Kind == NfzGroupMessage.GroupKind.Month) || (dm.Kind == NfzGroupMessage.GroupKind.Old));
 
                     var predCheckIfEmpty = groupMessages.Values.Where(pD2016OrOld);
                     if (!predCheckIfEmpty.Any())
@@ -1089,7 +1089,7 @@ namespace Nfz
                                 Year = contract.DateFrom.Year,
                                 GenerateNewVersion = false,
                                 CustomId = -1,
-                                Kind = contract.DateTo.Year >= 2013 ? NfzGroupMessage.GroupKind.Miesieczna2016 : NfzGroupMessage.GroupKind.Okresowa
+                                Kind = contract.DateTo.Year >= 2013 ? NfzGroupMessage.GroupKind.Month : NfzGroupMessage.GroupKind.Old
                             };
                             result.Messages.Add(nfzGroupMessage);
                         }
@@ -1100,7 +1100,7 @@ namespace Nfz
                         {
                             Func<NfzGroupMessage, bool> predicate = dm => (dm.Month == nfzGroupMessage.Month) 
                                 && (dm.Year == nfzGroupMessage.Year) 
-                                && ((dm.Kind == NfzGroupMessage.GroupKind.Miesieczna2016) || (dm.Kind == NfzGroupMessage.GroupKind.Okresowa));
+                                && ((dm.Kind == NfzGroupMessage.GroupKind.Month) || (dm.Kind == NfzGroupMessage.GroupKind.Old));
 
 
                             var maxVersion = groupMessages.Values.Where(predicate).Max(dm => dm.Version);

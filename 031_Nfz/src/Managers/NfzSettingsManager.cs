@@ -36,11 +36,11 @@ namespace Nfz.Managers
             var res = new List<ValidationResult>();
             if (String.IsNullOrEmpty(settings.InstalationID))
             {
-                res.Add(new ValidationResult(){LevelResult = ValidationResult.Level.ERROR,Message = "Niepoprawny identyfikator instalacji systemu"});
+                res.Add(new ValidationResult(){LevelResult = ValidationResult.Level.Error,Message = "Niepoprawny identyfikator instalacji systemu"});
             }
             if (String.IsNullOrEmpty(settings.SenderInfID))
             {
-                res.Add(new ValidationResult() { LevelResult = ValidationResult.Level.ERROR, Message = "Niepoprawny identyfikat systemu informatycznego nadawcy" });
+                res.Add(new ValidationResult() { LevelResult = ValidationResult.Level.Error, Message = "Niepoprawny identyfikat systemu informatycznego nadawcy" });
             }
             return res;
         }

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Linq;
-using Nfz.Enums;
 using NfzMessages;
 using NfzMessages.Contracts;
 using AlneLin.Data;
@@ -240,7 +239,7 @@ namespace Nfz.Managers
                                         SettlementsSet = posFromPossible.SettlementsSet,
                                         Package = posFromPossible.Package,
                                         Weight = posFromPossible.PackagePosition.EffectiveWeight,
-                                        Tariff = posFromPossible.ProductUnit.Type == NfzProductUnit.ProductUnitType.ConsultationTariff
+                                        Tariff = posFromPossible.ProductUnit.Type == NfzProductUnit.ProductUnitType.AOSGrouper
                                                      ? posFromPossible.ProductUnitWeight
                                                      : null,
                                         ValidationText = posFromPossible.ValidationText,

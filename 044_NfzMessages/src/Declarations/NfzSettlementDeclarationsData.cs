@@ -17,6 +17,11 @@ namespace NfzMessages.Declarations
         public string ContractCode { get; set; }
         public string AnnexCode { get; set; }
         public DateTime TempdateGenDate { get; set; }
+
+        /// <summary>
+        /// The month's earlier settlement templates; the list is made here and filled by the reader.
+        /// </summary>
+        public List<NfzSettlementDeclarationsData> Previous { get; } = new List<NfzSettlementDeclarationsData>();
     }
 
     /// <summary>

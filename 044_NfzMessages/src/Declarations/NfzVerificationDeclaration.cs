@@ -49,10 +49,16 @@ namespace NfzMessages.Declarations
             get { return FirstError == null ? string.Empty : FirstError.Code; }
         }
 
+        /// <summary>
+        /// A description set from the message itself stands before the first problem's.
+        /// </summary>
         public string ErrorDescription
         {
-            get { return FirstError == null ? string.Empty : FirstError.Description; }
+            get { return _errorDescription ?? (FirstError == null ? string.Empty : FirstError.Description); }
+            set { _errorDescription = value; }
         }
+
+        private string _errorDescription;
 
         public string ErrorAddDescription
         {
