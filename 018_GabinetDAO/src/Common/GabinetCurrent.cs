@@ -5,6 +5,7 @@ using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
+using static GabinetDAO.UIObjects.PrintSetting;
 using GabinetDAO.UIObjects.Staff;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetDAO.DataManagers.UnitDataManagers;

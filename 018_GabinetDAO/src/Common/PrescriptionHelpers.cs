@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using static GabinetDAO.UIObjects.PrintSetting;
 using GabinetDAO.DataManagers.UnitDataManagers;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetDAO.DataManagers.StafDataManagers;

@@ -77,7 +77,7 @@ namespace GabinetDAO.DataManagers
             _cacheMethods.Add("rodzaje szkół", new System.Windows.Forms.MethodInvoker(GabinetDAO.DataManagers.DictionaresDataManagers.DeclarationSchoolKindManager.CacheData));
             _cacheMethods.Add("rodzaje podmiotów finansujących", new System.Windows.Forms.MethodInvoker(GabinetDAO.DataManagers.PatientDataManagers.PayerKindsManager.CacheData));
 
-            _cacheMethods.Add("powody usunięcie z listy oczekujących", new System.Windows.Forms.MethodInvoker(GabinetDAO.DataManagers.DictionaresDataManagers.QueueDeleteTermReasonsManager.CacheData));
+            _cacheMethods.Add("powody usunięcie z listy oczekujących", new System.Windows.Forms.MethodInvoker(GabinetDAO.DataManagers.Nfz.NfzDeleteTermReasonsManager.CacheData));
 
             _cacheMethods.Add("płatnicy", new System.Windows.Forms.MethodInvoker(GabinetDAO.PatientDataManagers.PayersManager.CacheData));
 

@@ -1,6 +1,7 @@
 using System;
 using System.Xml.Linq;
 using CommonModule;
+using ErrorLogger;
 
 namespace GabinetDAO.DataManagers
 {

@@ -36,6 +36,12 @@ namespace GabinetDAO.UIObjects
         private NfzCellQueue _queueToCell;
         private AdvancedList<NfzCellQueue> _queuesForProcedures;
 
+        /// <summary>
+        /// The cell's e-mail and SMS notification settings.
+        /// </summary>
+        public Settings.OnlineSettingMail NotificationSettingsMail { get; set; }
+        public Settings.OnlineSettingSms NotificationSettingSms { get; set; }
+
         public int UnitID
         {
             get { return _unitID; }

@@ -10,6 +10,7 @@ namespace GabinetDAO.UIObjects
     using GabinetDAO.DataManagers.DictionaresDataManagers;
     using GabinetDAO.UIObjects.Dictionaries;
     using GabinetDAO.UIObjects.Staff;
+    using GabinetDAO.UIObjects.Prescriptions;
 
     using GabinetDB;
 

@@ -134,6 +134,18 @@ namespace GabinetDAO.UnitDataManagers
             }
         }
 
+        /// <summary>
+        /// The (active) institute the cell belongs to.
+        /// </summary>
+        public static InstituteBase GetByCell(int cellID)
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                var instituteID = entity.cells.Where(c => c.cell_id == cellID).Select(c => c.units.institute.institute_id).FirstOrDefault();
+                return GetBaseByID(instituteID);
+            }
+        }
+
         public static int GetCount()
         {
             try

@@ -5,7 +5,6 @@ using AlneLin.Data;
 using GabinetDAO.UIObjects.Dictionaries;
 using AlneLin;
 using System.Data.Objects.DataClasses;
-using GabinetDAO.UIObjects.DictionaryInterfaces;
 
 namespace GabinetDAO.DataManagers.DictionaresDataManagers
 {

@@ -9,7 +9,6 @@ using AlneLin.Data;
 using GabinetDAO.UIObjects.Dictionaries;
 using AlneLin;
 using System.Data.Objects.DataClasses;
-using GabinetDAO.UIObjects.DictionaryInterfaces;
 using System.Data.Common;
 
 namespace GabinetDAO.DataManagers.DictionaresDataManagers

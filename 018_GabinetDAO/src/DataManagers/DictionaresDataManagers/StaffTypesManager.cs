@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using static GabinetDAO.UIObjects.UserToEdit;
 using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDB;

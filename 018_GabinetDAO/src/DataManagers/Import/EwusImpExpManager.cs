@@ -199,7 +199,7 @@ namespace GabinetDAO.DataManagers.Import
 
                 // Each entry is named after its RequestId, so two results with the same RequestId
                 // produce clashing entry names.
-                zipArchive.AddEntry(item.RequestId + ".xml", p, System.Text.Encoding.UTF8.GetBytes(ewusFile.ToString()));
+                zipArchive.AddEntry(p + "/" + item.RequestId + ".xml", System.Text.Encoding.UTF8.GetBytes(ewusFile.ToString()));
             }          
         }
     }

@@ -55,7 +55,7 @@ namespace GabinetDAO.DataManagers.LicenseManagers
         public static string XE_CONTENT = "content";
         private RquestType _reqType;
         private bool _sendHW;
-        CommonModule.XmlRequestOutput _response;
+        ErrorLogger.XmlRequestOutput _response;
 
         #endregion
 
@@ -103,7 +103,7 @@ namespace GabinetDAO.DataManagers.LicenseManagers
             return getErrCode(_response);
         }
 
-        public static int getErrCode(CommonModule.XmlRequestOutput resp)
+        public static int getErrCode(ErrorLogger.XmlRequestOutput resp)
         {
             if (resp != null)
             {
@@ -126,7 +126,7 @@ namespace GabinetDAO.DataManagers.LicenseManagers
             return getErrMessage(_response);
         }
 
-        public static string getErrMessage(CommonModule.XmlRequestOutput response)
+        public static string getErrMessage(ErrorLogger.XmlRequestOutput response)
         {
             int errCode = getErrCode(response);
             if (errCode > 1000)
@@ -181,7 +181,7 @@ namespace GabinetDAO.DataManagers.LicenseManagers
             return doc;
         }
 
-        public CommonModule.XmlRequestOutput sendInitialData()
+        public ErrorLogger.XmlRequestOutput sendInitialData()
         {
             doc = new XDocument();
             root = new XElement(XE_LICENSE_REQUEST);
@@ -200,7 +200,7 @@ namespace GabinetDAO.DataManagers.LicenseManagers
 
         }
 
-        public CommonModule.XmlRequestOutput sendRequest()
+        public ErrorLogger.XmlRequestOutput sendRequest()
         {
             _response = CommonModule.XmlRequestWrapper.getOutput(getRequest().ToString(), "11111111", true,false);
             return _response;

@@ -208,7 +208,7 @@ namespace GabinetDAO.DataManagers.LicenseManagers
             return false;
         }
 
-        public static CommonModule.XmlRequestOutput updateLicenses()
+        public static ErrorLogger.XmlRequestOutput updateLicenses()
         {
             try
             {
@@ -233,7 +233,7 @@ namespace GabinetDAO.DataManagers.LicenseManagers
                 }
 
 
-                CommonModule.XmlRequestOutput output = lrm.sendRequest();
+                ErrorLogger.XmlRequestOutput output = lrm.sendRequest();
                 if (lrm.getErrCode() > 0) return output;
 
 

@@ -719,6 +719,101 @@ namespace GabinetDAO.DataManagers.Migrations
             return doc;
         }
 
+        /// <summary>
+        /// Reads the "visits" element written by addVisits into the patient's visits list.
+        /// </summary>
+        private static void loadVisits(XElement el, PatientToEdit patient)
+        {
+            patient.PatientVisits = new AdvancedList<PatientVisitPreview>();
+            if (el.Element("visits") == null)
+                return;
+            foreach (XElement item in el.Element("visits").Elements("visit"))
+                patient.PatientVisits.Add(readVisit(item, patient));
+        }
+
+        /// <summary>
+        /// One visit's documentation: its date, doctor and type, then the sections that readVisit
+        /// reads back.
+        /// </summary>
+        private static XElement getVisitXml(PatientVisitToDocumentation doc)
+        {
+            XElement v = new XElement("visit");
+            v.AddAttributeIfValueNotEmptyx64("date", doc.VisitDateText);
+            v.AddAttributeIfValueNotEmptyx64("doctorname", doc.DoctorName);
+            if (!String.IsNullOrEmpty(doc.VisitType))
+            {
+                v.AddAttributeIfValueNotEmptyx64("visittype", doc.VisitType);
+                v.Add(new XElement("visitkind"));
+            }
+            addVisitExams(v, doc);
+            if (doc.Icd10List != null && doc.Icd10List.Count > 0)
+            {
+                XElement icds = new XElement("icds10");
+                foreach (VisitIcd10Preview i in doc.Icd10List)
+                {
+                    XElement icd = new XElement("icd10");
+                    icd.AddAttributeValue("from", i.FromDate);
+                    icd.AddAttributeValue("to", i.ToDate);
+                    icd.AddAttributeIfValueNotEmptyx64("code", i.Code);
+                    icd.AddAttributeIfValueNotEmptyx64("kindcode", i.IcdKindCode);
+                    icd.AddAttributeIfValueNotEmptyx64("note", i.Notes);
+                    icd.AddAttributeIfValueNotEmptyx64("type", i.Type);
+                    icd.AddAttributeIfValueNotEmptyx64("name", i.Name);
+                    icds.Add(icd);
+                }
+                v.Add(icds);
+            }
+            addVisitIcd9(v, doc);
+            addVisitInterview(v, doc);
+            addVisitPhys(v, doc);
+            if (doc.PrescList != null && doc.PrescList.Count > 0)
+            {
+                XElement prescs = new XElement("prescriptions");
+                foreach (VisitPrescriptionPreview p in doc.PrescList)
+                {
+                    XElement presc = new XElement("prescription");
+                    presc.AddAttributeIfValueNotEmptyx64("number", p.Number);
+                    presc.AddAttributeValue("created", p.CreateDate);
+                    presc.AddAttributeValue("impl", p.ImplDate);
+                    foreach (VisitPrescriptionPreview.PrescriptionItemPreview i in p.ItemsList ?? new List<VisitPrescriptionPreview.PrescriptionItemPreview>())
+                    {
+                        XElement it = new XElement("item");
+                        it.AddAttributeIfValueNotEmptyx64("tradename", i.TradeName);
+                        it.AddAttributeIfValueNotEmptyx64("form", i.Form);
+                        it.AddAttributeIfValueNotEmptyx64("dose", i.Dose);
+                        it.AddAttributeIfValueNotEmptyx64("pack", i.Pack);
+                        it.AddAttributeIfValueNotEmptyx64("dosage", i.Dosage);
+                        presc.Add(it);
+                    }
+                    prescs.Add(presc);
+                }
+                v.Add(prescs);
+            }
+            addVisitPrints(v, doc);
+            addVisitRecomendations(v, doc);
+            return v;
+        }
+
+        private static void readVisitPrescData(XElement item, PatientVisitToDocumentation doc)
+        {
+            if (item.Element("prescriptions") == null)
+                return;
+            doc.PrescList = item.Element("prescriptions").Elements("prescription").Select(p => new VisitPrescriptionPreview
+            {
+                Number = p.ReadStringAttributex64("number"),
+                CreateDate = p.ReadNDateTimeAttributeIfValueNotEmptyx64("created") ?? DateTime.MinValue,
+                ImplDate = p.ReadNDateTimeAttributeIfValueNotEmptyx64("impl"),
+                ItemsList = p.Elements("item").Select(i => new VisitPrescriptionPreview.PrescriptionItemPreview
+                {
+                    TradeName = i.ReadStringAttributex64("tradename"),
+                    Form = i.ReadStringAttributex64("form"),
+                    Dose = i.ReadStringAttributex64("dose"),
+                    Pack = i.ReadStringAttributex64("pack"),
+                    Dosage = i.ReadStringAttributex64("dosage")
+                }).ToList()
+            }).ToList();
+        }
+
         private static void readVisitRecomendationsData(XElement item, PatientVisitToDocumentation doc)
         {
             if (item.Element("recomendation") != null)

@@ -75,7 +75,7 @@ namespace GabinetDAO.DataManagers.Nfz
 
         }
 
-        private static void CacheData()
+        internal static void CacheData()
         {
             // If the query fails, the error is logged and _reasons stays null, so the next call
             // tries the load again.

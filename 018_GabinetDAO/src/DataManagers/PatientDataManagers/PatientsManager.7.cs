@@ -45,13 +45,13 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
             patient.assurance_number = ContextManager.EncryptString(pat.AssuranceNumber);
             patient.patient_blood_grp = pat.BloodGroup == null ? null : BloodGroupManager.GetByID((int)pat.BloodGroup.PatientBloodGroupID, entity);
             patient.ekd = ContextManager.EncryptString(pat.Ekd);
-            patient.education_level = pat.EducationLevel == null ? null : EducationLevelManager.GetByID((int)pat.EducationLevel.EducationLevelID, entity);
+            patient.education_level = pat.EducationLevel == null ? null : EducationLevelManager.GetByID(pat.EducationLevel.EducationLevelID, entity);
             patient.marital_status = pat.MaritalStatus == null ? null : MaritalStatusManager.GetByID(pat.MaritalStatus.MaritalStatusID, entity);
             // A carer index of zero or less, or no value at all, clears the carer link. A positive
             // index must match an existing patient, or First throws.
             patient.patients2 = pat.CarerIDX.HasValue && pat.CarerIDX.Value > 0 ? entity.patients.Where(p => p.patient_id == pat.CarerIDX).First() : null;
             patient.kids = pat.ChildrenCount;
-            patient.ssn_type = pat.SsnType == null ? null : SsnTypeManager.GetByID((int)pat.SsnType.SsnTypeID, entity);
+            patient.ssn_type = pat.SsnType == null ? null : SsnTypeManager.GetByID(pat.SsnType.SsnTypeID, entity);
             patient.ssn = ContextManager.EncryptString(pat.SsnNumber);
             patient.nip = ContextManager.EncryptString(pat.Nip);
             if (pat.Idientifiers != null)

@@ -400,8 +400,8 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                             SavePatient(item, entities);
                             // The progress callback, if set, gets the running count and text such
                             // as "3 z 10" for the third of ten patients.
-                            if (aua != null)
-                                aua(i, i.ToString() + " z " + cnt);
+                            if (ReportProgress != null)
+                                ReportProgress(i, i.ToString() + " z " + cnt);
                         }
                         // This first save gives every DBPatient its generated patient_id. Carer
                         // links and visit PatientIDs below depend on those ids, so this must stay

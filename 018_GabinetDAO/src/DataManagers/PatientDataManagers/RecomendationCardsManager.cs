@@ -163,8 +163,8 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                 {
                     List<recomendation_card_page> pages = entity.recomendation_card_page
                         .Where(c => c.active == true)
-                        .Where(c => c.page_type == (int)CardPageType.UniversalCardPageRight ||
-                                    c.page_type == (int)CardPageType.UniversalCardPageLeft).ToList();
+                        .Where(c => c.page_type == (int)CardPageType.universalSecondPage ||
+                                    c.page_type == (int)CardPageType.universalFirstPage).ToList();
 
                     // Returns null, not an empty list, when no universal pages are active.
                     if (pages == null || pages.Count < 1)

@@ -7,6 +7,7 @@ using System.Data.Entity;
 using GabinetDAO.UIObjects;
 using SelteTix;
 using System.Transactions;
+using static GabinetDAO.UIObjects.PrescriptionItem;
 using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.Common;
 

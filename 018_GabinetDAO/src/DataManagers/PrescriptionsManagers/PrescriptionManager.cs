@@ -11,6 +11,7 @@ using AlneLin.Data;
 using GabinetDAO.UIObjects.Visits;
 using System.Globalization;
 using GabinetDAO.Common;
+using static GabinetDAO.UIObjects.PrescriptionItem;
 
 namespace GabinetDAO.DataManagers.PrescriptionsManagers
 {

@@ -6,7 +6,6 @@ using System.Linq;
 using GabinetDAO.UIObjects.Prescriptions;
 using GabinetDAO.UIObjects;
 using AlneLin.Data;
-using GabinetDAO.UIObjects.Prescriptions.PrescriptionElements;
 using System.Data.SqlClient;
 using GabinetObjects;
 using Validators_MP;

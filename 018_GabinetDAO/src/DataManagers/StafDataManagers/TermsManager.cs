@@ -175,7 +175,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                                 VisitIDX = te.visits == null ? -1 : te.visits.visit_id,
                                 VisitKindSetter = (short)(te.visitkinds == null ? -1 : te.visitkinds.visitkind_id),
                                 TermStatus = te.HadVisit
-                                                 ? te.visits.closed ? Term.VisitStatus.closed : Term.VisitStatus.open
+                                                 ? te.visits.closed ? Term.VisitStatus.Closed : Term.VisitStatus.NotClosed
                                                  : Term.VisitStatus.New
                             }).ToList();
                 }
@@ -238,7 +238,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     {
                         if (!te.visitkindsReference.IsLoaded) te.visitsReference.Load();
                         term.VisitIDX = te.visits.visit_id;
-                        term.TermStatus = te.visits.closed ? Term.VisitStatus.closed : Term.VisitStatus.open;
+                        term.TermStatus = te.visits.closed ? Term.VisitStatus.Closed : Term.VisitStatus.NotClosed;
                     }
                     else
                     {
@@ -1067,7 +1067,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                                         if (t.HadVisit)
                                         {
                                             t.VisitIDX = dr.GetInt32Value("VISITIDX");
-                                            t.TermStatus = dr.GetBoolValue("VISITCLOSED") ? Term.VisitStatus.closed : Term.VisitStatus.open;
+                                            t.TermStatus = dr.GetBoolValue("VISITCLOSED") ? Term.VisitStatus.Closed : Term.VisitStatus.NotClosed;
                                         }
                                         else
                                         {
@@ -1176,7 +1176,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                                     if (t.HadVisit)
                                     {
                                         t.VisitIDX = dr.GetInt32Value("VISITIDX");
-                                        t.TermStatus = dr.GetBoolValue("VISITCLOSED") ? Term.VisitStatus.closed : Term.VisitStatus.open;
+                                        t.TermStatus = dr.GetBoolValue("VISITCLOSED") ? Term.VisitStatus.Closed : Term.VisitStatus.NotClosed;
                                     }
                                     else
                                     {
@@ -1356,7 +1356,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                                         t.StaffCellIDX = staffCellID;
                                         t.TermEnd = dr.GetDateTimeValue("TERMEND");
                                         t.TermStart = dr.GetDateTimeValue("TERMSTART");
-                                        t.VisitKind = VisitKindsManager.GetByID(dr.GetInt16WithDefaultValue("VISITKINDIDX", (short)Visit.VisitKindGab.visita));
+                                        t.VisitKind = VisitKindsManager.GetByID(dr.GetInt16WithDefaultValue("VISITKINDIDX", (short)Visit.VisitKindGab.Wizyta));
                                         t.PatientBirthDate = dr.GetNullableDateTimeValue("PATIENTBIRTHDATE");
                                         t.PatientFirstNameEncrypted = dr.GetStringValue("PATIENTNAME");
                                         t.PatientSurNameEncrypted = dr.GetStringValue("PATIENTSURNAME");
@@ -1385,7 +1385,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                                         if (t.HadVisit)
                                         {
                                             t.VisitIDX = dr.GetInt32Value("VISITIDX");
-                                            t.TermStatus = dr.GetBoolValue("VISITCLOSED") ? Term.VisitStatus.closed : Term.VisitStatus.open;
+                                            t.TermStatus = dr.GetBoolValue("VISITCLOSED") ? Term.VisitStatus.Closed : Term.VisitStatus.NotClosed;
                                         }
                                         else
                                         {
@@ -1496,7 +1496,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                                     if (t.HadVisit)
                                     {
                                         t.VisitIDX = dr.GetInt32Value("VISITIDX");
-                                        t.TermStatus = dr.GetBoolValue("VISITCLOSED") ? Term.VisitStatus.closed : Term.VisitStatus.open;
+                                        t.TermStatus = dr.GetBoolValue("VISITCLOSED") ? Term.VisitStatus.Closed : Term.VisitStatus.NotClosed;
                                     }
                                     else
                                     {
@@ -1665,7 +1665,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                                     term.VisitKind = VisitKindsManager.GetAllVisitKinds().First();
                                 }
 
-                                term.TermStatus = te.visits.closed ? Term.VisitStatus.closed : Term.VisitStatus.open;
+                                term.TermStatus = te.visits.closed ? Term.VisitStatus.Closed : Term.VisitStatus.NotClosed;
                             }
                             else
                             {
@@ -1902,7 +1902,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
         /// Only adds the term to the given context. Saving is left to the caller, which reads the
         /// new entity through tTerm.DbTerm.
         /// </summary>
-        public static void SaveTerm(Term tTerm, int oldQueueTermId, NfzChangeTermReason reason, NfzQueue queueIn,
+        public static void SaveTerm(Term tTerm, int oldQueueTermId, NfzChangeTermReason reason, GabinetDAO.UIObjects.Nfz.NfzQueue queueIn,
             bool stable, string otherReason, gabonetEntities entity, patients patient)
         {
             term te = term.Createterm(-1, tTerm.TermStart, tTerm.HasHour, false, tTerm.TermEnd, true,
@@ -2118,7 +2118,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
         /// Dodaje wizytę
         /// </summary>
         /// <returns></returns>
-        public static bool AddTerm(Term tTerm, int oldQueueTermId, NfzChangeTermReason reason, NfzQueue queueIn, bool stable, string otherReason, bool canAddSms)
+        public static bool AddTerm(Term tTerm, int oldQueueTermId, NfzChangeTermReason reason, GabinetDAO.UIObjects.Nfz.NfzQueue queueIn, bool stable, string otherReason, bool canAddSms)
         {
             try
             {
@@ -2342,14 +2342,14 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                         // SaveChanges, then committed together.
                         entities.SaveChanges();
                         scope.Complete();
-                        return SaveOperationResult.Ok;
+                        return SaveOperationResult.OK;
                     }
                 }
             }
             catch (System.Data.DBConcurrencyException ex)
             {
                 SelteTix.SelteTix.LogError(ex);
-                return SaveOperationResult.DataNotUnique;
+                return SaveOperationResult.ConcurrencyException;
             }
             catch (Exception ex)
             {

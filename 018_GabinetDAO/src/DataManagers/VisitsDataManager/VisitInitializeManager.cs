@@ -19,7 +19,7 @@ using GabinetObjects.Dictionaries;
 using MedsModule;
 using MedsModule.MedsManagers;
 using PluginBase;
-using Icd10 = GabinetDAO.UIObjects.Dictionaries.Icd10;
+using Icd10 = GabinetObjects.Dictionaries.Icd10;
 
 namespace GabinetDAO.DataManagers.VisitsDataManager
 {

@@ -16,8 +16,6 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
     using System.Data.SqlClient;
     using System.Windows.Forms;
 
-    using Gabinet_Resources.Classes;
-    using Gabinet_Resources;
     using AlneLin.Data;
 
     #endregion

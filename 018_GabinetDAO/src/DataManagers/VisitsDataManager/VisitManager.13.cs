@@ -317,6 +317,14 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
         }
 
         /// <summary>
+        /// The patient's custom prints of one template.
+        /// </summary>
+        private static List<GabinetCustomPrints.CustomPrintBase> getCustomPrintsList(int patientID, int customPrintId)
+        {
+            return getCustomPrintsList(patientID).Where(p => p.CustomPrintId == customPrintId).ToList();
+        }
+
+        /// <summary>
         /// Same filter as the other print lists: active print, active visit, matching patient.
         /// </summary>
         private static List<PrintDirectionSpec> getSpecPrintsList(int patientID)

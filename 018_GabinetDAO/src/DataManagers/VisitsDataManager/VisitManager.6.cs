@@ -190,7 +190,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                 {
                     // A document is stored either from a file path or as a scan; both return a new
                     // files row in the same context.
-                    files addedFile = doc.IsFile ?
+                    GabinetDB.file addedFile = doc.IsFile ?
                         FileManager.AddNewFile(doc.Path, entity) :
                         FileManager.AddNewScan(doc, entity);
                     // The added date and adding staff name are passed to the factory and then set
@@ -245,7 +245,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                     // dodanie nowych plików
                     foreach (PatientDocument doc in ex.Files.AddedList)
                     {
-                        files addedFile = doc.IsFile ?
+                        GabinetDB.file addedFile = doc.IsFile ?
                             FileManager.AddNewFile(doc.Path, entity) :
                             FileManager.AddNewScan(doc, entity);
                         visit_img_examination_file file = visit_img_examination_file.Createvisit_img_examination_file(-1, true,
@@ -352,7 +352,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                     // dodanie nowych plików
                     foreach (PatientDocument doc in ex.Files.AddedList)
                     {
-                        files addedFile = doc.IsFile ?
+                        GabinetDB.file addedFile = doc.IsFile ?
                             FileManager.AddNewFile(doc.Path, entity) :
                             FileManager.AddNewScan(doc, entity);
                         visit_img_examination_file file = visit_img_examination_file.Createvisit_img_examination_file(-1, true,

@@ -8,7 +8,6 @@ using GabinetDAO.UIObjects.Visits;
 using GabinetCustomPrints;
 using GabinetObjects;
 using ErrorLogger;
-using Gabinet_Resources.Structs;
 using MigrationTool.Systems.Model;
 using ComponentFactory.Krypton.Toolkit;
 

@@ -25,7 +25,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                 // The converter is found by swapping the file name in the running program's path,
                 // so it must sit beside it; if the name differs, nothing is replaced and the
                 // program itself is launched.
-                var executable = System.Windows.Forms.Application.ExecutablePath.Replace("eMPendium.exe", "lame.exe");
+                var executable = System.Windows.Forms.Application.ExecutablePath.Replace("LorveZo.exe", "lame.exe");
                 // GetTempFileName already creates a full path with an empty file, so Combine
                 // returns it unchanged and that empty file stays behind.
                 var sndFilename = Path.Combine(Path.GetTempPath(),Path.GetTempFileName() + ".wav");

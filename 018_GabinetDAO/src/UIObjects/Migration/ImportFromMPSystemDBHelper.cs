@@ -4,13 +4,13 @@ using System.Linq;
 using GabinetDB;
 using MigrationTool.Systems.Model.ObsoleteSystem.Domain;
 using MigrationTool.Systems.Model.ObsoleteSystem.Domain.StaffAssociation;
-using Staff = MigrationTool.Systems.Model.ObsoleteSystem.Domain.StaffAssociation.Staff;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.VisitsDataManager;
 using GabinetDAO.UIObjects.Dictionaries;
 
 namespace GabinetDAO.UIObjects.Migration
 {
+    using Staff = MigrationTool.Systems.Model.ObsoleteSystem.Domain.StaffAssociation.Staff;
     /// <summary>
     /// Accumulates the rows built during one import from the older system so they can be written or
     /// discarded together. Every list starts empty and is never null unless a caller assigns null

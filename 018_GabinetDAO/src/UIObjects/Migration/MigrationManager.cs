@@ -13,6 +13,7 @@ using System.Collections.Generic;
 
 namespace GabinetDAO.UIObjects.Migration
 {
+	using Prescriptions = MigrationTool.Systems.Model.ObsoleteSystem.Domain.PrescriptionAssociation.Prescriptions;
 	/// <summary>
 	/// Carries one document template from the older system into the form the newer one stores,
 	/// keeping the source record alongside for later steps.

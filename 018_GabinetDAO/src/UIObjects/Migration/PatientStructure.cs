@@ -7,6 +7,7 @@ using GabinetDAO.UIObjects.Dictionaries;
 using MigrationTool.Systems.Model.ObsoleteSystem.Domain;
 using GabinetObjects.Dictionaries;
 using MigrationTool.Systems.Model.ObsoleteSystem.Repositories.PatientsRepository;
+using PatientsRepository = MigrationTool.Systems.Model.ObsoleteSystem.Repositories.PatientsRepository;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.PatientDataManagers;

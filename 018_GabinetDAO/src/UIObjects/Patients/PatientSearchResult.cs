@@ -187,7 +187,7 @@ namespace GabinetDAO.UIObjects.Patients
                     // At most one status symbol is added, and only when some verification did not
                     // succeed; weight "B" outranks "O", and anything else falls back to the
                     // information icon.
-                    if (_declarationVerifications.Any(d => !d.Value.VerificationResult.Equals(NfzVerificationDeclaration.NfzDeclarationVerificationResult.Succes)))
+                    if (_declarationVerifications.Any(d => !d.Value.VerificationResult.Equals(NfzVerificationDeclaration.NfzDeclarationVerificationResult.NfzDeclarationAccepted)))
                     {
                         if (_declarationVerifications.Any(d => d.Value.VerificationErrors.Any(v => v.Weight == "B")))
                         {
@@ -263,10 +263,10 @@ namespace GabinetDAO.UIObjects.Patients
             {
                 switch (ver.VerificationResult)
                 {
-                    case NfzVerificationDeclaration.NfzDeclarationVerificationResult.Succes:
+                    case NfzVerificationDeclaration.NfzDeclarationVerificationResult.NfzDeclarationAccepted:
                         sb.Append(@" - ostatnia weryfikacja NFZ poprawna");
                         break;
-                    case NfzVerificationDeclaration.NfzDeclarationVerificationResult.Error:
+                    case NfzVerificationDeclaration.NfzDeclarationVerificationResult.NfzDeclarationRejected:
                         sb.Append(" - deklaracja odrzucona przez NFZ\n\t\t");
                         if (!string.IsNullOrEmpty(ver.RejectReason))
                         {
@@ -279,7 +279,7 @@ namespace GabinetDAO.UIObjects.Patients
                         sb.Append("\n\t\t");
                         sb.AppendFormat("Kod błędu: {0}, opis: {1}, dodatkowy opis: {2}", ver.ErrorCode, ver.ErrorDescription, ver.ErrorAddDescription);
                         break;
-                    case NfzVerificationDeclaration.NfzDeclarationVerificationResult.Unknown:
+                    case NfzVerificationDeclaration.NfzDeclarationVerificationResult.NfzDeclarationNotVerified:
                         sb.Append(@" - nieznany status ostatniej walidacji NFZ");
                         break;
                     default:

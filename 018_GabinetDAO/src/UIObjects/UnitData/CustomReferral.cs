@@ -86,7 +86,7 @@ namespace GabinetDAO.UIObjects.UnitData
 
 		public string TypeAsString
 		{
-			get { return Type == TypeOfCustomRefferal.SpetialistReferral ? "do por. specjalistycznej" : "do prac. diagnostycznej"; }
+			get { return Type == TypeOfCustomRefferal.SpetialistRefferal ? "do por. specjalistycznej" : "do prac. diagnostycznej"; }
 		}
 
 

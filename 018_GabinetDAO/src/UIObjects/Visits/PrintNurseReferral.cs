@@ -1,5 +1,6 @@
 using GabinetCustomPrints;
 using System.ComponentModel;
+using GabinetDAO.UIObjects.Visits.Interfases;
 
 namespace GabinetDAO.UIObjects.Visits
 {

@@ -549,7 +549,7 @@ namespace GabinetDAO.DataManagers.ImportExport.Extensions
             return hospi.ToArray();
         }
 
-        public static Icd10Type[] getPacjentICD10(AlneLin.Data.AdvancedList<PatientIcd10Preview> advancedList)
+        public static Icd10Type[] getPacjentICD10(this AlneLin.Data.AdvancedList<PatientIcd10Preview> advancedList)
         {
             // A null or empty list gives null, so the caller's section is omitted.
             if (advancedList == null || advancedList.Count == 0)

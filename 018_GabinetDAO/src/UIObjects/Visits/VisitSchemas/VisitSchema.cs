@@ -195,7 +195,7 @@ namespace GabinetDAO.UIObjects.Visits.VisitSchemas
                     // name makes the next read fetch it again.
                     if (string.IsNullOrEmpty(_controlName))
                     {
-                        _controlName = VisitsDataManager.VisitSchemaManager.GetByCodeControl(_controlCode).Name;
+                        _controlName = DataManagers.VisitsDataManager.VisitSchemaManager.GetByCodeControl(_controlCode).Name;
                     }
                     return _controlName;
                 }

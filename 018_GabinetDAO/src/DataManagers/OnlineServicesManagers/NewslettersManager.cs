@@ -1,0 +1,14 @@
+namespace GabinetDAO.DataManagers.OnlineServicesManagers
+{
+    public static class NewslettersManager
+    {
+        /// <summary>
+        /// Where a patient's newsletter subscription stands with the online service.
+        /// </summary>
+        public enum NewsletterSynchronizationStatus
+        {
+            WaitingForSend,
+            Sent
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using GabinetObjects.Base;
+
+namespace GabinetDAO.UIObjects.Dictionaries
+{
+    public class Country : BaseDictionaryData
+    {
+    }
+}

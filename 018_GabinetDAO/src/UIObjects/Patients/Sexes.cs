@@ -1,0 +1,8 @@
+using GabinetObjects.Base;
+
+namespace GabinetDAO.UIObjects.Patients
+{
+    public class Sexes : BaseDictionaryData
+    {
+    }
+}
