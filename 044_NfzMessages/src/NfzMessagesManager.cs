@@ -47,7 +47,7 @@ namespace NfzMessages
             Zip,
             GZip,
         }
-        public static nfz_message SaveNewXml(String msgType, NfzContractInDB contract, XElement data, gabonetEntities entity, int status, int? parentID, int? nfzMessageID, DateTime? nfzDate)
+        public static nfz_message SaveNewXml(String msgType, NfzContractInDB contract, XElement data, gabonetEntities entity, int status, int? parentID = null, int? nfzMessageID = null, DateTime? nfzDate = null)
         {
             // The message is built detached; the caller adds it to the context through the related
             // entities and saves, so nothing is stored until SaveChanges runs.

@@ -91,9 +91,9 @@ namespace NFZZbpoz
                             // Statistic rows of every type are read, but only the three ZBPOZ
                             // types are reported, ordered by code so the XML output is stable.
                             gData.Stats = stats.Values.Where(s => 
-                                s.StatCode.Type == NfzVisitCodeStat.VisitCodeStatType.ZbpozAnkieta ||
-                                s.StatCode.Type == NfzVisitCodeStat.VisitCodeStatType.ZbpozRaport ||
-                                s.StatCode.Type == NfzVisitCodeStat.VisitCodeStatType.ZbpozRaportCovid).OrderBy(s => s.VisitCodeStatCode).ToList(); 
+                                s.StatCode.Type == NfzVisitCodeStat.VisitCodeStatType.Doctor ||
+                                s.StatCode.Type == NfzVisitCodeStat.VisitCodeStatType.Nurse ||
+                                s.StatCode.Type == NfzVisitCodeStat.VisitCodeStatType.Transport).OrderBy(s => s.VisitCodeStatCode).ToList(); 
                             // The editable quantity starts equal to the computed one, so an
                             // untouched report sends the counted values.
                             gData.Stats.ForEach(s => s.UserQuantity = s.Quantity);

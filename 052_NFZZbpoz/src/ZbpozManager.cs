@@ -6,7 +6,6 @@ namespace NFZZbpoz
     using System.Linq;
     using System.Text;
     using System.Xml.Linq;
-    using global::SelteTix;
     using NfzMessages;
     using NfzMessages.Contracts;
     using NfzMessages.Group;
@@ -80,9 +79,9 @@ namespace NFZZbpoz
                         NfzGroupData ret = new NfzGroupData()
                         {
                             Stats = items.Values
-                                .Where(s => ((s.StatCode.Type == NfzVisitCodeStat.VisitCodeStatType.DoctorStat) && contract.ContractData.HasPOZDoctorInMonth(month)) ||
-                                           ((s.StatCode.Type == NfzVisitCodeStat.VisitCodeStatType.NurseStat) && contract.ContractData.HasPOZNurseInMonth(month)) ||
-                                           ((s.StatCode.Type == NfzVisitCodeStat.VisitCodeStatType.AmbulanceStat) && contract.ContractData.HasPOZNurseInMonth(month))
+                                .Where(s => ((s.StatCode.Type == NfzVisitCodeStat.VisitCodeStatType.Doctor) && contract.ContractData.HasPOZDoctorInMonth(month)) ||
+                                           ((s.StatCode.Type == NfzVisitCodeStat.VisitCodeStatType.Nurse) && contract.ContractData.HasPOZNurseInMonth(month)) ||
+                                           ((s.StatCode.Type == NfzVisitCodeStat.VisitCodeStatType.Transport) && contract.ContractData.HasPOZNurseInMonth(month))
                                     )
                                 .OrderBy(s => s.VisitCodeStatCode)   
                                 .ToList()
@@ -266,17 +265,17 @@ namespace NFZZbpoz
                 sprawozdanie.Add(new XAttribute("miesiac", String.Format("{0:00}", data.Month)));
                 sprawozdanie.Add(new XAttribute("wersja", data.Version));
 
-                // Statistics maps to tryb "M", Month to "P" and MergedMonth to "K". Adhoc gets no
+                // Month maps to tryb "M", HalfYear to "P" and TreeMonth to "K". Old gets no
                 // tryb attribute.
-                if (data.Kind == NfzGroupMessage.GroupKind.Statistics)
+                if (data.Kind == NfzGroupMessage.GroupKind.Month)
                 {
                     sprawozdanie.Add(new XAttribute(NfzMessagesManager.NFZ_NAMESPACE + "tryb", "M"));
                 }
-                if (data.Kind == NfzGroupMessage.GroupKind.Month)
+                if (data.Kind == NfzGroupMessage.GroupKind.HalfYear)
                 {
                     sprawozdanie.Add(new XAttribute(NfzMessagesManager.NFZ_NAMESPACE + "tryb", "P"));
                 }
-                if (data.Kind == NfzGroupMessage.GroupKind.MergedMonth)
+                if (data.Kind == NfzGroupMessage.GroupKind.TreeMonth)
                 {
                     sprawozdanie.Add(new XAttribute(NfzMessagesManager.NFZ_NAMESPACE + "tryb", "K"));
                 }
@@ -284,11 +283,11 @@ namespace NFZZbpoz
                 // WYKONANE ŚWIADCZENIA
                 if (data.Groups != null)
                 {
-                    // Performed services are written only for Month, MergedMonth and Adhoc.
-                    // Statistics reports leave them out even when Groups is set.
-                    if ((data.Kind == NfzGroupMessage.GroupKind.Month) ||
-                        (data.Kind == NfzGroupMessage.GroupKind.MergedMonth) ||
-                        (data.Kind == NfzGroupMessage.GroupKind.Adhoc))
+                    // Performed services are written only for HalfYear, TreeMonth and Old.
+                    // Month reports leave them out even when Groups is set.
+                    if ((data.Kind == NfzGroupMessage.GroupKind.HalfYear) ||
+                        (data.Kind == NfzGroupMessage.GroupKind.TreeMonth) ||
+                        (data.Kind == NfzGroupMessage.GroupKind.Old))
                     {
                         foreach (NfzGroupVisit grp in data.Groups)
                         {
@@ -304,10 +303,10 @@ namespace NFZZbpoz
                 }
 
                 // ANKIETA I BADANIA PODSTAWOWE
-                if ((data.Kind == NfzGroupMessage.GroupKind.Adhoc) ||
-                   (data.Kind == NfzGroupMessage.GroupKind.Statistics))
+                if ((data.Kind == NfzGroupMessage.GroupKind.Old) ||
+                   (data.Kind == NfzGroupMessage.GroupKind.Month))
                 {
-                    // Survey items are written only for Adhoc and Statistics, in the order of
+                    // Survey items are written only for Old and Month, in the order of
                     // data.Stats. GetData sorts that list by code.
                     data.Stats.ForEach(s =>
                         sprawozdanie.Add(new XElement(NfzMessagesManager.NFZ_NAMESPACE + "ankieta"

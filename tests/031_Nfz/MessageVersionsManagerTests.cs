@@ -9,6 +9,7 @@ using Xunit;
 
 namespace LorveZo.Tests.Nfz
 {
+    [Collection("Message versions")]
     public class MessageVersionsManagerTests
     {
         [Fact]

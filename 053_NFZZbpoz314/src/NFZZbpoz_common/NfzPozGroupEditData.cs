@@ -6,7 +6,7 @@ using ComponentFactory.Krypton.Toolkit;
 using renneMex.Controls;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
-using eMPendium.Icons;
+using renneMex.Icons;
 using NfzMessages.Commons;
 using NfzMessages.Group;
 using NfzMessages.Interfaces;
@@ -101,7 +101,7 @@ namespace NFZZbpoz_common
             _groupData = data;
             switch (data.Kind)
             {
-                case NfzGroupMessage.GroupKind.Prosty:
+                case NfzGroupMessage.GroupKind.Old:
                     statsDataGridView.DataSource = new AdvancedList<NfzVisitStatItem>(_groupData.Stats);
                     if (_groupData.Groups == null)
                     {
@@ -113,16 +113,16 @@ namespace NFZZbpoz_common
                         groupDataGridView.DataSource = new AdvancedList<NfzGroupVisit>(data.Groups);
                     }
                     break;
-                case NfzGroupMessage.GroupKind.Mieszany:
+                case NfzGroupMessage.GroupKind.Month:
                     statsDataGridView.DataSource = new AdvancedList<NfzVisitStatItem>(_groupData.Stats);
                     addGroupButton.Visible = kryptonGroupBox2.Visible = false;
                     kryptonGroupBox1.Dock = DockStyle.Fill;
                     break;
-                case NfzGroupMessage.GroupKind.Wspolny:
+                case NfzGroupMessage.GroupKind.HalfYear:
                     kryptonGroupBox1.Visible = false;
                     groupDataGridView.DataSource = new AdvancedList<NfzGroupVisit>(data.Groups);
                     break;
-                case NfzGroupMessage.GroupKind.Osobny:
+                case NfzGroupMessage.GroupKind.TreeMonth:
                     kryptonGroupBox1.Visible = false;
                     groupDataGridView.DataSource = new AdvancedList<NfzGroupVisit>(data.Groups);
                     break;
