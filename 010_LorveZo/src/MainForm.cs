@@ -11,7 +11,7 @@ using CommonModule.commonevents;
 using LorveZo.Properties;
 using Microsoft.Win32;
 using PluginBase;
-using eMPendium.Icons;
+using renneMex.Icons;
 using System.IO;
 using System.Xml.Linq;
 using System.Diagnostics;
@@ -1808,7 +1808,7 @@ namespace LorveZo
         {
             if (this._currentModule != null)
             {
-                this._currentModule.HandleRequest(RequestType.HideLeftPanel);
+                this._currentModule.HandleRequest(RequestType.leftPanel);
             }
         }
 
@@ -1816,7 +1816,7 @@ namespace LorveZo
         {
             if (this._currentModule != null)
             {
-                this._currentModule.HandleRequest(RequestType.FullScreenMode);
+                this._currentModule.HandleRequest(RequestType.fullscreen);
             }
         }
 
@@ -1824,7 +1824,7 @@ namespace LorveZo
         {
             if (this._currentModule != null)
             {
-                this._currentModule.HandleRequest(RequestType.AddApplicationBookMark);
+                this._currentModule.HandleRequest(RequestType.bookmark);
             }
         }
 
@@ -1832,7 +1832,7 @@ namespace LorveZo
         {
             if (this._currentModule != null)
             {
-                this._currentModule.HandleRequest(RequestType.Back);
+                this._currentModule.HandleRequest(RequestType.back);
             }
         }
 
@@ -1915,61 +1915,61 @@ namespace LorveZo
             {
                 if (keyCode == this._shortcutKeys.Powrot)
                 {
-                    this._currentModule.HandleRequest(RequestType.Back);
+                    this._currentModule.HandleRequest(RequestType.back);
                     return true;
                 }
 
                 if (keyCode == this._shortcutKeys.UkryjPanelBoczny)
                 {
-                    this._currentModule.HandleRequest(RequestType.HideLeftPanel);
+                    this._currentModule.HandleRequest(RequestType.leftPanel);
                     return true;
                 }
 
                 if (keyCode == this._shortcutKeys.DodajZakladke)
                 {
-                    this._currentModule.HandleRequest(RequestType.AddApplicationBookMark);
+                    this._currentModule.HandleRequest(RequestType.bookmark);
                     return true;
                 }
 
                 if (keyCode == this._shortcutKeys.Ustawienia)
                 {
-                    this._currentModule.HandleRequest(RequestType.ShowConfiguration);
+                    this._currentModule.HandleRequest(RequestType.Settings);
                     return true;
                 }
 
                 if (keyCode == this._shortcutKeys.Zamknij)
                 {
-                    this._currentModule.HandleRequest(RequestType.CloseCurrentBook);
+                    this._currentModule.HandleRequest(RequestType.Close);
                     return true;
                 }
 
                 if (keyCode == this._shortcutKeys.TrybPelnoekranowy)
                 {
-                    this._currentModule.HandleRequest(RequestType.FullScreenMode);
+                    this._currentModule.HandleRequest(RequestType.fullscreen);
                     return true;
                 }
 
                 if (keyCode == this._shortcutKeys.SzybkieWyszukiwanie)
                 {
-                    this._currentModule.HandleRequest(RequestType.FastSearch);
+                    this._currentModule.HandleRequest(RequestType.fastSearch);
                     return true;
                 }
 
                 if (keyCode == this._shortcutKeys.Pomoc)
                 {
-                    this._currentModule.HandleRequest(RequestType.ShowApplicationHelpItem);
+                    this._currentModule.HandleRequest(RequestType.Help);
                     return true;
                 }
 
                 if (keyCode == this._shortcutKeys.DodajPodświetlenie)
                 {
-                    this._currentModule.HandleRequest(RequestType.AddHighlight);
+                    this._currentModule.HandleRequest(RequestType.highlight);
                     return true;
                 }
 
                 if (keyCode == this._shortcutKeys.UsuńPodświetlenie)
                 {
-                    this._currentModule.HandleRequest(RequestType.RemoveHighlight);
+                    this._currentModule.HandleRequest(RequestType.unhighlight);
                     return true;
                 }
 
@@ -1980,12 +1980,12 @@ namespace LorveZo
                         break;
                     case (Keys.Control | Keys.Add):
                     case (Keys.Control | Keys.Oemplus):
-                        this._currentModule.HandleRequest(RequestType.IncreaseFontSize);
+                        this._currentModule.HandleRequest(RequestType.ZoomIn);
                         retVal = true;
                         break;
                     case (Keys.Control | Keys.Subtract):
                     case (Keys.Control | Keys.OemMinus):
-                        this._currentModule.HandleRequest(RequestType.DecreaseFontSize);
+                        this._currentModule.HandleRequest(RequestType.ZoomOut);
                         retVal = true;
                         break;
                 }
@@ -2532,14 +2532,14 @@ namespace LorveZo
             {
                 if (AssemblySettings.StartAssembly != null)
                 {
-                    AssemblySettings.StartAssembly.HandleRequest(RequestType.OnLoadData);
+                    AssemblySettings.StartAssembly.HandleRequest(RequestType.Online);
                 }
             }
             else
             {
                 if (AssemblySettings.StartAssembly != null)
                 {
-                    AssemblySettings.StartAssembly.HandleRequest(RequestType.OnLoadOfflineData);
+                    AssemblySettings.StartAssembly.HandleRequest(RequestType.Offline);
                 }
             }
         }

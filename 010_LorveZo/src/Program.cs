@@ -12,10 +12,9 @@ using System.Threading;
 using System.Windows.Forms;
 using CommonModule;
 using CommonModule.commonevents;
-using CommonModule.Download;
 using CommonModule.DownloaderProtocolHandlers;
-using eLorveZo.Controls;
-using eLorveZo.Controls.Dialogs;
+using renneMex.Controls;
+using renneMex.Controls.Dialogs;
 using ErrorLogger;
 using SelteTix;
 using PluginBase;
@@ -194,7 +193,7 @@ namespace LorveZo
                     // A connection-reset error from the init is treated as the helper service not
                     // running: the starter is run to launch it, err is reset and the init is tried
                     // once more.
-                    if (err.eKind == EUpdateErrKnd.eDownload_UrlMndlrErr_InetConnReset)
+                    if (err.eKind == EUpdateErrKnd.UERR_KIND_CURL)
                     {
                         StaticSplash.Fadeout();
                         var process = new System.Diagnostics.Process();
@@ -227,7 +226,7 @@ namespace LorveZo
                             // always fail.
                             err = new SUpdateErr();
                             startThread(initUpdateDll);
-                            if (err.eKind == EUpdateErrKnd.eDownload_UrlMndlrErr_InetConnReset)
+                            if (err.eKind == EUpdateErrKnd.UERR_KIND_CURL)
                             {
                                 MessageBox.Show("Nie powiodło się uruchomienie serwisu eLorveZoService. Część funkcjonalności programu będzie niedostępna.", "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
@@ -319,7 +318,8 @@ namespace LorveZo
                             try
                             {
                                 var rs = new System.Runtime.InteropServices.RegistrationServices();
-                                var res = rs.RegisterAssembly(ass, System.Runtime.InteropServices.AssemblyRegistrationFlags.None);
+                                // Mono has no COM registration and throws NotImplementedException here.
+                                try { rs.RegisterAssembly(ass, System.Runtime.InteropServices.AssemblyRegistrationFlags.None); } catch (NotImplementedException) { }
                                 var t = ass.GetType(file.Name.Replace(".dll", "") + ".ModuleConfiguration");
                                 var assemb = ass.GetName();
                                 if (assemb.Name != "ArchiveModule" && assemb.Name != "SearchModule")
@@ -425,7 +425,7 @@ namespace LorveZo
                             {
                                 case UpdateManager.CheckUpdateResult.CurrentVersion:
                                     StaticSplash.Fadeout();
-                                    if (MpTaskDialogsManager.ShowActivationDialog(global::LorveZo.Properties.Resources.elorvezo_ico_32_24bit) == System.Windows.Forms.DialogResult.Yes)
+                                    if (MpTaskDialogsManager.ShowActivationDialog(global::LorveZo.Properties.Resources.rennemex_ico_32_24bit) == System.Windows.Forms.DialogResult.Yes)
                                     {
                                         using (var af = new ActivationForm())
                                             af.ShowDialog();
@@ -496,7 +496,7 @@ namespace LorveZo
                         {
                             case UpdateManager.CheckUpdateResult.CurrentVersion:
                                 StaticSplash.Fadeout();
-                                if (MpTaskDialogsManager.ShowActivationDialog(global::LorveZo.Properties.Resources.elorvezo_ico_32_24bit) == System.Windows.Forms.DialogResult.Yes)
+                                if (MpTaskDialogsManager.ShowActivationDialog(global::LorveZo.Properties.Resources.rennemex_ico_32_24bit) == System.Windows.Forms.DialogResult.Yes)
                                 {
                                     using (var af = new ActivationForm())
                                         af.ShowDialog();

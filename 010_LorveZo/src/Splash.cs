@@ -3,6 +3,7 @@
 using System;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
+using CommonModule;
 using renneMex.Controls;
 using renneMex.Controls.Dialogs;
 using PluginBase;

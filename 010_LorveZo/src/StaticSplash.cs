@@ -7,7 +7,7 @@ using ComponentFactory.Krypton.Toolkit;
 using LorveZo.Properties;
 using LorveZo;
 
-using EMP = PluginBase;
+using EMP = CommonModule;
 
 namespace LorveZo
 {

@@ -7,6 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using CommonModule;
+using ErrorLogger;
 using renneMex.Controls.Dialogs;
 
 using LorveZo.Properties;
@@ -65,7 +66,7 @@ namespace LorveZo.Activation
                             
                 XmlRequestOutput xmlObject = XmlRequestWrapper.LicenceRequest(activationInfo.CdKey, activationInfo.TelNumber);
                 SUpdateErr err = xmlObject.Err;
-                if (err.eKind == EUpdateErrKnd.uekXlmp)
+                if (err.eKind == EUpdateErrKnd.UERR_KIND_OK)
                 {
                     // The reply is parsed as a whole XML document with this UTF-8 declaration in
                     // front of it.
@@ -108,7 +109,7 @@ namespace LorveZo.Activation
                                     {
                                         //nie mozna sie aktywować bo nie zainstalowano odpowiadającej książki
                                         licence.IsChoosable = false;
-                                        licence.InvalidReason = InvalidReasonEnum.BookNotInstalled;
+                                        licence.InvalidReason = InvalidReasonEnum.ModuleNotExists;
                                     }
                                 }
                                 else if (licence.ServerModuleId == 5)
@@ -196,7 +197,7 @@ namespace LorveZo.Activation
                                 if(!licence.CanActivate)
                                 {
                                     licence.IsChoosable = false;
-                                    licence.InvalidReason = InvalidReasonEnum.CantActionate;
+                                    licence.InvalidReason = InvalidReasonEnum.LicenceDataExpiered;
                                 }
 
                                 // A licence with no free installations can still be chosen if the
@@ -204,7 +205,7 @@ namespace LorveZo.Activation
                                 if(licence.AvailableAmount<=0 && !licence.IsHwInstalled)
                                 {
                                     licence.IsChoosable = false;
-                                    licence.InvalidReason = InvalidReasonEnum.DeviceNoInstalled;
+                                    licence.InvalidReason = InvalidReasonEnum.AllInstalationsUsed;
                                 }                                
                                 //check if exists already
                                 foreach(Licence l in ProfilesStore.GetProfilesStore().Licences)
@@ -213,7 +214,7 @@ namespace LorveZo.Activation
                                         licence.ServerModuleId == l.ServerModuleId)
                                     {
                                         licence.IsChoosable = false;
-                                        licence.InvalidReason = InvalidReasonEnum.AlreadyExists;
+                                        licence.InvalidReason = InvalidReasonEnum.LicenceAlreadyActivated;
                                     }                
                                     else if (licence.ServerModuleId == l.ServerModuleId)
                                     {
@@ -228,7 +229,7 @@ namespace LorveZo.Activation
                                         {
                                             //can't do this licence because we have an active licence
                                             licence.IsChoosable = false;
-                                            licence.InvalidReason = InvalidReasonEnum.LicenceStillActive;
+                                            licence.InvalidReason = InvalidReasonEnum.SameModuleLicenceExists;
                                         }
                                     }
                                 }
@@ -243,7 +244,7 @@ namespace LorveZo.Activation
                                     {
                                         //nie mozna sie aktywować bo nie zainstalowano odpowiadającej książki
                                         licence.IsChoosable = false;
-                                        licence.InvalidReason = InvalidReasonEnum.BookNotInstalled;
+                                        licence.InvalidReason = InvalidReasonEnum.ModuleNotExists;
                                     }                                       
                                 }
                                 // Licences whose server module falls in none of the three groups

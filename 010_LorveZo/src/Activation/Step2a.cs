@@ -43,7 +43,7 @@ namespace LorveZo.Activation
             var checkedModules = new List<int>();
             foreach (var licence in activationInfo.ChosenLicences)
             {
-                if (!licence.IsChoosable && licence.InvalidReason == InvalidReasonEnum.ModuleNoInstalled &&
+                if (!licence.IsChoosable && licence.InvalidReason == InvalidReasonEnum.ModuleNotExists &&
                     !checkedModules.Contains(licence.ModuleId))
                 {
                     count++;
@@ -251,12 +251,12 @@ namespace LorveZo.Activation
             tcUser.licences = arrLicences;
             tcUser.items = arrModules;
 
-            CommonModule.SUpdateErr eErr = new CommonModule.SUpdateErr();
+            ErrorLogger.SUpdateErr eErr = new ErrorLogger.SUpdateErr();
 
             // The error kind comes back through eErr, which is checked below.
             CommonModule.NativeCommonMethods.SendUserData(ref tcUser, ref eErr);
 
-            if (eErr.eKind != CommonModule.EUpdateErrKnd.enUpdateErrOk)
+            if (eErr.eKind != ErrorLogger.EUpdateErrKnd.UERR_KIND_OK)
             {
                 renneMex.Controls.Dialogs.MpMessageBox.Show(CommonModule.NativeCommonMethods.GetUpdateErrorString(ref eErr), "renneMex",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -8,9 +8,9 @@ namespace LorveZo.Activation
         private string _smsCode = "";
         private string _assemblyName = "";
         private PluginBase.AssemblyConfiguration _assembly = null;        
-        private CommonModule.EUpdateErrKnd _errKind = CommonModule.EUpdateErrKnd.None;
+        private ErrorLogger.EUpdateErrKnd _errKind = ErrorLogger.EUpdateErrKnd.UERR_KIND_UNKNOWN;
         private int _errCode = 0;
-        private UpdateModuleStatus _status = UpdateModuleStatus.None;
+        private UpdateModuleStatus _status = UpdateModuleStatus.NONE;
         private Image _assemblyImage = null;
 
         public string AssemblyName
@@ -44,7 +44,7 @@ namespace LorveZo.Activation
             set { _assembly = value; }
         }
                 
-        public CommonModule.EUpdateErrKnd ErrKind
+        public ErrorLogger.EUpdateErrKnd ErrKind
         {
             get { return _errKind; }
             set { _errKind = value; }

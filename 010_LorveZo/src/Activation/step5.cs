@@ -6,14 +6,14 @@ using System.Linq;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Navigator;
 using ComponentFactory.Krypton.Toolkit;
-using eMPendium.Icons;
+using renneMex.Icons;
 using LorveZo.Activation.Utils;
 using LorveZo.Properties;
 using SelteTix;
 using PluginBase;
 using PluginBase.commonevents;
-using PluginBase.Config;
 using CommonModule;
+using ErrorLogger;
 using System.IO;
 using System.Reflection;
 using System.Xml;
@@ -21,7 +21,6 @@ using System.Xml.Linq;
 using renneMex.Controls.Dialogs;
 using System.Diagnostics;
 using System.Threading;
-using PluginBase.Search;
 using System.Data.SqlClient;
 
 namespace LorveZo.Activation
@@ -344,7 +343,7 @@ namespace LorveZo.Activation
                             {
                                 moduleToUpdate.Status = UpdateModuleStatus.CANCEL;
                             }
-                            if (errorCode.eKind == EUpdateErrKnd.EUE_OK)
+                            if (errorCode.eKind == EUpdateErrKnd.UERR_KIND_OK)
                             {
                                 moduleToUpdate.Status = UpdateModuleStatus.OK;
                             }
@@ -385,7 +384,7 @@ namespace LorveZo.Activation
                             {
                                 moduleToUpdate.Status = UpdateModuleStatus.CANCEL;
                             }
-                            if (errorCode.eKind == EUpdateErrKnd.EUE_OK)
+                            if (errorCode.eKind == EUpdateErrKnd.UERR_KIND_OK)
                             {
                                 moduleToUpdate.Status = UpdateModuleStatus.OK;
                             }
@@ -466,7 +465,7 @@ namespace LorveZo.Activation
                                 {
                                     moduleToUpdate.Status = UpdateModuleStatus.CANCEL;
                                 }
-                                if (errorCode.eKind == EUpdateErrKnd.EUE_OK)
+                                if (errorCode.eKind == EUpdateErrKnd.UERR_KIND_OK)
                                 {
                                     moduleToUpdate.Status = UpdateModuleStatus.OK;
                                     if (_needReindex)

@@ -365,6 +365,15 @@ namespace LorveZo.Properties {
         }
         
         /// <summary>
+        ///   Szuka zlokalizowanego zasobu typu System.String.
+        /// </summary>
+        public static string menu_PrenumArch {
+            get {
+                return ResourceManager.GetString("menu_PrenumArch", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Szuka zlokalizowanego zasobu typu System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap menubtn2 {

@@ -3,7 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Data;
 using Ionic.Zip;
-using GabinetStarter;
+using CommonModule;
 
 namespace LorveZo.Activation.Utils
 {
