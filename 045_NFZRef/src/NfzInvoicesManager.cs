@@ -24,12 +24,10 @@ using NfzMessages.Messages;
 using TBinding = GabinetDB.nfz_invoice_template_message;
 using TBindingCollection = System.Collections.Generic.List<GabinetDB.nfz_invoice_template_message>;
 using TPositions = System.Collections.Generic.List<GabinetDB.nfz_invoice_template_contract_positions>;
-using TContext = GabinetDB.gabonetDBEntities;
-using TNfzContext = GabinetDB.gabonetDBEntities;
+using TContext = GabinetDB.gabonetEntities;
+using TNfzContext = GabinetDB.gabonetEntities;
 using TNfzMessage = GabinetDB.nfz_message;
 using TNfzMessageCollection = System.Collections.Generic.List<GabinetDB.nfz_message>;
-using TNfzXmlMessage = GabinetDB.nfz_xml_message;
-using TNfzContractMessage = GabinetDB.nfz_contract_message;
 
 namespace NFZRef
 {
@@ -115,11 +113,11 @@ namespace NFZRef
                 headerElement.Add(new XAttribute("numer-dok", invoice.Number.GetString(25)));
                 // Invoices and debit notes are sent as "P". Every other document type is sent as
                 // "K".
-                headerElement.Add(new XAttribute("typ-dok", invoice.DocumentType == NfzInvoice.NfzInvoiceType.Invoice || invoice.DocumentType == NfzInvoice.NfzInvoiceType.DebetNote ? "P" : "K"));
+                headerElement.Add(new XAttribute("typ-dok", invoice.DocumentType == NfzInvoice.NfzInvoiceType.Invoice || invoice.DocumentType == NfzInvoice.NfzInvoiceType.InvoiceAgreement ? "P" : "K"));
                 headerElement.Add(new XAttribute("typ-rach", (int)invoice.SettlementKind));
 
                 // The corrected document number is written only for a corrected invoice.
-                if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CorrectedInvoice)
+                if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CorrectingInvoice)
                 {
                     headerElement.Add(new XAttribute("numer-dok-koryg", invoice.OriginalDocumentNumber.GetString(25)));
                 }
@@ -201,7 +199,7 @@ namespace NFZRef
 
                 // For corrected invoices, the original values follow the current ones inside the
                 // same element.
-                if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CorrectedInvoice)
+                if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CorrectingInvoice)
                 {
                     XElement originalPriceElement = new XElement(NfzMessagesManager.NFZ_NAMESPACE + "rozlicz-ilosc-wart-pierw");
 
@@ -238,7 +236,7 @@ namespace NFZRef
 
                     // For corrected invoices each settlement must have OriginalInvoiceSettlement
                     // set, since its fields are read here without a check.
-                    if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CorrectedInvoice)
+                    if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CorrectingInvoice)
                     {
                         XElement providerSettlementOriginalInvoiceCalculationElement = new XElement(NfzMessagesManager.NFZ_NAMESPACE + "swiadcz-wart-pierw");
 
@@ -375,7 +373,7 @@ namespace NFZRef
 
             switch (countingKind)
             {
-                case NfzTemplateBaseMessage.CountingKinds.PaymentOrder:
+                case NfzTemplateBaseMessage.CountingKinds.ZPOSP:
 
                     position.TotalPrice = val.Element(NfzMessagesManager.NFZ_NAMESPACE + "poz-umowy-wart").GetDecimalAttribute("oplata-plat");
 
@@ -391,7 +389,7 @@ namespace NFZRef
 
                     break;
 
-                case NfzTemplateBaseMessage.CountingKinds.CurrentSettlement:
+                case NfzTemplateBaseMessage.CountingKinds.SWIAD:
 
                     // Only in current settlement is the refund total optional. In the other kinds
                     // a missing value fails the read.
@@ -425,7 +423,7 @@ namespace NFZRef
 
                     break;
 
-                case NfzTemplateBaseMessage.CountingKinds.DeclarationOrder:
+                case NfzTemplateBaseMessage.CountingKinds.DEKL:
 
                     position.TotalPrice = val.Element(NfzMessagesManager.NFZ_NAMESPACE + "poz-umowy-dekl").GetDecimalAttribute("oplata-plat");
 
@@ -541,7 +539,7 @@ namespace NFZRef
 
                                 foreach (var positionToSettlement in position.PositionsToSettlement)
                                 {
-                                    var obj = nfz_invoice_template_settlement_positions.Createnfz_invoice_template_settlement_positions(-1);
+                                    var obj = new nfz_invoice_template_settlement_positions { id = -1 };
 
                                     obj.nfz_invoice_template_contract_positions = pos;
                                     obj.instalation_id = NfzContextManager.Encrypt(positionToSettlement.InstalationId);
@@ -619,7 +617,7 @@ namespace NFZRef
                 NfzInvoice ret = new NfzInvoice();
                 ret.DocumentType = NfzInvoice.NfzInvoiceType.Invoice;
                 ret.NfzDeclarationsData = data;
-                ret.SettlementKind = NfzInvoiceTemplate.NfzAccountType.Sumaric;
+                ret.SettlementKind = NfzInvoiceTemplate.NfzAccountType.A1;
                 ret.OriginalDocumentNumber = string.Empty;
                 // PayerCode is trimmed. The header writes it to both id-odb and umowa-oddzial.
                 ret.PayerCode = contract.PayerCode.Trim();
@@ -635,7 +633,7 @@ namespace NFZRef
                 ret.PaymentDate = data.PaymentDate;
                 decimal total = 0;
 
-                foreach (var declIn in data.Positions)
+                foreach (NfzSettlementDeclarationPosition declIn in data.Positions)
                 {
                     var pos = new NfzInvoicePosition();
                     pos.Settlements = new List<NfzInvoiceSettlement>();
@@ -687,7 +685,7 @@ namespace NFZRef
                 NfzInvoice ret = new NfzInvoice();
                 ret.DocumentType = NfzInvoice.NfzInvoiceType.Invoice;
                 ret.NfzDeclarationsData = data;
-                ret.SettlementKind = NfzInvoiceTemplate.NfzAccountType.Sumaric;
+                ret.SettlementKind = NfzInvoiceTemplate.NfzAccountType.A1;
                 ret.OriginalDocumentNumber = string.Empty;
                 ret.PayerCode = contract.PayerCode.Trim();
                 ret.ContractCode = contract.ContractData.Code;
@@ -701,7 +699,7 @@ namespace NFZRef
                 ret.PaymentDate = data.PaymentDate;
                 decimal total = 0;
 
-                foreach (var declIn in data.Positions)
+                foreach (NfzSettlementDeclarationPosition declIn in data.Positions)
                 {
                     var pos = new NfzInvoicePosition();
                     pos.Settlements = new List<NfzInvoiceSettlement>();
@@ -1103,6 +1101,16 @@ namespace NFZRef
         }
 
         #endregion
+
+        /// <summary>
+        /// Templates of their own are made only in the R_UMX 2.5 format (the other version of this
+        /// plug-in); this version reports the failure as null, like its other methods.
+        /// </summary>
+        public NfzTemplateMessage CreateInvoiceTemplate(NfzContractInDB _contract, List<NfzPositionOfPlan> positionsOfPlan, List<int> monthPositionIds)
+        {
+            SelteTix.SelteTix.LogError(new NotSupportedException("REF 2.2 has no invoice templates made by the provider."));
+            return null;
+        }
 
         #endregion
     }

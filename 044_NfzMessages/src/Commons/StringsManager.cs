@@ -5,7 +5,7 @@ namespace NfzMessages.Commons
     /// <summary>
     /// Menager wykorzystywany do generowania ciągów znaków w komunikatach 
     /// </summary>
-    public class StringsManager
+    public static class StringsManager
     {
         /// <summary>
         /// Formatuje dane logiczne
@@ -24,7 +24,7 @@ namespace NfzMessages.Commons
         /// <param name="input">Ciąg do przycięcia</param>
         /// <param name="maxLength">Maksymalna dozwolona długość</param>
         /// <returns>Przycięty ciąg znaków</returns>
-        public static string GetString(string input, int maxLength)
+        public static string GetString(this string input, int maxLength)
         {
             // Null and empty input both give an empty string, so callers never receive null.
             if (string.IsNullOrEmpty(input))
@@ -45,7 +45,7 @@ namespace NfzMessages.Commons
         /// <param name="input">Liczba dziesiętna</param>
         /// <param name="degrees">Ilość miejsc po przecinku</param>
         /// <returns>Liczba oddzielona kropką, zaokrąglona do wymaganej liczby miejsc po przecinku</returns>
-        public static string GetDecimal(decimal input, int degrees)
+        public static string GetDecimal(this decimal input, int degrees)
         {
             string format = "{0:0.";
 
@@ -70,7 +70,7 @@ namespace NfzMessages.Commons
         /// </summary>
         /// <param name="dateTime">Data do przekonwertowania w postaci stringu</param>
         /// <returns></returns>
-        public static object GetDateTimeString(DateTime dateTime)
+        public static object GetDateTimeString(this DateTime dateTime)
         {
             // The format is fixed, so the result doesn't depend on the current culture. The T
             // inside the format is a literal separator between date and time.
@@ -82,7 +82,7 @@ namespace NfzMessages.Commons
         /// </summary>
         /// <param name="dateTime">Data do przekonwertowania w postaci stringu</param>
         /// <returns></returns>
-        public static object GetDateString(DateTime dateTime)
+        public static object GetDateString(this DateTime dateTime)
         {
             return dateTime.ToString("yyyy-MM-dd");
         }
