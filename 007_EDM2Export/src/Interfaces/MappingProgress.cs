@@ -13,7 +13,8 @@ namespace EDM2Export.Interfaces
             Guardian,
             Term,
             OffHours,
-            Structure
+            Structure,
+            SingleExport
         }
 
         public CurrentType Type { get; set; }
