@@ -11,7 +11,7 @@ namespace AlneLin.String
             return System.Convert.ToBase64String(stringBytes);
         }
 
-        public static string Base64Decode(string data)
+        public static string Base64Decode(this string data)
         {
             if (string.IsNullOrEmpty(data))
             {

@@ -2,7 +2,6 @@ using NfzLiocz_Common;
 using NfzMessages.Queues;
 using NfzMessages.Commons;
 using System.Xml.Linq;
-using NfzMessages.Messages.NfzMessages;
 using System.Xml;
 using NfzMessages.Contracts;
 
@@ -42,6 +41,17 @@ namespace NFZLiocz
             // Confirmations are not stored; this always reports success, so callers never see a
             // failed save.
             return true;
+        }
+
+        // Format 5 has no weekly message (as in 017_NFZLiocz, format 5 / 1.5).
+        public XElement GetWeeklyMessage(NfzQueuesMessage message)
+        {
+            return null;
+        }
+
+        public bool SaveQueueWeeklyMessage(NfzMessages.Contracts.NfzContractInDB contract, NfzQueuesMessage nfzQueuesData, XElement xe)
+        {
+            return NfzQueuesCommonManager.SaveQueueWeeklyMessage(contract, nfzQueuesData, xe);
         }
     }
 }

@@ -5,6 +5,10 @@ using System.Data.Objects.DataClasses;
 
 
 using System.Data.Metadata.Edm;
+[assembly: EdmRelationshipAttribute("gabonetModel", "FK_voice_message_staff_deleted", "staff", RelationshipMultiplicity.ZeroOrOne, typeof(GabinetDB.staff), "voice_message", RelationshipMultiplicity.Many, typeof(GabinetDB.voice_message))]
+[assembly: EdmRelationshipAttribute("gabonetModel", "FK_voice_message_staff_added", "staff", RelationshipMultiplicity.ZeroOrOne, typeof(GabinetDB.staff), "voice_message", RelationshipMultiplicity.Many, typeof(GabinetDB.voice_message))]
+[assembly: EdmRelationshipAttribute("gabonetModel", "FK_patient_file_staff_AddedBy", "staff", RelationshipMultiplicity.ZeroOrOne, typeof(GabinetDB.staff), "patient_file", RelationshipMultiplicity.Many, typeof(GabinetDB.patient_file))]
+[assembly: EdmRelationshipAttribute("gabonetModel", "FK_object_right_rights_item", "rights_item", RelationshipMultiplicity.ZeroOrOne, typeof(GabinetDB.rights_item), "object_right", RelationshipMultiplicity.Many, typeof(GabinetDB.object_right))]
 [assembly: EdmRelationshipAttribute("gabonetModel", "FK_Address_counties", "counties", RelationshipMultiplicity.ZeroOrOne, typeof(GabinetDB.counties), "Address", RelationshipMultiplicity.Many, typeof(GabinetDB.Address))]
 [assembly: EdmRelationshipAttribute("gabonetModel", "FK_Address_states", "states", RelationshipMultiplicity.ZeroOrOne, typeof(GabinetDB.states), "Address", RelationshipMultiplicity.Many, typeof(GabinetDB.Address))]
 [assembly: EdmRelationshipAttribute("gabonetModel", "FK_cells_Address", "cells", RelationshipMultiplicity.Many, typeof(GabinetDB.cells), "Address", RelationshipMultiplicity.ZeroOrOne, typeof(GabinetDB.Address))]
@@ -555,9 +559,16 @@ namespace GabinetDB
     /// </summary>
     public partial class gabonetEntities : ObjectContext
     {
+        public gabonetEntities() : base("name=gabonetDBEntities", "gabonetDBEntities") { ContextOptions.LazyLoadingEnabled = false; }
         public gabonetEntities(string connectionString) : base(connectionString, "gabonetDBEntities") { ContextOptions.LazyLoadingEnabled = false; }
         public gabonetEntities(EntityConnection connection) : base(connection, "gabonetDBEntities") { ContextOptions.LazyLoadingEnabled = false; }
 
+        public ObjectSet<online_synch_timestamps> online_synch_timestamps { get { return _online_synch_timestamps ?? (_online_synch_timestamps = CreateObjectSet<online_synch_timestamps>("online_synch_timestamps")); } }
+        private ObjectSet<online_synch_timestamps> _online_synch_timestamps;
+        public void AddToonline_synch_timestamps(online_synch_timestamps online_synch_timestamps) { base.AddObject("online_synch_timestamps", online_synch_timestamps); }
+        public ObjectSet<rights_item> rights_item { get { return _rights_item ?? (_rights_item = CreateObjectSet<rights_item>("rights_item")); } }
+        private ObjectSet<rights_item> _rights_item;
+        public void AddTorights_item(rights_item rights_item) { base.AddObject("rights_item", rights_item); }
         public ObjectSet<additional_entitlements> additional_entitlements { get { return _additional_entitlements ?? (_additional_entitlements = CreateObjectSet<additional_entitlements>("additional_entitlements")); } }
         private ObjectSet<additional_entitlements> _additional_entitlements;
         public void AddToadditional_entitlements(additional_entitlements additional_entitlements) { base.AddObject("additional_entitlements", additional_entitlements); }

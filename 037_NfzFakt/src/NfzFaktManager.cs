@@ -52,11 +52,11 @@ namespace NfzFakt
 				XElement documentHeader = new XElement(currentNamespace + "naglowek-dok");
 				documentHeader.Add(new XAttribute("numer-dok", StringsManager.GetString(invoice.Number, 25)));
 				documentHeader.Add(new XAttribute("interpretacja-dok", StringsManager.GetString(invoice.Interpretation, 2)));
-				documentHeader.Add(new XAttribute("typ-dok", ((invoice.DocumentType == NfzInvoice.NfzInvoiceType.FINAL_INVOICE) || (invoice.DocumentType == NfzInvoice.NfzInvoiceType.PARTIAL_INVOICE)) ? "P" : "K"));
+				documentHeader.Add(new XAttribute("typ-dok", ((invoice.DocumentType == NfzInvoice.NfzInvoiceType.Invoice) || (invoice.DocumentType == NfzInvoice.NfzInvoiceType.InvoiceAgreement)) ? "P" : "K"));
 				documentHeader.Add(new XAttribute("duplikat", "N"));
 				documentHeader.Add(new XAttribute("typ-dokum", (int) invoice.SettlementKind));
 
-				if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CORRECT_INVOICE)
+				if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CorrectingInvoice)
 				{
 					documentHeader.Add(new XAttribute("numer-dok-koryg", StringsManager.GetString(invoice.OriginalDocumentNumber, 25)));
 
@@ -192,7 +192,7 @@ namespace NfzFakt
 
 				List<NfzInvoicePosition> tmpPositions;
 
-				if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CORRECT_INVOICE)
+				if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CorrectingInvoice)
 				{
 					tmpPositions = GetInvoicePositionsForCorrect(temp.CorrectedInvoice, temp.AnotherCorrects);
 
@@ -261,7 +261,7 @@ namespace NfzFakt
 					afterSummArt.Add(new XAttribute("wart-brutto", afterSum));
 					vatSummArt.Add(afterSummArt);
 
-					if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CORRECT_INVOICE)
+					if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CorrectingInvoice)
 					{
 						XElement preSummArt = new XElement(currentNamespace + "podsum-stawki-vat-wart-pierw");
 						preSummArt.Add(new XAttribute("wart-netto", beforeSum));
@@ -285,7 +285,7 @@ namespace NfzFakt
 
 				XElement infSumm = new XElement(currentNamespace + "podsum-dok");
 
-				if (invoice.DocumentType != NfzInvoice.NfzInvoiceType.CORRECT_INVOICE)
+				if (invoice.DocumentType != NfzInvoice.NfzInvoiceType.CorrectingInvoice)
 				{
 					toPayment = afterSum;
 				}
@@ -319,7 +319,7 @@ namespace NfzFakt
 					afterSummInf.Add(new XAttribute("wart-brutto", StringsManager.GetDecimal(afterSum, 2)));
 					docSumm.Add(afterSummInf);
 
-					if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CORRECT_INVOICE)
+					if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CorrectingInvoice)
 					{
 						XElement preSummInf = new XElement(currentNamespace + "podsum-dok-wart-pierw");
 						preSummInf.Add(new XAttribute("wart-netto", StringsManager.GetDecimal(beforeSum, 2)));
@@ -341,7 +341,7 @@ namespace NfzFakt
 					XElement nfSum = new XElement(currentNamespace + "podsum-dok-rach-noty");
 					nfSum.Add(new XAttribute("wart-akt", StringsManager.GetDecimal(afterSum, 2)));
 
-					if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CORRECT_INVOICE)
+					if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CorrectingInvoice)
 					{
 						nfSum.Add(new XAttribute("wart-pierw", StringsManager.GetDecimal(beforeSum, 2)));
 						nfSum.Add(new XAttribute("wart-kor", StringsManager.GetDecimal(afterSum - beforeSum, 2)));
@@ -406,7 +406,7 @@ namespace NfzFakt
 					amountInfo.Add(vatInfo);
 				}
 
-				if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CORRECT_INVOICE)
+				if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CorrectingInvoice)
 				{
 					if (position.IsCorrected == null || (!position.IsCorrected.Value && position.IsCorrected != null))
 					{
@@ -491,7 +491,7 @@ namespace NfzFakt
 						factInfo.Add(vatInfo);
 					}
 
-					if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CORRECT_INVOICE)
+					if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CorrectingInvoice)
 					{
 						NfzInvoiceSettlement origSettlement = settlement.OriginalInvoiceSettlement ?? settlement;
 

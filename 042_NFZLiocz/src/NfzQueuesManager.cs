@@ -8,8 +8,6 @@ using NfzMessages.Commons;
 using NfzMessages.Interfaces;
 using NfzMessages.Queues;
 using NfzMessages.Contracts;
-using NfzMessages.Medicals;
-using NfzMessages.Procedures;
 using NfzLiocz_Common;
 
 namespace NFZLiocz

@@ -9,7 +9,6 @@ using NfzMessages.Contracts;
 using NfzMessages.Messages;
 using NfzMessages.Patients;
 using NfzMessages.Queues;
-using NfzMessages.Visits;
 using System;
 using System.Collections.Generic;
 using System.Data;

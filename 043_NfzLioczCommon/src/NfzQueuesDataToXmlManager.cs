@@ -45,7 +45,7 @@ namespace NfzLiocz_Common
                         "LIOCZ",
                         contract,
                         xDoc,
-                        ctx);
+                        ctx, 1);
 
                     if (messageDB == null)
                         return false;
@@ -166,12 +166,12 @@ namespace NfzLiocz_Common
 
                 // Optional sender info and contact are added only when they are non-empty, so that
                 // no empty attributes are written.
-                if (!commsSetting.SenderAddInf.IsStringNullOrEmpty())
+                if (!NfzMessagesManager.IsStringNullOrEmpty(commsSetting.SenderAddInf))
                 {
                     xdata.Add(new XAttribute(NfzMessagesManager.NFZ_NAMESPACE + "info-aplik-nad", StringsManager.GetString(commsSetting.SenderAddInf, 40)));
                 }
 
-                if (!commsSetting.SenderContact.IsStringNullOrEmpty())
+                if (!NfzMessagesManager.IsStringNullOrEmpty(commsSetting.SenderContact))
                 {
                     xdata.Add(new XAttribute(NfzMessagesManager.NFZ_NAMESPACE + "info-kontakt-nad", StringsManager.GetString(commsSetting.SenderContact, 40)));
                 }
@@ -183,7 +183,7 @@ namespace NfzLiocz_Common
                 institution.Add(new XAttribute("id-swd", contract.Institute.Code));
                 institution.Add(new XAttribute("id-inst", commsSetting.InstalationID));
 
-                if (!commsSetting.InstituteContact.IsStringNullOrEmpty())
+                if (!NfzMessagesManager.IsStringNullOrEmpty(commsSetting.InstituteContact))
                 {
                     institution.Add(new XAttribute(NfzMessagesManager.NFZ_NAMESPACE + "info-kontakt", StringsManager.GetString(commsSetting.InstituteContact, 100)));
                 }
@@ -306,7 +306,7 @@ namespace NfzLiocz_Common
 
                     XElement xdane = new XElement(NfzMessagesManager.MZ_NAMESPACE + "dane-osob");
                     xdane.Add(new XAttribute("imie", StringsManager.GetString(dicPat.PatientName, 30)));
-                    if (!dicPat.PatientName2.IsStringNullOrEmpty())
+                    if (!NfzMessagesManager.IsStringNullOrEmpty(dicPat.PatientName2))
                     {
                         xdane.Add(new XAttribute("imie2", StringsManager.GetString(dicPat.PatientName2, 30)));
                     }

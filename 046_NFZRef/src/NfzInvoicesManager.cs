@@ -5,24 +5,18 @@ using System.Text;
 using NfzMessages.Invoices;
 using System.Xml.Linq;
 using NfzMessages.Commons;
-using NfzMessages.Ref.V2._3;
 using SelteTix;
 using GabinetDAO;
 using System.Data.SqlClient;
 using System.Transactions;
 using GabinetDB;
 using System.Text.RegularExpressions;
-using NfzMessages.Ref;
 using System.Data.SqlTypes;
 using GabinetDAO.Common;
-using AlneLin.Utilities;
-using AlneLin.ErrorLogger.Exceptions;
-using AlneLin.ErrorLogger;
 using NfzMessages.Contracts;
 using AlneLin.Xml;
 using System.Xml;
 using NfzMessages;
-using NfzMessages.Ref.V2._5;
 using NfzMessages.Interfaces;
 using System.Data.Objects;
 using NfzMessages.Declarations;
@@ -72,13 +66,13 @@ namespace NFZRef
                 // zapisanie informacji o fakturze
                 XElement invoiceInfo = new XElement(NfzMessagesManager.NFZ_NAMESPACE + "naglowek-dok");
                 invoiceInfo.Add(new XAttribute("numer-dok", invoice.Number.GetString(25)));
-                // Description and Recreation invoices are written as document type "P"; every
-                // other type, including Correction, is written as "K".
-                invoiceInfo.Add(new XAttribute("typ-dok", ((invoice.DocumentType == NfzInvoiceBase.NfzInvoiceType.Description) ||
-                    (invoice.DocumentType == NfzInvoiceBase.NfzInvoiceType.Recreation)) ? "P" : "K"));
+                // Invoice and InvoiceAgreement documents are written as document type "P"; every
+                // other type, including CorrectingInvoice, is written as "K".
+                invoiceInfo.Add(new XAttribute("typ-dok", ((invoice.DocumentType == NfzInvoiceBase.NfzInvoiceType.Invoice) ||
+                    (invoice.DocumentType == NfzInvoiceBase.NfzInvoiceType.InvoiceAgreement)) ? "P" : "K"));
                 invoiceInfo.Add(new XAttribute("typ-rach", ((int)invoice.SettlementKind)));
 
-                if (invoice.DocumentType == NfzInvoiceBase.NfzInvoiceType.Correction)
+                if (invoice.DocumentType == NfzInvoiceBase.NfzInvoiceType.CorrectingInvoice)
                 {
                     // The corrected document number is written only for Correction invoices, so
                     // OriginalDocumentNumber must be set before a correction is converted.
@@ -97,7 +91,7 @@ namespace NFZRef
                 invoiceInfo.Add(new XAttribute("miesiac-sprzedazy", string.Format("{0:00}", invoice.SaleMonth)));
                 invoiceInfo.Add(new XAttribute("rok-sprzedazy", invoice.SaleYear.ToString()));
                 // The amount is written with two decimal places; counts further down use four.
-                invoiceInfo.Add(new XAttribute("kwota", invoice.Amount.GetDecimal(decimalPlaces: 2)));
+                invoiceInfo.Add(new XAttribute("kwota", invoice.Amount.GetDecimal(degrees: 2)));
                 
                 // dodanie powiązania faktury z szablonem
                 if (invoice.InvoiceTemplate != null && invoice.InvoiceTemplate.NfzId != 0)
@@ -169,14 +163,14 @@ namespace NFZRef
             if (position.SettlementSetType.ToLower() != "pp")
             {
                 XElement firstPosition = new XElement(NfzMessagesManager.NFZ_NAMESPACE + "rozlicz-ilosc-wart-akt");
-                firstPosition.Add(new XAttribute("cena-stawka", position.CurrentPrice.GetDecimal(decimalPlaces: 2)));
-                firstPosition.Add(new XAttribute("lb-jedn-rozlicz", position.ProductUnitsCount.GetDecimal(decimalPlaces: 4)));
-                firstPosition.Add(new XAttribute("doplata-pacj", position.PatientSurcharge.GetDecimal(decimalPlaces: 2)));
-                firstPosition.Add(new XAttribute("oplata-plat", position.RefundAccount.GetDecimal(decimalPlaces: 2)));
+                firstPosition.Add(new XAttribute("cena-stawka", position.CurrentPrice.GetDecimal(degrees: 2)));
+                firstPosition.Add(new XAttribute("lb-jedn-rozlicz", position.ProductUnitsCount.GetDecimal(degrees: 4)));
+                firstPosition.Add(new XAttribute("doplata-pacj", position.PatientSurcharge.GetDecimal(degrees: 2)));
+                firstPosition.Add(new XAttribute("oplata-plat", position.RefundAccount.GetDecimal(degrees: 2)));
                 elements.Add(firstPosition);
 
                 // For a correction, a line with the original values follows the current line.
-                if (invoice.DocumentType == NfzInvoiceBase.NfzInvoiceType.Correction)
+                if (invoice.DocumentType == NfzInvoiceBase.NfzInvoiceType.CorrectingInvoice)
                 {
                     // The original values come from the corrected invoice's template position that
                     // has the same set code and discriminant. This needs InvoiceTemplate and its
@@ -185,21 +179,21 @@ namespace NFZRef
                     if (correctedPosition != null)
                     {
                         XElement originalPosition = new XElement(NfzMessagesManager.NFZ_NAMESPACE + "rozlicz-ilosc-wart-pierw");
-                        originalPosition.Add(new XAttribute("cena-stawka", correctedPosition.UnitPrice.GetDecimal(decimalPlaces: 2)));
-                        originalPosition.Add(new XAttribute("lb-jedn-rozlicz", correctedPosition.Number.GetDecimal(decimalPlaces: 4)));
+                        originalPosition.Add(new XAttribute("cena-stawka", correctedPosition.UnitPrice.GetDecimal(degrees: 2)));
+                        originalPosition.Add(new XAttribute("lb-jedn-rozlicz", correctedPosition.Number.GetDecimal(degrees: 4)));
                         // The template position holds no patient surcharge, so the original
                         // surcharge is written as zero.
-                        originalPosition.Add(new XAttribute("doplata-pacj", 0m.GetDecimal(decimalPlaces: 2)));
-                        originalPosition.Add(new XAttribute("oplata-plat", correctedPosition.Sum.GetDecimal(decimalPlaces: 2)));
+                        originalPosition.Add(new XAttribute("doplata-pacj", 0m.GetDecimal(degrees: 2)));
+                        originalPosition.Add(new XAttribute("oplata-plat", correctedPosition.Sum.GetDecimal(degrees: 2)));
                         elements.Add(originalPosition);
                     }
                     else
                     {
                         XElement originalPosition = new XElement(NfzMessagesManager.NFZ_NAMESPACE + "rozlicz-ilosc-wart-pierw");
-                        originalPosition.Add(new XAttribute("cena-stawka", position.OriginalPrice.GetDecimal(decimalPlaces: 2)));
-                        originalPosition.Add(new XAttribute("lb-jedn-rozlicz", position.OriginalProductUnitsCount.GetDecimal(decimalPlaces: 4)));
-                        originalPosition.Add(new XAttribute("doplata-pacj", position.OriginalPatientSurcharge.GetDecimal(decimalPlaces: 2)));
-                        originalPosition.Add(new XAttribute("oplata-plat", position.OriginalRefundAccount.GetDecimal(decimalPlaces: 2)));
+                        originalPosition.Add(new XAttribute("cena-stawka", position.OriginalPrice.GetDecimal(degrees: 2)));
+                        originalPosition.Add(new XAttribute("lb-jedn-rozlicz", position.OriginalProductUnitsCount.GetDecimal(degrees: 4)));
+                        originalPosition.Add(new XAttribute("doplata-pacj", position.OriginalPatientSurcharge.GetDecimal(degrees: 2)));
+                        originalPosition.Add(new XAttribute("oplata-plat", position.OriginalRefundAccount.GetDecimal(degrees: 2)));
                         elements.Add(originalPosition);
                     }
                 }
@@ -215,24 +209,24 @@ namespace NFZRef
                     // is always written.
                     if (set.Ratio != 0)
                     {
-                        productPosition.Add(new XAttribute("wsp-koryg", set.Ratio.GetDecimal(decimalPlaces: 4)));
+                        productPosition.Add(new XAttribute("wsp-koryg", set.Ratio.GetDecimal(degrees: 4)));
                     }
-                    productPosition.Add(new XAttribute("cena-stawka-baz", set.BasePrice.GetDecimal(decimalPlaces: 2)));
-                    productPosition.Add(new XAttribute("stawka-kapitacyjna", set.Sum.GetDecimal(decimalPlaces: 2)));
+                    productPosition.Add(new XAttribute("cena-stawka-baz", set.BasePrice.GetDecimal(degrees: 2)));
+                    productPosition.Add(new XAttribute("stawka-kapitacyjna", set.Sum.GetDecimal(degrees: 2)));
                     productPosition.Add(new XAttribute("lb-osob", set.PatientsCount));
-                    productPosition.Add(new XAttribute("oplata-plat", set.RefundSum.GetDecimal(decimalPlaces: 2)));
+                    productPosition.Add(new XAttribute("oplata-plat", set.RefundSum.GetDecimal(degrees: 2)));
                     settlementElement.Add(productPosition);
 
                     // For corrections every settlement must have OriginalInvoiceSettlement set, or
                     // a null reference error is logged and the whole conversion returns null.
-                    if (invoice.DocumentType == NfzInvoiceBase.NfzInvoiceType.Correction)
+                    if (invoice.DocumentType == NfzInvoiceBase.NfzInvoiceType.CorrectingInvoice)
                     {
                         XElement productOriginalPosition = new XElement(NfzMessagesManager.NFZ_NAMESPACE + "swiadcz-wart-pierw");
-                        productOriginalPosition.Add(new XAttribute("wsp-koryg", set.OriginalInvoiceSettlement.Ratio.GetDecimal(decimalPlaces: 4)));
-                        productOriginalPosition.Add(new XAttribute("cena-stawka-baz", set.OriginalInvoiceSettlement.BasePrice.GetDecimal(decimalPlaces: 2)));
-                        productOriginalPosition.Add(new XAttribute("stawka-kapitacyjna", set.OriginalInvoiceSettlement.Sum.GetDecimal(decimalPlaces: 2)));
+                        productOriginalPosition.Add(new XAttribute("wsp-koryg", set.OriginalInvoiceSettlement.Ratio.GetDecimal(degrees: 4)));
+                        productOriginalPosition.Add(new XAttribute("cena-stawka-baz", set.OriginalInvoiceSettlement.BasePrice.GetDecimal(degrees: 2)));
+                        productOriginalPosition.Add(new XAttribute("stawka-kapitacyjna", set.OriginalInvoiceSettlement.Sum.GetDecimal(degrees: 2)));
                         productOriginalPosition.Add(new XAttribute("lb-osob", set.OriginalInvoiceSettlement.PatientsCount));
-                        productOriginalPosition.Add(new XAttribute("oplata-plat", set.OriginalInvoiceSettlement.RefundSum.GetDecimal(decimalPlaces: 2)));
+                        productOriginalPosition.Add(new XAttribute("oplata-plat", set.OriginalInvoiceSettlement.RefundSum.GetDecimal(degrees: 2)));
                         settlementElement.Add(productOriginalPosition);
                     }
 
@@ -373,7 +367,7 @@ namespace NFZRef
 
             switch (countingKind)
             {
-                case NfzTemplateBaseMessage.CountingKinds.Value:
+                case NfzTemplateBaseMessage.CountingKinds.ZPOSP:
                     {
                         var val = posValue.Element(NfzMessagesManager.NFZ_NAMESPACE + "poz-umowy-wart");
                         // In value mode, TotalPrice is required. In amount mode, "oplata-plat" is
@@ -396,7 +390,7 @@ namespace NFZRef
                         }
                         break;
                     }
-                case NfzTemplateBaseMessage.CountingKinds.Amount:
+                case NfzTemplateBaseMessage.CountingKinds.SWIAD:
                     {
                         var val = posValue.Element(NfzMessagesManager.NFZ_NAMESPACE + "poz-umowy-ilosc");
 
@@ -441,7 +435,7 @@ namespace NFZRef
 
                         break;
                     }
-                case NfzTemplateBaseMessage.CountingKinds.Contract:
+                case NfzTemplateBaseMessage.CountingKinds.DEKL:
                     {
                         // In declaration mode, TotalPrice holds the base rate, not the amount
                         // paid.
@@ -543,8 +537,8 @@ namespace NFZRef
                             template.XmlContent,
                             model,
                             (int)nfz_message.OutInFormType.NfzToPlMessage,
-                            nfzRequestId: template.Header.MessageId,
-                            nfzGenDate: template.Header.Date);
+                            nfzMessageID: template.Header.MessageId,
+                            nfzDate: template.Header.Date);
                         if (message == null)
                         {
                             return false;
@@ -657,7 +651,7 @@ namespace NFZRef
 
                                     foreach (var posToSet in pos.PositionsToSettlement)
                                     {
-                                        var templSetPos = nfz_invoice_template_settlement_positions.Createnfz_invoice_template_settlement_positions(-1);
+                                        var templSetPos = new nfz_invoice_template_settlement_positions { id = -1 };
                                         templSetPos.nfz_invoice_template_contract_positions = templCont;
                                         templSetPos.instalation_id = NfzContextManager.Encrypt(posToSet.InstalationId);
                                         templSetPos.nfz_position_id = posToSet.SettlementPositionId;
@@ -744,9 +738,9 @@ namespace NFZRef
                 var previousData = data.Previous.OrderByDescending(d => d.TempdateGenDate).FirstOrDefault();
 
                 var invoice = new NfzInvoice();
-                invoice.DocumentType = NfzInvoiceBase.NfzInvoiceType.Description;
+                invoice.DocumentType = NfzInvoiceBase.NfzInvoiceType.Invoice;
                 invoice.NfzDeclarationsData = data;
-                invoice.SettlementKind = NfzInvoiceTemplate.NfzAccountType.Declarations;
+                invoice.SettlementKind = NfzInvoiceTemplate.NfzAccountType.A1;
                 invoice.OriginalDocumentNumber = string.Empty;
                 invoice.PayerCode = contract.PayerCode.Trim();
                 invoice.ContractCode = contract.ContractData.Code;
@@ -764,7 +758,7 @@ namespace NFZRef
                 Dictionary<string, NfzInvoicePosition> invPos = new Dictionary<string, NfzInvoicePosition>();
 
                 decimal sumAmount = 0;
-                foreach (var pos in data.Positions)
+                foreach (NfzSettlementDeclarationPosition pos in data.Positions)
                 {
                     // Positions are grouped by the key "setcode_discriminant"; for example code 01
                     // with discriminant 3 gives "01_3". Each line from the data becomes a
@@ -833,9 +827,9 @@ namespace NFZRef
             try
             {
                 var invoice = new NfzInvoice();
-                invoice.DocumentType = NfzInvoiceBase.NfzInvoiceType.Description;
+                invoice.DocumentType = NfzInvoiceBase.NfzInvoiceType.Invoice;
                 invoice.NfzDeclarationsData = data;
-                invoice.SettlementKind = NfzInvoiceTemplate.NfzAccountType.Declarations;
+                invoice.SettlementKind = NfzInvoiceTemplate.NfzAccountType.A1;
                 invoice.OriginalDocumentNumber = string.Empty;
                 invoice.PayerCode = contract.PayerCode.Trim();
                 invoice.ContractCode = contract.ContractData.Code;
@@ -853,7 +847,7 @@ namespace NFZRef
                 // line from the data becomes its own position here, with no grouping.
                 NfzInvoiceSettlement pos = new NfzInvoiceSettlement();
                 List<NfzInvoicePosition> listPos = new List<NfzInvoicePosition>();
-                foreach (var inPos in data.Positions)
+                foreach (NfzSettlementDeclarationPosition inPos in data.Positions)
                 {
                     NfzInvoicePosition posInv = new NfzInvoicePosition();
                     posInv.Settlements = new List<NfzInvoiceSettlement>();
@@ -1755,7 +1749,7 @@ namespace NFZRef
                 toXml.Header.SenderInstalationId = string.Empty;
 
                 toXml.CountingNfzId = 0;
-                toXml.CountingKind = NfzTemplateBaseMessage.CountingKinds.Amount;
+                toXml.CountingKind = NfzTemplateBaseMessage.CountingKinds.SWIAD;
 
                 toXml.Header.Date = DateTime.Now;
 

@@ -27,7 +27,9 @@ namespace LorveZo.Tests.Migration
             new MigrationTool.Systems.Model.Migration.Migration(_modern, _obsolete);
             MigrationSession.InitializeNewSession();
             Execute(_obsolete,
-                "insert into Address (ID, City, Street, Number, Zip, Country, State) values (1, 'Kraków', 'Długa', '5', '31-147', 'Polska', 'małopolskie')",
+                "insert into Country (ID, Name) values (1, 'Polska')",
+                "insert into State (ID, Name) values (1, 'małopolskie')",
+                "insert into Address (ID, City, Street, Number, Zip, Country, State) values (1, 'Kraków', 'Długa', '5', '31-147', 1, 1)",
                 "insert into Units (ID, Name, AbbrName, Address) values (1, 'Przychodnia Centrum', 'PC', 1)",
                 "insert into Staff (ID, Login, Name, Surname) values (1, 'jkowal', 'Jan', 'Kowalski')",
                 "insert into StaffUnit (ID, StaffId, UnitId) values (1, 1, 1)",

@@ -106,7 +106,7 @@ namespace AlneLin.Data
      return Convert.ToBoolean(reader[columnName]);
     }
 
-    public static bool GetBoolWithDefaultValue(this DbDataReader reader, string columnName, bool defaultValue)
+    public static bool GetBoolWithDefaultValue(this DbDataReader reader, string columnName, bool defaultValue = false)
     {
       if (reader[columnName] != DBNull.Value)
       {
@@ -222,7 +222,7 @@ namespace AlneLin.Data
       }
     }
 
-    public static int GetInt32WithDefaultValue(this DbDataReader reader, string columnName, int defaultValue)
+    public static int GetInt32WithDefaultValue(this DbDataReader reader, string columnName, int defaultValue = 0)
     {
       if (reader[columnName] != DBNull.Value)
       {
@@ -293,7 +293,7 @@ namespace AlneLin.Data
       }
     }
 
-    public static Int64 GetInt64WithDefaultValue(this DbDataReader reader, string columnName, Int64 defaultValue)
+    public static Int64 GetInt64WithDefaultValue(this DbDataReader reader, string columnName, Int64 defaultValue = 0)
     {
       if (reader[columnName] != DBNull.Value)
       {
@@ -306,7 +306,7 @@ namespace AlneLin.Data
     }
 
 
-    public static Int16 GetInt16WithDefaultValue(this DbDataReader reader, string columnName, Int16 defaultValue)
+    public static Int16 GetInt16WithDefaultValue(this DbDataReader reader, string columnName, Int16 defaultValue = 0)
     {
       if (reader[columnName] != DBNull.Value)
       {

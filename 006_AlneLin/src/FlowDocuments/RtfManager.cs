@@ -34,7 +34,7 @@ namespace AlneLin.FlowDocuments
 
 
         
-    public static string ConvertRtfToText(string rtf)
+    public static string ConvertRtfToText(this string rtf)
         {
             try
             {

@@ -15,5 +15,9 @@ namespace GabinetDB
         public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
+        [EdmScalarPropertyAttribute()]
+        public string code { get { return _code; } set { ReportPropertyChanging("code"); _code = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("code"); } }
+        private string _code;
+
     }
 }

@@ -9,11 +9,11 @@ namespace GabinetDB
     [DataContractAttribute(IsReference=true)]
     public partial class object_right : EntityObject
     {
-        public static object_right Createobject_right(int id, bool active, bool value, byte[] timestamp) { object_right o = new object_right(); o.id = id; o.active = active; o.value = value; o.timestamp = timestamp; return o; }
+        public static object_right Createobject_right(int object_right_id, bool active, bool value, byte[] timestamp) { object_right o = new object_right(); o.object_right_id = object_right_id; o.active = active; o.value = value; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
-        private int _id;
+        public int object_right_id { get { return _object_right_id; } set { ReportPropertyChanging("object_right_id"); _object_right_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("object_right_id"); } }
+        private int _object_right_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]
         public bool active { get { return _active; } set { ReportPropertyChanging("active"); _active = StructuralObject.SetValidValue(value); ReportPropertyChanged("active"); } }
@@ -28,15 +28,18 @@ namespace GabinetDB
         private byte[] _timestamp;
 
         [EdmScalarPropertyAttribute()]
-        public string rights_item { get { return _rights_item; } set { ReportPropertyChanging("rights_item"); _rights_item = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("rights_item"); } }
-        private string _rights_item;
-
-        [EdmScalarPropertyAttribute()]
         public string staff_group { get { return _staff_group; } set { ReportPropertyChanging("staff_group"); _staff_group = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("staff_group"); } }
         private string _staff_group;
+
+        [EdmScalarPropertyAttribute()]
+        public int? permission { get { return _permission; } set { ReportPropertyChanging("permission"); _permission = StructuralObject.SetValidValue(value); ReportPropertyChanged("permission"); } }
+        private int? _permission;
 
         [EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_object_right_staff", "staff")]
         public staff staff { get { return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<staff>("gabonetModel.FK_object_right_staff", "staff").Value; } set { ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<staff>("gabonetModel.FK_object_right_staff", "staff").Value = value; } }
         public EntityReference<staff> staffReference { get { return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<staff>("gabonetModel.FK_object_right_staff", "staff"); } set { if (value != null) ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<staff>("gabonetModel.FK_object_right_staff", "staff", value); } }
+        [EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_object_right_rights_item", "rights_item")]
+        public rights_item rights_item { get { return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<rights_item>("gabonetModel.FK_object_right_rights_item", "rights_item").Value; } set { ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<rights_item>("gabonetModel.FK_object_right_rights_item", "rights_item").Value = value; } }
+        public EntityReference<rights_item> rights_itemReference { get { return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<rights_item>("gabonetModel.FK_object_right_rights_item", "rights_item"); } set { if (value != null) ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<rights_item>("gabonetModel.FK_object_right_rights_item", "rights_item", value); } }
     }
 }

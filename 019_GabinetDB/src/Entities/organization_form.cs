@@ -27,5 +27,9 @@ namespace GabinetDB
         public string type { get { return _type; } set { ReportPropertyChanging("type"); _type = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("type"); } }
         private string _type;
 
+        [EdmScalarPropertyAttribute(IsNullable=false)]
+        public bool active { get { return _active; } set { ReportPropertyChanging("active"); _active = StructuralObject.SetValidValue(value); ReportPropertyChanged("active"); } }
+        private bool _active;
+
     }
 }

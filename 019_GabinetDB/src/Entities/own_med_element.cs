@@ -9,7 +9,7 @@ namespace GabinetDB
     [DataContractAttribute(IsReference=true)]
     public partial class own_med_element : EntityObject
     {
-        public static own_med_element Createown_med_element(int own_med_element_id, string name, string number, bool active, byte[] timestamp, int row_order) { own_med_element o = new own_med_element(); o.own_med_element_id = own_med_element_id; o.name = name; o.number = number; o.active = active; o.timestamp = timestamp; o.row_order = row_order; return o; }
+        public static own_med_element Createown_med_element(int own_med_element_id, string name, string number, bool active, byte[] timestamp, short row_order) { own_med_element o = new own_med_element(); o.own_med_element_id = own_med_element_id; o.name = name; o.number = number; o.active = active; o.timestamp = timestamp; o.row_order = row_order; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int own_med_element_id { get { return _own_med_element_id; } set { ReportPropertyChanging("own_med_element_id"); _own_med_element_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("own_med_element_id"); } }
@@ -32,8 +32,8 @@ namespace GabinetDB
         private byte[] _timestamp;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]
-        public int row_order { get { return _row_order; } set { ReportPropertyChanging("row_order"); _row_order = StructuralObject.SetValidValue(value); ReportPropertyChanged("row_order"); } }
-        private int _row_order;
+        public short row_order { get { return _row_order; } set { ReportPropertyChanging("row_order"); _row_order = StructuralObject.SetValidValue(value); ReportPropertyChanged("row_order"); } }
+        private short _row_order;
 
         [EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_own_med_element_own_med", "own_med")]
         public own_med own_med { get { return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<own_med>("gabonetModel.FK_own_med_element_own_med", "own_med").Value; } set { ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<own_med>("gabonetModel.FK_own_med_element_own_med", "own_med").Value = value; } }

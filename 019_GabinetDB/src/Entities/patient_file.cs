@@ -31,15 +31,14 @@ namespace GabinetDB
         public DateTime added_date { get { return _added_date; } set { ReportPropertyChanging("added_date"); _added_date = StructuralObject.SetValidValue(value); ReportPropertyChanged("added_date"); } }
         private DateTime _added_date;
 
-        [EdmScalarPropertyAttribute()]
-        public string AddedBy { get { return _AddedBy; } set { ReportPropertyChanging("AddedBy"); _AddedBy = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("AddedBy"); } }
-        private string _AddedBy;
-
         [EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_patient_file_file", "file")]
         public @file file { get { return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<@file>("gabonetModel.FK_patient_file_file", "file").Value; } set { ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<@file>("gabonetModel.FK_patient_file_file", "file").Value = value; } }
         public EntityReference<@file> fileReference { get { return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<@file>("gabonetModel.FK_patient_file_file", "file"); } set { if (value != null) ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<@file>("gabonetModel.FK_patient_file_file", "file", value); } }
         [EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_patient_file_patients", "patients")]
         public patients patients { get { return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<patients>("gabonetModel.FK_patient_file_patients", "patients").Value; } set { ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<patients>("gabonetModel.FK_patient_file_patients", "patients").Value = value; } }
         public EntityReference<patients> patientsReference { get { return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<patients>("gabonetModel.FK_patient_file_patients", "patients"); } set { if (value != null) ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<patients>("gabonetModel.FK_patient_file_patients", "patients", value); } }
+        [EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_patient_file_staff_AddedBy", "staff")]
+        public staff AddedBy { get { return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<staff>("gabonetModel.FK_patient_file_staff_AddedBy", "staff").Value; } set { ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<staff>("gabonetModel.FK_patient_file_staff_AddedBy", "staff").Value = value; } }
+        public EntityReference<staff> AddedByReference { get { return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<staff>("gabonetModel.FK_patient_file_staff_AddedBy", "staff"); } set { if (value != null) ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<staff>("gabonetModel.FK_patient_file_staff_AddedBy", "staff", value); } }
     }
 }

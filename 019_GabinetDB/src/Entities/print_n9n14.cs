@@ -19,9 +19,9 @@ namespace GabinetDB
         public string print_code { get { return _print_code; } set { ReportPropertyChanging("print_code"); _print_code = StructuralObject.SetValidValue(value, false); ReportPropertyChanged("print_code"); } }
         private string _print_code;
 
-        [EdmScalarPropertyAttribute(IsNullable=false)]
-        public DateTime date { get { return _date; } set { ReportPropertyChanging("date"); _date = StructuralObject.SetValidValue(value); ReportPropertyChanged("date"); } }
-        private DateTime _date;
+        [EdmScalarPropertyAttribute()]
+        public DateTime? date { get { return _date; } set { ReportPropertyChanging("date"); _date = StructuralObject.SetValidValue(value); ReportPropertyChanged("date"); } }
+        private DateTime? _date;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]
         public bool active { get { return _active; } set { ReportPropertyChanging("active"); _active = StructuralObject.SetValidValue(value); ReportPropertyChanged("active"); } }

@@ -19,9 +19,9 @@ namespace GabinetDB
         public string print_code { get { return _print_code; } set { ReportPropertyChanging("print_code"); _print_code = StructuralObject.SetValidValue(value, false); ReportPropertyChanged("print_code"); } }
         private string _print_code;
 
-        [EdmScalarPropertyAttribute(IsNullable=false)]
-        public DateTime date { get { return _date; } set { ReportPropertyChanging("date"); _date = StructuralObject.SetValidValue(value); ReportPropertyChanged("date"); } }
-        private DateTime _date;
+        [EdmScalarPropertyAttribute()]
+        public DateTime? date { get { return _date; } set { ReportPropertyChanging("date"); _date = StructuralObject.SetValidValue(value); ReportPropertyChanged("date"); } }
+        private DateTime? _date;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]
         public bool active { get { return _active; } set { ReportPropertyChanging("active"); _active = StructuralObject.SetValidValue(value); ReportPropertyChanged("active"); } }
@@ -219,13 +219,13 @@ namespace GabinetDB
         public string pt_school { get { return _pt_school; } set { ReportPropertyChanging("pt_school"); _pt_school = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("pt_school"); } }
         private string _pt_school;
 
-        [EdmScalarPropertyAttribute(IsNullable=false)]
-        public bool pt_self_move { get { return _pt_self_move; } set { ReportPropertyChanging("pt_self_move"); _pt_self_move = StructuralObject.SetValidValue(value); ReportPropertyChanged("pt_self_move"); } }
-        private bool _pt_self_move;
+        [EdmScalarPropertyAttribute()]
+        public bool? pt_self_move { get { return _pt_self_move; } set { ReportPropertyChanging("pt_self_move"); _pt_self_move = StructuralObject.SetValidValue(value); ReportPropertyChanged("pt_self_move"); } }
+        private bool? _pt_self_move;
 
-        [EdmScalarPropertyAttribute(IsNullable=false)]
-        public bool pt_selfability { get { return _pt_selfability; } set { ReportPropertyChanging("pt_selfability"); _pt_selfability = StructuralObject.SetValidValue(value); ReportPropertyChanged("pt_selfability"); } }
-        private bool _pt_selfability;
+        [EdmScalarPropertyAttribute()]
+        public bool? pt_selfability { get { return _pt_selfability; } set { ReportPropertyChanging("pt_selfability"); _pt_selfability = StructuralObject.SetValidValue(value); ReportPropertyChanged("pt_selfability"); } }
+        private bool? _pt_selfability;
 
         [EdmScalarPropertyAttribute()]
         public string pt_sex { get { return _pt_sex; } set { ReportPropertyChanging("pt_sex"); _pt_sex = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("pt_sex"); } }

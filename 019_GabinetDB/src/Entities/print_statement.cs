@@ -19,17 +19,17 @@ namespace GabinetDB
         public string print_code { get { return _print_code; } set { ReportPropertyChanging("print_code"); _print_code = StructuralObject.SetValidValue(value, false); ReportPropertyChanged("print_code"); } }
         private string _print_code;
 
-        [EdmScalarPropertyAttribute(IsNullable=false)]
-        public DateTime date { get { return _date; } set { ReportPropertyChanging("date"); _date = StructuralObject.SetValidValue(value); ReportPropertyChanged("date"); } }
-        private DateTime _date;
+        [EdmScalarPropertyAttribute()]
+        public DateTime? date { get { return _date; } set { ReportPropertyChanging("date"); _date = StructuralObject.SetValidValue(value); ReportPropertyChanged("date"); } }
+        private DateTime? _date;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]
         public bool active { get { return _active; } set { ReportPropertyChanging("active"); _active = StructuralObject.SetValidValue(value); ReportPropertyChanged("active"); } }
         private bool _active;
 
         [EdmScalarPropertyAttribute()]
-        public string able { get { return _able; } set { ReportPropertyChanging("able"); _able = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("able"); } }
-        private string _able;
+        public bool? able { get { return _able; } set { ReportPropertyChanging("able"); _able = StructuralObject.SetValidValue(value); ReportPropertyChanged("able"); } }
+        private bool? _able;
 
         [EdmScalarPropertyAttribute()]
         public string city { get { return _city; } set { ReportPropertyChanging("city"); _city = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("city"); } }

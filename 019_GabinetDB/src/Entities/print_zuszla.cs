@@ -9,7 +9,7 @@ namespace GabinetDB
     [DataContractAttribute(IsReference=true)]
     public partial class print_zuszla : EntityObject
     {
-        public static print_zuszla Createprint_zuszla(int print_zuszla_id, string patient_name, string patient_surname, string pesel, string patient_street, string patient_housenumber, DateTime document_date, short document_type, string document_serie, DateTime from, DateTime to, short days, short hospital_days, short doctor_indication, string codes, string disease_id, short affinity_level, string company_name, string company_nip, string institute_nip, DateTime charge_birthday, string doctor_name, string doctor_surname, bool active, int insurance_ina, string patient_flatnumber, string patient_city, string patient_transcode, string patient_birthday, string doctor_id, string zus_number, DateTime print_date, byte[] timestamp) { print_zuszla o = new print_zuszla(); o.print_zuszla_id = print_zuszla_id; o.patient_name = patient_name; o.patient_surname = patient_surname; o.pesel = pesel; o.patient_street = patient_street; o.patient_housenumber = patient_housenumber; o.document_date = document_date; o.document_type = document_type; o.document_serie = document_serie; o.from = from; o.to = to; o.days = days; o.hospital_days = hospital_days; o.doctor_indication = doctor_indication; o.codes = codes; o.disease_id = disease_id; o.affinity_level = affinity_level; o.company_name = company_name; o.company_nip = company_nip; o.institute_nip = institute_nip; o.charge_birthday = charge_birthday; o.doctor_name = doctor_name; o.doctor_surname = doctor_surname; o.active = active; o.insurance_ina = insurance_ina; o.patient_flatnumber = patient_flatnumber; o.patient_city = patient_city; o.patient_transcode = patient_transcode; o.patient_birthday = patient_birthday; o.doctor_id = doctor_id; o.zus_number = zus_number; o.print_date = print_date; o.timestamp = timestamp; return o; }
+        public static print_zuszla Createprint_zuszla(int print_zuszla_id, string patient_name, string patient_surname, string pesel, string patient_street, string patient_housenumber, DateTime document_date, short document_type, string document_serie, DateTime from, DateTime to, short days, short hospital_days, short doctor_indication, string codes, string disease_id, short affinity_level, string company_name, string company_nip, string institute_nip, DateTime charge_birthday, string doctor_name, string doctor_surname, bool active, int insurance_ina, string patient_flatnumber, string patient_city, string patient_transcode, string doctor_id, string zus_number, DateTime print_date, byte[] timestamp) { print_zuszla o = new print_zuszla(); o.print_zuszla_id = print_zuszla_id; o.patient_name = patient_name; o.patient_surname = patient_surname; o.pesel = pesel; o.patient_street = patient_street; o.patient_housenumber = patient_housenumber; o.document_date = document_date; o.document_type = document_type; o.document_serie = document_serie; o.from = from; o.to = to; o.days = days; o.hospital_days = hospital_days; o.doctor_indication = doctor_indication; o.codes = codes; o.disease_id = disease_id; o.affinity_level = affinity_level; o.company_name = company_name; o.company_nip = company_nip; o.institute_nip = institute_nip; o.charge_birthday = charge_birthday; o.doctor_name = doctor_name; o.doctor_surname = doctor_surname; o.active = active; o.insurance_ina = insurance_ina; o.patient_flatnumber = patient_flatnumber; o.patient_city = patient_city; o.patient_transcode = patient_transcode; o.doctor_id = doctor_id; o.zus_number = zus_number; o.print_date = print_date; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int print_zuszla_id { get { return _print_zuszla_id; } set { ReportPropertyChanging("print_zuszla_id"); _print_zuszla_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_zuszla_id"); } }
@@ -91,9 +91,9 @@ namespace GabinetDB
         public string institute_nip { get { return _institute_nip; } set { ReportPropertyChanging("institute_nip"); _institute_nip = StructuralObject.SetValidValue(value, false); ReportPropertyChanged("institute_nip"); } }
         private string _institute_nip;
 
-        [EdmScalarPropertyAttribute(IsNullable=false)]
-        public DateTime charge_birthday { get { return _charge_birthday; } set { ReportPropertyChanging("charge_birthday"); _charge_birthday = StructuralObject.SetValidValue(value); ReportPropertyChanged("charge_birthday"); } }
-        private DateTime _charge_birthday;
+        [EdmScalarPropertyAttribute()]
+        public DateTime? charge_birthday { get { return _charge_birthday; } set { ReportPropertyChanging("charge_birthday"); _charge_birthday = StructuralObject.SetValidValue(value); ReportPropertyChanged("charge_birthday"); } }
+        private DateTime? _charge_birthday;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]
         public string doctor_name { get { return _doctor_name; } set { ReportPropertyChanging("doctor_name"); _doctor_name = StructuralObject.SetValidValue(value, false); ReportPropertyChanged("doctor_name"); } }
@@ -123,9 +123,9 @@ namespace GabinetDB
         public string patient_transcode { get { return _patient_transcode; } set { ReportPropertyChanging("patient_transcode"); _patient_transcode = StructuralObject.SetValidValue(value, false); ReportPropertyChanged("patient_transcode"); } }
         private string _patient_transcode;
 
-        [EdmScalarPropertyAttribute(IsNullable=false)]
-        public string patient_birthday { get { return _patient_birthday; } set { ReportPropertyChanging("patient_birthday"); _patient_birthday = StructuralObject.SetValidValue(value, false); ReportPropertyChanged("patient_birthday"); } }
-        private string _patient_birthday;
+        [EdmScalarPropertyAttribute()]
+        public DateTime? patient_birthday { get { return _patient_birthday; } set { ReportPropertyChanging("patient_birthday"); _patient_birthday = StructuralObject.SetValidValue(value); ReportPropertyChanged("patient_birthday"); } }
+        private DateTime? _patient_birthday;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]
         public string doctor_id { get { return _doctor_id; } set { ReportPropertyChanging("doctor_id"); _doctor_id = StructuralObject.SetValidValue(value, false); ReportPropertyChanged("doctor_id"); } }

@@ -20,8 +20,8 @@ namespace GabinetDB
         private int? _backup_day;
 
         [EdmScalarPropertyAttribute()]
-        public DateTime? backup_time { get { return _backup_time; } set { ReportPropertyChanging("backup_time"); _backup_time = StructuralObject.SetValidValue(value); ReportPropertyChanged("backup_time"); } }
-        private DateTime? _backup_time;
+        public TimeSpan? backup_time { get { return _backup_time; } set { ReportPropertyChanging("backup_time"); _backup_time = StructuralObject.SetValidValue(value); ReportPropertyChanged("backup_time"); } }
+        private TimeSpan? _backup_time;
 
         [EdmScalarPropertyAttribute()]
         public int? backupdays { get { return _backupdays; } set { ReportPropertyChanging("backupdays"); _backupdays = StructuralObject.SetValidValue(value); ReportPropertyChanged("backupdays"); } }

@@ -40,8 +40,8 @@ namespace GabinetDB
         private byte? _height;
 
         [EdmScalarPropertyAttribute()]
-        public byte? pulse { get { return _pulse; } set { ReportPropertyChanging("pulse"); _pulse = StructuralObject.SetValidValue(value); ReportPropertyChanged("pulse"); } }
-        private byte? _pulse;
+        public short? pulse { get { return _pulse; } set { ReportPropertyChanging("pulse"); _pulse = StructuralObject.SetValidValue(value); ReportPropertyChanged("pulse"); } }
+        private short? _pulse;
 
         [EdmScalarPropertyAttribute()]
         public double? tempr { get { return _tempr; } set { ReportPropertyChanging("tempr"); _tempr = StructuralObject.SetValidValue(value); ReportPropertyChanged("tempr"); } }

@@ -72,16 +72,14 @@ namespace GabinetDB
         private long _size;
 
         [EdmScalarPropertyAttribute()]
-        public string staff_added { get { return _staff_added; } set { ReportPropertyChanging("staff_added"); _staff_added = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("staff_added"); } }
-        private string _staff_added;
-
-        [EdmScalarPropertyAttribute()]
-        public string staff_deleted { get { return _staff_deleted; } set { ReportPropertyChanging("staff_deleted"); _staff_deleted = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("staff_deleted"); } }
-        private string _staff_deleted;
-
-        [EdmScalarPropertyAttribute()]
         public string type { get { return _type; } set { ReportPropertyChanging("type"); _type = StructuralObject.SetValidValue(value, true); ReportPropertyChanged("type"); } }
         private string _type;
 
+        [EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_voice_message_staff_added", "staff")]
+        public staff staff_added { get { return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<staff>("gabonetModel.FK_voice_message_staff_added", "staff").Value; } set { ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<staff>("gabonetModel.FK_voice_message_staff_added", "staff").Value = value; } }
+        public EntityReference<staff> staff_addedReference { get { return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<staff>("gabonetModel.FK_voice_message_staff_added", "staff"); } set { if (value != null) ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<staff>("gabonetModel.FK_voice_message_staff_added", "staff", value); } }
+        [EdmRelationshipNavigationPropertyAttribute("gabonetModel", "FK_voice_message_staff_deleted", "staff")]
+        public staff staff_deleted { get { return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<staff>("gabonetModel.FK_voice_message_staff_deleted", "staff").Value; } set { ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<staff>("gabonetModel.FK_voice_message_staff_deleted", "staff").Value = value; } }
+        public EntityReference<staff> staff_deletedReference { get { return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<staff>("gabonetModel.FK_voice_message_staff_deleted", "staff"); } set { if (value != null) ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<staff>("gabonetModel.FK_voice_message_staff_deleted", "staff", value); } }
     }
 }

@@ -691,7 +691,9 @@ namespace NfzMessages.Settlements
             ReadyForEditLastVisitError,
             ReadyForEditLastPositionsError,
             Removed,
-            RemoveConfirmed
+            RemoveConfirmed,
+            Timeout,
+            Rejected
         }
         public VisitSettlement PreviousSettlement
         {

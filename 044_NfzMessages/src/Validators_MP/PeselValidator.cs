@@ -15,7 +15,7 @@ namespace Validators_MP
         /// <summary>
         /// With allowEmpty an empty number passes.
         /// </summary>
-        public static bool IsCorrectPeselNumber(string pesel, bool allowEmpty = false)
+        public static bool IsCorrectPeselNumber(this string pesel, bool allowEmpty = false)
         {
             if (string.IsNullOrEmpty(pesel))
                 return allowEmpty;

@@ -118,7 +118,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                     DateTime.MinValue, DateTime.MinValue, -1, -1, -1, string.Empty, string.Empty,
                     -1, string.Empty, string.Empty, string.Empty, DateTime.MinValue, string.Empty,
                     string.Empty, true, -1, string.Empty, string.Empty, string.Empty,
-                    string.Empty, string.Empty, string.Empty, DateTime.Now, ContextManager.EmptyTimeStamp);
+                    string.Empty, string.Empty, DateTime.Now, ContextManager.EmptyTimeStamp);
             // The visit is attached through the navigation property, so on commit the row gets the
             // visit's key without the key being set by hand.
             print.visits = visit;

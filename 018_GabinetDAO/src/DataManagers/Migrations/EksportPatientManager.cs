@@ -9,6 +9,7 @@ using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DictionaresDataManagers;
 using System.Xml.Linq;
 using AlneLin.Xml;
+using AlneLin.FlowDocuments;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetDAO.UIObjects;

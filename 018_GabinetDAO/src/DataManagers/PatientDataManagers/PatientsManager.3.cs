@@ -313,7 +313,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                     return ctx.patients_diseases.Include("patients")
                         .Include("diseases")
                         .Where(pd => pd.patients.patient_id == patientID && pd.active && (pd.refund_end == null || pd.refund_end.Value > DateTime.Now))
-                        .Select(pd => pd.diseases.disease_id)
+                        .Select(pd => (int)pd.diseases.disease_id)
                         .ToList();
                 }
             }

@@ -47,7 +47,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                 // Select is lazy, so each element reads i as it is enumerated. With the increment
                 // in the loop body, the elements get sequences 0, 1, 2 in key order.
                 int i = 0;
-                foreach (var item in d.OwnMedElements.Select(oe => new patient_meds_own_elements() { element_name = ContextManager.EncryptString(oe.Key), element_value = ContextManager.EncryptString(oe.Value), sequence = i }))
+                foreach (var item in d.OwnMedElements.Select(oe => new patient_meds_own_elements() { name = ContextManager.EncryptString(oe.Key), number = ContextManager.EncryptString(oe.Value), row_order = (short)i, active = true }))
                 {
                     entity.AddTopatient_meds_own_elements(item);
                     item.patient_meds = dbmed;

@@ -278,18 +278,18 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                                 if (nfzWittSettlementErrors)
                                 {
                                     // Keeps a visit if its latest set status is an error-type
-                                    // status, or if its predecessor set failed with Error,
-                                    // ErrorReset or SentManualy. Only this branch sorts by visit
+                                    // status, or if its predecessor set failed with a set, visit
+                                    // or positions error. Only this branch sorts by visit
                                     // date descending; the other branches keep the procedure's row
                                     // order.
-                                    retVal = (from v in tempRes where (v.LastSettlementStatus == VisitSettlement.SettlementStatusses.Error 
-                                                                        || v.LastSettlementStatus == VisitSettlement.SettlementStatusses.ErrorReset 
-                                                                        || v.LastSettlementStatus == VisitSettlement.SettlementStatusses.SentManualy 
+                                    retVal = (from v in tempRes where (v.LastSettlementStatus == VisitSettlement.SettlementStatusses.ReadyForEditLastSetError 
+                                                                        || v.LastSettlementStatus == VisitSettlement.SettlementStatusses.ReadyForEditLastVisitError 
+                                                                        || v.LastSettlementStatus == VisitSettlement.SettlementStatusses.ReadyForEditLastPositionsError 
                                                                         || v.LastSettlementStatus == VisitSettlement.SettlementStatusses.Timeout 
                                                                         || v.LastSettlementStatus == VisitSettlement.SettlementStatusses.Rejected 
-                                                                        || (v.PreviousVisitSetId != null && (v.PreviousSettlementStatus == VisitSettlement.SettlementStatusses.Error 
-                                                                            || v.PreviousSettlementStatus == VisitSettlement.SettlementStatusses.ErrorReset 
-                                                                            || v.PreviousSettlementStatus == VisitSettlement.SettlementStatusses.SentManualy))) orderby v.VisitDate descending select v).ToList();
+                                                                        || (v.PreviousVisitSetId != null && (v.PreviousSettlementStatus == VisitSettlement.SettlementStatusses.ReadyForEditLastSetError 
+                                                                            || v.PreviousSettlementStatus == VisitSettlement.SettlementStatusses.ReadyForEditLastVisitError 
+                                                                            || v.PreviousSettlementStatus == VisitSettlement.SettlementStatusses.ReadyForEditLastPositionsError))) orderby v.VisitDate descending select v).ToList();
                                 }
                                 else
                                 {

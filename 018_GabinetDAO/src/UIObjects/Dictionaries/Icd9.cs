@@ -36,7 +36,7 @@ namespace GabinetDAO.UIObjects.Dictionaries
             set { _parentCode = value; }
         }
 
-        internal GabinetDB.icd9 ParentSetIcd9
+        internal GabinetDB.icd_9 ParentSetIcd9
         {
             // A null parent gives an empty code, not null.
             set { _parentCode = value == null ? string.Empty : value.code; }

@@ -1145,11 +1145,11 @@ namespace GabinetDAO.UIObjects.Migration
                     PatientsRepository.PatientAllergiesRepository.GetAllergies(
                         p.ID))
             {
-                // Allergies with an empty description are skipped, so every stored allergy carries
+                // Allergies with an empty name are skipped, so every stored allergy carries
                 // text.
-                if (!string.IsNullOrEmpty(a.Description))
+                if (!string.IsNullOrEmpty(a.Name))
                 {
-                    patient.Allergies.Add(a.Description);
+                    patient.Allergies.Add(a.Name);
                 }
             }
         }

@@ -143,29 +143,29 @@ namespace GabinetDAO.UIObjects.Visits
             get
             {
                 // Requires a previous set id; without one the previous status is ignored.
-                bool previousStageSettlementFinished = PreviousVisitSetId != null && (PreviousSettlementStatus == VisitSettlement.SettlementStatusses.UnconfirmedRejectedCopy || PreviousSettlementStatus == VisitSettlement.SettlementStatusses.UnconfirmedRejectedNotNew || PreviousSettlementStatus == VisitSettlement.SettlementStatusses.UnconfirmedRejectedCopyNotNew);
+                bool previousStageSettlementFinished = PreviousVisitSetId != null && (PreviousSettlementStatus == VisitSettlement.SettlementStatusses.ReadyForEditLastSetError || PreviousSettlementStatus == VisitSettlement.SettlementStatusses.ReadyForEditLastVisitError || PreviousSettlementStatus == VisitSettlement.SettlementStatusses.ReadyForEditLastPositionsError);
 
                 switch (_lastSettlementStatus)
                 {
                     case VisitSettlement.SettlementStatusses.None:
                         return Resources.empty;
-                    case VisitSettlement.SettlementStatusses.InitialState:
+                    case VisitSettlement.SettlementStatusses.Created:
                         return previousStageSettlementFinished ? MPIcons.notif_add_pe : MPIcons.notif_add;
-                    case VisitSettlement.SettlementStatusses.DataPrepared:
+                    case VisitSettlement.SettlementStatusses.SendAndWaitingForConfirm:
                         return previousStageSettlementFinished ? MPIcons.Hour_Glass_pe : MPIcons.Hour_Glass16;
-                    case VisitSettlement.SettlementStatusses.Confirmed:
+                    case VisitSettlement.SettlementStatusses.ReadyToSend:
                         return MPIcons.History16_16;
-                    case VisitSettlement.SettlementStatusses.AcceptedCopy:
+                    case VisitSettlement.SettlementStatusses.ReadyForEdit:
                         return MPIcons.notif_accepted;
-                    case VisitSettlement.SettlementStatusses.UnconfirmedRejectedCopy:
+                    case VisitSettlement.SettlementStatusses.ReadyForEditLastSetError:
                         return MPIcons.notif_missing_data;
-                    case VisitSettlement.SettlementStatusses.UnconfirmedRejectedNotNew:
+                    case VisitSettlement.SettlementStatusses.ReadyForEditLastVisitError:
                         return MPIcons.notif_missing_data;
-                    case VisitSettlement.SettlementStatusses.UnconfirmedRejectedCopyNotNew:
+                    case VisitSettlement.SettlementStatusses.ReadyForEditLastPositionsError:
                         return MPIcons.notif_missing_data;
-                    case VisitSettlement.SettlementStatusses.RejectedCopy:
-                        return MPIcons.notif_rejected;
                     case VisitSettlement.SettlementStatusses.Removed:
+                        return MPIcons.notif_rejected;
+                    case VisitSettlement.SettlementStatusses.RemoveConfirmed:
                         return MPIcons.notif_rejected;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -190,23 +190,23 @@ namespace GabinetDAO.UIObjects.Visits
                 {
                     case VisitSettlement.SettlementStatusses.None:
                         return @"b.d.";
-                    case VisitSettlement.SettlementStatusses.InitialState:
+                    case VisitSettlement.SettlementStatusses.Created:
                         return string.Empty;
-                    case VisitSettlement.SettlementStatusses.DataPrepared:
+                    case VisitSettlement.SettlementStatusses.SendAndWaitingForConfirm:
                         return string.Empty;
-                    case VisitSettlement.SettlementStatusses.Confirmed:
+                    case VisitSettlement.SettlementStatusses.ReadyToSend:
                         return string.Empty;
-                    case VisitSettlement.SettlementStatusses.AcceptedCopy:
+                    case VisitSettlement.SettlementStatusses.ReadyForEdit:
                         return @"poprzednie świadczenie zostało rozliczone";
-                    case VisitSettlement.SettlementStatusses.UnconfirmedRejectedCopy:
+                    case VisitSettlement.SettlementStatusses.ReadyForEditLastSetError:
                         return @"poprzednia wersja zawiera błędy w zestawie świadczeń";
-                    case VisitSettlement.SettlementStatusses.UnconfirmedRejectedNotNew:
+                    case VisitSettlement.SettlementStatusses.ReadyForEditLastVisitError:
                         return @"poprzednia wersja zawiera błędy w świadczeniu";
-                    case VisitSettlement.SettlementStatusses.UnconfirmedRejectedCopyNotNew:
+                    case VisitSettlement.SettlementStatusses.ReadyForEditLastPositionsError:
                         return @"poprzednia wersja zawiera błędy w pozycjach rozliczeniowych";
-                    case VisitSettlement.SettlementStatusses.RejectedCopy:
-                        return string.Empty;
                     case VisitSettlement.SettlementStatusses.Removed:
+                        return string.Empty;
+                    case VisitSettlement.SettlementStatusses.RemoveConfirmed:
                         return string.Empty;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -228,27 +228,27 @@ namespace GabinetDAO.UIObjects.Visits
                     {
                         case VisitSettlement.SettlementStatusses.None:
                             return @"b.d.";
-                        case VisitSettlement.SettlementStatusses.InitialState:
+                        case VisitSettlement.SettlementStatusses.Created:
                             // Version 1 means the first submission of the position; any other or
                             // missing version counts as a new revision.
                             return _lastVisitSetVersion != null && _lastVisitSetVersion.Value == 1
                                        ? @"Nowa pozycja"
                                        : @"Nowa wersja rozliczenia";
-                        case VisitSettlement.SettlementStatusses.DataPrepared:
+                        case VisitSettlement.SettlementStatusses.SendAndWaitingForConfirm:
                             return @"Świadczenie zostało wysłane i do czasu otrzymania potwierdzenia jest zablokowane do dalszej edycji";
-                        case VisitSettlement.SettlementStatusses.Confirmed:
+                        case VisitSettlement.SettlementStatusses.ReadyToSend:
                             return @"Świadczenie oczekuje na wysłanie";
-                        case VisitSettlement.SettlementStatusses.AcceptedCopy:
+                        case VisitSettlement.SettlementStatusses.ReadyForEdit:
                             return @"Świadczenie zostało rozliczone";
-                        case VisitSettlement.SettlementStatusses.UnconfirmedRejectedCopy:
+                        case VisitSettlement.SettlementStatusses.ReadyForEditLastSetError:
                             return @"Ostatnia wersja rozliczenia zawiera błędy w zestawie świadczeń";
-                        case VisitSettlement.SettlementStatusses.UnconfirmedRejectedNotNew:
+                        case VisitSettlement.SettlementStatusses.ReadyForEditLastVisitError:
                             return @"Ostatnia wersja rozliczenia zawiera błędy w świadczeniu";
-                        case VisitSettlement.SettlementStatusses.UnconfirmedRejectedCopyNotNew:
+                        case VisitSettlement.SettlementStatusses.ReadyForEditLastPositionsError:
                             return @"Ostatnia wersja rozliczenia zawiera błędy w pozycjach rozliczeniowych";
-                        case VisitSettlement.SettlementStatusses.RejectedCopy:
-                            return @"Pozycja usunięta";
                         case VisitSettlement.SettlementStatusses.Removed:
+                            return @"Pozycja usunięta";
+                        case VisitSettlement.SettlementStatusses.RemoveConfirmed:
                             return @"Pozycja usunięta. Potwierdzona.";
                         default:
                             throw new ArgumentOutOfRangeException();
@@ -260,31 +260,31 @@ namespace GabinetDAO.UIObjects.Visits
                 {
                     case VisitSettlement.SettlementStatusses.None:
                         return @"b.d.";
-                    case VisitSettlement.SettlementStatusses.InitialState:
+                    case VisitSettlement.SettlementStatusses.Created:
                         return _lastVisitSetVersion != null && _lastVisitSetVersion.Value == 1
                                    ? string.Format("Nowa pozycja, {0}", PreviousVisitSetStatusText)
                                    : string.Format("Nowa wersja rozliczenia, {0}", PreviousVisitSetStatusText);
-                    case VisitSettlement.SettlementStatusses.DataPrepared:
+                    case VisitSettlement.SettlementStatusses.SendAndWaitingForConfirm:
                         return string.Format(
                             "Świadczenie zostało wysłane i do czasu otrzymania potwierdzenia jest zablokowane do dalszej edycji, {0}",
                             PreviousVisitSetStatusText);
-                    case VisitSettlement.SettlementStatusses.Confirmed:
+                    case VisitSettlement.SettlementStatusses.ReadyToSend:
                         return string.Format("Świadczenie oczekuje na wysłanie, {0}", PreviousVisitSetStatusText);
-                    case VisitSettlement.SettlementStatusses.AcceptedCopy:
+                    case VisitSettlement.SettlementStatusses.ReadyForEdit:
                         return string.Format("Świadczenie zostało rozliczone, {0}", PreviousVisitSetStatusText);
-                    case VisitSettlement.SettlementStatusses.UnconfirmedRejectedCopy:
+                    case VisitSettlement.SettlementStatusses.ReadyForEditLastSetError:
                         return string.Format("Ostatnia wersja rozliczenia zawiera błędy w zestawie świadczeń, {0}",
                                              PreviousVisitSetStatusText);
-                    case VisitSettlement.SettlementStatusses.UnconfirmedRejectedNotNew:
+                    case VisitSettlement.SettlementStatusses.ReadyForEditLastVisitError:
                         return string.Format("Ostatnia wersja rozliczenia zawiera błędy w świadczeniu, {0}",
                                              PreviousVisitSetStatusText);
-                    case VisitSettlement.SettlementStatusses.UnconfirmedRejectedCopyNotNew:
+                    case VisitSettlement.SettlementStatusses.ReadyForEditLastPositionsError:
                         return string.Format(
                             "Ostatnia wersja rozliczenia zawiera błędy w pozycjach rozliczeniowych, {0}",
                             PreviousVisitSetStatusText);
-                    case VisitSettlement.SettlementStatusses.RejectedCopy:
-                        return string.Format("Pozycja usunięta, {0}", PreviousVisitSetStatusText);
                     case VisitSettlement.SettlementStatusses.Removed:
+                        return string.Format("Pozycja usunięta, {0}", PreviousVisitSetStatusText);
+                    case VisitSettlement.SettlementStatusses.RemoveConfirmed:
                         return string.Format("Pozycja usunięta. Potwierdzona., {0}", PreviousVisitSetStatusText);
                     default:
                         throw new ArgumentOutOfRangeException();

@@ -15,11 +15,11 @@ namespace MigrationTool.Systems.Model.ModernSystem.Domain
         public string State { get; set; }
 
         public AddressModern SetCity(string city) { City = city; return this; }
-        public AddressModern SetCountry(string country) { Country = country; return this; }
+        public AddressModern SetCountry(ObsoleteSystem.Domain.Country country) { Country = country?.Name; return this; }
         public AddressModern SetStreet(string street) { Street = street; return this; }
         public AddressModern SetAddressNumber(string number) { AddressNumber = number; return this; }
         public AddressModern SetTranscode(string transcode) { Transcode = transcode; return this; }
-        public AddressModern SetState(string state) { State = state; return this; }
+        public AddressModern SetState(ObsoleteSystem.Domain.State state) { State = state?.Name; return this; }
     }
 
     public class PayerModern

@@ -37,13 +37,31 @@ namespace MigrationTool.Systems.Model.ObsoleteSystem.Domain
         public string Street { get; set; }
         public string Number { get; set; }
         public string Zip { get; set; }
-        public string Country { get; set; }
-        public string State { get; set; }
+        public Country Country { get; set; }
+        public State State { get; set; }
 
         public string CityDecode { get { return ObsoleteEncodeService.GetDecryptedData(City); } }
         public string StreetDecode { get { return ObsoleteEncodeService.GetDecryptedData(Street); } }
         public string NumberDecode { get { return ObsoleteEncodeService.GetDecryptedData(Number); } }
         public string ZipDecode { get { return ObsoleteEncodeService.GetDecryptedData(Zip); } }
+    }
+
+    /// <summary>
+    /// An entry of the country dictionary that an address refers to.
+    /// </summary>
+    public class Country
+    {
+        public int ID { get; set; }
+        public string Name { get; set; }
+    }
+
+    /// <summary>
+    /// An entry of the state (voivodeship) dictionary that an address refers to.
+    /// </summary>
+    public class State
+    {
+        public int ID { get; set; }
+        public string Name { get; set; }
     }
 
     /// <summary>

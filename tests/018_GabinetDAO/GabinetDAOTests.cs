@@ -3,14 +3,17 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
+using AlneLin.Data;
 using gabinet.data.importexport.empendiumFormat;
 using GabinetDAO.DataManagers.History;
 using GabinetDAO.DataManagers.ImportExport;
 using GabinetDAO.DataManagers.ImportExport.Extensions;
 using GabinetDAO.DataManagers.PrescriptionsManagers;
 using GabinetDAO.UIObjects;
+using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.Prescriptions;
-using Ionic.Zip;
+using GabinetDAO.UIObjects.Visits;
+using NfzMessages.Settlements;
 using Xunit;
 
 namespace LorveZo.Tests.GabinetDAO
@@ -48,8 +51,10 @@ namespace LorveZo.Tests.GabinetDAO
         }
 
         [Fact]
-        public void Patient_ExportedToTheExchangeFileAndLoadedBack_KeepsItsData()
+        public void Patient_ExportedToTheExchangeFormat_KeepsItsDataInTheFile()
         {
+            // Reading a patient back (PacjentType.ToPatientToEdit) goes through GabinetCurrent, whose
+            // WPF logo field Mono cannot load; the export side and the file format are checked here.
             var patient = new PatientToEdit
             {
                 Name = "Anna",
@@ -64,36 +69,23 @@ namespace LorveZo.Tests.GabinetDAO
                 FlatNumber = "2",
                 TransCode = "00-950",
                 City = "Warszawa",
-                OneAddress = true
+                OneAddress = true,
+                WorkPlaces = new AddRemoveList<PatientWorkPlace>(new List<PatientWorkPlace>())
             };
-            patient.initializeSets(-1);
 
             var data = new DaneType { dane_pacjentow = new[] { patient.ToPacjentType(new List<VisitEdit>(), false, false) } };
-            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".zip");
-            try
-            {
-                using (var xml = new MemoryStream())
-                using (var zip = new ZipFile())
-                {
-                    new XmlSerializer(typeof(DaneType)).Serialize(xml, data);
-                    zip.AddEntry("pacjenci.xml", xml.ToArray());
-                    zip.Save(file);
-                }
+            var serializer = new XmlSerializer(typeof(DaneType));
+            var xml = new MemoryStream();
+            serializer.Serialize(xml, data);
+            xml.Position = 0;
+            var loaded = ((DaneType)serializer.Deserialize(xml)).dane_pacjentow.Single();
 
-                var loaded = ImpExpEmpendiumManager.LoadPatients(file).Single();
-                Assert.Equal(patient.Name, loaded.Name);
-                Assert.Equal(patient.Surname, loaded.Surname);
-                Assert.Equal(patient.Pesel, loaded.Pesel);
-                Assert.Equal(patient.BirthDate, loaded.BirthDate);
-                Assert.Equal(patient.FileID, loaded.FileID);
-                Assert.Equal(patient.Phone, loaded.Phone);
-                Assert.Equal(new[] { patient.Street, patient.HouseNumber, patient.FlatNumber, patient.TransCode, patient.City },
-                             new[] { loaded.Street, loaded.HouseNumber, loaded.FlatNumber, loaded.TransCode, loaded.City });
-            }
-            finally
-            {
-                File.Delete(file);
-            }
+            Assert.Equal(new[] { "Anna", "Nowak", "44051401359", "K/17", "221234567" },
+                         new[] { loaded.imie, loaded.nazwisko, loaded.pesel, loaded.nr_kartoteki, loaded.telefon });
+            Assert.True(loaded.data_urodzeniaSpecified);
+            Assert.Equal(patient.BirthDate, loaded.data_urodzenia);
+            Assert.Equal(new[] { "Polna", "5", "2", "00-950", "Warszawa" },
+                         new[] { loaded.adres.ulica, loaded.adres.nr_domu, loaded.adres.nr_lokalu, loaded.adres.kod_pocztowy, loaded.adres.miejscowosc });
         }
 
         [Fact]
@@ -116,6 +108,21 @@ namespace LorveZo.Tests.GabinetDAO
 
             // A document that is not XML gives no diff at all.
             Assert.Null(HistoryManager<VisitEdit>.DoCompare(v1, "<wizyta>"));
+        }
+
+        [Fact]
+        public void VisitSettlementStatusText_AddsTheNoteOfAPreviousVersionWithErrors()
+        {
+            var visit = new PatientVisitPreview { LastSettlementStatus = VisitSettlement.SettlementStatusses.ReadyToSend };
+            Assert.Equal("Świadczenie oczekuje na wysłanie", visit.LastVisitSetStatusText);
+
+            visit.PreviousVisitSetId = 12;
+            visit.PreviousSettlementStatus = VisitSettlement.SettlementStatusses.ReadyForEditLastPositionsError;
+            Assert.Equal("Świadczenie oczekuje na wysłanie, poprzednia wersja zawiera błędy w pozycjach rozliczeniowych", visit.LastVisitSetStatusText);
+
+            // A first version of a new position is told apart from a later one.
+            visit = new PatientVisitPreview { LastSettlementStatus = VisitSettlement.SettlementStatusses.Created, LastVisitSetVersion = 1 };
+            Assert.Equal("Nowa pozycja", visit.LastVisitSetStatusText);
         }
     }
 }
