@@ -5,9 +5,8 @@ using System.Windows.Forms;
 using CommonModule;
 using ComponentFactory.Krypton.Toolkit;
 using ErrorLogger;
-using eMPendium.Common;
 using renneMex.Controls;
-using eMPendium.Icons;
+using renneMex.Icons;
 using PluginBase;
 
 namespace SearchModule
@@ -19,7 +18,7 @@ namespace SearchModule
             InitializeComponent();
             // This starting panel lives in the same results panel, so the first query disposes it
             // along with any older results.
-            var searchArticlesControl = new SearchArticlesControl("Wyszukiwarka w zasobach wiedzy Wydawnictwa Przykładowego", "• Terminy wielowyrazowe weź w cudzysłów, np: \"niewydolność nerek\"\n• Aby szukać na podstawie fragmentu wyrazu, użyj gwiazdki, np: przeciw*\n", LayoutEnum.ERecepta);
+            var searchArticlesControl = new SearchArticlesControl("Wyszukiwarka w zasobach wiedzy Wydawnictwa Przykładowego", "• Terminy wielowyrazowe weź w cudzysłów, np: \"niewydolność nerek\"\n• Aby szukać na podstawie fragmentu wyrazu, użyj gwiazdki, np: przeciw*\n", LayoutEnum.wytyczne);
             searchArticlesControl.Dock = DockStyle.Top;
             seekGroup.Panel.Controls.Add(searchArticlesControl);
         }
@@ -76,9 +75,9 @@ namespace SearchModule
             {
                 limit = SearchSettings.SINGLE_LAYOUT_LIMIT;
             }
-            if(checkForLayout(LayoutEnum.EMedycznyModulAsystenta, layouts))
+            if(checkForLayout(LayoutEnum.Zakładki, layouts))
             {
-                var se = new SearchEngineControl(AssemblySettings.ArchiveAssembly, phrase, limit, LayoutEnum.EMedycznyModulAsystenta);
+                var se = new SearchEngineControl(AssemblySettings.ArchiveAssembly, phrase, limit, LayoutEnum.Zakładki);
                 se.Dock = DockStyle.Top;
                 seekGroup.Panel.Controls.Add(se);
             }
@@ -87,14 +86,14 @@ namespace SearchModule
                 var layoutsWithoutDefault = new List<LayoutEnum>(layouts);
                 // Default is left out here because it gets its own section below, and only when
                 // InternaAssembly is null.
-                layoutsWithoutDefault.Remove(LayoutEnum.Default);
+                layoutsWithoutDefault.Remove(LayoutEnum.Interna);
                 var sac = new SearchArticlesControl(phrase, limit, layoutsWithoutDefault, "Artykuły Wydawnictwa Przykładowego");
                 sac.Dock = DockStyle.Top;
                 seekGroup.Panel.Controls.Add(sac);
             }
-            if(checkForLayout(LayoutEnum.MedScapeModule, layouts))
+            if(checkForLayout(LayoutEnum.Leki, layouts))
             {
-                var se =  new SearchEngineControl(AssemblySettings.MedsAssembly, phrase, limit, LayoutEnum.MedScapeModule);
+                var se =  new SearchEngineControl(AssemblySettings.MedsAssembly, phrase, limit, LayoutEnum.Leki);
                 se.Dock = DockStyle.Top;
                 seekGroup.Panel.Controls.Add(se);
             }
@@ -131,9 +130,9 @@ namespace SearchModule
                     }
                 }
             }
-            if(checkForLayout(LayoutEnum.Default, layouts) && AssemblySettings.InternaAssembly == null)
+            if(checkForLayout(LayoutEnum.Interna, layouts) && AssemblySettings.InternaAssembly == null)
             {
-                var sac = new SearchArticlesControl(phrase, limit, new List<LayoutEnum> { LayoutEnum.Default }, EnumTools.GetDescription(LayoutEnum.Default));
+                var sac = new SearchArticlesControl(phrase, limit, new List<LayoutEnum> { LayoutEnum.Interna }, EnumTools.GetDescription(LayoutEnum.Interna));
                 sac.Dock = DockStyle.Top;
                 seekGroup.Panel.Controls.Add(sac);
             }
@@ -157,13 +156,13 @@ namespace SearchModule
             {
                 switch(layoutEnum)
                 {
-                    case LayoutEnum.EBFD:
-                    case LayoutEnum.EPediatria:
-                    case LayoutEnum.EDiagnostyka:
-                    case LayoutEnum.EEndokrynologia:
-                    case LayoutEnum.EKardiologia:
-                    case LayoutEnum.EReumatologia:
-                    case LayoutEnum.ECholesterol:
+                    case LayoutEnum.wytyczne:
+                    case LayoutEnum.przegladowe:
+                    case LayoutEnum.kliniczne:
+                    case LayoutEnum.przypadki:
+                    case LayoutEnum.kurier:
+                    case LayoutEnum.prawo:
+                    case LayoutEnum.pokrewne:
                         return true;
                 }
             }

@@ -4,7 +4,7 @@ using System.Net;
 using System.Xml;
 using CommonModule;
 using PluginBase;
-using ErrorLoggerModule;
+using ErrorLogger;
 using System.Text;
 using System.IO;
 
@@ -49,7 +49,7 @@ namespace SearchModule
       string strLayouts = "";
       foreach(LayoutEnum l in layouts)
       {
-        if(l == LayoutEnum.INTERNA)
+        if(l == LayoutEnum.Interna)
           continue;
         strLayouts += "&layout_groups=" + l.ToString();
       }
@@ -65,7 +65,7 @@ namespace SearchModule
       _currentResults = new List<SearchHit>();
 
       string strRequest = "";
-      if(layouts.Count == 1 && layouts[0] == LayoutEnum.INTERNA)
+      if(layouts.Count == 1 && layouts[0] == LayoutEnum.Interna)
         strRequest = buildInternaRequest(_query, limit, 0);
       else
         strRequest = buildRequest(_query, layouts, limit, 0);
@@ -157,7 +157,7 @@ namespace SearchModule
       {
         XmlNode hitsNode = getHitsNode(layout.ToString(), xDoc);
         // With only INTERNA, the first child of the root is used whatever its hitsId.
-        if(_layouts.Count == 1 && _layouts[0] == LayoutEnum.INTERNA)
+        if(_layouts.Count == 1 && _layouts[0] == LayoutEnum.Interna)
           hitsNode = xDoc.DocumentElement.FirstChild;
         if (hitsNode == null) continue;
        
@@ -292,7 +292,7 @@ namespace SearchModule
       _currentResults = new List<SearchHit>();
 
       string strRequest = "";
-      if(layouts.Count == 1 && layouts[0] == LayoutEnum.INTERNA)
+      if(layouts.Count == 1 && layouts[0] == LayoutEnum.Interna)
         strRequest = buildInternaRequest(_query, limit, offset);
       else
         strRequest = buildRequest(_query, layouts, limit, offset);

@@ -46,7 +46,7 @@ namespace SearchModule
 
             if (hit.IsEPublication)
             {
-                var contentTypeBitmap = EnumTools.GetBitmapForBookmarkType(BookmarkType.ePub);
+                var contentTypeBitmap = EnumTools.GetBitmapForBookmarkType(BookmarkType.PDF);
                 linkButton.Values.Image = contentTypeBitmap;
             }
             else

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using renneMex.Controls.Dialogs;
-using eMPendium.Icons;
+using renneMex.Icons;
 using PluginBase;
 
 namespace SearchModule

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using Microsoft.CSharp;
 using Xunit;
 
@@ -96,14 +95,8 @@ namespace ProbeModule
             string[] lines = File.ReadAllLines(report);
             Assert.Empty(lines.Where(l => l.StartsWith("window ") && l != "window Aktywacja"));
 
-            // Every module beside the program: a *Module.dll with its <name>.ModuleConfiguration.
-            var modules = new List<string>();
-            foreach (string file in Directory.GetFiles(outDir, "*Module.dll"))
-            {
-                string name = Path.GetFileNameWithoutExtension(file);
-                if (Assembly.ReflectionOnlyLoadFrom(file).GetType(name + ".ModuleConfiguration") != null)
-                    modules.Add(name);
-            }
+            // Every module beside the program (each *Module.dll there holds its ModuleConfiguration).
+            var modules = Directory.GetFiles(outDir, "*Module.dll").Select(Path.GetFileNameWithoutExtension).ToList();
             Assert.NotEmpty(modules);
             foreach (string module in modules)
                 Assert.Contains("module " + module, lines);
