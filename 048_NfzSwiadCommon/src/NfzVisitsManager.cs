@@ -75,6 +75,23 @@ namespace NfzSwiad_Common
         }
 
         /// <summary>
+        /// Takes the settlement set, plan position, package and contract of a position from the possible
+        /// position of its product unit in the visit's contract (as when the contract is chosen).
+        /// </summary>
+        public static void SetPosition(NfzSettlementPosition position, VisitSettlement visit)
+        {
+            var possible = GetPossiblePositions(visit, visit.SelectedContract.GetDataByDate(visit.DateToSettlement))
+                .FirstOrDefault(p => p.ProductUnitCode == position.ProductUnitCode);
+            if (possible == null)
+                return;
+            position.SettlementsSet = possible.SettlementsSet;
+            position.PositionOfPlan = possible.PositionOfPlan;
+            position.Package = possible.Package;
+            position.ContractId = possible.ContractId;
+            position.ValidationText = possible.ValidationText;
+        }
+
+        /// <summary>
         /// The product units of the contract's groups (JGP) whose procedure lists hold the visit's procedures,
         /// each with the number of the visit's procedures found there; groups without any are not suggested.
         /// </summary>

@@ -357,7 +357,7 @@ namespace NfzSwiad
             // verify positions
             foreach (NfzSettlementPosition position in settlement.Positions.CurrentList)
             {
-                NfzVisitsManager.SetPosition(position, settlement);
+                NfzSwiad_Common.NfzVisitsManager.SetPosition(position, settlement);
             }
         }
 

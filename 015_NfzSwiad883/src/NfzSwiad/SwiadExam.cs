@@ -65,7 +65,7 @@ namespace NfzSwiad
             ex.FirstVersionGenDate = ex.CurrentVersionGenDate = GenDate;
             ex.DeleteCode = "N";
             ex.Version = 1;
-            ex.Status = MessageStatus.N_D;
+            ex.Status = MessageStatus.NotConfirmed;
 
             ex.ExamSetData = new ExamSetData();
             ex.ExamSetData.Patient = pat;
@@ -163,7 +163,7 @@ namespace NfzSwiad
             ExamSet newSet = new ExamSet();
             newSet.IsActive = true;
             newSet.Id = oldSet.Id;
-            newSet.Status = MessageStatus.N_D;
+            newSet.Status = MessageStatus.NotConfirmed;
             // The version goes up by one while FirstVersionGenDate is kept, so the sequence 1, 2,
             // 3 stays tied to the first generation date.
             newSet.Version = oldSet.Version + 1;
@@ -256,9 +256,9 @@ namespace NfzSwiad
             Dictionary<int, ConfirmMessage> dict = new Dictionary<int, ConfirmMessage>();
             List<int> patientIds = new List<int>();
             Dictionary<int, ExamSetConfirmModel> result = new Dictionary<int, ExamSetConfirmModel>();
-            // Sets confirmed as OK or OK_FOR_PART are skipped. The others must have a
+            // Sets confirmed as accepted are skipped. The others must have a
             // ConfirmMessageId, because .Value throws on null.
-            foreach (var set in _msg.ExamSet.Where(s => s.Status != MessageStatus.OK && !(s.Status == MessageStatus.OK_FOR_PART)))
+            foreach (var set in _msg.ExamSet.Where(s => s.Status != MessageStatus.Accepted))
             {
                 // Each confirmation file is loaded and deserialized once, even when many sets
                 // share it.

@@ -107,7 +107,7 @@ namespace NfzSwiad_8_8_3.Validators
             if (_message.ExamSet.Length == 0)
             {
                 yield return new ValidationObject() { Message = "Brak zestawów świadczeń za dany miesiąc", 
-                    Status = NfzMessages.Base.NfzValidationEntryStatus.Warning,
+                    Status = NfzMessages.Base.NfzValidationEntryStatus.WARNING,
                 };
                 yield break;
             }
