@@ -6,12 +6,11 @@ using System.Windows.Forms;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
 using GabinetDAO.Common;
-using GabinetDAO.DataManagers.GabinetManagers;
 using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetModule.UI.Controls.PreviewControls;
 using GabinetModule.UI.Dialogs.Settings;
-using GabinetModule.UI.Dialogs.Visits.CloseVisit;
+using static GabinetModule.UI.Dialogs.Visits.CloseVisit;
 using GabinetModule.Managers;
 using Screen = System.Windows.Forms.Screen;
 

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using PluginBase;
 using PluginBase.commonevents;
 using GabinetModule.UI.Dialogs.Structure.NFZ;
-using GabinetModule.UI.Dialogs.Structure.NFZ.InvoiceForDemandForSwitchboard;
 using GabinetModule.Events.Delegates;
-using GabinetModule.Services;
 using renneMex.Controls.Dialogs;
 using System.Data;
 using GabinetModule.help;
@@ -15,35 +13,25 @@ using CommonModule;
 using GabinetModule.UI.Panels;
 using GabinetModule.Events;
 using GabinetModule.UI.Dialogs.Settings;
-using GabinetModule.UI.Dialogs.Administration;
-using GabinetModule.UI.Dialogs.Examinations;
-using GabinetModule.UI.Dialogs.Prescriptions;
 using GabinetModule.UI.Dialogs.Patients;
-using GabinetModule.UI.Dialogs.EPrescriptions;
-using GabinetModule.UI.ExtendedControls.Directive;
-using GabinetModule.UI.ExtendedControls.MultiVisit;
-using Programmed.Controls;
-using GabinetModule.UI.ExtendedControls;
-using GabinetModule.UI.Dialogs.GastroEndoscopicProcedure;
 using GabinetModule.Managers;
 using GabinetModule.Common;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers;
+using VisitsDataManager = GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO;
-using GabinetDAO.GlobalSettings;
 using ComponentFactory.Krypton.Ribbon;
 using GabinetDAO.UIObjects.Visits;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.UnitData;
+using Print = GabinetDAO.UIObjects.UnitData.Print;
 using renneMex.Controls;
 using ComponentFactory.Krypton.Toolkit;
 using AlneLin.Data;
 using GabinetDAO.UIObjects.Visits.VisitSchemas;
-using GabinetModule.UI.ExtendedControls.VisitsControls;
 using System.Drawing;
-using MigrationTool.SystemsModels.Common;
 
 namespace GabinetModule
 {
@@ -442,7 +430,7 @@ namespace GabinetModule
         public override bool CheckInitialData(string login)
         {
             addPrintsContextMenuItems.Items.Clear();
-            List<Print> prints = PrintsManager.GetAll();
+            List<Print> prints = GabinetDAO.DataManagers.DictionaresDataManagers.PrintsManager.GetAll();
             GlobalEvents.OnReccCardShow += new Delegates.ReccomendationCardNeedToBeShown(this.GlobalEvents_OnReccCardShown);
             GlobalEvents.OnIcd10ListChanged += GlobalEvents_OnAddChronicToVisitClicked;
             GlobalEvents.OnReccCardsRefreshSelection += OnGlobalEventsSelectionChanged;

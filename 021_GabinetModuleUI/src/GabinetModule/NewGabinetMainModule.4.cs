@@ -5,56 +5,31 @@ using System.Windows.Forms;
 using System.IO;
 using System.Data.Sql;
 
-using renneMex.Controls.ColaboraNode;
 using renneMex.Controls.Controls;
 
 
 using GabinetDAO.DataManagers;
-using GabinetDAO.DataManagers.Libraries;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Schedule;
-using GabinetDAO.UIObjects.SMS;
-using GabinetDAO.UIObjects.PatientComponent;
 using GabinetDAO.UIObjects.Visits.VisitSchemas;
 
 using GabinetModule.Events;
 using GabinetModule.Events.Delegates;
 using GabinetModule.UI.Controls.BaseControls;
 using GabinetModule.UI.Panels;
-using GabinetModule.UI.Controls.PatientControls.Components;
-using GabinetModule.UI.Dialogs.Libraries;
-using GabinetModule.UI.Dialogs.Libraries.DrugsDictionary;
-using GabinetModule.UI.Dialogs.MMSchedule;
 using GabinetModule.UI.Dialogs.NFZ;
 using GabinetModule.UI.Dialogs.NFZ.Messages;
-using GabinetModule.UI.Dialogs.NFZ.Structure;
 using GabinetModule.UI.Dialogs.Patients;
-using GabinetModule.UI.Dialogs.Prints;
-using GabinetModule.UI.Dialogs.ReceiptRegister;
 using GabinetModule.UI.Dialogs.Schedule;
 using GabinetModule.UI.Dialogs.Settings;
-using GabinetModule.UI.Dialogs.Settings.MMSchedule;
-using GabinetModule.UI.Dialogs.SMSNotifications;
-using GabinetModule.UI.Dialogs.Sync;
 using GabinetModule.UI.Dialogs.Visits;
-using GabinetModule.UI.Dialogs.Vision;
-using GabinetModule.UI.Dialogs.Visits.Cards;
-using GabinetModule.UI.Dialogs.Visits.VisitSchemes;
 using GabinetModule.UI.Dialogs.OnlineServices;
-using GabinetModule.UI.Dialogs.OnlineServices.Heart;
-using GabinetModule.UI.Dialogs.OnlineServices.Referral;
-using GabinetModule.UI.Dialogs.NFZ.NfzQueue;
-using GabinetModule.UI.Dialogs.NFZ.NfzDrugAttaches;
 using GabinetModule.Common;
-using GabinetModule.UI.Dialogs.Visits.Cards.Recipes;
 using PrivaNo;
 
-using GabinetModule.UI.Dialogs.Backups;
 
-using eMPendium.Resources;
-using eMPendium.Icons;
-using GabinetModule.UI.Dialogs.Reporting;
-using GabinetDAO.DataManagers.NfzDatabases;
+using renneMex.Resources;
+using renneMex.Icons;
 using SelteTix;
 
 

@@ -8,17 +8,7 @@ using GabinetDAO.UIObjects;
 using GabinetModule.UI.Controls.BaseControls;
 using GabinetModule.UI.Panels;
 using ComponentFactory.Krypton.Toolkit;
-using eMPendium.Data;
-using eMPendium.Properties;
-using NfzMessages.Common;
-using renneMex.Controls.ListView;
-using GabinetObjects.Enumerators;
-using eMPendium.Documents.CustomEventArgs;
 using System.Windows.Threading;
-using MpZoom.MyUtils;
-using GabinetModule.UIElements;
-using GabinetModule.UI.Views;
-using GabinetDAO.Tasks;
 using System.Windows.Media.Animation;
 using MessageBox = System.Windows.MessageBox;
 
@@ -341,16 +331,6 @@ namespace GabinetModule
         private ComponentFactory.Krypton.Toolkit.ButtonSpecAny ActivationsButton;
         private ComponentFactory.Krypton.Ribbon.KryptonRibbonGroupTriple kryptonRibbonGroupTriple15;
         private ComponentFactory.Krypton.Ribbon.KryptonRibbonGroupButton addVisitNoteRibbonButton;
-
-        public NewGabinetMainModule()
-        {            
-            // This must run first so the designer controls exist before Initialize runs against
-            // the built form.
-            InitializeComponent();
-            
-            // Runs once per instance, after the controls are built, with the fixed module title.
-            Initialize(TITLENAME);
-        }
 
         /// <summary>
         /// Reads the saved size before the module is opened. Any failure is shown to the user and

@@ -1,38 +1,22 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using renneMex.Controls.Extensions;
 using GabinetDAO.Common;
 using GabinetModule.Events;
 using GabinetModule.Events.Delegates;
-using GabinetModule.UI.DataTemplates.Schedule;
-using GabinetModule.UI.DataTemplates.Terms;
-using GabinetModule.UI.Dialogs.Import;
 using GabinetModule.UI.Dialogs.OnlineServices;
 using GabinetModule.UI.Dialogs.Settings;
 using GabinetModule.UI.Dialogs.Visits;
 using GabinetModule.UI.Panels;
-using GabinetObjects.Component_objects;
-using GabinetObjects.Main_objects;
 using SelteTix;
 using renneMex.Controls.Dialogs;
 using PluginBase.Tools;
-using GabinetModule.Interfaces;
 using renneMex.Controls;
-using GabinetModule.UI.Objects;
-using GabinetModule.UI.Windows.Services;
 using System.Windows.Media.Animation;
-using Common;
-using GabinetModule.UI.Panels.Views.Visits;
-using GabinetModule.UI.Panels.Views.Patients;
-using GabinetModule.UI.Panels.Views.Term;
-using GabinetModule.UI.Panels.Views.Schedule;
-using GabinetModule.UI.Panels.Views.Declarations;
-using GabinetModule.UI.Windows.Statistics;
 
 namespace GabinetModule
 {
-    public partial class NewGabinetMainModule : BookMainPanel
+    public partial class NewGabinetMainModule : PluginBase.BookMainPanel
     {
 
         private void kryptonContextMenuItem44_Click(object sender, EventArgs e)

@@ -18,12 +18,12 @@ using GabinetModule.Events.Args;
 using GabinetModule.Events.Delegates;
 using GabinetModule.UI.Dialogs;
 using GabinetModule.UI.Dialogs.Visits;
-using GabinetModule.common;
 using GabinetModule.UI.Dialogs.Settings;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetModule.UI.Controls.SheduleControls;
 using PluginBase;
+using ComponentFactory.Krypton.Toolkit;
 
 namespace GabinetModule.UI.Panels
 {
@@ -389,7 +389,7 @@ namespace GabinetModule.UI.Panels
             }
             this.mainNavigator.SelectedPage = this.visitPage;
             GlobalEvents.RaiseVisitComponentRequested("VRECIP");
-            GlobalEvents.RaisePanelActivated(Events.Delegates.Delegates.PanelView.VisitPanel);
+            GlobalEvents.RaisePanelActivated(GabinetModule.Events.Delegates.Delegates.PanelView.VisitPanel);
             _currentControl = _patientVisitControl;
             _patientVisitControl.SetPanelTitle();
             // DoEvents pumps the message queue while painting is still blocked, so queued input
@@ -535,7 +535,7 @@ namespace GabinetModule.UI.Panels
                 }
                 this.mainNavigator.SelectedPage = this.visitPage;
                 _patientVisitControl.SetPanelTitle();
-                GlobalEvents.RaisePanelActivated(Events.Delegates.Delegates.PanelView.VisitPanel);
+                GlobalEvents.RaisePanelActivated(GabinetModule.Events.Delegates.Delegates.PanelView.VisitPanel);
                 _currentControl = _patientVisitControl;
                 CommonTools.ResumePaint(mainSplitContainer);
                 mainSplitContainer.Refresh();
@@ -568,7 +568,7 @@ namespace GabinetModule.UI.Panels
                     CommonTools.BlockPaint(mainNavigator);
                     this.mainNavigator.SelectedPage = this.visitPage;
                     _patientVisitControl.SetPanelTitle();
-                    GlobalEvents.RaisePanelActivated(Events.Delegates.Delegates.PanelView.VisitPanel);
+                    GlobalEvents.RaisePanelActivated(GabinetModule.Events.Delegates.Delegates.PanelView.VisitPanel);
                     _currentControl = _patientVisitControl;
                     // The left panel is collapsed only after initialization succeeds, so a failed
                     // start leaves the layout as it was.
@@ -598,7 +598,7 @@ namespace GabinetModule.UI.Panels
                     CommonTools.BlockPaint(mainNavigator);
                     this.mainNavigator.SelectedPage = this.visitPage;
                     _patientVisitControl.SetPanelTitle();
-                    GlobalEvents.RaisePanelActivated(Events.Delegates.Delegates.PanelView.VisitPanel);
+                    GlobalEvents.RaisePanelActivated(GabinetModule.Events.Delegates.Delegates.PanelView.VisitPanel);
                     _currentControl = _patientVisitControl;
                     _patientVisitControl.SetPanelTitle();
                     mainSplitContainer.Panel1Collapsed = true;
@@ -673,7 +673,7 @@ namespace GabinetModule.UI.Panels
                     CommonTools.BlockPaint(mainNavigator);
                     this.mainNavigator.SelectedPage = this.visitPage;
                     _patientVisitControl.SetPanelTitle();
-                    GlobalEvents.RaisePanelActivated(Events.Delegates.Delegates.PanelView.VisitPanel);
+                    GlobalEvents.RaisePanelActivated(GabinetModule.Events.Delegates.Delegates.PanelView.VisitPanel);
                     _currentControl = _patientVisitControl;
                     mainSplitContainer.Panel1Collapsed = true;
                     CommonTools.ResumePaint(mainSplitContainer);
@@ -720,7 +720,7 @@ namespace GabinetModule.UI.Panels
                 }
                 this.mainNavigator.SelectedPage = this.patientPage;
                 _patientPanel.SetPanelTitle();
-                GlobalEvents.RaisePanelActivated(Events.Delegates.Delegates.PanelView.PatientPanel);
+                GlobalEvents.RaisePanelActivated(GabinetModule.Events.Delegates.Delegates.PanelView.PatientPanel);
                 _patientPanel.SetRibbonVisible(true);
                 _currentControl = _patientPanel;
             }
@@ -753,7 +753,7 @@ namespace GabinetModule.UI.Panels
                 }
                 this.mainNavigator.SelectedPage = this.patientPage;
                 _patientPanel.SetPanelTitle();
-                GlobalEvents.RaisePanelActivated(Events.Delegates.Delegates.PanelView.PatientPanel);
+                GlobalEvents.RaisePanelActivated(GabinetModule.Events.Delegates.Delegates.PanelView.PatientPanel);
                 _patientPanel.SetRibbonVisible(true);
                 _currentControl = _patientPanel;
             }
@@ -786,7 +786,7 @@ namespace GabinetModule.UI.Panels
                 }
                 this.mainNavigator.SelectedPage = this.patientPage;
                 _patientPanel.SetPanelTitle();
-                GlobalEvents.RaisePanelActivated(Events.Delegates.Delegates.PanelView.PatientPanel);
+                GlobalEvents.RaisePanelActivated(GabinetModule.Events.Delegates.Delegates.PanelView.PatientPanel);
                 _patientPanel.SetRibbonVisible(true);
                 _currentControl = _patientPanel;                
             }
@@ -818,7 +818,7 @@ namespace GabinetModule.UI.Panels
                     return;
                 }
                 this.mainNavigator.SelectedPage = this.patientPage;
-                GlobalEvents.RaisePanelActivated(Events.Delegates.Delegates.PanelView.PatientPanel);
+                GlobalEvents.RaisePanelActivated(GabinetModule.Events.Delegates.Delegates.PanelView.PatientPanel);
                 _patientPanel.SetRibbonVisible(true);
                 _patientPanel.SetPanelTitle();
                 _currentControl = _patientPanel;
@@ -844,7 +844,7 @@ namespace GabinetModule.UI.Panels
             }
             this.mainNavigator.SelectedPage = this.patientsTermPage;
             _patientTerms.LoadData(args.Patient);
-            GlobalEvents.RaisePanelActivated(Events.Delegates.Delegates.PanelView.PatientTermsPanel);
+            GlobalEvents.RaisePanelActivated(GabinetModule.Events.Delegates.Delegates.PanelView.PatientTermsPanel);
             _currentControl = _patientTerms;
         }
 
@@ -857,7 +857,7 @@ namespace GabinetModule.UI.Panels
                     createNewPatientTermsPanel();
                 }
                 this.mainNavigator.SelectedPage = this.patientsTermPage;
-                GlobalEvents.RaisePanelActivated(Events.Delegates.Delegates.PanelView.PatientTermsPanel);
+                GlobalEvents.RaisePanelActivated(GabinetModule.Events.Delegates.Delegates.PanelView.PatientTermsPanel);
                 _currentControl = _patientTerms;
                 mainSplitContainer.Panel1Collapsed = false;
             }
@@ -873,7 +873,7 @@ namespace GabinetModule.UI.Panels
                 }                
                 _terms.LoadData();
                 this.mainNavigator.SelectedPage = this.termsPage;
-                GlobalEvents.RaisePanelActivated(Events.Delegates.Delegates.PanelView.TermsPanel);
+                GlobalEvents.RaisePanelActivated(GabinetModule.Events.Delegates.Delegates.PanelView.TermsPanel);
                 _currentControl = _terms;
                 _terms.SetTitle();
                 mainSplitContainer.Panel1Collapsed = false;
@@ -890,7 +890,7 @@ namespace GabinetModule.UI.Panels
                 }
                 _visits.LoadData();
                 this.mainNavigator.SelectedPage = this.allVisitsPage;
-                GlobalEvents.RaisePanelActivated(Events.Delegates.Delegates.PanelView.Visits);
+                GlobalEvents.RaisePanelActivated(GabinetModule.Events.Delegates.Delegates.PanelView.Visits);
                 _currentControl = _visits;
                 mainSplitContainer.Panel1Collapsed = false;
                 CommonMethods.MainPanelTitle = String.Empty;            
@@ -906,7 +906,7 @@ namespace GabinetModule.UI.Panels
                     createDeclarationsPanel();
                 }
                 this.mainNavigator.SelectedPage = this.declarationsPage;
-                GlobalEvents.RaisePanelActivated(Events.Delegates.Delegates.PanelView.DeclarationsPanel);
+                GlobalEvents.RaisePanelActivated(GabinetModule.Events.Delegates.Delegates.PanelView.DeclarationsPanel);
                 _currentControl = _declarationsControl;
                 mainSplitContainer.Panel1Collapsed = false;
             }
@@ -929,7 +929,7 @@ namespace GabinetModule.UI.Panels
                 if (_searchControl == null)
                     createSearchControl();
                 this.mainNavigator.SelectedPage = this.searchPatientsPage;
-                GlobalEvents.RaisePanelActivated(Events.Delegates.Delegates.PanelView.SearchPatientsPanel);
+                GlobalEvents.RaisePanelActivated(GabinetModule.Events.Delegates.Delegates.PanelView.SearchPatientsPanel);
                 _currentControl = _searchControl;
                 if (_searchControl != null)
                 {
@@ -1036,13 +1036,13 @@ namespace GabinetModule.UI.Panels
                 // to "ADV" at start.
                 if ((string)advancedButtonSpec.Tag == "ADV")
                 {
-                    args = new SearchControlChangedArgs(Events.Args.SearchControlChangedArgs.SearchControlEnum.ADVANCED);
+                    args = new SearchControlChangedArgs(GabinetModule.Events.Args.SearchControlChangedArgs.SearchControlEnum.ADVANCED);
                     advancedButtonSpec.Tag = "SIM";
                     advancedButtonSpec.Text = "<< Wyszukiwanie proste";
                 }
                 else
                 {
-                    args = new SearchControlChangedArgs(Events.Args.SearchControlChangedArgs.SearchControlEnum.SIMPLE);                    
+                    args = new SearchControlChangedArgs(GabinetModule.Events.Args.SearchControlChangedArgs.SearchControlEnum.SIMPLE);                    
                     advancedButtonSpec.Tag = "ADV";
                     advancedButtonSpec.Text = "Wyszukiwanie zaawansowane >>";                    
                 }

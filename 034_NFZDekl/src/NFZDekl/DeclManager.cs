@@ -39,7 +39,7 @@ namespace NFZDekl
                         //rwz6 - eCzas i NrGen
 
                         //połączenie z bazą i pobranie komunikatu(struktury Message i MessageSet)
-                        var set = ((gabonetDBEntities)ctx).nfz_declarations_set_message.Include("nfz_message").Include("nfz_message.nfz_contract").Include("nfz_message.institute")
+                        var set = ((gabonetEntities)ctx).nfz_declarations_set_message.Include("nfz_message").Include("nfz_message.nfz_contract").Include("nfz_message.institute")
                                                           .Where(m => m.nfz_message.nfz_contract.id == contract.ID
                                                               && m.nfz_message.month == month
                                                               && m.nfz_message.year == year
@@ -47,7 +47,7 @@ namespace NFZDekl
                                                               && m.nfz_message.institute.institute_id == GabinetDAO.Common.GabinetCurrent.CurrentInstituteID);
                         // Max over an empty set gives null, so the first version for a month and
                         // contract becomes 1. Otherwise it is the highest stored version plus one.
-                        var version = set.Max(m => m.nfz_message.version);
+                        var version = set.Max(m => (int?)m.nfz_message.version);
                         declarations.Version = (version ?? 0) + 1;
 
                         //generowanie XML
@@ -64,7 +64,7 @@ namespace NFZDekl
                         //zapis wysyłanej wersji komunikatu
                         nfzMessage.month = message.month;
                         nfzMessage.year = message.year;
-                        nfzMessage.version = declarations.Version.Value;
+                        nfzMessage.version = declarations.Version;
                         // Saved here so nfzMessage.id is assigned before it is used as nr-gen
                         // below.
                         ctx.SaveChanges();
@@ -78,12 +78,12 @@ namespace NFZDekl
                         nfzMessage.file = file.Createfile(-1, ecXml, NfzContextManager.EncryptBytes(new UTF8Encoding().GetBytes(el.ToString())), 0, NfzContextManager.Encrypt("XML"), true, new byte[0], Guid.NewGuid(), true, "");
 
                         //pobranie statusu
-                        var status = ((gabonetDBEntities)ctx).message_status.First(m => m.code == "GEN");
+                        var status = ((gabonetEntities)ctx).message_status.First(m => m.code == "GEN");
 
                         var newSet = nfz_declarations_set_message.Createnfz_declarations_set_message(-1, message.ID);
                         newSet.nfz_message = nfzMessage;
                         var code = NfzDeclarationBase.GetCode(type);
-                        newSet.declarationtypes = ((gabonetDBEntities)ctx).declarationtypes.First(dt => dt.code == code);
+                        newSet.declarationtypes = ((gabonetEntities)ctx).declarationtypes.First(dt => dt.code == code);
                         // Saved before the procedure call because newSet.id is passed as dsID.
                         ctx.SaveChanges();
 
@@ -109,7 +109,7 @@ namespace NFZDekl
                         // Uses the context's own connection, so the procedure runs inside the
                         // ambient transaction together with the SaveChanges calls. It is opened
                         // only if the context has not opened it yet.
-                        EntityConnection conn = (EntityConnection)((gabonetDBEntities)ctx).Connection;
+                        EntityConnection conn = (EntityConnection)((gabonetEntities)ctx).Connection;
                         if (conn.State != System.Data.ConnectionState.Open)
                             conn.Open();
                         var command = new EntityCommand("gabonetDBEntities.usp_setDeclarationsConfirm", conn);
@@ -154,14 +154,14 @@ namespace NFZDekl
             // types not listed throw.
             switch (data.DeclarationType)
             {
-                case NfzDeclarationBase.NfzDeclarationType.POZDorosly:
+                case NfzDeclarationBase.NfzDeclarationType.Doctor:
                     if (!Validators_MP.WorkNumberValidator.IsCorrectForDoctor(data.Staff.Worknumber))
                     {
                         data.ValidationResults.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = "Brak wprowadzonego NPWZ dla wybranego personelu" });
                     }
                     ValidateDeclarationPatientData(data);
                     break;
-                case NfzDeclarationBase.NfzDeclarationType.POZNoworodek:
+                case NfzDeclarationBase.NfzDeclarationType.Nurse:
                     if (!Validators_MP.PeselValidator.IsCorrectPeselNumber(data.Staff.Pesel) && !Validators_MP.WorkNumberValidator.IsCorrectForNurse(data.Staff.Worknumber))
                     {
                         data.ValidationResults.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = "Brak wprowadzonego numeru PESEL lub NPWZ dla wybranego personelu" });
@@ -170,7 +170,7 @@ namespace NFZDekl
                         data.ValidationResults.Add(new ValidationResult { LevelResult = ValidationResult.Level.Warning, Message = "Brak wprowadzonego numeru PESEL dla pielęgniarki może powodować odrzucenie komunikatu przez NFZ" });
                     ValidateDeclarationPatientData(data);
                     break;
-                case NfzDeclarationBase.NfzDeclarationType.POZPoloznice:
+                case NfzDeclarationBase.NfzDeclarationType.MidWife:
                     if (!Validators_MP.PeselValidator.IsCorrectPeselNumber(data.Staff.Pesel) && !Validators_MP.WorkNumberValidator.IsCorrectForMidWife(data.Staff.Worknumber))
                     {
                         data.ValidationResults.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = "Brak wprowadzonego numeru PESEL lub NPWZ dla wybranego personelu" });
@@ -182,7 +182,7 @@ namespace NFZDekl
                 default:
                     throw new ArgumentOutOfRangeException();
                 // These types need no staff identifier, only patient data.
-                case NfzDeclarationBase.NfzDeclarationType.MedSzkolna:
+                case NfzDeclarationBase.NfzDeclarationType.School:
                 case NfzDeclarationBase.NfzDeclarationType.POZDziecko:
                 case NfzDeclarationBase.NfzDeclarationType.POZSzkolna:
                     ValidateDeclarationPatientData(data);
@@ -222,7 +222,7 @@ namespace NFZDekl
                     // that is what must be present.
                     if (data.Patient.IsInfant)
                     {
-                        if (data.Patient.Carer == null || data.Patient.Carer.GetMainID() == null)
+                        if (data.Patient.Carer == null || data.Patient.Carer.GetMainID(null) == null)
                         {
                             data.ValidationResults.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = "W przypadku noworodków wymagane jest ustawienie opiekuna, który posiada nr Pesel lub inny identyfikator" });
                         }
@@ -318,9 +318,7 @@ namespace NFZDekl
 
             //mz - id-spraw
             XMLspraw.Add(new XAttribute("id-spraw", cID));
-            // Version must have been set before this call, as GenerateMessage does. .Value throws
-            // otherwise.
-            XMLspraw.Add(new XAttribute("wersja", decl.Version.Value));
+            XMLspraw.Add(new XAttribute("wersja", decl.Version));
 
             var XMLdeklaracje = new XElement(_mz + "deklaracje");
             XMLspraw.Add(XMLdeklaracje);
@@ -338,7 +336,7 @@ namespace NFZDekl
                 if (type != NfzDeclarationBase.NfzDeclarationType.POZSzkolna && type != NfzDeclarationBase.NfzDeclarationType.POZDziecko)
                 {
                     // For midwife and newborn types both NPWZ and PESEL are written when present.
-                    if (type == NfzDeclarationBase.NfzDeclarationType.POZPoloznice || type == NfzDeclarationBase.NfzDeclarationType.POZNoworodek)
+                    if (type == NfzDeclarationBase.NfzDeclarationType.MidWife || type == NfzDeclarationBase.NfzDeclarationType.Nurse)
                     {
                         if (!NfzMessagesManager.IsStringNullOrEmpty(decl.Staff[id].Worknumber))
                         {
@@ -392,7 +390,7 @@ namespace NFZDekl
             dPoz.Add(new XAttribute(_nfz + "id-tech-kom-org", decl.NfzCell.Code));
 
             dPoz.Add(getPacjentDekl(decl, type, year, month));
-            if (type == NfzDeclarationBase.NfzDeclarationType.MedSzkolna)
+            if (type == NfzDeclarationBase.NfzDeclarationType.School)
             {
                 var medSc1 = new XElement(_nfz + "med-szkolna");
                 medSc1.Add(new XAttribute("prof-fluor", StringsManager.GetString(decl.IsFluor)));
@@ -433,10 +431,10 @@ namespace NFZDekl
                 // Without that ID it falls back to the entitlement identifier.
                 if (decl.Patient.IsInfant && decl.Patient.Carer != null)
                 {
-                    if (decl.Patient.Carer.GetMainID() != null)
+                    if (decl.Patient.Carer.GetMainID(null) != null)
                     {
                         var nowor = new XElement(_mz + "noworodek");
-                        var x = decl.Patient.Carer.GetMainID();
+                        var x = decl.Patient.Carer.GetMainID(null);
                         nowor.Add(new XAttribute("typ-id", x.Code));
                         nowor.Add(new XAttribute("id-osoby", x.Value));
                         idPacjDekl.Add(nowor);
@@ -484,7 +482,7 @@ namespace NFZDekl
 
             // School medicine declarations carry no address. All other types require city, house
             // number and TERYT, as the validation messages state.
-            if (decl.DeclarationType != NfzDeclarationBase.NfzDeclarationType.MedSzkolna)
+            if (decl.DeclarationType != NfzDeclarationBase.NfzDeclarationType.School)
             {
                 var adres = new XElement(_mz + "adres");
                 // A zip code made only of dashes or blanks is omitted. The written value is the
@@ -827,7 +825,7 @@ namespace NFZDekl
                         // The confirmation must match the sent set by ID, month, year, version and
                         // contract. When nothing matches, the exception below aborts the whole
                         // save.
-                        var model = ((gabonetDBEntities)ctx).nfz_declarations_set_message.Include("nfz_message").Include("nfz_message.nfz_contract").FirstOrDefault(n => n.custom_id_month_year == conf.MessageId &&
+                        var model = ((gabonetEntities)ctx).nfz_declarations_set_message.Include("nfz_message").Include("nfz_message.nfz_contract").FirstOrDefault(n => n.custom_id_month_year == conf.MessageId &&
                                                                   n.nfz_message.month.HasValue && n.nfz_message.year.HasValue &&
                                                                   n.nfz_message.month.Value == conf.Month &&
                                                                   n.nfz_message.year.Value == conf.Year &&
@@ -840,7 +838,7 @@ namespace NFZDekl
 
                         var confirm = nfz_declaration_message_confirm.Createnfz_declaration_message_confirm(-1, conf.Header.Header.MessageId, conf.Header.Header.Date);
                         confirm.nfz_declarations_set_message = model;
-                        ((gabonetDBEntities)ctx).AddTonfz_declaration_message_confirm(confirm);
+                        ((gabonetEntities)ctx).AddTonfz_declaration_message_confirm(confirm);
 
                         confirm.nfz_message = nfzMessage;
                         if (conf.Error == null)
@@ -858,7 +856,7 @@ namespace NFZDekl
                                         // A matching declaration row for that month, year and
                                         // version must exist. First throws otherwise, and the
                                         // whole confirmation rolls back.
-                                        declConf.nfz_declaration_message = ((gabonetDBEntities)ctx).nfz_declaration_message.Include("declarations").First(nd => nd.declarations.declaration_id == decl.DeclarationId && nd.month == conf.Month && nd.year == conf.Year && nd.version == conf.Version);
+                                        declConf.nfz_declaration_message = ((gabonetEntities)ctx).nfz_declaration_message.Include("declarations").First(nd => nd.declarations.declaration_id == decl.DeclarationId && nd.month == conf.Month && nd.year == conf.Year && nd.version == conf.Version);
                                         declConf.nfz_declaration_message_confirm = confirm;
 
                                         if (decl.Error != null)
@@ -986,7 +984,7 @@ namespace NFZDekl
                     {
                         foreach (var setV in conf.Results)
                         {
-                            var model = ((gabonetDBEntities)ctx).nfz_declarations_set_message.Include("nfz_message").Include("nfz_message.nfz_contract").FirstOrDefault(n => n.custom_id_month_year == setV.MessageId &&
+                            var model = ((gabonetEntities)ctx).nfz_declarations_set_message.Include("nfz_message").Include("nfz_message.nfz_contract").FirstOrDefault(n => n.custom_id_month_year == setV.MessageId &&
                                                                   n.nfz_message.month.HasValue && n.nfz_message.year.HasValue &&
                                                                   n.nfz_message.month.Value == setV.Month &&
                                                                   n.nfz_message.year.Value == setV.Year &&
@@ -1032,7 +1030,7 @@ namespace NFZDekl
                                     }
                                 }
 
-                                EntityConnection conn = (EntityConnection)((gabonetDBEntities)ctx).Connection;
+                                EntityConnection conn = (EntityConnection)((gabonetEntities)ctx).Connection;
                                 if (conn.State != System.Data.ConnectionState.Open)
                                     conn.Open();
                                 var command = new EntityCommand("gabonetDBEntities.usp_saveDeclarationVerification", conn);
@@ -1140,24 +1138,24 @@ namespace NFZDekl
                         var settlement = nfz_declarations_settlement.Createnfz_declarations_settlement(-1, nfzMessage.year.Value, nfzMessage.month.Value, true);
                         settlement.annex_code = NfzContextManager.Encrypt(data.Data.AnnexCode);
                         settlement.nfz_message = nfzMessage;
-                        ((gabonetDBEntities)ctx).AddTonfz_declarations_settlement(settlement);
+                        ((gabonetEntities)ctx).AddTonfz_declarations_settlement(settlement);
 
                         foreach (NfzSettlementDeclarationPosition position in data.Data.Positions)
                         {
                             var positionModel = nfz_declarations_settlement_position.Createnfz_declarations_settlement_position(-1, NfzContextManager.Encrypt(position.SettlementSetCode), NfzContextManager.Encrypt(position.ProductUnit), (int)position.Number, true);
                             positionModel.nfz_declarations_settlement = settlement;
                             positionModel.discriminant = position.Discriminant;
-                            ((gabonetDBEntities)ctx).AddTonfz_declarations_settlement_position(positionModel);
+                            ((gabonetEntities)ctx).AddTonfz_declarations_settlement_position(positionModel);
                             foreach (var stat in position.Stats)
                             {
                                 var statModel = nfz_declarations_settlement_position_stat.Createnfz_declarations_settlement_position_stat(-1, NfzSettlementDeclarationStat.GetCode(stat.Kind), true);
                                 statModel.nfz_declarations_settlement_position = positionModel;
-                                ((gabonetDBEntities)ctx).AddTonfz_declarations_settlement_position_stat(statModel);
+                                ((gabonetEntities)ctx).AddTonfz_declarations_settlement_position_stat(statModel);
                                 foreach (var pos in stat.Positions)
                                 {
                                     var stModel = nfz_declarations_settlement_position_stat_category.Createnfz_declarations_settlement_position_stat_category(-1, NfzContextManager.Encrypt(pos.CategoryValue), true, pos.Value);
                                     stModel.nfz_declarations_settlement_position_stat = statModel;
-                                    ((gabonetDBEntities)ctx).AddTonfz_declarations_settlement_position_stat_category(stModel);
+                                    ((gabonetEntities)ctx).AddTonfz_declarations_settlement_position_stat_category(stModel);
                                 }
                             }
                         }

@@ -2,7 +2,7 @@ using System;
 using renneMex.Controls.Controls;
 using System.Drawing;
 using System.Windows.Forms;
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 namespace GabinetModule.UI.Controls.BaseControls
 {
     public partial class MenuTextBoxResultsPanel : UserControl

@@ -6,9 +6,6 @@ using renneMex.Controls;
 using renneMex.Controls.Controls;
 using AlneLin;
 using GabinetDAO.Common;
-using eMPendium.Data;
-using renneMex.Controls.Data;
-using renneMex.Controls.Forms;
 using GabinetModule.UI.Dialogs.PatientDialogs;
 using ComponentFactory.Krypton.Toolkit;
 

@@ -4,7 +4,7 @@ using ComponentFactory.Krypton.Toolkit;
 using renneMex.Controls.Controls;
 using GabinetDAO;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Staff;
 

@@ -1,5 +1,4 @@
 using renneMex.Controls;
-using renneMex.Controls.ContextWindow;
 using renneMex.Controls.Controls;
 using System;
 using System.Collections.Generic;
@@ -9,10 +8,10 @@ using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using GabinetDAO.DataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 
 namespace GabinetModule.UI.Controls.ConfigurationControls
 {
@@ -178,22 +177,22 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
             {
                 special1Panel.Visible = true;
                 special2Panel.Visible = false;
-                special1Btn.Values.Image = eMPendium.Resources.Properties.Resources.Configuration_Tools2;
+                special1Btn.Values.Image = renneMex.Resources.Properties.Resources.Configuration_Tools2;
                 special1Btn.Text = "Nadaj uprawnienia administracyjne";
             } 
             if (staffType.StaffGroup == "4") //LEKARZ
             {
                 special1Panel.Visible = true;
                 special2Panel.Visible = false;
-                special1Btn.Values.Image = eMPendium.Resources.Properties.Resources.User_Doctor_Male2;
+                special1Btn.Values.Image = renneMex.Resources.Properties.Resources.User_Doctor_Male2;
                 special1Btn.Text = "Nadaj uprawnienia lekarza";
             }
             if (staffType.StaffGroup == "5") //ADMIN + LEKARZ
             {
                 special1Panel.Visible = true;
                 special2Panel.Visible = true;
-                special1Btn.Values.Image = eMPendium.Resources.Properties.Resources.Configuration_Tools2;
-                special2Btn.Values.Image = eMPendium.Resources.Properties.Resources.User_Doctor_Male2;
+                special1Btn.Values.Image = renneMex.Resources.Properties.Resources.Configuration_Tools2;
+                special2Btn.Values.Image = renneMex.Resources.Properties.Resources.User_Doctor_Male2;
                 special1Btn.Text = "Zabierz uprawnienia administracyjne";
                 special2Btn.Text = "Zabierz uprawnienia lekarza";
             }

@@ -5,14 +5,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using GabinetDAO.Common;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects.Staff;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetModule.UI.Dialogs.Structure;
 using GabinetModule.UI.Dialogs.TaskDialogs;
-using GabinetModule.UI.UIControls;
 using CommonModule;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
@@ -173,7 +172,7 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
             foreach (InstituteBase instytut in instytuty)
             {
                 instytutBreadItem = new KryptonBreadCrumbItem(instytut.NameFull);
-                instytutBreadItem.Image = eMPendium.Resources.Properties.Resources.Hospital16;
+                instytutBreadItem.Image = renneMex.Resources.Properties.Resources.Hospital16;
                 instytutBreadItem.Tag = instytut;
                 _structureObjectsDict.Add(instytut, instytutBreadItem);
                 kryptonBreadCrumb1.RootItem.Items.Add(instytutBreadItem);
@@ -183,7 +182,7 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
                 {
                     KryptonBreadCrumbItem jednostkaBreadItem = new KryptonBreadCrumbItem(jednostka.NameAbbr);
                     instytutBreadItem.Items.Add(jednostkaBreadItem);
-                    jednostkaBreadItem.Image = eMPendium.Resources.Properties.Resources.Medical_Office16;
+                    jednostkaBreadItem.Image = renneMex.Resources.Properties.Resources.Medical_Office16;
                     jednostkaBreadItem.Tag = jednostka;
                     _structureObjectsDict.Add(jednostka, jednostkaBreadItem);
                     List<CellBase> komorki = null;
@@ -195,7 +194,7 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
                             KryptonBreadCrumbItem komorkaBreadItem = new KryptonBreadCrumbItem(komorka.FullName);
                             jednostkaBreadItem.Items.Add(komorkaBreadItem);
                             _structureObjectsDict.Add(komorka, komorkaBreadItem);
-                            komorkaBreadItem.Image = eMPendium.Resources.Properties.Resources.Emergency_Room16;
+                            komorkaBreadItem.Image = renneMex.Resources.Properties.Resources.Emergency_Room16;
                             komorkaBreadItem.Tag = komorka;
                         }
                     }

@@ -1,15 +1,10 @@
 #region Using directives
 
 using System;
-using eMPendium.Data;
-using eMPendium.Input;
-using GabinetDAO.RemoteAccess;
-using GabinetDAO.ServiceResults;
 using GabinetDAO.UIObjects;
 using renneMex.Controls.Dialogs;
 using System.Collections.Generic;
 using GabinetDAO.PatientDataManagers;
-using GabinetDAO.DAO;
 using System.Windows.Forms;
 using GabinetDAO.UIObjects.Dictionaries;
 

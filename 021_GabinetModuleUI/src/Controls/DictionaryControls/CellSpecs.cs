@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using renneMex.Controls;
 using renneMex.Controls.Controls;
-using renneMex.Controls.Controls.PersonalData;
 using renneMex.Controls.Dialogs;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetObjects.Dictionaries;

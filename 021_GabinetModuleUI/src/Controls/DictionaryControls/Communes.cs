@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using renneMex.Controls.Controls;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
-using GabinetObjects.Base.Interfaces;
 using GabinetObjects.Dictionaries;
 using GabinetObjects.Base;
 
@@ -20,7 +19,7 @@ namespace GabinetModule.UI.Controls.DictionaryControls
         #region Fields
 
         List<Commons> _commons;
-        private States _stateFilter;
+        private GabinetDAO.UIObjects.Dictionaries.States _stateFilter;
         private County _countyFilter;
         private List<Commons> _helpers;
 
@@ -39,7 +38,7 @@ namespace GabinetModule.UI.Controls.DictionaryControls
 
         #region Methods
 
-        public void SetFilter(States state, County county)
+        public void SetFilter(GabinetDAO.UIObjects.Dictionaries.States state, County county)
         {
             _stateFilter = state;            
             _countyFilter = county;
@@ -55,7 +54,7 @@ namespace GabinetModule.UI.Controls.DictionaryControls
             BindData(_stateFilter, _countyFilter, list, list != null && list.Count == 1 ? list[0] : null);
         }
 
-        public void BindData(States stateFilter, County countyFilter, List<Commons> helpers, Commons selectedCommon)
+        public void BindData(GabinetDAO.UIObjects.Dictionaries.States stateFilter, County countyFilter, List<Commons> helpers, Commons selectedCommon)
         {
             _stateFilter = stateFilter;
             _countyFilter = countyFilter;

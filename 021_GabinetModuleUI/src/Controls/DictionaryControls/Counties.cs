@@ -6,7 +6,6 @@ using renneMex.Controls.Controls;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DictionaresDataManagers;
-using GabinetObjects.Base.Interfaces;
 
 namespace GabinetModule.UI.Controls.DictionaryControls
 {
@@ -18,7 +17,7 @@ namespace GabinetModule.UI.Controls.DictionaryControls
         #region Fields
 
         List<County> _currentList;        
-        private States _stateFilter;
+        private GabinetDAO.UIObjects.Dictionaries.States _stateFilter;
         private List<County> _helpers;
 
         #endregion
@@ -35,7 +34,7 @@ namespace GabinetModule.UI.Controls.DictionaryControls
 
         #region Methods
 
-        public void BindData(County selectedCounty,List<County> hints,States stateFilter)
+        public void BindData(County selectedCounty,List<County> hints,GabinetDAO.UIObjects.Dictionaries.States stateFilter)
         {
             List<County> newList = new List<County>();
 
@@ -97,7 +96,7 @@ namespace GabinetModule.UI.Controls.DictionaryControls
         #endregion
 
         #region Props
-        public States StateFilter
+        public GabinetDAO.UIObjects.Dictionaries.States StateFilter
         {
             get
             {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using renneMex.Controls.Controls;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
-using GabinetObjects.Base.Interfaces;
 
 namespace GabinetModule.UI.Controls.DictionaryControls
 {

@@ -36,7 +36,7 @@ namespace GabinetModule.UI.Controls.MainWindowControls
             GlobalEvents.OnPrintDeclarationClicked += GlobalEvents_OnPrintDeclarationClicked;
 
             //Ikony do zdarzeń kontrolki
-            previewColumn.Image = eMPendium.Icons.MPIcons.preview;
+            previewColumn.Image = renneMex.Icons.MPIcons.preview;
         }
 
         #region Funkcje obsługujące deklaracje

@@ -14,13 +14,8 @@ using GabinetModule.UI.Dialogs.Schedule;
 using GabinetModule.Managers;
 using GabinetDAO.UnitDataManagers;
 using NfzeWUS;
-using GabinetModule.UI.ModuleControls.MainControls;
 using GabinetDAO.UIObjects.Dictionaries;
-using GabinetDAO.DataManagers.VisitDataManagers;
-using eMPendium.Common;
 using GabinetModule.UI.Dialogs.PatientDialogs;
-using GabinetDAO.Common.Export;
-using GabinetModule.Export;
 
 
 namespace GabinetModule.UI.Controls.MainWindowControls
@@ -81,7 +76,7 @@ namespace GabinetModule.UI.Controls.MainWindowControls
         {
             InitializeComponent();
 
-            ewusButton.Values.Image = eMPendium.Icons.MPIcons.ewusLogo;
+            ewusButton.Values.Image = renneMex.Icons.MPIcons.ewusLogo;
 
             // Starting a visit at once needs a current staff cell.
             dodajIRozpocznijWizytęTerazToolStripMenuItem.Enabled = GabinetCurrent.CurrentStaffCell != null;
@@ -516,10 +511,10 @@ namespace GabinetModule.UI.Controls.MainWindowControls
                     if (_ewusResponses.ContainsKey(pesel))
                         ewusButton.Values.Image = NfzEwusResponse.GetImageByResult(_ewusResponses[pesel].Result);
                     else
-                        ewusButton.Values.Image = eMPendium.Icons.MPIcons.ewusLogo;
+                        ewusButton.Values.Image = renneMex.Icons.MPIcons.ewusLogo;
                 }
                 else
-                    ewusButton.Values.Image = eMPendium.Icons.MPIcons.ewusLogo;
+                    ewusButton.Values.Image = renneMex.Icons.MPIcons.ewusLogo;
             }
             catch (Exception ex)
             {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using GabinetDAO.DataManagers.Nfz;
 using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.DataManagers.UnitDataManagers;
-using GabinetDAO.UIObjects.Common;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.Schedule;
 using GabinetDAO.UIObjects.Staff;
@@ -11,8 +10,7 @@ using GabinetModule.Events;
 using GabinetModule.UI.Dialogs.Schedule;
 using GabinetModule.UI.Dialogs.TaskDialogs;
 using renneMex.Controls.Dialogs;
-using renneMex.Controls.Grids;
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 
 namespace GabinetModule.UI.Controls.MainWindowControls
 {

@@ -1,7 +1,7 @@
 using renneMex.Controls;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.Nfz;

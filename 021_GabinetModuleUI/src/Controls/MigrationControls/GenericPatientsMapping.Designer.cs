@@ -80,7 +80,7 @@ namespace GabinetModule.UI.Controls.MigrationControls
             this.kryptonCheckButton3.Name = "kryptonCheckButton3";
             this.kryptonCheckButton3.Size = new System.Drawing.Size(137, 27);
             this.kryptonCheckButton3.TabIndex = 2;
-            this.kryptonCheckButton3.Values.Image = global::eMPendium.Resources.Properties.Resources.Symbol_Add_2;
+            this.kryptonCheckButton3.Values.Image = global::renneMex.Resources.Properties.Resources.Symbol_Add_2;
             this.kryptonCheckButton3.Values.Text = "Importuj jako nowy";
             // 
             // kryptonCheckButton2
@@ -90,7 +90,7 @@ namespace GabinetModule.UI.Controls.MigrationControls
             this.kryptonCheckButton2.Name = "kryptonCheckButton2";
             this.kryptonCheckButton2.Size = new System.Drawing.Size(96, 27);
             this.kryptonCheckButton2.TabIndex = 1;
-            this.kryptonCheckButton2.Values.Image = global::eMPendium.Resources.Properties.Resources.Symbol_Edit;
+            this.kryptonCheckButton2.Values.Image = global::renneMex.Resources.Properties.Resources.Symbol_Edit;
             this.kryptonCheckButton2.Values.Text = "Nadpisz";
             // 
             // kryptonCheckButton1
@@ -101,7 +101,7 @@ namespace GabinetModule.UI.Controls.MigrationControls
             this.kryptonCheckButton1.Name = "kryptonCheckButton1";
             this.kryptonCheckButton1.Size = new System.Drawing.Size(98, 27);
             this.kryptonCheckButton1.TabIndex = 0;
-            this.kryptonCheckButton1.Values.Image = global::eMPendium.Resources.Properties.Resources.Symbol_Delete_2;
+            this.kryptonCheckButton1.Values.Image = global::renneMex.Resources.Properties.Resources.Symbol_Delete_2;
             this.kryptonCheckButton1.Values.Text = "Nie importuj";
             // 
             // importedPatientLbl

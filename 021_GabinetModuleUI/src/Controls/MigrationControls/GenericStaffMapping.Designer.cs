@@ -76,7 +76,7 @@ namespace GabinetModule.UI.Controls.MigrationControls
             this.kryptonCheckButton3.TabIndex = 2;
             this.kryptonCheckButton3.Text = "Importuj jako nowy";
             this.kryptonCheckButton3.Values.ExtraText = "";
-            this.kryptonCheckButton3.Values.Image = global::eMPendium.Resources.Properties.Resources.Symbol_Add_21;
+            this.kryptonCheckButton3.Values.Image = global::renneMex.Resources.Properties.Resources.Symbol_Add_21;
             this.kryptonCheckButton3.Values.Text = "Importuj jako nowy";
             // 
             // kryptonCheckButton2
@@ -90,7 +90,7 @@ namespace GabinetModule.UI.Controls.MigrationControls
             this.kryptonCheckButton2.TabIndex = 1;
             this.kryptonCheckButton2.Text = "Nadpisz";
             this.kryptonCheckButton2.Values.ExtraText = "";
-            this.kryptonCheckButton2.Values.Image = global::eMPendium.Resources.Properties.Resources.Symbol_Edit;
+            this.kryptonCheckButton2.Values.Image = global::renneMex.Resources.Properties.Resources.Symbol_Edit;
             this.kryptonCheckButton2.Values.Text = "Nadpisz";
             // 
             // kryptonCheckButton1
@@ -105,7 +105,7 @@ namespace GabinetModule.UI.Controls.MigrationControls
             this.kryptonCheckButton1.TabIndex = 0;
             this.kryptonCheckButton1.Text = "Nie importuj";
             this.kryptonCheckButton1.Values.ExtraText = "";
-            this.kryptonCheckButton1.Values.Image = global::eMPendium.Resources.Properties.Resources.Symbol_Delete_21;
+            this.kryptonCheckButton1.Values.Image = global::renneMex.Resources.Properties.Resources.Symbol_Delete_21;
             this.kryptonCheckButton1.Values.Text = "Nie importuj";
             // 
             // importedPatientLbl

@@ -23,7 +23,7 @@ namespace GabinetModule.UI.Controls.Nfz
         {
             InitializeComponent();
 
-            detailsColumn.Image = eMPendium.Icons.MPIcons.preview;
+            detailsColumn.Image = renneMex.Icons.MPIcons.preview;
         }
 
         private void showDBPreview()

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 using GabinetDAO.PatientDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
@@ -18,7 +18,7 @@ using renneMex.Controls.Controls;
 using GabinetModule.UI.Dialogs.TaskDialogs;
 using renneMex.Controls;
 using GabinetDAO;
-using eMPendium.Icons;
+using renneMex.Icons;
 using GabinetModule.Managers;
 using GabinetDAO.DataManagers.PatientDataManagers;
 

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using renneMex.Controls.Interfaces;
-using eMPendium.Data.Model.Patients;
 
 namespace GabinetModule.UI.Controls.PatientsControls
 {

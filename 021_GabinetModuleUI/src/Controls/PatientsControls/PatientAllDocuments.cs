@@ -14,12 +14,11 @@ using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.UIObjects;
-using GabinetDAO.UIObjects.Interfaces;
 using GabinetModule.UI.Dialogs;
 using GabinetDAO.Common;
 using GabinetModule.UI.Dialogs.OtherDialogs;
 using renneMex.Controls;
-using GabinetModule.UI.Dialogs.Visits.CloseVisit;
+using static GabinetModule.UI.Dialogs.Visits.CloseVisit;
 
 namespace GabinetModule.UI.Controls.PatientsControls
 {
@@ -62,7 +61,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
             // a category.
             printTypesComboBox.SelectedItem = null;
 
-            cPreview.Image = eMPendium.Icons.MPIcons.preview; ;
+            cPreview.Image = renneMex.Icons.MPIcons.preview; ;
 
         }
 
@@ -307,22 +306,22 @@ namespace GabinetModule.UI.Controls.PatientsControls
                     if (row.PatientId >= 0 )
                     {
 
-                        dgInvoices.Rows[i].Cells[clStatus.Index].Value = eMPendium.Resources.Properties.Resources.User_Patient_Male16;
+                        dgInvoices.Rows[i].Cells[clStatus.Index].Value = renneMex.Resources.Properties.Resources.User_Patient_Male16;
                         dgInvoices.Rows[i].Cells[clStatus.Index].ToolTipText = "Inna faktura dla pacjenta";
                     }
                     else
                     {
-                        dgInvoices.Rows[i].Cells[clStatus.Index].Value = eMPendium.Resources.Properties.Resources.Medical_Insurance16;
+                        dgInvoices.Rows[i].Cells[clStatus.Index].Value = renneMex.Resources.Properties.Resources.Medical_Insurance16;
                         dgInvoices.Rows[i].Cells[clStatus.Index].ToolTipText = "Faktura wystawiona w trakcie wizyty";
 
                     }
 
 
-                    dgInvoices.Rows[i].Cells[clPreview.Index].Value = eMPendium.Icons.MPIcons.preview;
+                    dgInvoices.Rows[i].Cells[clPreview.Index].Value = renneMex.Icons.MPIcons.preview;
                     dgInvoices.Rows[i].Cells[clPreview.Index].ToolTipText = "Podgląd faktury";
 
 
-                    dgInvoices.Rows[i].Cells[clPrint.Index].Value = eMPendium.Icons.MPIcons.Printer16;
+                    dgInvoices.Rows[i].Cells[clPrint.Index].Value = renneMex.Icons.MPIcons.Printer16;
                     dgInvoices.Rows[i].Cells[clPrint.Index].ToolTipText = "Wydruk faktury";
                 }
             }

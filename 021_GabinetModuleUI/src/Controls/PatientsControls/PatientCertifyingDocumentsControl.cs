@@ -6,8 +6,6 @@ using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects.Patients.Documents;
-using GabinetModule.UI.Helpers;
-using renneMex.Controls.ZoomControls;
 using renneMex.Controls;
 using GabinetDAO.UIObjects.Patients;
 using GabinetObjects.Base;

@@ -15,8 +15,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using AlneLin.Data;
-using eMPendium.Icons;
-using eMPendium.Resources.Properties;
+using renneMex.Icons;
+using renneMex.Resources.Properties;
 using GabinetDAO.Common;
 
 namespace GabinetModule.UI.Controls.PatientsControls

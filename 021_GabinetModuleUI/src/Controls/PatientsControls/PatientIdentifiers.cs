@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using renneMex.Controls;
 using GabinetModule.Events.Delegates;
-using GabinetModule.Events.EventsArgs;
 using GabinetModule.UI.Dialogs.PatientDialogs;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.DataManagers.PatientDataManagers;

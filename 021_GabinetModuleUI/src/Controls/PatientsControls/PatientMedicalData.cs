@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using renneMex.Controls.Dialogs;
 using GabinetDAO.Common;
 using GabinetModule.Events.Delegates;
-using GabinetModule.TemporaryObjects;
-using GabinetModule.UI.Common;
 using GabinetModule.UI.Controls.PatientsControls.MedicalDataControls;
 using GabinetObjects;
 

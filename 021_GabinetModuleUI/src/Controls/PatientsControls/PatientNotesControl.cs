@@ -1,9 +1,5 @@
 using System;
 using System.Windows.Forms;
-using PluginInterface;
-using eMPTable;
-using GabinetModule.Patients;
-using GabinetObjects.Helpers;
 
 namespace GabinetModule.UI.Controls.PatientsControls
 {

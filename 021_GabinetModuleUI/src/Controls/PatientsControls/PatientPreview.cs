@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.PatientDataManagers;

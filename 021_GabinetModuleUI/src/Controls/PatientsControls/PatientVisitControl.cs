@@ -9,7 +9,7 @@ using ComponentFactory.Krypton.Toolkit;
 using renneMex.Controls;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
-using eMPendium.Icons;
+using renneMex.Icons;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.VisitsDataManager;

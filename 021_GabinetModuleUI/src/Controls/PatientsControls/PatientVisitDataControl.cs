@@ -9,6 +9,7 @@ using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
 using renneMex.Controls.Dialogs;
 using GabinetDAO.DataManagers;
+using VisitsDataManager = GabinetDAO.DataManagers.VisitsDataManager;
 using AlneLin.Data;
 using GabinetModule.UI.Dialogs.Visits;
 using GabinetModule.UI.Dialogs.TaskDialogs;

@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
 
-using GabinetDAO.UIObjects.UserPreferences;
 using GabinetDAO.UIObjects;
-using GabinetModule.UI.FormsPL2.DictionaryForms;
 using GabinetDAO.Common;
-using GabinetDAO.DataManagers.StaffDataManagers;
-using GabinetDAO.StaticManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects.Staff;
 using renneMex.Controls.Controls;
 using GabinetDAO.DataManagers.UnitDataManagers;
@@ -67,8 +64,8 @@ namespace GabinetModule.UI.Controls.PatientsControls
             }
 
             // Raised after the toggle so GetSize reports the new layout.
-            if (yw != null)
-                yw(this.GetSize());
+            if (OnMPSizeChanged != null)
+                OnMPSizeChanged(this.GetSize());
         }
 
         private void defaultDateTimePicker1_ValueChanged(object sender, EventArgs e)

@@ -8,22 +8,14 @@ using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetModule.Events;
-using GabinetModule.Events.GlobalEventsHandling;
 using ComponentFactory.Krypton.Navigator;
-using GabinetDAO.DataManagers.RecipesDataMenagers;
-using GabinetDAO.DataManagers.OtherDataManagers;
-using Prescriptions2;
-using GabinetObjects.AllModules.OtherClasses;
-using DDW_Messages;
-using Recipes;
-using GabinetModule.UI.Dialogs.PatientsRelatedDialogs;
 using GabinetDAO.UIObjects.Visits;
 using GabinetModule.Events.Args;
 using GabinetModule.UI.Dialogs.OtherDialogs;
 using renneMex.Controls.Controls;
 using GabinetDAO.DataManagers.UnitDataManager;
 using GabinetDAO.Common;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects.Staff;
 using ComponentFactory.Krypton.Toolkit;
 using GabinetModule.Events.Delegates;
@@ -99,7 +91,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
                 // Built fresh on every read from the current state of the controls, so each search
                 // sees what is on screen at that moment.
                 SearchPatientsArgs args = new SearchPatientsArgs();
-                args.Type = SearchPatientsArgs.SearchingType.ADVANCED;
+                args.Type = SearchPatientsArgs.SearchingType.Advanced;
 
                 args.AdvName = nameTextBox.Text;
 
@@ -343,9 +335,9 @@ namespace GabinetModule.UI.Controls.PatientsControls
         {
             // Left arrow marks an expanded section, right arrow a collapsed one.
             if (visible)
-                button1.Values.Image = eMPendium.Resources.Properties.Resources.Navigation_1_Left_Green;
+                button1.Values.Image = renneMex.Resources.Properties.Resources.Navigation_1_Left_Green;
             else
-                button1.Values.Image = eMPendium.Resources.Properties.Resources.Navigation_1_Right_Green;
+                button1.Values.Image = renneMex.Resources.Properties.Resources.Navigation_1_Right_Green;
         }
 
         private void defaultButton2_Click(object sender, EventArgs e)
@@ -482,111 +474,16 @@ namespace GabinetModule.UI.Controls.PatientsControls
         }
 
         private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.BindingSource comboBoxItemBindingSource;
-        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
-        private KryptonPanel kryptonPanel1;
-        private DefaultTextBox surnameBox;
-        private KryptonPanel kryptonPanel2;
-        private DefaultTextBox nameTextBox;
-        private KryptonPanel kryptonPanel4;
-        private KryptonPanel kryptonPanel3;
-        private DefaultTextBox peselTextBox;
-        private DefaultLabel label8;
-        private DefaultCheckBox peselEmptyCheckBox;
-        private KryptonPanel kryptonPanel6;
         private DefaultComboBox birthOperatorComboBox;
-        private DefaultCheckBox searchByBirthDayCheckBox;
-        private KryptonPanel kryptonPanel5;
-        private DefaultTextBox birthPlaceTextBox;
-        private KryptonPanel kryptonPanel7;
-        private DefaultTextBox streetTextBox;
-        private KryptonPanel kryptonPanel8;
-        private DefaultTextBox flatTextBox;
-        private DefaultTextBox houseTextBox;
-        private KryptonPanel kryptonPanel9;
-        private DefaultMaskedTextBox codeMaskedTextBox;
         private DefaultTextBox cityTextBox;
-        private KryptonPanel kryptonPanel11;
-        private KryptonPanel kryptonPanel12;
-        private KryptonPanel kryptonPanel13;
-        private DefaultTextBox phoneTextBox;
-        private KryptonPanel kryptonPanel14;
-        private DefaultTextBox emailTextBox;
-        private KryptonPanel kryptonPanel15;
-        private KryptonPanel kryptonPanel16;
-        private KryptonPanel kryptonPanel18;
-        private KryptonPanel kryptonPanel19;
-        private KryptonPanel kryptonPanel20;
-        private DefaultTextBox assuranceNoTextBox;
-        private KryptonPanel kryptonPanel21;
-        private KryptonPanel kryptonPanel24;
-        private DefaultComboBox rightsComboBox;
-        private DefaultComboBox diseasesComboBox;
         private DefaultDateTimePicker birthDayDateTimePicker;
-        private GabinetModule.UI.Controls.DictionaryControls.Counties counties1;
-        private GabinetModule.UI.Controls.DictionaryControls.States states1;
-        private GabinetModule.UI.Controls.DictionaryControls.EducationLevels educationLevels1;
-        private GabinetModule.UI.Controls.DictionaryControls.MaritalStatus maritalStatus1;
-        private GabinetModule.UI.Controls.DictionaryControls.BloodGroup bloodGroup1;
-        private GabinetModule.UI.Controls.DictionaryControls.Payers payers1;
-        private DefaultButton searchButton;
-        private DefaultCheckBox searchBySexCheckBox;
-        private DefaultPanel defaultPanel1;
-        private KryptonPanel kryptonPanel17;
         private DefaultTextBox idNumberTextBox;
-        private KryptonPanel kryptonGroup1;
-        private DefaultPanel defaultPanel2;
-        private KryptonLabel kryptonLabel1;
-        private KryptonBorderEdge kryptonBorderEdge1;
-        private DefaultButton defaultButton1;
-        private DefaultPanel defaultPanel3;
-        private KryptonLabel kryptonLabel2;
-        private DefaultButton defaultButton2;
-        private DefaultPanel defaultPanel4;
-        private KryptonLabel kryptonLabel3;
-        private KryptonBorderEdge kryptonBorderEdge2;
-        private DefaultButton defaultButton3;
-        private DefaultPanel defaultPanel5;
-        private KryptonLabel kryptonLabel4;
-        private KryptonBorderEdge kryptonBorderEdge3;
-        private DefaultButton defaultButton4;
-        private KryptonBorderEdge kryptonBorderEdge4;
-        private GabinetModule.UI.Controls.DictionaryControls.SexesComboBox sexComboBox;
-        private DefaultPanel defaultPanel6;
-        private KryptonLabel kryptonLabel5;
-        private KryptonBorderEdge kryptonBorderEdge5;
-        private DefaultButton defaultButton5;
-        private KryptonPanel kryptonPanel10;
-        private DefaultCheckBox chbIcdFrom;
-        private KryptonPanel kryptonPanel22;
         private DefaultDateTimePicker dtIcdTo;
-        private DefaultCheckBox chbIcdTo;
-        private KryptonPanel kryptonPanel23;
-        private KryptonPanel kryptonPanel25;
-        private DefaultTextBox tbIcdKinds;
-        private DefaultButton defaultButton6;
         private DefaultDateTimePicker dtIcdFrom;
-        private GabinetModule.UI.Controls.DictionaryControls.Icd10Kinds icd10Kinds1;
-        private System.Windows.Forms.ToolTip toolTip1;
-        private KryptonLabel kryptonLabel6;
-        private DefaultButton defaultButton7;
-        private DefaultPanel defaultPanel7;
         private DefaultDateTimePicker dtTermFrom;
-        private DefaultCheckBox cbTermFrom;
-        private KryptonBorderEdge kryptonBorderEdge6;
-        private DefaultPanel defaultPanel8;
         private DefaultDateTimePicker dtTermTo;
-        private DefaultCheckBox cbTermTo;
-        private KryptonBorderEdge kryptonBorderEdge7;
-        private DefaultPanel defaultPanel9;
-        private KryptonBorderEdge kryptonBorderEdge8;
-        private DefaultPanel defaultPanel10;
-        private KryptonBorderEdge kryptonBorderEdge9;
-        private DefaultPanel defaultPanel11;
-        private KryptonBorderEdge kryptonBorderEdge10;
         private DefaultComboBox cbStaffCells;
         private DefaultComboBox cbCells;
-        private DefaultTooltipButton wnCellSelected;
     }
 
 }

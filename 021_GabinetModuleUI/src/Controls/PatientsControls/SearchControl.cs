@@ -16,20 +16,19 @@ using renneMex.Resources.Properties;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.OnlineServicesManagers;
 using GabinetDAO.DataManagers.PatientDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.OnlineServices;
 using GabinetDAO.UIObjects.Patients;
 using GabinetModule.Events.Args;
 using GabinetModule.Events.Delegates;
-using GabinetModule.Events.Delegates.Delegates;
+using static GabinetModule.Events.Delegates.Delegates;
 using GabinetModule.Managers;
 using GabinetModule.UI.Dialogs.ImportBackups;
 using GabinetModule.UI.Dialogs.OnlineServices;
 using GabinetModule.UI.Dialogs.PatientDialogs;
 using GabinetModule.UI.Dialogs.Schedule;
 using GabinetModule.UI.Dialogs.Visits;
-using GabinetModule.UI.MpControls;
 using NfzeWUS;
 using PluginBase.Tools;
 using Validators_MP;
@@ -335,7 +334,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
 
                     if (dialog.TypeSelected != null)
                     {
-                        if (dialog.TypeSelected == ImportXlsDlg.RENNEMEX_IMPORT_TYPE)
+                        if (dialog.TypeSelected == ImportXlsDlg.EMPENDIUM_IMPORT_TYPE)
                         {
                             using (ExportPatientsToRennemex dlg = new ExportPatientsToRennemex())
                             {

@@ -57,7 +57,7 @@ namespace GabinetModule.UI.Controls.Prints
             // The resource bitmap is re-encoded as PNG so WPF can decode it; the stream stays open
             // because BitmapImage reads from it.
             MemoryStream fstream = new MemoryStream();
-            eMPendium.Resources.Properties.Resources.d1.Save(fstream, System.Drawing.Imaging.ImageFormat.Png);
+            renneMex.Resources.Properties.Resources.d1.Save(fstream, System.Drawing.Imaging.ImageFormat.Png);
             BitmapImage bi = new BitmapImage();
             bi.BeginInit();
             bi.StreamSource = fstream;
@@ -65,7 +65,7 @@ namespace GabinetModule.UI.Controls.Prints
             this.img1.Source = bi;
 
             MemoryStream fstream2 = new MemoryStream();
-            eMPendium.Resources.Properties.Resources.d2.Save(fstream2, System.Drawing.Imaging.ImageFormat.Png);
+            renneMex.Resources.Properties.Resources.d2.Save(fstream2, System.Drawing.Imaging.ImageFormat.Png);
             BitmapImage bi2 = new BitmapImage();
             bi2.BeginInit();
             bi2.StreamSource = fstream2;

@@ -15,7 +15,6 @@ using GabinetDAO.PatientDataManagers;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetObjects.Base;
-using GabinetObjects.PatientObjects;
 using GabinetDAO.Common;
 using GabinetPrints;
 
@@ -27,7 +26,7 @@ namespace GabinetModule.UI.Controls.Prints
     /// </summary>
     public partial class Declaration2018Doctor : UserControl
     {
-        private Declaration _declObject;
+        private GabinetDAO.UIObjects.Declaration _declObject;
 
         public Declaration2018Doctor()
         {
@@ -56,7 +55,7 @@ namespace GabinetModule.UI.Controls.Prints
         {
             // The stream is not disposed here and stays as the bitmap's StreamSource.
             var ms = new MemoryStream();
-            eMPendium.Resources.Properties.Resources.DeklDocpage1.Save(ms, ImageFormat.Png);
+            renneMex.Resources.Properties.Resources.DeklDocpage1.Save(ms, ImageFormat.Png);
 
             var bi = new BitmapImage();
             bi.BeginInit();
@@ -66,7 +65,7 @@ namespace GabinetModule.UI.Controls.Prints
             img1.Source = bi;
 
             ms = new MemoryStream();
-            eMPendium.Resources.Properties.Resources.DeklDocpage2.Save(ms, ImageFormat.Png);
+            renneMex.Resources.Properties.Resources.DeklDocpage2.Save(ms, ImageFormat.Png);
 
             bi = new BitmapImage();
             bi.BeginInit();

@@ -21,7 +21,7 @@ namespace GabinetModule.UI.Controls.Prints
     /// </summary>
     public partial class Declaration2018Nurse : System.Windows.Controls.UserControl
     {
-        Declaration _declObject;
+        GabinetDAO.UIObjects.Declaration _declObject;
         public Declaration2018Nurse()
         {
             InitializeComponent();
@@ -43,7 +43,7 @@ namespace GabinetModule.UI.Controls.Prints
         private void loadImages()
         {
             MemoryStream stream = new MemoryStream();
-            eMPendium.Resources.Properties.Resources.DeklNursepage1.Save(stream, ImageFormat.Png);
+            renneMex.Resources.Properties.Resources.DeklNursepage1.Save(stream, ImageFormat.Png);
             BitmapImage im = new BitmapImage();
             im.BeginInit();
             im.StreamSource = stream;
@@ -51,7 +51,7 @@ namespace GabinetModule.UI.Controls.Prints
             img1.Source = im;
 
             MemoryStream stream2 = new MemoryStream();
-            eMPendium.Resources.Properties.Resources.DeklNursepage2.Save(stream2, ImageFormat.Png);
+            renneMex.Resources.Properties.Resources.DeklNursepage2.Save(stream2, ImageFormat.Png);
             BitmapImage im2 = new BitmapImage();
             im2.BeginInit();
             im2.StreamSource = stream2;

@@ -4,7 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media.Imaging;
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.Common;
 using GabinetObjects;
@@ -24,7 +24,7 @@ namespace GabinetModule.UI.Controls.Prints
     /// </summary>
     public partial class Declaration2018Obstetrician : UserControl
     {
-        private Declaration _declObject;
+        private GabinetDAO.UIObjects.Declaration _declObject;
         /// <summary>
         /// Trims str to at most maxLength characters so the text fits its printed field on the
         /// scanned page.
@@ -59,7 +59,7 @@ namespace GabinetModule.UI.Controls.Prints
             // Each page bitmap is written as PNG into a memory stream that the BitmapImage reads
             // as its source.
             MemoryStream ms = new MemoryStream();
-            eMPendium.Resources.Properties.Resources.DeklObstetritianpage1.Save(ms, ImageFormat.Png);
+            renneMex.Resources.Properties.Resources.DeklObstetritianpage1.Save(ms, ImageFormat.Png);
             BitmapImage b = new BitmapImage();
             b.BeginInit();
             b.StreamSource = ms;
@@ -67,7 +67,7 @@ namespace GabinetModule.UI.Controls.Prints
             img1.Source = b;
 
             ms = new MemoryStream();
-            eMPendium.Resources.Properties.Resources.DeklObstetritianpage2.Save(ms, ImageFormat.Png);
+            renneMex.Resources.Properties.Resources.DeklObstetritianpage2.Save(ms, ImageFormat.Png);
             b = new BitmapImage();
             b.BeginInit();
             b.StreamSource = ms;

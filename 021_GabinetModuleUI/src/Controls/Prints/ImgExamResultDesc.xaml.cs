@@ -6,7 +6,6 @@ using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.Common;
 using GabinetDAO.UIObjects;
-using GabinetOnlineServices.CommonHtmlViewer13;
 using AlneLin.FlowDocuments;
 
 namespace GabinetModule.UI.Controls.Prints

@@ -1,6 +1,5 @@
 namespace GabinetModule.UI.Controls.Prints
 {
-    using GabinetModule.Data.Report;
     using System.Security.Principal;
     using System.Windows;
     using System.Windows.Controls;

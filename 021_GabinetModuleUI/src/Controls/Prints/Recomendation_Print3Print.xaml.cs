@@ -3,10 +3,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.IO;
 using GabinetDAO.UIObjects.Staff;
-using AlneLin.RichTextBoxHelpers;
 using System.Text;
 using Gabinet_Resources;
-using Gabinet_Img;
 using System.Windows.Media.Imaging;
 
 namespace GabinetModule.UI.Controls.Prints

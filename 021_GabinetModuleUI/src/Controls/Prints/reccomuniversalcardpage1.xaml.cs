@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.IO;
 using GabinetDAO.UIObjects.Staff;
-using AlneLin.RichTextBoxHelpers;
 using System.Text;
 using System.Windows.Media.Imaging;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.IO;
-using AlneLin.RichTextBoxHelpers;
 using System.Text;
 using System.Windows.Media.Imaging;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using eMPendium;
 using GabinetModule.UI.Dialogs.Settings;
 using ComponentFactory.Krypton.Navigator;
 using System.Windows.Forms;

@@ -3,16 +3,10 @@ using System.Windows.Forms;
 using GabinetDAO;
 using GabinetDAO.Common;
 using GabinetModule.Managers;
-using GabinetModule.Managers.BackupManagers;
-using GabinetModule.Utils;
 using GabonetOnlineServices;
 using GabinetModule.Properties;
-using GabinetModule.Managers.SwiadczeniodawcaWS;
 using GabinetModule.UI.Dialogs.ImportBackups;
 using GabinetObjects;
-using GabinetModule.Managers.ReceiptHoldersManager;
-using renneMex.Controls.Messages;
-using GabinetDAO.ContextHolders;
 
 namespace GabinetModule.UI.Controls.Settings
 {

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Forms;
 using GabinetDAO.Common;
 using GabinetDAO.UIObjects;
-using GabinetPrints.UILayer.Controls;
 
 namespace GabinetModule.UI.Controls.Settings
 {

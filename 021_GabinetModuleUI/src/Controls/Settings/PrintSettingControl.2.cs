@@ -2,7 +2,6 @@ namespace GabinetModule.UI.Controls.Settings
 {
     using System;
     using System.Windows.Forms;
-    using eMPendium.Objects;
     using renneMex.Controls;
     using renneMex.Controls.Controls;
     using renneMex.Controls.Dialogs;

@@ -12,13 +12,11 @@ using System.Xml.XPath;
 using ComponentFactory.Krypton.Toolkit;
 using ComponentFactory.Krypton.Navigator;
 
-using eMPendium.Data.Plugin;
 using GabinetModule.Managers;
 using renneMex.Controls;
 using renneMex.Controls.Controls;
 using System.Windows.Xps.Packaging;
 using System.Windows.Threading;
-using eMPendium.Data;
 
 namespace GabinetModule.UI.Controls.Settings
 {

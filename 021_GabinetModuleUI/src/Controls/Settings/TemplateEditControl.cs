@@ -404,7 +404,7 @@ namespace GabinetModule.UI.Controls.Settings
 			this.saveTemplateBtn.TabIndex = 6;
 			this.saveTemplateBtn.Text = "Zapisz jako plik";
 			this.saveTemplateBtn.Values.ExtraText = "";
-			this.saveTemplateBtn.Values.Image = eMPendium.Resources.Properties.Resources.saveHS;
+			this.saveTemplateBtn.Values.Image = renneMex.Resources.Properties.Resources.saveHS;
 			this.saveTemplateBtn.Values.ImageStates.ImageCheckedNormal = null;
 			this.saveTemplateBtn.Values.ImageStates.ImageCheckedPressed = null;
 			this.saveTemplateBtn.Values.ImageStates.ImageCheckedTracking = null;

@@ -1,5 +1,5 @@
-using eMPendium.Icons;
-using eMPendium.Resources;
+using renneMex.Icons;
+using renneMex.Resources;
 
 namespace GabinetModule.UI.Controls.Settings
 {

@@ -4,7 +4,7 @@ using renneMex.Controls;
 using GabinetDAO.UIObjects.Visits.VisitSchemas;
 using GabinetModule.UI.Controls.Settings.VisitSchemaControls;
 using GabinetModule.UI.Controls.VisitControls.Components;
-using eMPendium.Icons;
+using renneMex.Icons;
 
 namespace GabinetModule.UI.Controls.Settings
 {

@@ -6,6 +6,7 @@ using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
 using GabinetDAO.UIObjects;
 using GabinetDAO.DataManagers;
+using VisitsDataManager = GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.UIObjects.Visits.VisitSchemas;
 using GabinetModule.UI.Controls.VisitControls.Components;
 using GabinetModule.UI.Dialogs.Settings;

@@ -7,7 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using renneMex.Controls.Dialogs;
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
@@ -30,6 +30,7 @@ using GabinetModule.UI.Dialogs.TaskDialogs;
 using PluginBase;
 using renneMex.Controls.Controls;
 using GabinetDAO.UIObjects.Staff;
+using UnitDataManager = GabinetDAO.DataManagers.UnitDataManager;
 
 namespace GabinetModule.UI.Controls.SheduleControls
 {

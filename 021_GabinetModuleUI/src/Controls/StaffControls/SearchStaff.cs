@@ -4,7 +4,7 @@ using System.Linq;
 using GabinetModule.UI.Controls.BaseControls;
 using GabinetDAO.UIObjects.Staff;
 using ComponentFactory.Krypton.Toolkit;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 
 namespace GabinetModule.UI.Controls.StaffControls
 {

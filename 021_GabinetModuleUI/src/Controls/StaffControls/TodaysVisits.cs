@@ -9,7 +9,7 @@ using ComponentFactory.Krypton.Toolkit;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.StafDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects.Schedule;
 using GabinetModule.Events;
 using GabinetModule.Events.Delegates;
@@ -21,7 +21,7 @@ using NfzeWUS;
 using PluginBase;
 using renneMex.Controls;
 using renneMex.Controls.Dialogs;
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 using Validators_MP;
 using NfzEwusResponse = NfzeWUS.NfzEwusResponse;
 
@@ -47,13 +47,13 @@ namespace GabinetModule.UI.Controls.StaffControls
             this.kryptonSplitContainer1.SplitterDistance = this.kryptonSplitContainer1.SplitterDistance
                                                            *CommonSessionSettings.CurrentDPI/96;
 
-            this.defaultButton1.Values.Image = eMPendium.Resources.Properties.Resources.PrintHS;
-            this.refreshButton.Values.Image = eMPendium.Resources.Properties.Resources.Refresh;
-            this.ewusButton.Values.Image = eMPendium.Icons.MPIcons.ewusLogo;
+            this.defaultButton1.Values.Image = renneMex.Resources.Properties.Resources.PrintHS;
+            this.refreshButton.Values.Image = renneMex.Resources.Properties.Resources.Refresh;
+            this.ewusButton.Values.Image = renneMex.Icons.MPIcons.ewusLogo;
 
             termsDataGridView.DataBindingComplete += termsDataGridView_DataBindingComplete;
             
-            Events.GlobalEvents.OnTermsChanged += GlobalEvents_OnTermsChanged;
+            GabinetModule.Events.GlobalEvents.OnTermsChanged += GlobalEvents_OnTermsChanged;
         }
 
         #region [ DataGridView ]
@@ -555,11 +555,11 @@ namespace GabinetModule.UI.Controls.StaffControls
                     {
                         // clOnline has no DataPropertyName, so its icon and tooltip are set by
                         // hand on each styling pass.
-                        termsDataGridView.Rows[i].Cells[this.clOnline.Index].Value = eMPendium.Icons.MPIcons.Window_Online;
+                        termsDataGridView.Rows[i].Cells[this.clOnline.Index].Value = renneMex.Icons.MPIcons.Window_Online;
                         termsDataGridView[this.clOnline.Index, i].ToolTipText = "Terminy są udostępnione online";
                     }else
                     {
-                        termsDataGridView.Rows[i].Cells[this.clOnline.Index].Value = eMPendium.Resources.Properties.Resources.empty;
+                        termsDataGridView.Rows[i].Cells[this.clOnline.Index].Value = renneMex.Resources.Properties.Resources.empty;
                         termsDataGridView[this.clOnline.Index, i].ToolTipText = "";
                     }
 

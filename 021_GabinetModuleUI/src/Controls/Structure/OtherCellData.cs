@@ -9,7 +9,7 @@ using renneMex.Controls;
 using renneMex.Controls.Controls;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.UIObjects.UnitData;
-using GabinetDAO.UIObjects.UnitData.OtherInstitute;
+using static GabinetDAO.UIObjects.UnitData.OtherInstitute;
 using GabinetObjects.Dictionaries;
 using System.Text.RegularExpressions;
 

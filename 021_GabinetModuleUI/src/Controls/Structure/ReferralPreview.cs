@@ -22,7 +22,6 @@ namespace GabinetModule.UI.Controls.Structure {
 	using ComponentFactory.Krypton.Toolkit;
 	using GabinetObjects.Enums;
 	using Ionic.Zip;
-	using GabinetDAO.FileProcessing;
 
 	public class ReferralPreview : UserControl {
 		#region Fields

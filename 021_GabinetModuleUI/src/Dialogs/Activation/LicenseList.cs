@@ -1,7 +1,6 @@
 using GabinetDAO.DataManagers.LicenseManagers;
 using GabinetDAO.UIObjects;
 using GabinetModule.UI.Controls.Activation;
-using GabinetModule.UI.Controls.Components;
 using GabinetModule.UI.Dialogs.Activation.NFZ;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;

@@ -6,7 +6,6 @@ using renneMex.Controls.Controls;
 using System.Data;
 using renneMex.Controls.Dialogs;
 using GabinetDAO.DataManagers.Migrations;
-using GabinetDAO.DatabaseObjects.MigrationObjects;
 using GabinetModule.UI.Controls.MigrationControls;
 using SelteTix;
 using GabinetDAO;

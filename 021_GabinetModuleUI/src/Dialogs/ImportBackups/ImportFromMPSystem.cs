@@ -8,7 +8,6 @@ using ComponentFactory.Krypton.Navigator;
 using GabinetModule.Managers;
 using GabinetDAO;
 using MigrationTool.Systems.Model;
-using MigrationTool.Systems.Model.MigrationMapping;
 using GabinetDAO.UIObjects.Migration;
 using MigrationTool.Systems.Model.Migration;
 using System.IO;
@@ -20,17 +19,14 @@ using GabinetModule.UI.Controls.MigrationControls;
 using GabinetModule.UI.Dialogs.Login;
 using GabinetModule.UI.Dialogs.OtherDialogs;
 using MigrationTool.Systems.Model.ObsoleteSystem.Domain;
-using GabinetModule.Controls.Helpers;
 using MigrationTool.Systems.Model.ObsoleteSystem.Domain.StaffAssociation;
 using MigrationTool.Systems.Model.ObsoleteSystem.Domain.PatientAssociation;
 using MigrationTool.Systems.Model.ObsoleteSystem.Repositories;
 using MigrationTool.Systems.Model.ObsoleteSystem.Repositories.StaffRepository;
 using MigrationTool.Systems.Model.ObsoleteSystem.Repositories.PatientsRepository;
 using MigrationTool.Systems.Model.ObsoleteSystem.RepositoryFactory;
-using MigrationTool.Systems.Model.ObsoleteSystem.Repositories.CustomParses;
 using MigrationTool.Systems.Model.Services;
 using MigrationTool.Systems.Model.ObsoleteSystem.Domain.Common;
-using MigrationTool.Systems.Model.ObsoleteSystem.Repositories.Dictionaries;
 
 namespace GabinetModule.UI.Dialogs.ImportBackups
 {
@@ -380,11 +376,11 @@ namespace GabinetModule.UI.Dialogs.ImportBackups
                     // restore returns.
                     string tempPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(),
                         new FileInfo(step1FilePathTextBox.Text).Name);
-                    File.Copy(step1FilePathTextBox.Text, tempPath, true);
+                    System.IO.File.Copy(step1FilePathTextBox.Text, tempPath, true);
                     mpsystemInstance = SQLBackup.RestoreMPSystemDB(tempPath, step1LocalLoginTextBox.Text, EncryptClass.EncryptData(step1LocalPasswordTextBox.Text));
                     if (new FileInfo(tempPath).Exists)
                     {
-                        File.Delete(tempPath);
+                        System.IO.File.Delete(tempPath);
                     }
 
                     // An empty instance name means the restore did not produce a database. Nothing

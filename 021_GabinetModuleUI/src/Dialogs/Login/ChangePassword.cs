@@ -7,7 +7,7 @@ using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
 using GabinetDAO;
 using GabinetDAO.UIObjects;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 
 namespace GabinetModule.UI.Dialogs.Login
 {

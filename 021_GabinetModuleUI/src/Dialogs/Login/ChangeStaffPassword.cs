@@ -7,7 +7,7 @@ using GabinetDAO.UIObjects;
 using GabinetModule.Managers;
 using PluginBase;
 using System.Drawing;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using Validators_MP;
 using GabinetDAO;
 

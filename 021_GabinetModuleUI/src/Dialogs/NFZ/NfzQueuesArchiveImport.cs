@@ -6,7 +6,7 @@ using renneMex.Controls.Dialogs;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.Nfz;
 using GabinetDAO.DataManagers.PatientDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects.Nfz;
 using System.Xml.Linq;

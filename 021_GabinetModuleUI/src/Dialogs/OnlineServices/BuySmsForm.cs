@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using SelteTix;
 using renneMex.Controls.Dialogs;
-using eMPendium.Icons;
+using renneMex.Icons;
 using GabinetModule.Managers;
 
 using GabinetDAO.UIObjects.OnlineServices;

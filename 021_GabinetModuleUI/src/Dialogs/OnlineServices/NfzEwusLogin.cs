@@ -1,6 +1,6 @@
 using renneMex.Controls;
 using renneMex.Controls.Dialogs;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using NfzeWUS;
 using GabinetDAO.PatientDataManagers;
 using GabinetDAO.UIObjects.Dictionaries;

@@ -652,10 +652,10 @@ namespace GabinetModule.UI.Dialogs.OnlineServices {
 					lbReqGBS.LabelStyle = LabelStyle.AlternatePanel;
 					if (workCC) {
 						pbReqGBS.Visible = true;
-						pbReqGBS.Image = eMPendium.Icons.MPIcons.notif_accepted;
+						pbReqGBS.Image = renneMex.Icons.MPIcons.notif_accepted;
 					} else {
 						pbReqGBS.Visible = true;
-						pbReqGBS.Image = eMPendium.Icons.MPIcons.notif_rejected;
+						pbReqGBS.Image = renneMex.Icons.MPIcons.notif_rejected;
 					}
 				});
 				if (InvokeRequired) BeginInvoke(settingFunc);
@@ -671,10 +671,10 @@ namespace GabinetModule.UI.Dialogs.OnlineServices {
 					lbReqLocalInternet.LabelStyle = LabelStyle.AlternatePanel;
 					if (workLocalInternet) {
 						pbReqLocalInternet.Visible = true;
-						pbReqLocalInternet.Image = eMPendium.Icons.MPIcons.notif_accepted;
+						pbReqLocalInternet.Image = renneMex.Icons.MPIcons.notif_accepted;
 					} else {
 						pbReqLocalInternet.Visible = true;
-						pbReqLocalInternet.Image = eMPendium.Icons.MPIcons.notif_rejected;
+						pbReqLocalInternet.Image = renneMex.Icons.MPIcons.notif_rejected;
 					}
 				});
 				if (InvokeRequired) BeginInvoke(settingFunc);
@@ -689,10 +689,10 @@ namespace GabinetModule.UI.Dialogs.OnlineServices {
 					lbReqInternet.LabelStyle = LabelStyle.AlternatePanel;
 					if (canConnectInternet) {
 						pbReqInternet.Visible = true;
-						pbReqInternet.Image = eMPendium.Icons.MPIcons.notif_accepted;
+						pbReqInternet.Image = renneMex.Icons.MPIcons.notif_accepted;
 					} else {
 						pbReqInternet.Visible = true;
-						pbReqInternet.Image = eMPendium.Icons.MPIcons.notif_rejected;
+						pbReqInternet.Image = renneMex.Icons.MPIcons.notif_rejected;
 					}
 				});
 				if (InvokeRequired) BeginInvoke(settingFunc);
@@ -709,10 +709,10 @@ namespace GabinetModule.UI.Dialogs.OnlineServices {
 					lbReqMP.LabelStyle = LabelStyle.AlternatePanel;
 					if (canConnectMP) {
 						pbReqMP.Visible = true;
-						pbReqMP.Image = eMPendium.Icons.MPIcons.notif_accepted;
+						pbReqMP.Image = renneMex.Icons.MPIcons.notif_accepted;
 					} else {
 						pbReqMP.Visible = true;
-						pbReqMP.Image = eMPendium.Icons.MPIcons.notif_rejected;
+						pbReqMP.Image = renneMex.Icons.MPIcons.notif_rejected;
 					}
 				});
 				if (InvokeRequired) BeginInvoke(settingFunc);
@@ -744,7 +744,7 @@ namespace GabinetModule.UI.Dialogs.OnlineServices {
 				KryptonContextMenuItem all1 = new KryptonContextMenuItem();
 				all1.Text = "zezwól na wysyłanie przypomnień e-mail we wszystkich komórkach";
 				all1.AutoClose = true;
-				all1.Image = eMPendium.Icons.MPIcons.Email16x16;
+				all1.Image = renneMex.Icons.MPIcons.Email16x16;
 				all1.StateNormal.ItemTextAlternate.ShortText.Color1 = Color.Black;
 				all1.Click += SelectAllClicked;
 				all1.Tag = 0;
@@ -753,7 +753,7 @@ namespace GabinetModule.UI.Dialogs.OnlineServices {
 				KryptonContextMenuItem all2 = new KryptonContextMenuItem();
 				all2.Text = "zezwól na wysyłanie przypomnień sms we wszystkich komórkach";
 				all2.AutoClose = true;
-				all2.Image = eMPendium.Icons.MPIcons.PDA;
+				all2.Image = renneMex.Icons.MPIcons.PDA;
 				all2.StateNormal.ItemTextAlternate.ShortText.Color1 = Color.Black;
 				all2.Click += SelectAllClicked;
 				all2.Tag = 1;
@@ -762,7 +762,7 @@ namespace GabinetModule.UI.Dialogs.OnlineServices {
 				KryptonContextMenuItem all3 = new KryptonContextMenuItem();
 				all3.Text = "zezwól na udostępnianie terminów w terminarzu on-line we wszystkich komórkach";
 				all3.AutoClose = true;
-				all3.Image = eMPendium.Icons.MPIcons.Window_Online;
+				all3.Image = renneMex.Icons.MPIcons.Window_Online;
 				all3.StateNormal.ItemTextAlternate.ShortText.Color1 = Color.Black;
 				all3.Click += SelectAllClicked;
 				all3.Tag = 2;

@@ -11,7 +11,7 @@ using ComponentFactory.Krypton.Navigator;
 using ComponentFactory.Krypton.Toolkit;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.DataManagers.UnitDataManager;
 using GabinetDAO.DataManagers.UnitDataManagers;
 using GabinetDAO.UIObjects.Settings;

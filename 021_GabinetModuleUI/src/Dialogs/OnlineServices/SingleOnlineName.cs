@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using GabinetDAO.UIObjects.OnlineServices;
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 
 namespace GabinetModule.UI.Dialogs.OnlineServices
 {

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using renneMex.Controls.Dialogs;
 using GabinetDAO.DataManagers;
+using VisitsDataManager = GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.Visits;

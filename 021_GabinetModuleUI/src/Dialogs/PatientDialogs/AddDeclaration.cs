@@ -9,7 +9,7 @@ using GabinetDAO.Common;
 using GabinetDAO.DataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.PatientDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.DataManagers.UnitDataManager;
 using GabinetDAO.PatientDataManagers;
 using GabinetDAO.UIObjects;
@@ -22,7 +22,6 @@ using GabinetModule.UI.Dialogs.Settings;
 using GabinetModule.UI.Controls.Prints;
 using Validators_MP;
 using renneMex.Controls.Dialogs;
-using NfzMessages.Common;
 using NfzMessages.Declarations;
 using Declaration = GabinetDAO.UIObjects.Declaration;
 

@@ -16,11 +16,10 @@ using GabinetDAO.UIObjects.Patients.Documents;
 using GabinetModule.UI.Dialogs.OtherDialogs;
 using System.Linq;
 using ComponentFactory.Krypton.Toolkit;
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 using AlneLin.Data;
 using ComponentFactory.Krypton.Navigator;
 using GabinetModule.Events.Delegates;
-using GabinetModule.UI.Dialogs.ValidationDialogs;
 using GabinetObjects.Base;
 using SelteTix;
 

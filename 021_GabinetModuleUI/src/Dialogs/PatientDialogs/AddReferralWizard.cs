@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Patients;
-using GabinetModule.ObjectsPL;
 using renneMex.Controls.Controls;
 using GabinetDAO.UIObjects.Visits;
 #endregion

@@ -11,7 +11,7 @@ using GabinetDAO.UIObjects.OnlineServices;
 using GabinetModule.UI.Dialogs.OnlineServices;
 using SelteTix;
 using Validators_MP;
-using eMPendium.Icons;
+using renneMex.Icons;
 
 namespace GabinetModule.UI.Dialogs.PatientDialogs
 {

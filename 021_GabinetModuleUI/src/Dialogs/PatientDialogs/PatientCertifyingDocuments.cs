@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using GabinetDAO.UIObjects;
-using GabinetDAO.Database.NfzIntegration.Entitlements;
 using GabinetDAO.UIObjects.Patients.Documents;
 using GabinetModule.UI.Controls.PatientsControls;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using AlneLin;
-using GabinetModule.Helpers;
 using renneMex.Controls.Dialogs;
 using renneMex.Controls;
 using GabinetDAO.UIObjects.Patients;

@@ -8,17 +8,14 @@ using GabinetDAO.Common;
 using GabinetDAO.DataManagers;
 using renneMex.Controls.Dialogs;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
-using GabinetDAO.DataManagers.InstituteDataManagers;
 using GabinetDAO.DataManagers.PatientDataManagers;
-using GabinetDAO.DataManagers.ScheduleDataManagers;
 using GabinetDAO.DataManagers.StafDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.DataManagers.UnitDataManager;
 using GabinetDAO.DataManagers.UnitDataManagers;
 using GabinetDAO.VisitsDataManager;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
-using GabinetDAO.UIObjects.Institute;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.Schedule;
 using GabinetDAO.UIObjects.Staff;
@@ -26,17 +23,12 @@ using GabinetDAO.UIObjects.UnitData;
 using GabinetDAO.UIObjects.Visits;
 using GabinetModule.UI.Dialogs.NFZ;
 using GabinetModule.UI.Dialogs.PatientDialogs;
-using GabinetModule.UI.Helps;
 using GabinetObjects.Dictionaries;
 using GabinetObjects.Enums;
-using GabinetObjects.UIObjects.Dictionaries;
-using GabinetObjects.UIObjects.NomenclatureObjects;
 using NfzMessages.Patients;
 using NfzMessages.Queues;
 using Validators_MP;
 using Visit = GabinetObjects.Visit;
-using GabinetModule.UI.Controls.ScheduleControls;
-using MpZoom;
 
 namespace GabinetModule.UI.Dialogs.Schedule
 {

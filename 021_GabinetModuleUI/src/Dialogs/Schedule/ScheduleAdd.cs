@@ -101,7 +101,7 @@ namespace GabinetModule.UI.Dialogs.Schedule {
             if(sc != null) {
                 // A set _actualVisitDuration is read as a duration list index, so (index+1)*5
                 // gives minutes, e.g. 3 gives 20. Otherwise the cell's default visit time is used.
-                _staffCellVisitTime = _actualVisitDuration != -1 ? (_actualVisitDuration + 1) * 5 : GabinetDAO.DataManagers.StaffDataManagers.StaffManager.GetDefaultVisitTimeByStaffCellID(sc.StaffCellID);
+                _staffCellVisitTime = _actualVisitDuration != -1 ? (_actualVisitDuration + 1) * 5 : GabinetDAO.DataManagers.StafDataManagers.StaffManager.GetDefaultVisitTimeByStaffCellID(sc.StaffCellID);
             } else {
                 // With no staff cell and no preset index, the duration is 20 minutes.
                 _staffCellVisitTime = _actualVisitDuration != -1 ? (_actualVisitDuration + 1) * 5 : 20;

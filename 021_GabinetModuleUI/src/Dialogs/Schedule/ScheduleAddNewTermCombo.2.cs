@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using renneMex.Controls.Controls;
-using renneMex.Controls.Controls.Combo;
 using renneMex.Controls.Dialogs;
 using GabinetDAO.Common;
-using GabinetDAO.DataAccess;
 using GabinetDAO.DataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.PatientDataManagers;
@@ -19,14 +17,10 @@ using GabinetDAO.UIObjects.Schedule;
 using GabinetDAO.UIObjects.Staff;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetDAO.UIObjects.Visits;
-using GabinetDAO.ValidationJobs;
 using GabinetModule.Common.Helpers;
 using GabinetModule.Properties;
-using GabinetModule.UI.Dialogs.BuyerDialogs;
 using GabinetModule.UI.Dialogs.NFZ;
 using GabinetModule.UI.Dialogs.PatientDialogs;
-using GabinetModule.UI.ManagementControls;
-using Nfz.Common;
 
 namespace GabinetModule.UI.Dialogs.Schedule
 {
@@ -349,7 +343,6 @@ namespace GabinetModule.UI.Dialogs.Schedule
             clDate.SelectionEnd = clDate.SelectionStart = emptyTerm;
         }
 
-        bool _cbCellChanged;
         /// <summary>
         /// Reloads the staff list for the chosen cell and refreshes the free-term grid. The grid
         /// stays hidden behind the "no terms" label until FindTerms fills it.

@@ -23,22 +23,11 @@ using GabinetDAO.UIObjects.UnitData;
 using GabinetDAO.UIObjects.Nfz;
 using GabinetDAO.DataManagers.Nfz;
 using GabinetDAO.DataManagers;
-using AlneLin.Common.Extensions;
-using AlneLin.Containers;
-using GabinetDAO.Objects.Nfz;
-using GabinetDAO.Objects.Patients;
-using GabinetDAO.Objects.Sessions;
 using GabinetModule.Events;
-using GabinetModule.Services;
-using GabinetModule.UI.Dialogs.Views;
 using GabinetModule.UI.Dialogs.Patients;
-using eMPendium.Icons;
+using renneMex.Icons;
 using GabinetModule.UI.Controls.PatientsControls;
-using GabinetModule.UI.Controls.PatientsControls.PatientAdressControls;
 using GabinetModule.UI.Controls;
-using GabinetModule.UI.Dialogs.Messages;
-using GabinetModule.UI.Dialogs.NewSession;
-using GabinetModule.Models.NewSessionUserControls;
 
 #endregion
 
@@ -755,6 +744,7 @@ namespace GabinetModule.UI.Dialogs.Schedule
         /// </summary>
         public enum WizzardStep
         {
+            None,
             /// <summary>
             /// Finding date and hour of term.
             /// </summary>
@@ -766,7 +756,8 @@ namespace GabinetModule.UI.Dialogs.Schedule
             /// <summary>
             /// Saving picked data.
             /// </summary>
-            SaveData
+            SaveData,
+            Term = FindTerm
         };
         #endregion
     }

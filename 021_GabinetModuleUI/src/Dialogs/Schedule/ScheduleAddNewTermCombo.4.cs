@@ -9,15 +9,13 @@ using GabinetDAO;
 using GabinetDAO.DataManagers;
 using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
-using GabinetDAO.PrintDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
-using GabinetDAO.UIObjects.Enums;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.Schedule;
 using GabinetDAO.UIObjects.Staff;
 using GabinetDAO.UIObjects.UnitData;
-using eMPendium.Resources;
+using renneMex.Resources;
 
 namespace GabinetModule.UI.Dialogs.Schedule
 {

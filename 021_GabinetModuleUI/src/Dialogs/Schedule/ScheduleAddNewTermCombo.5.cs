@@ -2,12 +2,9 @@ using AlneLin.Data;
 using GabinetDAO;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
-using MpPl2.UI.Components;
 using GabinetDAO.UIObjects.Schedule;
 using GabinetDAO.UIObjects.Dictionaries;
-using renneMex.Controls.DatePicker;
 using renneMex.Controls;
-using GabinetDAO.Hydrators;
 
 namespace GabinetModule.UI.Dialogs.Schedule
 {
@@ -209,26 +206,6 @@ namespace GabinetModule.UI.Dialogs.Schedule
     }
     #endregion
 
-    #region enum WizzardStep
-    /// <summary>
-    /// Kroki wizzarda
-    /// </summary>
-    private enum WizzardStep
-    {
-      /// <summary>
-      /// wybór przedziału czasu
-      /// </summary>
-      Term,
-      /// <summary>
-      /// wypełnianie danych pacjenta
-      /// </summary>
-      PatientData,
-      /// <summary>
-      /// zatwierdzanie danych
-      /// </summary>
-      SaveData
-    }
 
-    #endregion
   }
 }

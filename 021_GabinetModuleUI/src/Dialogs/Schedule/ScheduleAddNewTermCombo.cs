@@ -18,15 +18,9 @@ using GabinetModule.UI.Controls.DictionaryControls;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetDAO.UIObjects.Staff;
-using GabinetDAO.UIObjects.Directory;
 using GabinetDAO.UIObjects.Dictionaries;
 using renneMex.Controls;
-using GabinetDAO.Common.DataBaseResults;
-using GabinetDAO.UIObjects.Pipeline;
 using SelteTix;
-using GabinetModule.UI.Dialogs.Registration;
-using GabinetModule.UI.Dialogs.Assistance;
-using GabinetDAO.DataManagers.NfzDataManagers;
 
 namespace GabinetModule.UI.Dialogs.Schedule {
     public partial class ScheduleAddNewTermCombo : UIBaseDialog {
@@ -383,7 +377,7 @@ namespace GabinetModule.UI.Dialogs.Schedule {
         private KryptonPanel pnTerm;
         private Communes cbCommune;
         private DefaultComboBoxAutoComplete cbCity;
-        private States cbState;
+        private GabinetModule.UI.Controls.DictionaryControls.States cbState;
         private Counties cbCounty;
         private Countries cbCountries;
         private DefaultTextBox tbStreet;

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 using renneMex.Controls.Dialogs;
 
-using GabinetDAO.Commons.ExceptionExtensions;
-using GabinetDAO.Commons.Services.Dictionaries;
 using GabinetDAO.DataManagers.Nfz;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.StafDataManagers;
@@ -15,14 +13,13 @@ using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects.Nfz;
 using GabinetDAO.UIObjects.Schedule;
 using GabinetDAO.UIObjects.Staff;
-using GabinetDAO.UIObjects.Unit;
 
 namespace GabinetModule.UI.Dialogs.Schedule
 {
     /// <summary>
     /// Okno dialogowe używane do obsługi umawiania nowych terminów wizyt
     /// </summary>
-    public class TermAddDialog : renneMex.Controls.Dialogs.UIBaseDialog
+    public class TermAddDialog : UIBaseDialog
     {
         private Term _term;
         private NfzChangeTermReason _changeReason;

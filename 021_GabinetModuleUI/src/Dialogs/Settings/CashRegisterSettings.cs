@@ -10,7 +10,7 @@ using PrivaNo.Model;
 using System.IO.Ports;
 using System.ServiceProcess;
 using renneMex.Controls.Dialogs;
-using eMPendium.Resources;
+using renneMex.Resources;
 using GabinetDAO.Common;
 
 namespace GabinetModule.UI.Dialogs.Settings

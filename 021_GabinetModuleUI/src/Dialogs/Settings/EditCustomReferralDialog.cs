@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using GabinetDAO.UIObjects.UnitData;
 using renneMex.Controls.Controls;
-using eMPendium.Icons;
+using renneMex.Icons;
 
 namespace GabinetModule.UI.Dialogs.Settings
 {

@@ -6,8 +6,6 @@ using GabinetDAO.UIObjects.Settings;
 
 using renneMex.Controls.Dialogs;
 using GabinetDAO.Common;
-using AlneLin.Utils;
-using AlneLin.Error;
 using AlneLin.Data;
 using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetModule.UI.Controls.Settings;

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
 using GabinetDAO.Common;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Prescriptions;
 using GabinetDAO.UIObjects.Staff;
@@ -18,7 +18,7 @@ using GabinetModule.Managers;
 using GabinetModule.UI.Controls.PreviewControls;
 using GabinetPrints;
 using GabinetPrints.Base;
-using StaffManager = GabinetDAO.DataManagers.StaffDataManagers.StaffManager;
+using StaffManager = GabinetDAO.DataManagers.StafDataManagers.StaffManager;
 
 #endregion
 

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using renneMex.Common.Classes;
 using GabinetDAO.UIObjects;
 using System.Drawing.Printing;
 using renneMex.Controls.Dialogs;

@@ -6,12 +6,12 @@ using System.Linq;
 using System.Windows.Forms;
 using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects.Staff;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects;
 using GabinetDAO.DataManagers.UnitDataManagers;
-using eMPendium.Icons;
-using eMPendium.Resources.Properties;
+using renneMex.Icons;
+using renneMex.Resources.Properties;
 
 namespace GabinetModule.UI.Dialogs.Structure
 {
@@ -169,7 +169,7 @@ namespace GabinetModule.UI.Dialogs.Structure
             }
 
 
-            if (sa.ShowAddDialog(allStaffCell, selectedStaffCell, _schedules.CurrentList, GabinetDAO.DataManagers.StaffDataManagers.StaffManager.GetStaffType(_staff.StaffID)) == DialogResult.OK)
+            if (sa.ShowAddDialog(allStaffCell, selectedStaffCell, _schedules.CurrentList, GabinetDAO.DataManagers.StafDataManagers.StaffManager.GetStaffType(_staff.StaffID)) == DialogResult.OK)
             {
                 var schedulesToAdd = sa.EditResults;
 

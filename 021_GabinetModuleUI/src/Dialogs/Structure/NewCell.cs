@@ -11,7 +11,7 @@ using NfzMessages.Queues;
 using renneMex.Controls;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
-using eMPendium.Icons;
+using renneMex.Icons;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers;
 using GabinetDAO.UnitDataManagers;

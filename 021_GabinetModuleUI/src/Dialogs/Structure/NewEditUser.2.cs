@@ -7,17 +7,13 @@ using ComponentFactory.Krypton.Toolkit;
 using renneMex.Controls;
 using renneMex.Controls.Dialogs;
 using renneMex.Controls.Controls;
-using renneMex.Controls.Reporting;
 using AlneLin;
 using AlneLin.Data;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.DataManagers.OnlineServicesManagers;
-using GabinetDAO.Objects.DataManagers;
-using GabinetDAO.Objects.DataManagers.GabinetDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects.Staff;
-using GabinetObjects.UserObjects;
 using GabinetDAO.UIObjects.Prescriptions;
 using GabinetModule.UI.Dialogs.Schedule;
 using Validators_MP;
@@ -363,7 +359,7 @@ namespace GabinetModule.UI.Dialogs.Structure
 
 			// The type is fetched from the staff manager only when the loaded record has none; an
 			// unknown group yields null, which the caller reports as a save error.
-			StaffType type = _staff.StaffType == null ? GabinetDAO.DataManagers.StaffDataManagers.StaffManager.GetStaffType( _staff.StaffID ) : _staff.StaffType;
+			StaffType type = _staff.StaffType == null ? GabinetDAO.DataManagers.StafDataManagers.StaffManager.GetStaffType( _staff.StaffID ) : _staff.StaffType;
 			switch( type.StaffGroup )
 			{
 				case "1":

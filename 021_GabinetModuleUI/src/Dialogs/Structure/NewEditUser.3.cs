@@ -9,40 +9,25 @@ using System.Windows.Forms;
 using ComponentFactory.Krypton.Navigator;
 
 using renneMex.Controls.Dialogs;
-using renneMex.Controls.Grids.StyledGrids;
 
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.DataManagers.UnitDataManager;
-using GabinetDAO.Dictionaries;
-using GabinetDAO.MizerModels;
 using GabinetDAO.PatientDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects.Prescriptions;
 using GabinetDAO.UIObjects.Staff;
 using GabinetDAO.UIObjects.UnitData;
-using GabinetDAO.UIObjects.UserToEdit;
+using static GabinetDAO.UIObjects.UserToEdit;
 using GabinetDAO.UIObjects.UserToEdit.StaffRight;
 
 using GabinetObjects;
-using GabinetObjects.SqlServerImporters;
-using GabinetObjects.Utils;
 
-using GabinetStartUp;
 
-using NfzMessages.DictManagers;
 
 using GabinetModule.Properties;
-using GabinetModule.UI.BaseForms.DictionaryEntry;
-using GabinetModule.UI.Controls.Employees;
-using GabinetModule.UI.Controls.Prescriptions;
-using GabinetModule.UI.Controls.UnitData;
-using GabinetModule.UI.Dialogs.DictionaryEdit;
-using GabinetModule.UI.Dialogs.Medicals;
-using MP.NfzeUS.NfzWsDicts.Managers;
-using MP.NfzeUS.NfzWsDicts.Objects;
 using Validators_MP;
 
 using CompareSeriesDatesResult = GabinetModule.UI.UIObjectsExtensions.UnitDataExtensions.CellBaseExtension.CompareSeriesDatesResult;

@@ -5,26 +5,19 @@ using System.Linq;
 using System.Windows.Forms;
 using AlneLin;
 using AlneLin.Data;
-using AlneLin.MpExceptions;
-using AlneLin.Resources;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
 using GabinetDAO;
 using GabinetDAO.Common;
-using GabinetDAO.DataManagers.CoreDataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
-using GabinetDAO.DataManagers.ReportsDataManagers;
 using GabinetDAO.DataManagers.UnitDataManagers;
 using GabinetDAO.UIObjects;
-using GabinetDAO.UIObjects.CoreUIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects.Prescriptions;
 using GabinetDAO.UIObjects.Schedule;
 using GabinetDAO.UIObjects.Staff;
-using GabinetDAO.UIObjects.SupportedObjects;
 using GabinetModule.Managers;
 using GabinetModule.UI.Controls.ConfigurationControls;
-using GabinetModule.UI.Explorer;
 
 namespace GabinetModule.UI.Dialogs.Structure
 {

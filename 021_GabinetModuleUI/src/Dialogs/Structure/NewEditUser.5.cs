@@ -4,9 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using renneMex.Controls;
 using renneMex.Controls.Dialogs;
-using eMPendium.Common;
-using eMPendium.Icons;
-using eMPendium.Resources.Properties;
+using renneMex.Icons;
+using renneMex.Resources.Properties;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects.Prescriptions;
 using GabinetDAO.UIObjects.Staff;
@@ -15,7 +14,7 @@ using GabinetDAO.UIObjects;
 using GabinetModule.UI.Dialogs.OnlineServices;
 using NfzeWUS;
 using Message = renneMex.Controls.Dialogs.MpMessageBox;
-using Res = eMPendium.Resources.Properties.Resources;
+using Res = renneMex.Resources.Properties.Resources;
 
 /// <summary>
 /// GabinetModule.UI.Dialogs.Structure - logika interakcji dla okna dialogowego NewEditUser

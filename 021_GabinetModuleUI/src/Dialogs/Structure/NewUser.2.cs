@@ -6,21 +6,18 @@ using System.Windows;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using AlneLin.Data;
-using AlneLin.Managers;
-using eMPendium.Common.Components.GUI;
-using eMPendium.Common.Data;
 using renneMex.Controls;
 using renneMex.Controls.Dialogs;
-using Errors;
 using GabinetDAO.DataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Schedule;
 using GabinetDAO.UIObjects.Staff;
 using GabinetDAO.UIObjects.UnitData;
-using GabinetDAO.UIObjects.UserToEdit;
+using static GabinetDAO.UIObjects.UserToEdit;
 using SelteTix;
 using Validators_MP;
 using GabinetDAO.UIObjects.Prescriptions;
+using UnitDataManager = GabinetDAO.DataManagers.UnitDataManager;
 
 namespace GabinetModule.UI.Dialogs.Structure
 {
@@ -309,7 +306,7 @@ namespace GabinetModule.UI.Dialogs.Structure
 				return;
 			}
 
-			if (_userToAdd != null && GabinetDAO.DataManagers.StaffDataManagers.StaffManager.SaveStaff(_userToAdd, _userToAdd.StaffID))
+			if (_userToAdd != null && GabinetDAO.DataManagers.StafDataManagers.StaffManager.SaveStaff(_userToAdd, _userToAdd.StaffID))
 			{
 				// The dialog closes with OK only when the save succeeds; on failure it stays open
 				// so the data can be corrected.
@@ -378,7 +375,7 @@ namespace GabinetModule.UI.Dialogs.Structure
 
 			// Login uniqueness is checked against the database last, after all local checks have
 			// passed.
-			if (GabinetDAO.DataManagers.StaffDataManagers.StaffManager.ExistsLogin(loginTextBox.Text))
+			if (GabinetDAO.DataManagers.StafDataManagers.StaffManager.ExistsLogin(loginTextBox.Text))
 			{
 				MpMessageBox.Show("Podany login jest już w użyciu");
 				return false;

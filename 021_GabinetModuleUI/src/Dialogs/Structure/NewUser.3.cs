@@ -2,31 +2,14 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-using GabinetManager.UI.Controls.Structure;
 using GabinetDAO.UIObjects.Staff;
-using GabinetDAO.Staffs;
 using GabinetDAO.Common;
-using GabinetManager;
 
-using eMPendium.Data;
-using eMPendium.Data.ManagerObjects;
-using eMPendium.Data.Managers;
-using eMPendium.Resources;
+using renneMex.Resources;
 using renneMex.Controls;
 using renneMex.Controls.Dialogs;
-using eMPendium.ModuleUtilities.PluginBase;
-using eMPendium.Icons;
-using GabinetDAO.Common.Managers;
+using renneMex.Icons;
 using GabinetDAO.UIObjects.Prescriptions;
-using GabinetDAO.UIObjects.Common;
-using GabinetModule.UI.Dialogs.Editors;
-using GabinetDAO.Edi;
-using GabinetDAO.Health;
-using GabinetDAO.ObjectDependency;
-using eMPendium.Common;
-using GabinetModule.UI.Dialogs.Common;
-using GabinetModule.Utils.Common;
-using eMPendium.SDK.PublicMethods.Gabinet;
 
 namespace GabinetModule.UI.Dialogs.Structure
 {

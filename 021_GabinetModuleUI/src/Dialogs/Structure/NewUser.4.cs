@@ -2,17 +2,7 @@ using System.Windows.Forms;
 using GabinetDAO.UIObjects;
 using renneMex.Controls.Controls;
 using GabinetDAO.UIObjects.Staff;
-using GabinetDAO.BusinessLogic.Staff;
-using GabinetModule.DAO.StructureXML;
-using GabinetDAO.BusinessLogic;
 using renneMex.Controls.Dialogs;
-using eMPendium.Protector;
-using GabinetModule.UI.Dialogs.MainWindow;
-using GabinetDAO.BusinessLogic.Structure;
-using GabinetModule.DAO;
-using GabinetDAO.UIObjects.Structure;
-using GabinetDAO.UIObjects.Protector;
-using GabinetDAO.BusinessLogic.Protector;
 using ComponentFactory.Krypton.Toolkit;
 
 namespace GabinetModule.UI.Dialogs.Structure

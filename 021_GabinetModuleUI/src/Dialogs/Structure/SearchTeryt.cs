@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using renneMex.Controls.Dialogs;
-using GabinetDAO.BusinessLogic;
 using GabinetDAO.UIObjects;
 
 namespace GabinetModule.UI.Dialogs.Structure

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetModule.UI.Controls.Structure;
-using GabinetModule.UI.Dialogs.Interfaces;
 using renneMex.Controls;
 
 namespace GabinetModule.UI.Dialogs.Structure

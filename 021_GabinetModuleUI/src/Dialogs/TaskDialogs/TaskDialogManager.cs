@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
-using eMPendium.Resources.Properties;
-using eMPendium.Icons;
+using renneMex.Resources.Properties;
+using renneMex.Icons;
 using renneMex.Controls.Dialogs;
 
 namespace GabinetModule.UI.Dialogs.TaskDialogs

@@ -1,4 +1,4 @@
-using eMPendium.Resources;
+using renneMex.Resources;
 using GabinetDAO.UIObjects;
 
 namespace GabinetModule.UI.Dialogs.Visits

@@ -9,8 +9,8 @@ using AlneLin.Data;
 
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
-using eMPendium.Icons;
-using eMPendium.Resources.Properties;
+using renneMex.Icons;
+using renneMex.Resources.Properties;
 
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.VisitsDataManager;

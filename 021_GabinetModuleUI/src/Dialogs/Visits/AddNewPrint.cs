@@ -13,7 +13,7 @@ using GabinetDAO;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.StafDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UnitDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Patients;
@@ -38,7 +38,7 @@ namespace GabinetModule.UI.Dialogs.Visits
     using GabinetDAO.Common;
     using GabinetDAO.DataManagers.PatientDataManagers;
     using GabinetDAO.DataManagers.StafDataManagers;
-    using GabinetDAO.DataManagers.StaffDataManagers;
+    using GabinetDAO.DataManagers.StafDataManagers;
     using GabinetDAO.UnitDataManagers;
     using GabinetDAO.UIObjects;
     using GabinetDAO.UIObjects.Patients;

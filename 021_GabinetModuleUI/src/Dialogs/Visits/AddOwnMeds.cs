@@ -7,7 +7,7 @@ using renneMex.Controls.Dialogs;
 using GabinetDAO.DataManagers.PrescriptionsManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Prescriptions;
-using GabinetDAO.UIObjects.PrescriptionItem;
+using static GabinetDAO.UIObjects.PrescriptionItem;
 
 namespace GabinetModule.UI.Dialogs.Visits
 {

@@ -14,12 +14,7 @@ using GabinetDAO.UIObjects.Patients;
 using renneMex.Controls.Controls;
 using GabinetDAO.PatientDataManagers;
 using renneMex.Controls;
-using AlneLin.Shared;
-using eMPendium.AlneLin.Common;
-using GabinetObjects.Patients;
 using GabinetDAO.Common;
-using GabinetDAO.UIObjects.Tables;
-using GabinetModule.UI.Dialogs.Patient;
 
 namespace GabinetModule.UI.Dialogs.Visits
 {

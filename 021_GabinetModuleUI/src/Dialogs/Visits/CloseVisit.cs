@@ -8,15 +8,12 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
 
-using renneMex.Controls.Printing;
 using renneMex.Controls.Dialogs;
 using renneMex.Controls;
 using renneMex.Controls.Controls;
-using renneMex.Controls.Utils;
-using eMPendium.Icons;
+using renneMex.Icons;
 
 using PluginBase;
-using PluginBase.Modules;
 
 using SelteTix;
 
@@ -33,7 +30,6 @@ using GabinetDAO.UIObjects.Visits;
 using GabinetDAO.UIObjects.RecomendationCards;
 using GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.DataManagers.PatientDataManagers;
-using GabinetDAO.DataManagers.DiagnosisDataManager;
 
 using GabinetModule.UI.Controls.Prints;
 
@@ -45,7 +41,6 @@ using AlneLin.FlowDocuments;
 using GabinetPrints;
 using GabinetCustomPrints;
 using GabinetModule.UI.Controls;
-using GabinetModule.UI.Controls.Visits;
 
 namespace GabinetModule.UI.Dialogs.Visits
 {
@@ -109,7 +104,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                 }
                 // A missing settlement shows the empty image rather than a stale validation icon.
                 this.nfzStatusButton.Values.Image = vEdit.VisitNfzSettlement == null
-                    ? eMPendium.Resources.Properties.Resources.empty
+                    ? renneMex.Resources.Properties.Resources.empty
                     : vEdit.VisitNfzSettlement.ValidationImage;
             }
             else
@@ -169,7 +164,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                 }
                 else
                 {
-                    nfzStatusButton.Values.Image = eMPendium.Resources.Properties.Resources.empty;
+                    nfzStatusButton.Values.Image = renneMex.Resources.Properties.Resources.empty;
                 }
             }
             else
@@ -654,7 +649,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                     // cell, for this and later calls.
                     if (GabinetCurrent.CurrentStaffCell.StaffRecData == null)
                     {
-                        GabinetCurrent.CurrentStaffCell.StaffRecData = GabinetDAO.DataManagers.StaffDataManagers.StaffManager.GetStaffCellRecCard(GabinetCurrent.CurrentStaffCell.StaffCellID);
+                        GabinetCurrent.CurrentStaffCell.StaffRecData = GabinetDAO.DataManagers.StafDataManagers.StaffManager.GetStaffCellRecCard(GabinetCurrent.CurrentStaffCell.StaffCellID);
                     }
                     StringBuilder recSb = new StringBuilder();
                     // Wraps the recommendation text in an RTF group header with code page 1250 and

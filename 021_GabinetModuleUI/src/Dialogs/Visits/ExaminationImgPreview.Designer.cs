@@ -75,7 +75,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             // 
             // mainPicture
             // 
-            this.mainPicture.Image = eMPendium.Resources.Properties.Resources.Xray_Broken_Bone_Information;
+            this.mainPicture.Image = renneMex.Resources.Properties.Resources.Xray_Broken_Bone_Information;
             // 
             // cancelButton
             // 

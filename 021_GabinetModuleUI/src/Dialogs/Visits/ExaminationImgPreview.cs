@@ -5,6 +5,7 @@ using GabinetDAO.UIObjects;
 using GabinetModule.UI.Controls.VisitControls;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.DataManagers;
+using VisitsDataManager = GabinetDAO.DataManagers.VisitsDataManager;
 
 namespace GabinetModule.UI.Dialogs.Visits
 {

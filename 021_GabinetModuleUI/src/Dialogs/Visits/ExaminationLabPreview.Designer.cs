@@ -81,7 +81,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             // 
             // mainPicture
             // 
-            this.mainPicture.Image = global::eMPendium.Resources.Properties.Resources.Labs_Information2;
+            this.mainPicture.Image = global::renneMex.Resources.Properties.Resources.Labs_Information2;
             this.mainPicture.Location = new System.Drawing.Point(553, 0);
             // 
             // cancelButton

@@ -8,10 +8,7 @@ using renneMex.Controls;
 using ComponentFactory.Krypton.Toolkit;
 using PluginBase;
 using MedsModule.MedsManagers;
-using CommonTypes;
-using PluginBase.CommonObjects;
 using GabinetDAO.UIObjects;
-using GabinetModule.UI.Interfaces;
 using GabinetDAO.UIObjects.Visits.VisitSchemas;
 
 namespace GabinetModule.UI.Dialogs.Visits

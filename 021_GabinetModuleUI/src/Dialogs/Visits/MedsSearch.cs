@@ -10,11 +10,11 @@ using GabinetDAO.Common;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.PrescriptionsManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
-using GabinetDAO.UIObjects.Prescription;
+using static GabinetDAO.UIObjects.Prescription;
 using GabinetDAO.UIObjects.Prescriptions;
 using GabinetDAO.UIObjects.Visits.VisitSchemas;
 using GabinetModule.Events;
@@ -26,6 +26,7 @@ using MedsModule.events;
 using PluginBase;
 using System.Windows.Forms.Integration;
 using System.Linq;
+using MedsManagers = MedsModule.MedsManagers;
 
 namespace GabinetModule.UI.Dialogs.Visits
 {
@@ -614,7 +615,7 @@ namespace GabinetModule.UI.Dialogs.Visits
         /// <param name="args"></param>
         private void panel_SelectionChanged(object sender, MedsPanelItemSelectionChangedHandlerArgs args)
         {
-            ModuleConfiguration manager = (ModuleConfiguration)PluginBase.AssemblySettings.MedsAssembly;
+            MedsModule.ModuleConfiguration manager = (MedsModule.ModuleConfiguration)PluginBase.AssemblySettings.MedsAssembly;
             _lastPsychoSubst = string.Empty;
             // The refund checkbox is ticked when the index reports a positive refund for this drug
             // given the patient's diseases.
@@ -752,7 +753,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             _lastPsychoSubst = string.Empty;
             bool isSide = true;
 
-            ModuleConfiguration manager = (ModuleConfiguration)PluginBase.AssemblySettings.MedsAssembly;
+            MedsModule.ModuleConfiguration manager = (MedsModule.ModuleConfiguration)PluginBase.AssemblySettings.MedsAssembly;
             string url = string.Empty;
             if (item.MedIdx != null)
             {
@@ -805,7 +806,7 @@ namespace GabinetModule.UI.Dialogs.Visits
 
             if (item.MedIdx != null)
             {
-                ModuleConfiguration config = (ModuleConfiguration)PluginBase.AssemblySettings.MedsAssembly;
+                MedsModule.ModuleConfiguration config = (MedsModule.ModuleConfiguration)PluginBase.AssemblySettings.MedsAssembly;
                 refundCheckBox.Checked = config.Manager.ShouldItemBeRefund(item.MedIdx.Value, PatientsManager.GetPatientDiseasesToRecipes(_currentPatient.PatientD)) > 0;
             }
             _selectionChanged = false;
@@ -826,7 +827,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                 string substNames = string.Empty;
                 bool isSide = true;
 
-                ModuleConfiguration manager = (ModuleConfiguration)PluginBase.AssemblySettings.MedsAssembly;
+                MedsModule.ModuleConfiguration manager = (MedsModule.ModuleConfiguration)PluginBase.AssemblySettings.MedsAssembly;
                 string url = string.Empty;
                 if (patientMed.MedIdx != null)
                 {
@@ -882,7 +883,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                 setSettings(patientMed.IsOne, patientMed.IsRpw, patientMed.IsLz, patientMed.IsPsycho);
                 if (patientMed.MedIdx != null)
                 {
-                    ModuleConfiguration config = (ModuleConfiguration)PluginBase.AssemblySettings.MedsAssembly;
+                    MedsModule.ModuleConfiguration config = (MedsModule.ModuleConfiguration)PluginBase.AssemblySettings.MedsAssembly;
                     refundCheckBox.Checked = config.Manager.ShouldItemBeRefund(patientMed.MedIdx.Value, PatientsManager.GetPatientDiseasesToRecipes(_currentPatient.PatientD)) > 0;
                 }
                 _selectionChanged = false;
@@ -1126,7 +1127,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             }
 
             bool freeDrug = false;
-            List<AbstractMedsManager.RefundItem> dataSource = ((ModuleConfiguration)PluginBase.AssemblySettings.MedsAssembly).Manager.GetRefundsForItem(itemID.Value, PluginBase.ProfileSettings.GetBool("gabinetPrescSymbols"), ref freeDrug);
+            List<AbstractMedsManager.RefundItem> dataSource = ((MedsModule.ModuleConfiguration)PluginBase.AssemblySettings.MedsAssembly).Manager.GetRefundsForItem(itemID.Value, PluginBase.ProfileSettings.GetBool("gabinetPrescSymbols"), ref freeDrug);
             refundsComboBox.DataSource = dataSource;
             SetFreeDrug(freeDrug);
 
@@ -1269,7 +1270,7 @@ namespace GabinetModule.UI.Dialogs.Visits
 
                 // The index module is loaded on demand. A missing assembly shows a message and
                 // leaves the page empty.
-                MainModule medModule = (MainModule)((ModuleConfiguration)AssemblySettings.MedsAssembly).GetMainModule(false);
+                MainModule medModule = (MainModule)((MedsModule.ModuleConfiguration)AssemblySettings.MedsAssembly).GetMainModule(false);
                 _medsPanel = medModule.GetNewMedsPanel(false);
                 _medsPanel.SelectionChanged += panel_SelectionChanged;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using PluginBase.Data;
 using PluginBase;
 using PluginBase.Tools;
 using GabinetModule.UI.Dialogs.PatientDialogs.MedicalDataDialogs;
@@ -19,6 +18,7 @@ using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers;
+using VisitsDataManager = GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.Common;
 
 using GabinetModule.UI.Controls.PatientsControls;

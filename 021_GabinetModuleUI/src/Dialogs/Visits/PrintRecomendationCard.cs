@@ -3,7 +3,6 @@ using renneMex.Controls.Dialogs;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.UIObjects.RecomendationCards;
-using GabinetModule.UI.Dialogs.Common;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -20,7 +19,7 @@ using AlneLin.Data;
 using XAMLManager = GabinetModule.Managers.XAMLManager;
 using FlowDocument = System.Windows.Documents.FlowDocument;
 using Action = System.Action;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO;
 
 namespace GabinetModule.UI.Dialogs.Visits

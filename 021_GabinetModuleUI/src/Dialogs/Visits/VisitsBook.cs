@@ -6,10 +6,10 @@ using renneMex.Controls.Dialogs;
 using GabinetDAO.Common;
 using GabinetDAO.UIObjects;
 using GabinetDAO.DataManagers;
+using VisitsDataManager = GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.UIObjects.UnitData;
-using GabinetDAO.UIObjects.VisitData;
-using GabinetModule.UI.Controls.VisitControls.Prints.Facsimile;
 using GabinetModule.UI.Controls.VisitControls.Prints.Xps;
+using UnitDataManager = GabinetDAO.DataManagers.UnitDataManager;
 
 namespace GabinetModule.UI.Dialogs.Visits
 {

@@ -6,9 +6,10 @@ using ComponentFactory.Krypton.Toolkit;
 using renneMex.Controls;
 using renneMex.Controls.Dialogs;
 using GabinetDAO.DataManagers;
+using VisitsDataManager = GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.UIObjects.Patients.Documents;
 using NAudio.Wave;
-using eMPendium.Icons;
+using renneMex.Icons;
 
 namespace GabinetModule.UI.Dialogs.Visits
 {

@@ -3,8 +3,9 @@ using System.Windows.Forms;
 using AlneLin.Data;
 using renneMex.Controls;
 using GabinetDAO.DataManagers;
+using VisitsDataManager = GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.UIObjects.Patients.Documents;
-using eMPendium.Icons;
+using renneMex.Icons;
 
 namespace GabinetModule.UI.Dialogs.Visits
 {

@@ -1,10 +1,6 @@
 using renneMex.Controls;
-using eMPendium.Data;
 using GabinetModule.Events.Delegates;
 using MedsModule;
-using MedsModule.Helpers;
-using GabinetModule.Objects;
-using GabinetModule.DAO;
 using System.Windows;
 
 namespace GabinetModule.Events

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using AlneLin.Data;
 using renneMex.Controls;
-using eMPendium.Utilities;
 using GabinetDAO;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
@@ -11,10 +10,6 @@ using GabinetDAO.UIObjects.Prescriptions;
 using GabinetDAO.UIObjects.Schedule;
 using GabinetModule.Events.Args;
 using GabinetModule.Events.Delegates;
-using GabinetModule.RibbonFields;
-using GabinetModule.Views;
-using GabinetModule.Views.PatientData;
-using GabinetModule.Views.VisitData;
 using PluginBase;
 using PanelView = GabinetModule.Events.Delegates.Delegates.PanelView;
 using PatientView = GabinetModule.Events.Delegates.Delegates.PatientView;
@@ -87,7 +82,6 @@ namespace GabinetModule.Events
             OnPatientCurrentDocumentationClicked = null;
             OnCurrentPatientEntitlementsChanged = null;
             OnAddPatientDiseaseClicked = null;
-            OnAddPatientDisease = null;
             OnSavePatientClicked = null;
             OnRestorePatientClicked = null;
             OnCancelPatientClicked = null;
@@ -98,7 +92,6 @@ namespace GabinetModule.Events
             OnPatientConsultAddUpClicked = null;
             OnPatientAllergyAddClicked = null;
             OnPatientIcdFamilyAddClicked = null;
-            OnPatientReccCache = null;
             OnPatientDataChanged = null;
             
         }
@@ -162,7 +155,7 @@ namespace GabinetModule.Events
         /// </summary>
         public static void RaiseCurrentPatientDataChanged()
         {
-            if (OnPatientDataChanged != null) OnPatientDataChanged();
+            if (OnCurrentPatientDataChanged != null) OnCurrentPatientDataChanged();
         }
 
         /// <summary>
@@ -359,7 +352,7 @@ namespace GabinetModule.Events
         /// <summary>
         /// Wywoluje wszystkie handlery ktore reaguja na przycisk wybrania badania z listy
         /// </summary>
-        public static void RaiseAddSelectedPrintClicked(UnitData.Print pr, List<string> labs, bool automaticallyAdd)
+        public static void RaiseAddSelectedPrintClicked(GabinetDAO.UIObjects.UnitData.Print pr, List<string> labs, bool automaticallyAdd)
         {
             // All three arguments are forwarded unchanged, and labs may be null. automaticallyAdd
             // is the only thing that tells handlers whether to add the print without asking the
@@ -369,7 +362,7 @@ namespace GabinetModule.Events
 
 
 
-        public static void RaiseAddSelectedCustomPrintClicked(UnitData.CustomPrint customPrint)
+        public static void RaiseAddSelectedCustomPrintClicked(GabinetDAO.UIObjects.UnitData.CustomPrint customPrint)
         {
             // Raised as the custom print counterpart of RaiseAddSelectedPrintClicked. It is reset
             // by ClearVisitEvents only, not listed again in ClearAllEvents.
@@ -508,7 +501,7 @@ namespace GabinetModule.Events
         {
             // A new PatientSelectionChangedArgs is built on every raise and shared by all handlers
             // of that raise. Nothing is allocated when there are no subscribers.
-            if (OnSelectionChanged != null) OnSelectionChanged(new PatientSelectionChangedArgs(patient));
+            if (OnShowPatientTerms != null) OnShowPatientTerms(new PatientSelectionChangedArgs(patient));
         }
 
         /// <summary>
@@ -535,14 +528,14 @@ namespace GabinetModule.Events
         {
             // name and onlyActive are plain flags passed through for handlers to interpret. Empty
             // text is not rejected here.
-            if (OnSearchPatient != null) OnSearchPatient(text, name, onlyActive);
+            if (OnSearchPatients != null) OnSearchPatients(text, name, onlyActive);
         }
 
         public static void RaiseSearchDefaultPatient()
         {
             // Raises OnLoadPatientList with no search criteria, so handlers load their default
             // list.
-            if (OnLoadPatientList != null) OnLoadPatientList();
+            if (OnSearchDefaultSearchPatients != null) OnSearchDefaultSearchPatients();
         }
 
         /// <summary>
@@ -552,8 +545,8 @@ namespace GabinetModule.Events
         {
             // This is separate from OnSearchPatient, so handlers inside the search control can
             // react without triggering the side panel's search handlers, and the reverse.
-            if (OnSearchPatientClickedInSearchControl != null)
-                OnSearchPatientClickedInSearchControl(text, name, onlyActive);
+            if (OnSearchPatientsInSearchControl != null)
+                OnSearchPatientsInSearchControl(text, name, onlyActive);
         }
 
         /// <summary>
@@ -565,7 +558,7 @@ namespace GabinetModule.Events
             // patient is dereferenced only when there are subscribers. A null patient throws
             // NullReferenceException then, and is ignored when nobody listens. Only PatientID is
             // sent.
-            if (OnSearchPatientList != null) OnSearchPatientList(patient.PatientID);
+            if (OnSearchPatient != null) OnSearchPatient(patient.PatientID);
         }
 
         /// <summary>
@@ -1047,7 +1040,6 @@ namespace GabinetModule.Events
             OnIcd9Added = null;
             OnIcd9Removed = null;
             OnSaveVisitClicked = null;
-            OnVisitRecOtherClicked = null;
             OnSaveCloseVisitClicked = null;
             OnCancelVisitClicked = null;
             OnVisitComponentRequested = null;
@@ -1058,7 +1050,6 @@ namespace GabinetModule.Events
             OnVisitInterviewHistoryClicked = null;
             OnVisitSurgeryTemplateClicked = null;
             OnVisitSurgeryHistoryClicked = null;
-            OnVisitEFormClicked = null;
             OnTermsListChanged = null;
             OnVisitPrintHistoryClicked = null;
             OnVisitRecHistoryClicked = null;
@@ -1077,8 +1068,6 @@ namespace GabinetModule.Events
             OnAddSelectedCustomPrintClicked = null;
             OnVisitServiceAddClicked = null;
             OnVisitInvoiceAddClicked = null;
-            OnVisitProcedureAddClicked = null;
-            OnSaveVisitSchemaClicked = null;
             OnVisitPhysExamTemplateClicked = null;
             OnVisitPhysExamHistoryClicked = null;
             OnVisitExamAddLab = null;
@@ -1092,7 +1081,6 @@ namespace GabinetModule.Events
             OnVisitIcdAddClicked = null;
             OnVisitIcdMainClicked = null;
             OnVisitIcdChronicClicked = null;
-            OnVisitProcedureAddClicked = null;
             OnVisitInvoiceAddClicked = null;
             OnVisitServiceAddClicked = null;
             OnVisitICD9AddClicked = null;
@@ -1105,7 +1093,7 @@ namespace GabinetModule.Events
         /// </summary>
         internal static void RaiseSaveVisitSchemaCliked()
         {
-            if (OnSaveVisitSchemaClicked != null) OnSaveVisitSchemaClicked();
+            if (OnSaveVisitSchemaCliked != null) OnSaveVisitSchemaCliked();
         }
 
         /// <summary>
@@ -1134,6 +1122,8 @@ namespace GabinetModule.Events
         /// <summary>
         /// Wywoluje wszystkie eventy wiążące się z notatkami wizyty
         /// </summary>
+        public static event Delegates.Delegates.RibbonButtonClicked OnUnlockVisitNoteClicked;
+
         public static void RaiseUnlockVisitNoteClicked()
         {
             if (OnUnlockVisitNoteClicked != null) OnUnlockVisitNoteClicked();
@@ -1203,7 +1193,7 @@ namespace GabinetModule.Events
         internal static void RaiseAddPatientDisease(int patientID, Disease dis)
         {
             // The disease object is passed by reference and is not checked for null.
-            if (OnAddPatientDisease != null) OnAddPatientDisease(patientID, dis);
+            if (OnAddPatientDesease != null) OnAddPatientDesease(patientID, dis);
         }
 
         /// <summary>
@@ -1256,16 +1246,12 @@ namespace GabinetModule.Events
             // Visit events, including the DAO visit events, are cleared before the rest. Events
             // cleared again later in this method end up null just the same.
             ClearVisitEvents();
-            OnSearchedPatientEdit = null;
             OnSearchPatient = null;
             OnStableTermsListChanged = null;
-            OnLoadPatientList = null;
             OnXRayNumberChanged = null;
-            OnRibbonButtonStateChanged = null;
             // This call sits between the field resets. It does not depend on them, because every
             // reset is a plain null assignment.
             EventDispatcher.RemoveSearchPatientsFocus();
-            OnPatientVisitAdded = null;
             OnScheduleMedCategoryClear = null;
             OnVisitTemplatesChanged = null;
             OnStartPatientVisitWithScheme = null;
@@ -1273,10 +1259,8 @@ namespace GabinetModule.Events
             // there also clears it here.
             ClearPatientEvents();
             OnSearchPatient = null;
-            OnSearchPatientList = null;
             OnPatientIcd10Changed = null;
             OnPatientIcd10Deleted = null;
-            OnSearchPatientClickedInSearchControl = null;
             OnVisitIcd10Changed = null;
             OnVisitIcd10Deleted = null;
             OnVisitIcd10Added = null;
@@ -1285,19 +1269,6 @@ namespace GabinetModule.Events
             OnPatientDataChanged = null;
             OnSetRibbonButtonVisibility = null;
             OnSetRibbonGroupVisibility = null;
-            OnVisitEFormClicked = null;
-            OnPatientStatsRequested = null;
-            OnPatientEntitlementsChanged = null;
-            OnSaveAppointment = null;
-            OnClearPatientSearch = null;
-            OnPatientVisitsChanged = null;
-            OnPatientPrintsChanged = null;
-            OnPatientFilesChanged = null;
-            OnPatientNotesChanged = null;
-            OnVisitDataChanged = null;
-            OnVisitStateChanged = null;
-            OnPanelClosed = null;
-            OnPanelRefreshRequested = null;
             OnStructureChanged = null;
             OnEditPatientDataClicked = null;
             OnShowPanel = null;
@@ -1307,10 +1278,8 @@ namespace GabinetModule.Events
             OnStartVisit = null;
             OnEditVisit = null;
             OnChangePatientRight = null;
-            OnAddPatientDisease = null;
             OnStartVisitScheme = null;
             OnStartVisitNowClicked = null;
-            OnPatientReccCache = null;
             OnRepeatMedsClicked = null;
             OnFastRecipeClicked = null;
             OnStartPatientVisitNow = null;
@@ -1321,13 +1290,11 @@ namespace GabinetModule.Events
             OnSaveMainPanelSettings = null;
             OnRestoreMainPanelSettings = null;
             OnSearchPatientsClicked = null;
-            OnSelectionChanged = null;
             OnShowVisitSchemasClicked = null;
             OnCloseVisitClicked = null;
             OnEditVisitClicked = null;
             OnPrintVisitClicked = null;
             OnShowVisitPrintsClicked = null;
-            OnSaveVisitSchemaClicked = null;
             OnAddVisitNoteClicked = null;
             // Only events assigned in this method are reset. Any event not listed keeps its
             // handlers after the module unloads.
@@ -1376,7 +1343,6 @@ namespace GabinetModule.Events
             OnVisitIcdAddClicked = null;
             OnVisitIcdMainClicked = null;
             OnVisitIcdChronicClicked = null;
-            OnVisitProcedureAddClicked = null;
             OnVisitInvoiceAddClicked = null;
             OnVisitServiceAddClicked = null;
             OnAddPatientDiseaseClicked = null;

@@ -12,8 +12,6 @@ using renneMex.Controls.Dialogs;
 using PluginBase;
 using System.Xml;
 using GabonetOnlineServices;
-using GabinetModule.UIObjects;
-using AddingInObjects;
 using System.Xml.Linq;
 using GabinetObjects;
 using GabinetDAO.UIObjects.OnlineServices;

@@ -2,13 +2,9 @@ using System;
 using Validators_MP;
 using GabinetModule.Properties;
 using GabinetObjects.Enums;
-using GabinetObjects.Import;
-using GabinetExport.Objects;
 using GabinetDAO.UIObjects.OnlineServices;
 using GabinetObjects;
 using renneMex.Controls.Dialogs;
-using GabinetObjects.Interfaces;
-using GabinetObjects.Objects.Medications;
 
 namespace GabinetModule.Managers
 {

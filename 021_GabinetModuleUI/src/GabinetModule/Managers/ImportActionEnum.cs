@@ -6,5 +6,5 @@ namespace GabinetModule.Managers
     /// Chooses what an import does with an incoming record; Ignore is the first member and so the
     /// default value.
     /// </summary>
-    public enum ImportActionEnum { Ignore, Overwrite, Addnew }
+    public enum ImportActionEnum { Ignore, Overwrite, Addnew, Undefined }
 }

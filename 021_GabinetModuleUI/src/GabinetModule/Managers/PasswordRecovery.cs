@@ -8,7 +8,7 @@ using AlneLin.String;
 using renneMex.Controls.Dialogs;
 using GabinetDAO;
 using GabinetDAO.Common;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetModule.UI.Dialogs.Login;
 using GabinetModule.UI.Dialogs.TaskDialogs;
 using SelteTix;
@@ -16,8 +16,6 @@ using PluginBase;
 
 using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
 using DialogResult = System.Windows.Forms.DialogResult;
-using renneMex.Controls.Popups;
-using eMPendium.Global;
 using MessageBoxOptions = System.Windows.MessageBoxOptions;
 
 namespace GabinetModule.Managers

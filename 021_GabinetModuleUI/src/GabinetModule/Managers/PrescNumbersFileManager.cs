@@ -1,5 +1,4 @@
 using ErrorLogger;
-using ErrorLogger.Helpers;
 using Ionic.Zip;
 using System;
 using System.Collections.Generic;
@@ -9,7 +8,6 @@ using System.Windows;
 using System.Xml.Linq;
 using renneMex.Controls.Dialogs;
 using Validators_MP;
-using XmlFormatSchema;
 
 namespace GabinetModule.Managers
 {

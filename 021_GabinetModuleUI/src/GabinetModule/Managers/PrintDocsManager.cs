@@ -7,11 +7,10 @@ using GabinetDAO.UIObjects.Visits;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.PrescriptionsManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
-using GabinetModule.Dialogs.Users;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetModule.Managers.Printing;
 using GabinetModule.UI.Dialogs.Settings;
-using GabinetModule.UI.Dialogs.Visits.CloseVisit;
+using static GabinetModule.UI.Dialogs.Visits.CloseVisit;
 using GabinetPrints;
 using GabinetPrints.Base;
 using PluginBase;
@@ -23,8 +22,6 @@ using System.Windows.Xps;
 using System.Windows.Xps.Packaging;
 using FlowDocument = System.Windows.Documents.FlowDocument;
 using PrintDialog = System.Windows.Controls.PrintDialog;
-using GabinetPrints.PrintsObjects.OtherPrints;
-using GabinetModule.PrintsObjects.CommonPrints;
 
 namespace GabinetModule.Managers
 {

@@ -14,9 +14,8 @@ using GabinetDAO.UIObjects;
 using GabinetModule.Properties;
 using ComponentFactory.Krypton.Toolkit;
 using SelteTix;
-using eMPendium.Icons;
-using eMPendium.Resources;
-using AlneLin.Printing;
+using renneMex.Icons;
+using renneMex.Resources;
 
 namespace GabinetModule.Managers
 {

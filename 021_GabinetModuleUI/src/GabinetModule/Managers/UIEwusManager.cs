@@ -2,16 +2,13 @@ using NfzeWUS;
 using System;
 using System.Xml.Serialization;
 using renneMex.Controls.Dialogs;
-using renneMex.Data;
 using GabinetDAO.DataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.Staff;
 using GabinetModule.UI.Dialogs.OnlineServices;
-using GabinetModule.UI.UserControls.Patients;
 using SelteTix;
 using Nfz;
-using GabinetDAO.DataManagers.PatientsDataManagers;
 
 namespace GabinetModule.Managers
 {

@@ -1,9 +1,6 @@
 using GabinetDAO.DataManagers.UnitDataManagers;
 using GabinetDAO.DataManagers.VisitsDataManager;
-using GabinetDAO.DataManagers.VisitsDataManagers;
-using GabinetDAO.UIObjects.Visits.Text;
 using GabinetModule.UI.Controls.VisitControls.Components;
-using GabinetModule.UI.Controls.VisitControls.Components.Text;
 using GabinetModule.UI.Dialogs.Visits;
 using System;
 using System.Linq;
@@ -26,7 +23,7 @@ namespace GabinetModule.Managers
                 var list = VisitManager.GetSurgeryHistoryList(patientID).Select(s => s as GabinetDAO.UIObjects.Visits.VisitItemHistoryBase).ToList();
                 using (VisitItemHistoryPreview preview = new VisitItemHistoryPreview())
                 {
-                    preview.Image = eMPendium.Icons.MPIcons.Heart_Donor;
+                    preview.Image = renneMex.Icons.MPIcons.Heart_Donor;
                     preview.ShowHistoryDialog(list, control);
                 }
             }
@@ -53,7 +50,7 @@ namespace GabinetModule.Managers
                 var list = VisitManager.GetInterviewHistoryList(patientID).Select(s => s as GabinetDAO.UIObjects.Visits.VisitItemHistoryBase).ToList();
                 using (VisitItemHistoryPreview preview = new VisitItemHistoryPreview())
                 {
-                    preview.Image = eMPendium.Resources.Properties.Resources.Ear;
+                    preview.Image = renneMex.Resources.Properties.Resources.Ear;
                     preview.ShowHistoryDialog(list, control);
                 }
             }

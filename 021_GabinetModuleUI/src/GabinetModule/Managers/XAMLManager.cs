@@ -4,7 +4,7 @@ using GabinetDAO;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.StafDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.DataManagers.UnitDataManagers;
 using GabinetDAO.DataManagers.UnitDataManager;
 using GabinetDAO.UIObjects;
@@ -12,7 +12,7 @@ using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.RecomendationCards;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetModule.UI.Controls.Prints;
-using GabinetModule.UI.Dialogs.Visits.CloseVisit;
+using static GabinetModule.UI.Dialogs.Visits.CloseVisit;
 using GabinetPrints;
 using GabinetPrints.Prints;
 using PluginBase;
@@ -231,7 +231,7 @@ namespace GabinetModule.Managers
                 GabinetDAO.UIObjects.Staff.StaffCell recSC = StaffCellsManager.GetByID(vEdit.StaffCellId);
 
                 int recUnitIdx = CellsManager.GetCellBaseByID(recSC.CellID).UnitIDX;
-                string docworknr = GabinetDAO.DataManagers.StaffDataManagers.StaffManager.GetWorkNumber(recSC.StaffIDX);
+                string docworknr = GabinetDAO.DataManagers.StafDataManagers.StaffManager.GetWorkNumber(recSC.StaffIDX);
                 int? recCellID = recSC.CellID;
 
                 bool recIsProf = GabinetCurrent.IsBranoMex;
@@ -244,7 +244,7 @@ namespace GabinetModule.Managers
                 // unit header is used.
                 if (recIsProf)
                 {
-                    strProfFullData = GabinetDAO.DataManagers.StaffDataManagers.StaffManager.GetBranoMexData(recStaffID, null);
+                    strProfFullData = GabinetDAO.DataManagers.StafDataManagers.StaffManager.GetBranoMexData(recStaffID, null);
                 }
                 else
                 {

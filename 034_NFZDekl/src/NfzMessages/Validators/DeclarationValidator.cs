@@ -10,7 +10,6 @@ using GabinetDAO.Common;
 using GabinetModule.UI.Dialogs.NFZ.Confirmations;
 using GabinetDB;
 using NfzMessages.Declarations;
-using Nfz.Xml;
 using NfzMessages.Commons;
 using NfzMessages.Contracts;
 

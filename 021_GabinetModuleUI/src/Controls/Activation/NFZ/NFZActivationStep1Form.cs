@@ -9,7 +9,7 @@ using GabinetDAO.UIObjects.License;
 using GabinetDAO.DataManagers.LicenseManagers;
 using GabinetModule.UI.Dialogs.Activation.NFZ;
 using System.Xml.Linq;
-using eMPendium.Icons;
+using renneMex.Icons;
 using AlneLin.Data;
 using NfzMessages.Contracts;
 

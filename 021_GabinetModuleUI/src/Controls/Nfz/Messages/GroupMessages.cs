@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using GabinetDAO.Common;
-using GabinetModule.UI.Controls.Nfz.Declarations;
 using NfzMessages.Commons;
 using Nfz;
 using NfzMessages.Contracts;

@@ -14,9 +14,6 @@ using NfzMessages.Messages;
 using NfzMessages.Queues;
 using NfzMessages.Settlements;
 using Nfz.Managers;
-using Nfz.Swiad2011;
-using NfzMessages.Swiad;
-using NfzMessages.Utilis;
 
 
 namespace GabinetModule.UI.Controls.Nfz.Messages

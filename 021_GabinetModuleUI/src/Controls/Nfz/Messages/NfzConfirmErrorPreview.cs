@@ -1,5 +1,5 @@
 using System;
-using eMPendium.Icons;
+using renneMex.Icons;
 using NfzMessages.Messages;
 
 namespace GabinetModule.UI.Controls.Nfz.Messages

@@ -2,14 +2,12 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using renneMex.Controls;
-using eMPendium.Icons;
+using renneMex.Icons;
 using GabinetModule.UI.Dialogs.NFZ;
 using GabinetModule.UI.Dialogs.NFZ.Messages;
-using GabinetObjects.Encje;
 using Nfz;
 using NfzMessages.Commons;
 using NfzMessages.Contracts;
-using NfzMessages.Enums;
 using NfzMessages.Settlements;
 
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using renneMex.Controls;
 using GabinetDAO.UIObjects.Patients.Documents;
 using renneMex.Controls.Controls;
-using GabinetModule.UI.Controls.Common;
 using GabinetDAO.UIObjects;
 
 namespace GabinetModule.UI.Controls.PatientsControls.CertyfyingDocs

@@ -14,10 +14,8 @@ using GabinetModule.Events.Delegates;
 using GabinetModule.UI.Controls.BaseControls;
 using GabinetModule.UI.Controls.PatientsControls.CertyfyingDocs.AddOns;
 using GabinetModule.UI.Dialogs;
-using GabinetModule.UI.Dialogs.PatientDialogs.CertyfyingDocuments;
 using GabinetObjects.Base;
 using GabinetPrints.Prints;
-using GabinetPrints.Prints.A5;
 
 #endregion
 

@@ -6,7 +6,6 @@ using ComponentFactory.Krypton.Toolkit;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
 
-using GabinetExport.Dialogs.Docs.Diagnose;
 using GabinetModule.UI.Dialogs.TaskDialogs;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetModule.UI.Dialogs.Visits;

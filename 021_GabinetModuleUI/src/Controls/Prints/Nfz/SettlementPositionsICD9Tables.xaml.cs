@@ -65,7 +65,7 @@ namespace GabinetModule.UI.Controls.Prints.Nfz
 		private void LoadPositions(AddRemoveList<NfzSettlementPosition> positionList)
 		{
 			string textStyle = "ContextTextStyle";
-			NfzProductUnit pu;
+			NfzMessages.Contracts.NfzProductUnit pu;
 			TableRow tr;
 			
 			foreach (NfzSettlementPosition pos in positionList.CurrentList)

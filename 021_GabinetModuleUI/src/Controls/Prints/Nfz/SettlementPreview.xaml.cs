@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NfzMessages.Settlements;
-using GabinetObjects.Objects;
 using GabinetDAO.PatientDataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using System.Windows.Controls;

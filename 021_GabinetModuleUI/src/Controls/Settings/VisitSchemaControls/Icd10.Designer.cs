@@ -1,4 +1,4 @@
-using eMPendium.Icons;
+using renneMex.Icons;
 
 namespace GabinetModule.UI.Controls.Settings.VisitSchemaControls
 {

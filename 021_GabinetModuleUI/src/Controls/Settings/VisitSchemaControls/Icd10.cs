@@ -9,7 +9,7 @@ using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.Visits.VisitSchemas;
 using GabinetModule.UI.Dialogs.Visits;
 using renneMex.Controls;
-using eMPendium.Icons;
+using renneMex.Icons;
 using renneMex.Controls.Dialogs;
 
 

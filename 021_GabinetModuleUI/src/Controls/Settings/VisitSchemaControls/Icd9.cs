@@ -3,10 +3,9 @@ using System.Linq;
 using System.Xml.Linq;
 using renneMex.Controls.Dialogs;
 using GabinetDAO.Common;
-using GabinetDAO.DataAccessProxy;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.UIObjects;
-using GabinetDAO.UIObjects.Visits.VisitSchemas.VisitSchema;
+using static GabinetDAO.UIObjects.Visits.VisitSchemas.VisitSchema;
 using GabinetModule.UI.Dialogs.Visits;
 using AlneLin.Data;
 
@@ -28,8 +27,8 @@ namespace GabinetModule.UI.Controls.Settings.VisitSchemaControls
         {
             InitializeComponent();
 
-            addButton.Values.Image = eMPendium.Icons.MPIcons.add_Plus_Green;
-            deleteColumn.Image = eMPendium.Icons.MPIcons.minus_Green;
+            addButton.Values.Image = renneMex.Icons.MPIcons.add_Plus_Green;
+            deleteColumn.Image = renneMex.Icons.MPIcons.minus_Green;
         }
 
         #endregion

@@ -3,11 +3,10 @@ using System.Linq;
 using System.Xml.Linq;
 using renneMex.Controls.Dialogs;
 using GabinetDAO.Common;
-using GabinetDAO.DataAccessProxy;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
-using GabinetDAO.UIObjects.Visits.VisitSchemas.VisitSchema;
+using static GabinetDAO.UIObjects.Visits.VisitSchemas.VisitSchema;
 
 namespace GabinetModule.UI.Controls.Settings.VisitSchemaControls
 {

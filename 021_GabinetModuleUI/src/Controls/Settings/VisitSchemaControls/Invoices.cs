@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using renneMex.Controls;
-using GabinetDAO.Common.GenericDelegates;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.UIObjects;
 using System.Xml.Linq;
@@ -26,8 +25,8 @@ namespace GabinetModule.UI.Controls.Settings.VisitSchemaControls
         public Invoices()
         {
             InitializeComponent();
-            (addButton as renneMex.Controls.Controls.DefaultButton).Values.Image = eMPendium.Icons.MPIcons.add_Plus_Green;
-            this.deleteColumn.Image = eMPendium.Icons.MPIcons.minus_Green;
+            (addButton as renneMex.Controls.Controls.DefaultButton).Values.Image = renneMex.Icons.MPIcons.add_Plus_Green;
+            this.deleteColumn.Image = renneMex.Icons.MPIcons.minus_Green;
         }
 
         #region IVisitSchemaControlSetting Members

@@ -6,14 +6,12 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using renneMex.Controls;
-using GabinetDAO.Common.GenericDelegates;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.UIObjects;
 using System.Xml.Linq;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers;
-using GabinetDAO.UIObjects.Interfaces;
 
 namespace GabinetModule.UI.Controls.Settings.VisitSchemaControls
 {

@@ -3,12 +3,11 @@
 using System;
 using System.Windows.Forms;
 using renneMex.Controls;
-using GabinetDAO.Common.GenericDelegates;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.UIObjects;
 using System.Xml.Linq;
 using GabinetDAO.Common;
-using GabinetDAO.UIObjects.Visits.VisitSchemas.VisitSchema;
+using static GabinetDAO.UIObjects.Visits.VisitSchemas.VisitSchema;
 
 namespace GabinetModule.UI.Controls.Settings.VisitSchemaControls
 {

@@ -2,7 +2,6 @@
 
 using System.Windows.Forms;
 using renneMex.Controls;
-using GabinetDAO.Common.GenericDelegates;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.Common;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using GabinetDAO.UIObjects.Visits.VisitSchemas.VisitSchema;
+using static GabinetDAO.UIObjects.Visits.VisitSchemas.VisitSchema;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.DataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;

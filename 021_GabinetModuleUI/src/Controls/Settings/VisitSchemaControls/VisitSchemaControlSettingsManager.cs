@@ -1,6 +1,5 @@
 using System.Windows.Forms;
-using GabinetDAO.UIObjects.Visits.VisitSchemas.VisitSchema;
-using GabinetDAO.Common.Constants;
+using static GabinetDAO.UIObjects.Visits.VisitSchemas.VisitSchema;
 
 namespace GabinetModule.UI.Controls.Settings.VisitSchemaControls
 {

@@ -10,9 +10,8 @@ using AlneLin.Data;
 using Nfz;
 using System.Collections.Generic;
 using NfzMessages;
-using eMPendium.Common;
 using GabinetModule.UI.Dialogs.Settings;
-using eMPendium.Icons;
+using renneMex.Icons;
 using GabinetObjects.Base;
 using GabinetObjects.Dictionaries;
 

@@ -10,12 +10,12 @@ using ComponentFactory.Krypton.Toolkit;
 using renneMex.Controls;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
-using eMPendium.Icons;
-using eMPendium.Resources.Properties;
+using GabinetDAO.DataManagers.StafDataManagers;
+using renneMex.Icons;
+using renneMex.Resources.Properties;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.StafDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects.Patients;
@@ -36,6 +36,7 @@ using DragEventArgs = System.Windows.Forms.DragEventArgs;
 using HorizontalAlignment = System.Windows.Forms.HorizontalAlignment;
 using PaletteBackStyle = ComponentFactory.Krypton.Toolkit.PaletteBackStyle;
 using ToolStripItemDisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle;
+using MedsManagers = MedsModule.MedsManagers;
 
 namespace GabinetModule.UI.Controls.VisitControls.Components
 {
@@ -621,7 +622,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
                     if (med.MedIdx != null)
                     {
                         var containPsycho = false;
-                        var refundsInDb = ((ModuleConfiguration)(object)AssemblySettings.MedsAssembly).Manager.GetRefundsForItem(med.MedIdx.Value,
+                        var refundsInDb = ((MedsModule.ModuleConfiguration)(object)AssemblySettings.MedsAssembly).Manager.GetRefundsForItem(med.MedIdx.Value,
                                                                                              ProfileSettings.GetBool("gabinetPrescSymbols"), ref containPsycho);
 
                         // The stored string is matched against the enum name of each refund kind.

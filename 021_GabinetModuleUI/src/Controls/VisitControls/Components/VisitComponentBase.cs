@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using GabinetModule.UI.Controls;
 using GabinetDAO.UIObjects;
 using GabinetDAO.DataManagers;
+using VisitsDataManager = GabinetDAO.DataManagers.VisitsDataManager;
 
 namespace GabinetModule.UI.Controls.VisitControls.Components
 {

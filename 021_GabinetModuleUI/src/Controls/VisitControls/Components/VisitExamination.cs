@@ -5,14 +5,11 @@ using System.Windows.Forms;
 using AlneLin.Data;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
-using renneMex.Controls.Utilities;
 using renneMex.Icons;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.UIObjects;
-using renneMex.Helpers;
 using renneMex.Controls;
 using GabinetModule.Events;
-using GabinetModule.UI.Controls.VisitControls.Utility;
 using GabinetModule.UI.Dialogs.Visits;
 
 namespace GabinetModule.UI.Controls.VisitControls.Components

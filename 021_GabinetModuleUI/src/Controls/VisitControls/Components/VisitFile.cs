@@ -22,7 +22,6 @@ using renneMex.Resources.Properties;
 using renneMex.Icons;
 using Process = System.Diagnostics.Process;
 using Path = System.IO.Path;
-using GabinetModule.UI.Controls.DetachableControls;
 using renneMex.Controls.Controls;
 
 namespace GabinetModule.UI.Controls.VisitControls.Components

@@ -7,14 +7,12 @@ using GabinetDAO.UIObjects.History;
 using SelteTix;
 using NfzMessages.Settlements;
 using GabinetModule.Events;
-using GabinetModule.LogArguments;
 using GabinetModule.UI.Dialogs.Visits;
 using AlneLin.Data;
 using renneMex.Controls;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
-using eMPendium.Icons;
-using GabinetModule.UI.Controls.DataContainers;
+using renneMex.Icons;
 namespace GabinetModule.UI.Controls.VisitControls.Components
 {
     /// <summary>

@@ -1,14 +1,8 @@
 using System;
 using System.Windows.Forms;
-using eMPendium.Resources.Properties;
-using eMPendium.Data.UIObjects;
-using eMPendium.Common.Classes;
-using eMPendium.Data.DataManagers.Recipe;
+using renneMex.Resources.Properties;
 using GabinetDAO.UIObjects;
 using renneMex.Controls;
-using eMPendium.Data.UIObjects.Recipe.Surrogates;
-using eMPendium.GabinetExports.Interview;
-using eMPendium.GabinetExports.Methods;
 using CommonModule.CustomControls;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
@@ -16,11 +10,12 @@ using GabinetExport;
 using GabinetModule.UI.Controls.PatientsControls;
 using GabinetDAO.UIObjects.History;
 using GabinetModule.UI.Dialogs.Visits;
-using eMPendium.Icons;
+using renneMex.Icons;
 using GabinetDAO.DataManagers;
 using GabinetDAO.DataManagers.History;
 using GabinetDAO.UIObjects.Patients.Documents;
 using GabinetModule.Events;
+using DictionaresDataManagers = GabinetDAO.DataManagers.DictionaresDataManagers;
 
 namespace GabinetModule.UI.Controls.VisitControls.Components
 {
@@ -95,7 +90,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
         /// </summary>
         public override void SetRibbon(bool visible)
         {
-            GlobalEvents.RaiseSetRibbonGroupVisibility(Events.Delegates.Delegates.RibbonGroup.VisitInterview, visible);
+            GlobalEvents.RaiseSetRibbonGroupVisibility(GabinetModule.Events.Delegates.Delegates.RibbonGroup.VisitInterview, visible);
         }
 
         public override void UnSubscribeEvents()

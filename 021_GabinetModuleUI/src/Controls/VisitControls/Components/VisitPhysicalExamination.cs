@@ -8,7 +8,6 @@ using ComponentFactory.Krypton.Toolkit;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
 using GabinetDAO;
-using GabinetDAO.AdvancedObjects;
 using GabinetDAO.DataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.History;
@@ -19,7 +18,6 @@ using GabinetModule.Events.Delegates;
 using GabinetModule.UI.Dialogs.Visits;
 using SelteTix;
 using PluginBase;
-using PluginBase.Messaging.Enums;
 using CommonModule.commonevents;
 using CommonModule.CustomControls;
 using System.Globalization;
@@ -327,7 +325,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
 			{
 				// The copy handlers are attached only around ShowReportDialog and detached before
 				// Dispose.
-				PhysicalExamHistory ph = new PhysicalExamHistory();
+				GabinetDAO.UIObjects.Visits.PhysicalExamHistory ph = new GabinetDAO.UIObjects.Visits.PhysicalExamHistory();
 				ph.OnCopyNotes += dialog_OnCopyNotes;
 				ph.OnCopyParameters += dialog_OnCopyParameters;
 				ph.ShowReportDialog(EditVisitObject.PatientID);

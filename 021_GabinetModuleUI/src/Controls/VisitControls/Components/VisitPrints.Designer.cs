@@ -6,13 +6,10 @@ using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
-using renneMex.Controls.Management;
-using eMPendium.Icons;
+using renneMex.Icons;
 
 using GabinetDAO.Common;
-using GabinetDAO.ConstApp;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
-using GabinetDAO.DataManagers.OthersDataManagers;
 using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Patients;

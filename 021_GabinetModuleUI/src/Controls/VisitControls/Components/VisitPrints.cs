@@ -11,17 +11,15 @@ using ComponentFactory.Krypton.Toolkit;
 using renneMex.Controls;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
-using renneMex.Controls.Management;
-using eMPendium.Icons;
+using renneMex.Icons;
 
 using GabinetDAO.Common;
-using GabinetDAO.ConstApp;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
-using GabinetDAO.DataManagers.OthersDataManagers;
 using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.UnitData;
+using Print = GabinetDAO.UIObjects.UnitData.Print;
 using GabinetDAO.UIObjects.Visits;
 
 using GabinetModule.Events;

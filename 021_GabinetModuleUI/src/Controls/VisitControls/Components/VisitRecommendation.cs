@@ -18,7 +18,6 @@ using ComponentFactory.Krypton.Navigator;
 using ComponentFactory.Krypton.Ribbon;
 
 using renneMex.Controls.Dialogs;
-using eMPendium.Data;
 
 using AlneLin.Data;
 
@@ -26,28 +25,18 @@ using GabinetDAO;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
-using GabinetDAO.DataManagers.Exam;
 using GabinetDAO.DataManagers.PatientDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects;
-using GabinetDAO.UIObjects.Exam;
-using GabinetDAO.UIObjects.Exam.FemalsInHouse;
-using GabinetDAO.UIObjects.Exam.Nfz.ViewModels;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.RecomendationCards;
 using GabinetDAO.UIObjects.Staff;
-using GabinetDAO.UIObjects.Study;
-using GabinetDAO.UIObjects.UnitObjects;
 using GabinetDAO.UIObjects.Visits;
 
 using GabinetModule.Events;
 using GabinetModule.Managers;
 using Validators_MP;
-using eMPendium.Interfaces;
 
-using ClassExtender;
-using GabinetModule.UI.Controls.VisitControls.Interfaces;
-using GabinetModule.UI.Controls.VisitControls.Models;
 
 #endregion
 
@@ -225,7 +214,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
         public override void SetRibbon(bool visible)
         {
             base.SetRibbon(visible);
-            GlobalEvents.RaiseSetRibbonGroupVisibility(Events.Delegates.Delegates.RibbonGroup.VisitRecomendation, visible);
+            GlobalEvents.RaiseSetRibbonGroupVisibility(GabinetModule.Events.Delegates.Delegates.RibbonGroup.VisitRecomendation, visible);
         }
 
         public override void UnSubscribeEvents()

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using GabinetModule.UI.Controls.VisitControls.Dialogs;
-using GabinetModule.UI.Dialogs.Common;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetModule.UI.Dialogs.Visits;
 using GabinetModule.Managers;

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using renneMex.Controls;
 using renneMex.Controls.Dialogs;
-using eMPendium.Icons;
+using renneMex.Icons;
 using SelteTix;
 using NfzMessages.Declarations;
 using AlneLin.Data;

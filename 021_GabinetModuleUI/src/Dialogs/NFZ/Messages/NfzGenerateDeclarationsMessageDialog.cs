@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using GabinetDAO.Common;
-using GabinetDAO.DbSets.Common;
 using NfzMessages.Commons;
 using NfzMessages.Declarations;
 using renneMex.Controls.Dialogs;
@@ -16,7 +15,7 @@ using NfzMessages.Interfaces;
 using SelteTix;
 using GabinetDAO.UIObjects;
 using ComponentFactory.Krypton.Toolkit;
-using eMPendium.Icons;
+using renneMex.Icons;
 
 #endregion Usings
 

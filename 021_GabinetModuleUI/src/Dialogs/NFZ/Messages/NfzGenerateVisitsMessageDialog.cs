@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using renneMex.Controls;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
 using ComponentFactory.Krypton.Toolkit;
@@ -9,7 +10,7 @@ using NfzMessages.Commons;
 using NfzMessages.Contracts;
 using NfzMessages.Interfaces;
 using NfzMessages.Settlements;
-using eMPendium.Icons;
+using renneMex.Icons;
 using MigrationTool.Systems.Model;
 using AlneLin.Data;
 using System.Windows.Forms;

@@ -14,7 +14,7 @@ using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
 using GabinetModule.UI.Controls.Nfz.Messages;
 using NfzMessages.Contracts;
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 
 namespace GabinetModule.UI.Dialogs.NFZ.Messages
 {

@@ -58,7 +58,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
 			}
 			catch (Exception e)
 			{
-                eMPendium.Controls.ControlsManager.CatchException(e, "Wystąpił błąd podczas podglądu danych");
+                renneMex.Controls.ControlsManager.CatchException(e, "Wystąpił błąd podczas podglądu danych");
 				// Any failure while loading or showing the dialog is reported and returned as
 				// Abort, so callers never see the exception.
 				return DialogResult.Abort;
@@ -153,7 +153,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
 			}
 			catch (Exception ex)
 			{
-				eMPendium.Controls.ControlsManager.CatchException(ex, "Wystąpił błąd podczas eksportu danych");
+				renneMex.Controls.ControlsManager.CatchException(ex, "Wystąpił błąd podczas eksportu danych");
 			}
 		}
 
@@ -172,7 +172,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
 			}
 			catch (Exception ex)
 			{
-				eMPendium.Controls.ControlsManager.CatchException(ex, "Wystąpił błąd podczas wyświetlania danych");
+				renneMex.Controls.ControlsManager.CatchException(ex, "Wystąpił błąd podczas wyświetlania danych");
 			}
 		}
 
@@ -278,21 +278,21 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
         {
             GabinetDAO.UIObjects.ControlSettings controlSettings2 = new GabinetDAO.UIObjects.ControlSettings();
             this.kryptonSplitContainer3 = new ComponentFactory.Krypton.Toolkit.KryptonSplitContainer();
-            this.setsDataGridView = new eMPendium.Controls.Controls.DefaultDataGridView();
+            this.setsDataGridView = new renneMex.Controls.Controls.DefaultDataGridView();
             this.setIDColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.versionColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.posVersionColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.importStatusColumn = new System.Windows.Forms.DataGridViewImageColumn();
             this.validationColumn = new System.Windows.Forms.DataGridViewImageColumn();
             this.settlementStatusColumn = new System.Windows.Forms.DataGridViewImageColumn();
-            this.defaultPanel1 = new eMPendium.Controls.Controls.DefaultPanel();
-            this.positionImportComboBox = new eMPendium.Controls.Controls.DefaultComboBox();
-            this.defaultLabel3 = new eMPendium.Controls.Controls.DefaultLabel();
-            this.steValidationComboBox = new eMPendium.Controls.Controls.DefaultComboBox();
-            this.defaultLabel2 = new eMPendium.Controls.Controls.DefaultLabel();
-            this.setImportComboBox = new eMPendium.Controls.Controls.DefaultComboBox();
-            this.defaultLabel1 = new eMPendium.Controls.Controls.DefaultLabel();
-            this.exportButton = new eMPendium.Controls.Controls.DefaultButton();
+            this.defaultPanel1 = new renneMex.Controls.Controls.DefaultPanel();
+            this.positionImportComboBox = new renneMex.Controls.Controls.DefaultComboBox();
+            this.defaultLabel3 = new renneMex.Controls.Controls.DefaultLabel();
+            this.steValidationComboBox = new renneMex.Controls.Controls.DefaultComboBox();
+            this.defaultLabel2 = new renneMex.Controls.Controls.DefaultLabel();
+            this.setImportComboBox = new renneMex.Controls.Controls.DefaultComboBox();
+            this.defaultLabel1 = new renneMex.Controls.Controls.DefaultLabel();
+            this.exportButton = new renneMex.Controls.Controls.DefaultButton();
             this.nfzVisitSetConfirmPreview1 = new GabinetModule.UI.Controls.Nfz.Messages.NfzVisitSetConfirmPreview();
             ((System.ComponentModel.ISupportInitialize)(this.mainPicture)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.kryptonSplitContainer2)).BeginInit();
@@ -619,8 +619,8 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
         #region Fields
         private System.ComponentModel.IContainer components;
         private KryptonSplitContainer kryptonSplitContainer3;
-        private eMPendium.Controls.Controls.DefaultDataGridView setsDataGridView;
-        private eMPendium.Controls.Controls.DefaultPanel defaultPanel1;
+        private renneMex.Controls.Controls.DefaultDataGridView setsDataGridView;
+        private renneMex.Controls.Controls.DefaultPanel defaultPanel1;
         private System.Windows.Forms.DataGridViewTextBoxColumn setIDColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn versionColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn posVersionColumn;
@@ -628,13 +628,13 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
         private System.Windows.Forms.DataGridViewImageColumn validationColumn;
         private System.Windows.Forms.DataGridViewImageColumn settlementStatusColumn;
         private UI.Controls.Nfz.Messages.NfzVisitSetConfirmPreview nfzVisitSetConfirmPreview1;
-		private eMPendium.Controls.Controls.DefaultButton exportButton;
-        private eMPendium.Controls.Controls.DefaultComboBox positionImportComboBox;
-        private eMPendium.Controls.Controls.DefaultLabel defaultLabel3;
-        private eMPendium.Controls.Controls.DefaultComboBox steValidationComboBox;
-        private eMPendium.Controls.Controls.DefaultLabel defaultLabel2;
-        private eMPendium.Controls.Controls.DefaultComboBox setImportComboBox;
-        private eMPendium.Controls.Controls.DefaultLabel defaultLabel1;
+		private renneMex.Controls.Controls.DefaultButton exportButton;
+        private renneMex.Controls.Controls.DefaultComboBox positionImportComboBox;
+        private renneMex.Controls.Controls.DefaultLabel defaultLabel3;
+        private renneMex.Controls.Controls.DefaultComboBox steValidationComboBox;
+        private renneMex.Controls.Controls.DefaultLabel defaultLabel2;
+        private renneMex.Controls.Controls.DefaultComboBox setImportComboBox;
+        private renneMex.Controls.Controls.DefaultLabel defaultLabel1;
         #endregion
     }
 }

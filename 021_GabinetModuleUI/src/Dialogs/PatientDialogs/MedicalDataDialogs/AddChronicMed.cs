@@ -3,26 +3,20 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using CommonModule;
-using DAO.DataModels;
 using renneMex.Controls;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
-using GabinetDAO.DataManagers.AssemblyDataManagers;
 using GabinetDAO.DataManagers.PrescriptionsManagers;
-using GabinetDAO.DataManagers.RDLS;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Prescriptions;
 using GabinetDAO.UIObjects.Visits.VisitSchemas;
 using GabinetModule.UI.Controls.VisitControls.Components.Prescriptions;
 using MedsModule;
-using MedsModule.ComponentsInterfaces;
 using MedsModule.events;
 using SelteTix;
 using PluginBase;
 using ComponentFactory.Krypton.Navigator;
-using eMPendium.Resources;
-using GabinetModule.UI.Dialogs.DetailsDialogs;
-using GabinetDAO.UIObjects.Drugs;
+using renneMex.Resources;
 
 namespace GabinetModule.UI.Dialogs.PatientDialogs.MedicalDataDialogs
 {
@@ -294,7 +288,7 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs.MedicalDataDialogs
 
 				// The meds panel comes from the separately loaded meds module. Without that
 				// module, this tab shows only a message.
-				MainModule medsModule = (MainModule)((ModuleConfiguration)AssemblySettings.MedsAssembly).GetMainModule(false);
+				MainModule medsModule = (MainModule)((MedsModule.ModuleConfiguration)AssemblySettings.MedsAssembly).GetMainModule(false);
 				MedsPanel newMedPanel = medsModule.GetNewMedsPanel(false);
 				newMedPanel.SelectionChanged += this.panel_SelectionChanged;
 				newMedPanel.Dock = DockStyle.Fill;
@@ -366,7 +360,7 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs.MedicalDataDialogs
 
 			Boolean contentInDose = true;
 
-			ModuleConfiguration config = (ModuleConfiguration)AssemblySettings.MedsAssembly;
+			MedsModule.ModuleConfiguration config = (MedsModule.ModuleConfiguration)AssemblySettings.MedsAssembly;
 			// An internationally named active substance counts as "content in dose" only if the
 			// dose is set, the name is known, and it has at most one "+".
 			if (this._selectedMed.MedIdx != null)
@@ -428,7 +422,7 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs.MedicalDataDialogs
 					return true;
 				String iName = String.Empty;
 
-				ModuleConfiguration config = (ModuleConfiguration)AssemblySettings.MedsAssembly;
+				MedsModule.ModuleConfiguration config = (MedsModule.ModuleConfiguration)AssemblySettings.MedsAssembly;
 				if (this._selectedMed.MedIdx != null)
 					iName = config.Manager.GetItemInternationalName(this._selectedMed.MedIdx.Value);
 				// Returns false as soon as the name differs from either the trade name or the

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GabinetModule.UI.Controls.PatientsControls;
 using GabinetDAO.UIObjects;
-using GabinetDAO.DAOObjects.PatientsDAO;
 
 namespace GabinetModule.UI.Dialogs.PatientDialogs.MedicalDataDialogs
 {

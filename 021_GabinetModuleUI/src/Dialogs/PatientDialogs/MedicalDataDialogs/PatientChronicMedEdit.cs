@@ -32,7 +32,7 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs.MedicalDataDialogs
         {
             InitializeComponent();
             OnOKButtonClicked += PatientChronicMedEdit_OnOKButtonClicked;
-            this.Image = eMPendium.Resources.Properties.Resources.Allergy_Vials;
+            this.Image = renneMex.Resources.Properties.Resources.Allergy_Vials;
         }
 
         public static DialogResult ShowEditDialog(PatientMed med)

@@ -4,20 +4,16 @@ using System.Windows.Forms;
 using ComponentFactory.Krypton.Navigator;
 using ComponentFactory.Krypton.Toolkit;
 using AlneLin.Email;
-using AlneLin.Validators;
 using renneMex.Controls.Dialogs;
 using renneMex.Controls.Controls;
 using GabinetDAO.UIObjects;
 using GabinetDAO.DataManagers.LicenseManagers;
 using GabinetDAO;
-using GabinetDAO.DataObjects;
 using Nfz.Managers;
 using NfzMessages.Commons;
 using AlneLin.Data;
-using eMPendium.Icons;
+using renneMex.Icons;
 using renneMex.Controls;
-using CommonObjects;
-using CALVAREL.Security;
 using NfzMessages.Contracts;
 
 namespace GabinetModule.UI.Dialogs.Structure.NFZ

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using GabinetDAO.UIObjects.Calculators;
-using XmlData.IO;
 
 namespace GabinetModule.UI.Dialogs.Visits.Calculators
 {

@@ -83,7 +83,7 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators
                     foreach (UnitValue unitValue in value)
                     {
                         item = new KryptonContextMenuItem();
-                        item.Image = eMPendium.Icons.MPIcons.Atom16;
+                        item.Image = renneMex.Icons.MPIcons.Atom16;
                         item.Tag = unitValue;
                         item.Text = unitValue.Title;
                         item.StateNormal.ItemTextAlternate.LongText.Color1 = System.Drawing.Color.DarkSlateGray;

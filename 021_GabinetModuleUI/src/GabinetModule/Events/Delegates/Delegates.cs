@@ -5,11 +5,10 @@ using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.Patients.Documents;
-using GabinetDAO.UIObjects.PatientsHeader;
 using GabinetDAO.UIObjects.Schedule;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetModule.Events.Args;
-using GabinetModule.UI.Controls.PatientsControls.PatientMedicalData;
+using static GabinetModule.UI.Controls.PatientsControls.PatientMedicalData;
 
 namespace GabinetModule.Events.Delegates
 {
@@ -197,7 +196,7 @@ namespace GabinetModule.Events.Delegates
         public delegate void VisitComponentRequested(string visitComponent);
         public delegate void PatientComponentRequested(PatientView patientView);
 
-        public delegate void AddSelectedPrintClicked(Print pr, List<string> labs, bool automaticallyAdd);
+        public delegate void AddSelectedPrintClicked(GabinetDAO.UIObjects.UnitData.Print pr, List<string> labs, bool automaticallyAdd);
         public delegate void AddSelectedCustomPrintClicked(CustomPrint customPrint);
 
         public delegate void CustomPrintsListChanged();

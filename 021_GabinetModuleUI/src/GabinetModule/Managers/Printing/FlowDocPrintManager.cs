@@ -6,7 +6,7 @@ using System.Windows;
 using System.Windows.Documents;
 using renneMex.Controls.Dialogs;
 using GabinetDAO.UIObjects;
-using GabinetModule.UI.Dialogs.Visits.CloseVisit;
+using static GabinetModule.UI.Dialogs.Visits.CloseVisit;
 
 namespace GabinetModule.Managers.Printing
 {

@@ -10,7 +10,6 @@ using renneMex.Controls.Dialogs;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.Common;
-using AlneLin.Printing;
 using PluginBase;
 
 namespace GabinetModule.UI.Controls.VisitControls.Components.Prescriptions
@@ -521,13 +520,13 @@ namespace GabinetModule.UI.Controls.VisitControls.Components.Prescriptions
                 // must already be filled by PatientID.
                 if (GabinetCurrent.IsBranoMex)
                 {
-                    UnitHeader = GabinetDAO.DataManagers.StaffDataManagers.StaffManager.GetBranoMexData(GabinetCurrent.CurrentStaffID, Payer);
+                    UnitHeader = GabinetDAO.DataManagers.StafDataManagers.StaffManager.GetBranoMexData(GabinetCurrent.CurrentStaffID, Payer);
                 }
                 else
                     UnitHeader = GabinetCurrent.UnitHeaderToPrescription;
 
                 if (GabinetCurrent.CurrentStaff != null)
-                    doctorStampLabel.Text = GabinetDAO.DataManagers.StaffDataManagers.StaffManager.GetStaffStampByID(GabinetCurrent.CurrentStaffID);
+                    doctorStampLabel.Text = GabinetDAO.DataManagers.StafDataManagers.StaffManager.GetStaffStampByID(GabinetCurrent.CurrentStaffID);
                 else
                     doctorStampLabel.Text = string.Empty;
 

@@ -1,8 +1,6 @@
 using ComponentFactory.Krypton.Toolkit;
-using eMPendium.Forms;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Calculators;
-using MpZoom.Controls;
 using System;
 using System.Windows.Forms;
 

@@ -28,7 +28,7 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Astma
         /// </summary>
         private void InitializeComponent()
         {
-            this.elementHeader1 = new GabinetModule.ElementHeader();
+            this.elementHeader1 = new GabinetModule.UI.Dialogs.Visits.Calculators.ElementHeader();
             this.defaultComboBox1 = new renneMex.Controls.Controls.DefaultComboBox();
             ((System.ComponentModel.ISupportInitialize)(this.defaultComboBox1)).BeginInit();
             this.SuspendLayout();

@@ -1,5 +1,4 @@
 using GabinetDAO.UIObjects.Calculators;
-using GabinetModule.UIControls.CustomWindows;
 
 namespace GabinetModule.UI.Dialogs.Visits.Calculators.Astma
 {

@@ -28,7 +28,7 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Astma
         /// </summary>
         private void InitializeComponent()
         {
-            this.elementHeader1 = new GabinetModule.UI.Dialogs.Elements.ElementHeader();
+            this.elementHeader1 = new GabinetModule.UI.Dialogs.Visits.Calculators.ElementHeader();
             this.defaultPanel1 = new renneMex.Controls.Controls.DefaultPanel();
             this.defaultRadioButton2 = new renneMex.Controls.Controls.DefaultRadioButton();
             this.defaultRadioButton1 = new renneMex.Controls.Controls.DefaultRadioButton();
@@ -213,7 +213,7 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Astma
 
         #endregion
 
-        private GabinetModule.UI.Dialogs.Elements.ElementHeader elementHeader1;
+        private GabinetModule.UI.Dialogs.Visits.Calculators.ElementHeader elementHeader1;
         private renneMex.Controls.Controls.DefaultPanel defaultPanel1;
         private renneMex.Controls.Controls.DefaultRadioButton defaultRadioButton2;
         private renneMex.Controls.Controls.DefaultRadioButton defaultRadioButton1;

@@ -1,4 +1,4 @@
-using eMPendium.Icons;
+using renneMex.Icons;
 namespace GabinetModule.UI.Dialogs.Visits.Calculators.Astma
 {
     partial class Step6

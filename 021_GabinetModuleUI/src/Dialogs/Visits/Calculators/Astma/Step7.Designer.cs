@@ -28,7 +28,7 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Astma {
             this.defaultRadioButton1 = new renneMex.Controls.Controls.DefaultRadioButton();
             this.defaultRadioButton5 = new renneMex.Controls.Controls.DefaultRadioButton();
             this.defaultRadioButton6 = new renneMex.Controls.Controls.DefaultRadioButton();
-            this.elementHeader1 = new GabinetModule.UI.ElementHeader();
+            this.elementHeader1 = new GabinetModule.UI.Dialogs.Visits.Calculators.ElementHeader();
             this.defaultPanel1 = new renneMex.Controls.Controls.DefaultPanel();
             this.defaultCheckBox3 = new renneMex.Controls.Controls.DefaultCheckBox();
             this.defaultCheckBox2 = new renneMex.Controls.Controls.DefaultCheckBox();

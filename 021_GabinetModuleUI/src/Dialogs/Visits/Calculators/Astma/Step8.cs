@@ -1,10 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using GabinetDAO.Logic;
 using Validators_MP;
 using GabinetDAO.UIObjects;
-using Gabinet.Logic;
 using GabinetDAO.UIObjects.Calculators;
 
 namespace GabinetModule.UI.Dialogs.Visits.Calculators.Astma

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using ComponentFactory.Krypton.Toolkit;
 using GabinetDAO.UIObjects.Calculators;
-using eMPendium.Data;
 using renneMex.Controls;
 
 namespace GabinetModule.UI.Dialogs.Visits.Calculators.Diabetes

@@ -2,9 +2,9 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 using renneMex.Controls;
-using eMPendium.Icons;
+using renneMex.Icons;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Calculators;
 using renneMex.Controls.Controls;
@@ -197,7 +197,7 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Diabetes
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DStep4));
-            this.elementHeader1 = new renneMex.Controls.ElementHeader();
+            this.elementHeader1 = new GabinetModule.UI.Dialogs.Visits.Calculators.ElementHeader();
             this.defaultPanel1 = new renneMex.Controls.Controls.DefaultPanel();
             this.defaultRadioButton3 = new renneMex.Controls.Controls.DefaultRadioButton();
             this.defaultRadioButton2 = new renneMex.Controls.Controls.DefaultRadioButton();

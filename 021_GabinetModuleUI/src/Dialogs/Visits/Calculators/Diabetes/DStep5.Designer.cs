@@ -31,7 +31,7 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Diabetes {
             this.defaultPanel1 = new renneMex.Controls.Controls.DefaultPanel();
             this.defaultRadioButton2 = new renneMex.Controls.Controls.DefaultRadioButton();
             this.defaultRadioButton1 = new renneMex.Controls.Controls.DefaultRadioButton();
-            this.elementHeader1 = new GabinetModule.ElementHeader();
+            this.elementHeader1 = new GabinetModule.UI.Dialogs.Visits.Calculators.ElementHeader();
             this.defaultButton2 = new renneMex.Controls.Controls.DefaultButton();
             ((System.ComponentModel.ISupportInitialize)(this.defaultPanel2)).BeginInit();
             this.defaultPanel2.SuspendLayout();

@@ -58,10 +58,10 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Diabetes {
         private void defaultRadioButton2_CheckedChanged(object sender, System.EventArgs e) {
             if (!second) {
                 if (defaultRadioButton2.Checked) {
-                    defaultButton2.Values.Image = eMPendium.Icons.MPIcons.Light_BulbYellow;
+                    defaultButton2.Values.Image = renneMex.Icons.MPIcons.Light_BulbYellow;
                 }
                 else {
-                    defaultButton2.Values.Image = eMPendium.Resources.Properties.Resources.Light_Bulb;
+                    defaultButton2.Values.Image = renneMex.Resources.Properties.Resources.Light_Bulb;
                 }
             }
             else {

@@ -82,8 +82,8 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Diabetes
             // dialog closed.
             if (!second)
                 defaultButton2.Values.Image = defaultRadioButton2.Checked
-                                                  ? eMPendium.Icons.MPIcons.Light_BulbYellow
-                                                  : eMPendium.Resources.Properties.Resources.Light_Bulb;
+                                                  ? renneMex.Icons.MPIcons.Light_BulbYellow
+                                                  : renneMex.Resources.Properties.Resources.Light_Bulb;
             else
             {
                 if (defaultRadioButton2.Checked)

@@ -41,7 +41,7 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Diabetes
             this.defaultRadioButton3 = new renneMex.Controls.Controls.DefaultRadioButton();
             this.defaultRadioButton2 = new renneMex.Controls.Controls.DefaultRadioButton();
             this.defaultRadioButton1 = new renneMex.Controls.Controls.DefaultRadioButton();
-            this.elementHeader1 = new GabinetModule.ElementHeader();
+            this.elementHeader1 = new GabinetModule.UI.Dialogs.Visits.Calculators.ElementHeader();
             ((System.ComponentModel.ISupportInitialize)(this.defaultPanel3)).BeginInit();
             this.defaultPanel3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.defaultPanel2)).BeginInit();

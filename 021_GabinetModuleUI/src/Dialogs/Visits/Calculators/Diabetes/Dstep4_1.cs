@@ -6,7 +6,7 @@ using ComponentFactory.Krypton.Toolkit;
 using ComponentFactory.Krypton.Navigator;
 using GabinetDAO.UIObjects;
 using renneMex.Controls;
-using eMPendium.Resources.Properties;
+using renneMex.Resources.Properties;
 
 namespace GabinetModule.UI.Dialogs.Visits.Calculators.Diabetes
 {
@@ -132,7 +132,7 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Diabetes
         {
             if (defaultRadioButton1.Checked == true)
             {
-                defaultButton1.Values.Image = eMPendium.Icons.MPIcons.Light_BulbYellow;
+                defaultButton1.Values.Image = renneMex.Icons.MPIcons.Light_BulbYellow;
             }
             else
             {
@@ -147,7 +147,7 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Diabetes
         {
             if (defaultRadioButton2.Checked == true)
             {
-                defaultButton2.Values.Image = eMPendium.Icons.MPIcons.Light_BulbYellow;
+                defaultButton2.Values.Image = renneMex.Icons.MPIcons.Light_BulbYellow;
             }
             else
             {

@@ -1,0 +1,33 @@
+using System.Configuration;
+
+namespace GabinetModule
+{
+    /// <summary>
+    /// The user's settings of the module: the last login and database server, kept between runs.
+    /// </summary>
+    internal sealed class GabinetSettings : ApplicationSettingsBase
+    {
+        private static readonly GabinetSettings defaultInstance = (GabinetSettings)Synchronized(new GabinetSettings());
+
+        public static GabinetSettings Default
+        {
+            get { return defaultInstance; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("")]
+        public string Login
+        {
+            get { return (string)this["Login"]; }
+            set { this["Login"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("")]
+        public string Server
+        {
+            get { return (string)this["Server"]; }
+            set { this["Server"] = value; }
+        }
+    }
+}
