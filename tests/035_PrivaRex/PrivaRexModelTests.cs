@@ -9,7 +9,8 @@ namespace LorveZo.Tests.PrivaRex
     {
         const string Server = @"Data Source=localhost\gabinet;Initial Catalog=gabonet;Integrated Security=True";
 
-        public PrivaRexModelTests() { MonoEntityResources.Install(); }
+        // Under Mono the model needs the schemas and provider manifest that 019 supplies (gabonetEntities.Mono.cs).
+        public PrivaRexModelTests() { System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::GabinetDB.gabonetEntities).TypeHandle); }
 
         [Fact]
         public void Context_OpensOnDBManagerString_AndTurnsContractNavigationsIntoSql()
