@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace Validators_MP
 {
@@ -19,9 +21,83 @@ namespace Validators_MP
         /// <summary>
         /// The number is the 19-digit body (18 digits and the digit after them) that follows the prefix.
         /// </summary>
-        public static int GetLastPrescNumberDigit(decimal number, string prefix)
+        public static int GetLastPrescNumberDigit(this decimal number, string prefix)
         {
             return GetLastPrescNumberDigit(prefix + number.ToString("0000000000000000000"));
+        }
+
+        /// <summary>
+        /// The number written with at least the given count of digits (leading zeros).
+        /// </summary>
+        public static string ConvertToStringWithZero(this decimal number, int digits)
+        {
+            return number.ToString(new string('0', digits));
+        }
+
+        /// <summary>
+        /// REGON: 9 digits (weights 8 9 2 3 4 5 6 7) or 14 digits (weights 2 4 8 5 0 9 7 3 6 1 2
+        /// 4 8), the last digit the weighted sum modulo 11 (10 counts as 0). With allowEmpty an
+        /// empty number passes.
+        /// </summary>
+        public static bool IsCorrectRegonNumber(string number, bool allowEmpty)
+        {
+            if (string.IsNullOrEmpty(number))
+                return allowEmpty;
+            return IsCorrectRegon9Number(number, false) || IsCorrectRegon14Number(number, false);
+        }
+
+        public static bool IsCorrectRegon9Number(string number, bool allowEmpty)
+        {
+            if (string.IsNullOrEmpty(number))
+                return allowEmpty;
+            return hasCheckDigit(number, new[] { 8, 9, 2, 3, 4, 5, 6, 7 }, sum => sum % 11 % 10);
+        }
+
+        public static bool IsCorrectRegon14Number(string number, bool allowEmpty)
+        {
+            if (string.IsNullOrEmpty(number))
+                return allowEmpty;
+            return hasCheckDigit(number, new[] { 2, 4, 8, 5, 0, 9, 7, 3, 6, 1, 2, 4, 8 }, sum => sum % 11 % 10);
+        }
+
+        /// <summary>
+        /// NIP: 10 digits (dashes and spaces between them ignored), the last the sum of the first
+        /// nine times 6 5 7 2 3 4 5 6 7, modulo 11 (never 10).
+        /// </summary>
+        public static bool IsCorrectNipNumber(string number, bool allowEmpty)
+        {
+            if (string.IsNullOrEmpty(number))
+                return allowEmpty;
+            return hasCheckDigit(number.Replace("-", string.Empty).Replace(" ", string.Empty), new[] { 6, 5, 7, 2, 3, 4, 5, 6, 7 }, sum => sum % 11);
+        }
+
+        /// <summary>
+        /// A bank account number (IBAN, mod 97; a Polish 26-digit number may be given without "PL").
+        /// </summary>
+        public static bool IsCorrectAccountNumber(string number, bool allowEmpty)
+        {
+            if (string.IsNullOrEmpty(number))
+                return allowEmpty;
+            var iban = number.Replace(" ", string.Empty).Replace("-", string.Empty).ToUpperInvariant();
+            if (iban.Length == 26 && iban.All(char.IsDigit))
+                iban = "PL" + iban;
+            if (!Regex.IsMatch(iban, "^[A-Z]{2}[0-9]{2}[A-Z0-9]{11,30}$"))
+                return false;
+            var rest = 0;
+            foreach (var c in iban.Substring(4) + iban.Substring(0, 4))
+            {
+                foreach (var d in char.IsDigit(c) ? (c - '0').ToString() : (c - 'A' + 10).ToString())
+                    rest = (rest * 10 + (d - '0')) % 97;
+            }
+            return rest == 1;
+        }
+
+        private static bool hasCheckDigit(string text, int[] weights, Func<int, int> checkDigitOfSum)
+        {
+            if (text.Length != weights.Length + 1 || !text.All(c => c >= '0' && c <= '9'))
+                return false;
+            var sum = weights.Select((w, i) => w * (text[i] - '0')).Sum();
+            return checkDigitOfSum(sum) == text[weights.Length] - '0';
         }
 
         public static int GetLastPrescNumberDigit(string digits)

@@ -1,0 +1,15 @@
+using System.Text.RegularExpressions;
+
+namespace Validators_MP
+{
+    /// <summary>
+    /// An e-mail address: one "@", no spaces, a dot in the domain part.
+    /// </summary>
+    public static class EmailAddressValidators
+    {
+        public static bool IsCorrectEmailAddress(string address)
+        {
+            return !string.IsNullOrEmpty(address) && Regex.IsMatch(address.Trim(), @"^[^@\s]+@[^@\s]+\.[^@\s]+$");
+        }
+    }
+}
