@@ -1,7 +1,6 @@
 using renneMex.Controls;
 using GabinetCustomPrints;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
-using GabinetDAO.Settings;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
 using GabinetPrints.CustomPrints;

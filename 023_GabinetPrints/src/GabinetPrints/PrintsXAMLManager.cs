@@ -9,7 +9,8 @@ namespace GabinetPrints
     using AlneLin.FlowDocuments;
     using GabinetCustomPrints;
     using GabinetDAO.DataManagers.PrescriptionsManagers;
-    using GabinetDAO.DataManagers.StaffDataManagers;
+    using GabinetDAO.DataManagers.StafDataManagers;
+    using Print = GabinetDAO.UIObjects.Print;
     using GabinetDAO.DataManagers.UnitDataManagers;
     using GabinetDAO.UIObjects;
     using GabinetDAO.UIObjects.Patients;

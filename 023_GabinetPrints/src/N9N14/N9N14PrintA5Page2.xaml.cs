@@ -1,6 +1,5 @@
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
-using GabinetPrints.Interfaces;
 using System.Windows.Controls;
 using System.Windows.Documents;
 

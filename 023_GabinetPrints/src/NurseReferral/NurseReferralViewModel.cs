@@ -1,8 +1,5 @@
-using GabinetDAO.Localization;
 using GabinetDAO.UIObjects;
-using GabinetDAO.UIObjects.Documents;
 using GabinetDAO.UIObjects.Visits;
-using GabinetPrints.GFX;
 using GabinetPrints.Prints;
 using System.ComponentModel;
 using System.Windows.Controls;

@@ -3,11 +3,9 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using renneMex.Controls;
-using eMPendium.Common;
 using GabinetDAO;
 using MedsModule;
 using GabinetDAO.UIObjects.Visits;
-using eMPendium.Resources;
 using GabinetCustomPrints;
 
 namespace SanInfect

@@ -1,4 +1,3 @@
-using CommonMP.Misc;
 using GabinetCustomPrints;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
@@ -10,7 +9,6 @@ using System.Windows.Controls;
 using System.Windows.Documents.Serialization;
 using ErrorLogger;
 using renneMex.Controls;
-using ErrorLogger.Exceptions;
 using System.IO.Packaging;
 using System.Windows.Annotations.Storage;
 using System.Windows.Xps;

@@ -1,6 +1,5 @@
 using GabinetCustomPrints;
 using GabinetDAO.UIObjects.Visits;
-using GabinetObjects.Objects.Printing;
 using GabinetPrints;
 using GabinetPrints.Prints;
 using System;

@@ -10,6 +10,7 @@ using GabinetPrints;
 using GabinetPrints.Prints;
 using System.Windows.Documents;
 using Section = System.Windows.Documents.Section;
+using NfzMessages.Commons;
 
 #endregion
 

@@ -5,7 +5,6 @@ using GabinetCustomPrints;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
 using renneMex.Controls;
-using eMPendium.Common.Classes;
 
 
 namespace GabinetPrints.Forms

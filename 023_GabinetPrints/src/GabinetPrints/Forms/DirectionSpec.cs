@@ -9,6 +9,7 @@ using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetDAO.UIObjects.Visits;
 using GabinetCustomPrints;
+using DictionaresDataManagers = GabinetDAO.DataManagers.DictionaresDataManagers;
 
 namespace GabinetPrints.Forms
 {

@@ -10,7 +10,6 @@ using GabinetCustomPrints;
 using GabinetDAO.UIObjects.Visits;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Patients;
-using GabinetDAO.UIObjects.Meds;
 using GabinetDAO.UIObjects.Visits.Prints;
 
 namespace GabinetPrints.Forms

@@ -4,7 +4,6 @@ using GabinetCustomPrints;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.Visits;
-using GabinetPrints.Printing;
 
 namespace GabinetPrints.Forms
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using eMPendium.Data;
 using GabinetDAO.UIObjects.Visits;
-using AlneLin.Objects;
 
 namespace GabinetPrints.Forms
 {

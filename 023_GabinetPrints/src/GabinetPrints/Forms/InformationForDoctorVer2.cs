@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using renneMex.Controls.ComboBoxes;
-using eMPendium.Common.Enums;
 using GabinetCustomPrints;
 using System.Windows.Documents;
 using GabinetDAO.UIObjects;

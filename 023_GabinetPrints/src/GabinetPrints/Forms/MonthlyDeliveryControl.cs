@@ -8,9 +8,7 @@ using GabinetCustomPrints;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
 using GabinetDAO.UIObjects.Patients;
-using GabinetPrints.Components;
 using renneMex.Controls;
-using eMPendium.Common.UIObjects.Patients;
 
 namespace GabinetPrints.Forms
 {

@@ -15,12 +15,13 @@ using GabinetCustomPrints;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.PatientDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Staff;
 using GabinetDAO.UIObjects.Visits.Prints;
 using GabinetDAO.UnitDataManagers;
 using GabinetModule.UI.Dialogs;
+using PrintsManager = GabinetDAO.DataManagers.DictionaresDataManagers.PrintsManager;
 
 namespace GabinetPrints.Forms
 {

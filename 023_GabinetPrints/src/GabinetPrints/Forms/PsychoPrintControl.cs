@@ -1,10 +1,7 @@
-using eMPendium.Common.Tools;
 using GabinetCustomPrints;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
 using GabinetModule;
-using GabinetPrints.Helpers;
-using MedsModule.Helpers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -16,6 +16,7 @@ namespace GabinetPrints.Forms
     using DefaultLabel = renneMex.Controls.Controls.DefaultLabel;
     using DefaultTextBox = renneMex.Controls.Controls.DefaultTextBox;
     using ButtonSpecAny = ComponentFactory.Krypton.Toolkit.ButtonSpecAny;
+    using PrintsManager = GabinetDAO.DataManagers.DictionaresDataManagers.PrintsManager;
     using renneMex.Controls.Controls;
     using GabinetCustomPrints;
     using GabinetDAO.UIObjects.Visits.Prints;

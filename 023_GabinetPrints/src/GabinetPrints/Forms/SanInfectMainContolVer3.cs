@@ -12,6 +12,7 @@ using GabinetDAO.UnitDataManagers;
 using GabinetDAO.Common;
 using GabinetCustomPrints;
 using GabinetDAO.UIObjects.Patients;
+using PrintsManager = GabinetDAO.DataManagers.DictionaresDataManagers.PrintsManager;
 
 namespace GabinetPrints.Forms
 {

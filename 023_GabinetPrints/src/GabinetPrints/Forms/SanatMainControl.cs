@@ -1,5 +1,4 @@
 using GabinetCustomPrints;
-using GabinetCustomPrints.Interfaces;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
 using System;

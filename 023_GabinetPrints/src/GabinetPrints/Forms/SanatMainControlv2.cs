@@ -16,7 +16,7 @@ using UIObjects = GabinetDAO.UIObjects;
 
 namespace GabinetPrints.Forms
 {
-    public partial class SanatMainControlv2 : GabinetPrints.PrintBaseData
+    public partial class SanatMainControlv2 : GabinetPrints.Forms.PrintBaseData
     {
         #region Constructor and fields
 

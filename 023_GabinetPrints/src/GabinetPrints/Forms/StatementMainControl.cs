@@ -1,4 +1,3 @@
-using renneMex.Controls.Common;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
 using System;

@@ -13,6 +13,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Documents;
+using PrintsManager = GabinetDAO.DataManagers.DictionaresDataManagers.PrintsManager;
 
 namespace GabinetPrints.Forms
 {

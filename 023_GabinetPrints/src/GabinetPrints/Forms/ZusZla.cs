@@ -1,10 +1,8 @@
 using GabinetCustomPrints;
 using GabinetDAO.Common;
 using GabinetDAO.UIObjects;
-using GabinetDAO.UIObjects.Help;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.Visits;
-using GabinetDAO.FilterSorterParams;
 using SelteTix;
 using System;
 using System.Collections.Generic;

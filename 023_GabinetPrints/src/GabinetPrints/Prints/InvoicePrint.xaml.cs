@@ -10,7 +10,6 @@ using AlneLin;
 using AlneLin.Data;
 using AlneLin.FlowDocuments;
 using GabinetDAO.UIObjects;
-using GabinetDAO.UIObjects.Constants;
 
 namespace GabinetPrints.Prints
 {

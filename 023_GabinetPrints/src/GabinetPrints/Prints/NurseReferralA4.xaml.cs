@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using GabinetDAO.UIObjects.Visits;
-using GabinetPrints.GFX;
 
 namespace GabinetPrints.Prints
 {

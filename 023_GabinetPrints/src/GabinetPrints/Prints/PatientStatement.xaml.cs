@@ -1,6 +1,5 @@
 using GabinetCustomPrints;
 using GabinetDAO.UIObjects.Visits;
-using GabinetPrints.Interfaces;
 using System;
 using System.Linq;
 using System.Windows;

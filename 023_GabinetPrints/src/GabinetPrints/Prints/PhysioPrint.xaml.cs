@@ -1,11 +1,11 @@
 using CommonModule;
 using GabinetCustomPrints;
 using GabinetDAO.UIObjects.Visits;
-using GabinetPrints.Interfaces;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
+using NfzMessages.Commons;
 
 namespace GabinetPrints.Prints
 {

@@ -7,10 +7,11 @@ using System.Windows.Controls;
 using GabinetObjects;
 using GabinetCustomPrints;
 using GabinetDAO.UIObjects.Visits;
-using GabinetDAO.RepoObjects;
+using GabinetDAO.UIObjects;
 using renneMex.Controls;
 using GabinetDAO;
 using CommonModule;
+using NfzMessages.Commons;
 
 
 namespace GabinetPrints.Prints

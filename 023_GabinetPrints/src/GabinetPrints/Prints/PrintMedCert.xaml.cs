@@ -7,6 +7,7 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
+using NfzMessages.Commons;
 
 namespace GabinetPrints.Prints
 {

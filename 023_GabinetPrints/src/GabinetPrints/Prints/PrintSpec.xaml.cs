@@ -9,6 +9,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Documents;
+using NfzMessages.Commons;
 
 namespace GabinetPrints.Prints
 {

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using GabinetDAO.Common;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.Visits;
-using NumberToTextConverter = GabinetCustomPrints.NumberToTextConverter;
 
 namespace GabinetPrints.Prints
 {

@@ -1,9 +1,7 @@
-using renneMex.Controls.Display;
 using GabinetCustomPrints;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
 using GabinetObjects;
-using GabinetPrints.Prints.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,7 +9,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Threading;
-using Common_MP.Common;
 using ZXing;
 
 namespace GabinetPrints.Prints.A5

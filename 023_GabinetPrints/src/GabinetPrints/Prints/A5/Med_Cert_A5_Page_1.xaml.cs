@@ -7,6 +7,7 @@ using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
 using UserControl = System.Windows.Controls.UserControl;
+using NfzMessages.Commons;
 
 namespace GabinetPrints.Prints.A5
 {

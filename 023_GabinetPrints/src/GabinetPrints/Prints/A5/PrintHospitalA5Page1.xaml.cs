@@ -10,6 +10,7 @@ namespace GabinetPrints.Prints.A5
     using System.Windows.Controls;
     using System.Windows.Documents;
     using GabinetDAO.UIObjects;
+    using NfzMessages.Commons;
 
     /// <summary>
     /// Interaction logic for PrintHospitalA5Page1.xaml

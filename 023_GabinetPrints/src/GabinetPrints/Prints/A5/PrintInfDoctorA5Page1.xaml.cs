@@ -2,11 +2,11 @@ using CommonModule;
 using GabinetCustomPrints;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
-using GabinetObjects.Representations;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
+using NfzMessages.Commons;
 
 namespace GabinetPrints.Prints.A5
 {

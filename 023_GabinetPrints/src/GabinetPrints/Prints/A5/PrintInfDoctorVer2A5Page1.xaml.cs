@@ -2,13 +2,10 @@ using CommonModule;
 using GabinetCustomPrints;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
-using GabinetObjects.Representations;
-using GabinetPrints.Prints.Controls;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using GabinetObjects.Representations.ICD10;
 using System.Collections.Generic;
 using AlneLin;
 

@@ -6,6 +6,7 @@ namespace GabinetPrints.Prints.A5
 
     using GabinetDAO.UIObjects;
     using GabinetDAO.UIObjects.Visits;
+    using NfzMessages.Commons;
 
     /// <summary>
     /// Wydruk A5 Fizykoterapii.

@@ -6,6 +6,7 @@ using CommonModule;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
 using GabinetPrints.Prints;
+using NfzMessages.Commons;
 
 namespace GabinetPrints.Prints.A5
 {

@@ -7,6 +7,7 @@ using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Visits;
 using GabinetPrints;
 using UserControl = System.Windows.Controls.UserControl;
+using NfzMessages.Commons;
 
 namespace GabinetPrints.Prints.A5
 {

@@ -2,9 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media.Effects;
-using GabinetPrints.Source;
-using GabinetPrints.Source.Helpers;
-using com.mentalis.printing;
 using System.Windows.Markup;
 
 namespace GabinetPrints.Prints.NurseReferral

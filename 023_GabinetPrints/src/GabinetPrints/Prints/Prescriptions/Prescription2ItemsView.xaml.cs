@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media;
-using GabinetDAO.DataManagers.Common;
 using GabinetDAO.DataManagers.PrescriptionsManagers;
 using GabinetDAO.UIObjects;
 using SelteTix;

@@ -6,16 +6,16 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media;
 using System.Windows.Shapes;
-using AlneLin.Printing;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.PatientDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
+using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
 using PluginBase;
 using GabinetDAO.UIObjects.Prescriptions;
 using GabinetPrints.Base;
 using System.Windows;
+using Caliburn.Micro;
 
 namespace GabinetPrints.Prints.Prescriptions
 {
