@@ -27,7 +27,9 @@ namespace NfzeWUS
             InputException,
             SessionException,
             PasswordExpired,
-            UnknowkException
+            UnknowkException,
+            // The user closed the eWUŚ login without giving an account: nothing was asked.
+            Cancel
         }
 
         public Results Result { get; set; }

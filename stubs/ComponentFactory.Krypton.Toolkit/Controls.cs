@@ -384,6 +384,12 @@ namespace ComponentFactory.Krypton.Toolkit
 
         public ButtonSpecCollection<ButtonSpecAny> ButtonSpecs { get; }
 
+        /// <summary>The inner combo box (its events, owner drawing): here the control itself.</summary>
+        public ComboBox ComboBox
+        {
+            get { return this; }
+        }
+
         /// <summary>Whether the button specs show their tool tips.</summary>
         public bool AllowButtonSpecToolTips
         {

@@ -728,6 +728,11 @@ namespace GabinetDAO.UIObjects
         }
 
         /// <summary>
+        /// The title written before the name (e.g. "lek. med.").
+        /// </summary>
+        public string PrefixTitle { get; set; }
+
+        /// <summary>
         /// Gets or sets the login.
         /// </summary>
         public string Login

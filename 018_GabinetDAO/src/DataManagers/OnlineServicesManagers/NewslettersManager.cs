@@ -10,5 +10,17 @@ namespace GabinetDAO.DataManagers.OnlineServicesManagers
             WaitingForSend,
             Sent
         }
+
+        /// <summary>
+        /// How a sign-up to (or off) a newsletter went with the online service.
+        /// </summary>
+        public enum WebServiceOperationResult
+        {
+            WsSavingSucceeded,
+            WsSavigFailed,
+            WsLackOfConnectionError,
+            WsSerrverError,
+            WsUnknownError
+        }
     }
 }

@@ -197,6 +197,13 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                                 #endregion
                             }
 
+                            // The procedure gives no sex; it is read from the patient row.
+                            using (var entity = ContextManager.GetContext())
+                            {
+                                var sexID = entity.patients.Where(p => p.patient_id == patientID).Select(p => (int?)p.sexes.id).FirstOrDefault();
+                                patientPreview.Sex = sexID.HasValue ? DictionaresDataManagers.SexesManager.GetByID(sexID.Value) : null;
+                            }
+
                             // Returned even when no verification matched. In that case
                             // DeclarationVerifications is empty, provided UseNfz is on.
                             return patientPreview;

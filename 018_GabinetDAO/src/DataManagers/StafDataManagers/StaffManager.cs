@@ -27,10 +27,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     var s = entity.staff.Include("staff_type").FirstOrDefault(st => st.person_id == staffID);
                     if (s == null)
                         return null;
-                    var staff = new Staff { StaffID = s.person_id, NameEncrypted = s.name, SurnameEncrypted = s.surname };
-                    if (s.staff_type != null)
-                        staff.StaffTypeSetter = s.staff_type.staff_type_id;
-                    return staff;
+                    return toStaff(s);
                 }
             }
             catch (Exception ex)
@@ -163,6 +160,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     EmailEncrypted = s.email,
                     Login = s.login,
                     Woman = s.woman,
+                    PrefixTitle = s.title_prefix,
                     UseDefStamp = s.use_def_stamp,
                     DefaultVisitTime = s.visit_time ?? 0,
                     Hours = s.hours_month,
@@ -242,6 +240,326 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     return string.Empty;
                 var workNumber = ContextManager.DecryptString(s.worknumber);
                 return string.IsNullOrEmpty(workNumber) ? GetFullName(s) : string.Format("{0}, {1}", GetFullName(s), workNumber);
+            }
+        }
+
+        /// <summary>
+        /// The active staff working in an active cell of the institute, by surname.
+        /// </summary>
+        public static List<Staff> GetStaffByInstitute(int instituteID)
+        {
+            return getStaffOfCells(sc => sc.cells.units.institute.institute_id == instituteID);
+        }
+
+        public static List<Staff> GetStaffByUnit(int unitID)
+        {
+            return getStaffOfCells(sc => sc.cells.units.unit_id == unitID);
+        }
+
+        public static List<Staff> GetStaffListByCell(int cellID)
+        {
+            return getStaffOfCells(sc => sc.cells.cell_id == cellID);
+        }
+
+        /// <summary>
+        /// Doctors (types 01, 02, 96, 97), nurses (03, 04) and midwives (05, 06) of the institute.
+        /// </summary>
+        public static List<Staff> GetDoctors(int instituteID)
+        {
+            return GetStaffByInstitute(instituteID).Where(s => s.StaffType != null && new[] { "01", "02", "96", "97" }.Contains(s.StaffType.Code)).ToList();
+        }
+
+        public static List<Staff> GetNurses(int instituteID)
+        {
+            return GetStaffByInstitute(instituteID).Where(s => s.StaffType != null && new[] { "03", "04" }.Contains(s.StaffType.Code)).ToList();
+        }
+
+        public static List<Staff> GetMidwifes(int instituteID)
+        {
+            return GetStaffByInstitute(instituteID).Where(s => s.StaffType != null && new[] { "05", "06" }.Contains(s.StaffType.Code)).ToList();
+        }
+
+        /// <summary>
+        /// How many active staff have an administrator's type (96, 97, 99).
+        /// </summary>
+        public static int GetAdministratorsCount()
+        {
+            var codes = new[] { "96", "97", "99" };
+            using (var entity = ContextManager.GetContext())
+            {
+                return entity.staff.Count(s => s.Active && codes.Contains(s.staff_type.code));
+            }
+        }
+
+        /// <summary>
+        /// The person working in the staff cell, null when there is none.
+        /// </summary>
+        public static Staff GetStaffByStaffCellID(long staffCellID)
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                var s = entity.staff_cells.Where(sc => sc.staff_units_idx == staffCellID).Select(sc => sc.staff).FirstOrDefault();
+                return s == null ? null : toStaff(s);
+            }
+        }
+
+        /// <summary>
+        /// The staff row with this login (case ignored), null when there is none.
+        /// </summary>
+        public static Staff GetByLogin(string login)
+        {
+            if (string.IsNullOrEmpty(login))
+                return null;
+            var searched = login.ToLower();
+            using (var entity = ContextManager.GetContext())
+            {
+                var s = entity.staff.FirstOrDefault(st => st.login.ToLower() == searched);
+                return s == null ? null : toStaff(s);
+            }
+        }
+
+        public static string GetLogin(int staffID)
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                return entity.staff.Where(s => s.person_id == staffID).Select(s => s.login).FirstOrDefault();
+            }
+        }
+
+        public static string GetStaffName(int staffID)
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                return ContextManager.DecryptString(entity.staff.Where(s => s.person_id == staffID).Select(s => s.name).FirstOrDefault());
+            }
+        }
+
+        public static string GetStaffSurname(int staffID)
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                return ContextManager.DecryptString(entity.staff.Where(s => s.person_id == staffID).Select(s => s.surname).FirstOrDefault());
+            }
+        }
+
+        public static string GetStaffTitle(int staffID)
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                return entity.staff.Where(s => s.person_id == staffID).Select(s => s.title_prefix).FirstOrDefault() ?? string.Empty;
+            }
+        }
+
+        /// <summary>
+        /// Makes the staff member active again (true) or inactive, with the staff cells staying as
+        /// they are; false when the row is not there or the save fails.
+        /// </summary>
+        public static bool EnableStaff(Staff staff)
+        {
+            return setActive(staff, true);
+        }
+
+        public static bool DisableStaff(Staff staff)
+        {
+            return setActive(staff, false);
+        }
+
+        /// <summary>
+        /// Whether the staff member has the e-mail and password of their online account stored.
+        /// </summary>
+        public static bool IsMpAccountInitialized(int staffID, out string email, out string password)
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                var s = entity.staff.FirstOrDefault(st => st.person_id == staffID);
+                email = s == null ? null : s.staff_mp;
+                password = s == null || string.IsNullOrEmpty(s.staff_mp_pwd) ? null : ContextManager.DecryptString(s.staff_mp_pwd);
+                return !string.IsNullOrEmpty(email) && !string.IsNullOrEmpty(password);
+            }
+        }
+
+        /// <summary>
+        /// Whether the doctor's prescriptions for seniors are marked free by default.
+        /// </summary>
+        public static bool GetUseStaffPrescriptionsForSenior(int staffID)
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                return entity.staff.Where(s => s.person_id == staffID).Select(s => s.use_payment_level_for_senior).FirstOrDefault();
+            }
+        }
+
+        /// <summary>
+        /// The ID of the staff cell's default prescription number series, -1 when it has none.
+        /// </summary>
+        public static int GetDefaultPrescriptionSerie(long staffCellID)
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                var id = entity.staff_cells.Where(sc => sc.staff_units_idx == staffCellID).Select(sc => (int?)sc.prescription_serie1.prescription_serie_idx).FirstOrDefault();
+                return id ?? -1;
+            }
+        }
+
+        /// <summary>
+        /// The recommendation card header of the person in the staff cell: name with title, phone
+        /// and e-mail (the work place texts and print options start empty); null when there is no
+        /// such staff cell.
+        /// </summary>
+        public static StaffRecCardData GetStaffCellRecCard(long staffCellID)
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                var s = entity.staff_cells.Where(sc => sc.staff_units_idx == staffCellID).Select(sc => sc.staff).FirstOrDefault();
+                if (s == null)
+                    return null;
+                return new StaffRecCardData
+                {
+                    StaffName = GetFullName(s),
+                    StaffPhone = ContextManager.DecryptString(s.phone),
+                    StaffEmail = ContextManager.DecryptString(s.email)
+                };
+            }
+        }
+
+        /// <summary>
+        /// All the staff, active or not, by surname.
+        /// </summary>
+        public static List<Staff> GetAll()
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                return entity.staff.Include("staff_type").ToList().Select(toStaff).OrderBy(s => s.Surname).ThenBy(s => s.Name).ToList();
+            }
+        }
+
+        /// <summary>
+        /// The active staff whose type belongs to one of the staff groups (staff_type.staff_group).
+        /// </summary>
+        public static List<Staff> GetAllByGroups(params string[] staffGroups)
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                return entity.staff.Include("staff_type").Where(s => s.Active && staffGroups.Contains(s.staff_type.staff_group)).ToList()
+                    .Select(toStaff).OrderBy(s => s.Surname).ThenBy(s => s.Name).ToList();
+            }
+        }
+
+        /// <summary>
+        /// Whether an active staff member with this PESEL works (has an active staff cell) in the
+        /// cell; PESELs are stored encrypted, so they are compared after reading.
+        /// </summary>
+        public static bool CheckIfStaffExistsInCell(string pesel, int cellID)
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                return entity.staff_cells.Where(sc => sc.Active && sc.staff.Active && sc.cells.cell_id == cellID).Select(sc => sc.staff.pesel).ToList()
+                    .Any(p => ContextManager.DecryptString(p) == pesel);
+            }
+        }
+
+        /// <summary>
+        /// Whether the staff member has the default rights of their type (not their own set).
+        /// </summary>
+        public static bool HasDefaultRight(int staffID)
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                return entity.staff.Where(s => s.person_id == staffID).Select(s => s.use_default_rights).FirstOrDefault();
+            }
+        }
+
+        /// <summary>
+        /// The doctor's stamp text: with the default stamp one line "name surname, NPWZ:number"
+        /// (the number part only when there is one); otherwise the three stamp lines joined with
+        /// newlines, empty ones kept. Empty when there is no such staff row.
+        /// </summary>
+        public static string GetStaffStampByID(int staffID)
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                var s = entity.staff.FirstOrDefault(st => st.person_id == staffID);
+                if (s == null)
+                    return string.Empty;
+                if (s.use_def_stamp)
+                {
+                    var workNumber = ContextManager.DecryptString(s.worknumber);
+                    return string.Format("{0} {1}{2}", ContextManager.DecryptString(s.name), ContextManager.DecryptString(s.surname),
+                        string.IsNullOrEmpty(workNumber) ? "" : (", NPWZ:" + workNumber));
+                }
+                return string.Format("{0}\n{1}\n{2}", ContextManager.DecryptString(s.presc_line1), ContextManager.DecryptString(s.presc_line2), ContextManager.DecryptString(s.presc_line3));
+            }
+        }
+
+        /// <summary>
+        /// The header of a professional's own practice (instead of the unit's) on prescriptions
+        /// and prints: title and name; the address "street house/flat, postcode city"; the phone;
+        /// the number of the current medical contract. Lines without data are left out; null when
+        /// there is no such staff row.
+        /// </summary>
+        public static string GetBranoMexData(int staffID, string payer = null)
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                var s = entity.staff.Include("Address").FirstOrDefault(st => st.person_id == staffID);
+                if (s == null)
+                    return null;
+                var lines = new List<string> { GetFullName(s) };
+                if (s.Address != null)
+                {
+                    var house = ContextManager.DecryptString(s.Address.house_number);
+                    var flat = ContextManager.DecryptString(s.Address.flat_number);
+                    var street = string.Join(" ", new[] { ContextManager.DecryptString(s.Address.street), string.IsNullOrEmpty(flat) ? house : house + "/" + flat }.Where(p => !string.IsNullOrEmpty(p)));
+                    var city = string.Join(" ", new[] { ContextManager.DecryptString(s.Address.transcode), ContextManager.DecryptString(s.Address.city) }.Where(p => !string.IsNullOrEmpty(p)));
+                    lines.Add(string.Join(", ", new[] { street, city }.Where(p => !string.IsNullOrEmpty(p))));
+                }
+                var phone = ContextManager.DecryptString(s.phone);
+                if (!string.IsNullOrEmpty(phone))
+                    lines.Add("tel. " + phone);
+                var contract = GetCurrentMedContract(staffID, payer);
+                if (!string.IsNullOrEmpty(contract))
+                    lines.Add("umowa nr " + contract);
+                return string.Join(Environment.NewLine, lines.Where(l => !string.IsNullOrEmpty(l)));
+            }
+        }
+
+        private static Staff toStaff(staff s)
+        {
+            var result = new Staff { StaffID = s.person_id, NameEncrypted = s.name, SurnameEncrypted = s.surname, Active = s.Active, PrefixTitle = s.title_prefix };
+            if (s.staff_type != null)
+                result.StaffTypeSetter = s.staff_type.staff_type_id;
+            return result;
+        }
+
+        private static List<Staff> getStaffOfCells(System.Linq.Expressions.Expression<Func<staff_cells, bool>> where)
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                var ids = entity.staff_cells.Where(sc => sc.Active && sc.cells.active && sc.staff.Active).Where(where).Select(sc => sc.staff.person_id).Distinct().ToList();
+                return entity.staff.Include("staff_type").Where(s => ids.Contains(s.person_id)).ToList()
+                    .Select(toStaff).OrderBy(s => s.Surname).ThenBy(s => s.Name).ToList();
+            }
+        }
+
+        private static bool setActive(Staff staff, bool active)
+        {
+            try
+            {
+                using (var entity = ContextManager.GetContext())
+                {
+                    var s = entity.staff.FirstOrDefault(st => st.person_id == staff.StaffID);
+                    if (s == null)
+                        return false;
+                    s.Active = active;
+                    entity.SaveChanges();
+                    staff.Active = active;
+                    return true;
+                }
+            }
+            catch (Exception ex)
+            {
+                SelteTix.SelteTix.LogError(ex, string.Format("Error in StaffManager.setActive(), id = {0}", staff.StaffID));
+                return false;
             }
         }
 

@@ -617,6 +617,7 @@ namespace GabinetDAO.DataManagers.UnitDataManager
                                                 StaffIDX = s.staff.person_id,
                                                 StaffNameEnctypted = s.staff.name,
                                                 StaffSurnameEnctypted = s.staff.surname,
+                                                Active = s.Active,
                                             }).First();
                 }
             }

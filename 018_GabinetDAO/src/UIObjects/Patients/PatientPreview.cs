@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using NfzMessages.Declarations;
 
 namespace GabinetDAO.UIObjects.Patients
@@ -16,6 +17,20 @@ namespace GabinetDAO.UIObjects.Patients
         public string FlatNumber { get; set; }
         public string TransCode { get; set; }
         public Dictionary<int, NfzVerificationDeclaration> DeclarationVerifications { get; set; }
+        public Sexes Sex { get; set; }
+
+        /// <summary>
+        /// The address on one line: "street house/flat, postcode city", the parts given.
+        /// </summary>
+        public string Address
+        {
+            get
+            {
+                var street = string.Join(" ", new[] { Street, string.IsNullOrEmpty(FlatNumber) ? HouseNumber : HouseNumber + "/" + FlatNumber }.Where(p => !string.IsNullOrEmpty(p)));
+                var city = string.Join(" ", new[] { TransCode, City }.Where(p => !string.IsNullOrEmpty(p)));
+                return string.Join(", ", new[] { street, city }.Where(p => !string.IsNullOrEmpty(p)));
+            }
+        }
 
         public string CityEncrypted { set { City = ContextManager.DecryptString(value); } }
         public string StreetEncrypted { set { Street = ContextManager.DecryptString(value); } }

@@ -12,6 +12,12 @@ namespace GabinetDAO.UIObjects.Staff
         public string Name { get; set; }
         public string Surname { get; set; }
         public StaffType StaffType { get; set; }
+        public bool Active { get; set; }
+
+        /// <summary>
+        /// The title written before the name (e.g. "lek. med.").
+        /// </summary>
+        public string PrefixTitle { get; set; }
 
         public string NameEncrypted { set { Name = ContextManager.DecryptString(value); } }
         public string SurnameEncrypted { set { Surname = ContextManager.DecryptString(value); } }
