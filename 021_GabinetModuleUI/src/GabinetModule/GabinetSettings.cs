@@ -29,5 +29,13 @@ namespace GabinetModule
             get { return (string)this["Server"]; }
             set { this["Server"] = value; }
         }
+
+        /// <summary>Address of the practice's online server (its web service for the text-message packs).</summary>
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("https://online.example/EmpendiumService.svc")]
+        public string OnlineServicesAddress
+        {
+            get { return (string)this["OnlineServicesAddress"]; }
+        }
     }
 }

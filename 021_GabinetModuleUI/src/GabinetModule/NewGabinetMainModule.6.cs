@@ -7,14 +7,12 @@ using System.Windows;
 using GabinetModule.UI.Panels;
 using renneMex.Controls.Dialogs;
 using GabinetDAO.UIObjects.Patients;
-using GabinetModule.UI.Dialogs.Patients.PatientAlerts;
 using GabinetDAO.UIObjects.Visits;
 using GabinetModule.UI.Dialogs.Visits;
 using GabinetModule.UI.Dialogs.Patients;
 using GabinetDAO.UIObjects.Dictionaries;
 using PluginBase.Tools;
 using GabinetDAO.DataManagers;
-using GabinetModule.UI.Dialogs.Patients.Various;
 
 namespace GabinetModule
 {

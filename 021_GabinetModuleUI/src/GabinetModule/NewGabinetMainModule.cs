@@ -332,6 +332,9 @@ namespace GabinetModule
         private ComponentFactory.Krypton.Ribbon.KryptonRibbonGroupTriple kryptonRibbonGroupTriple15;
         private ComponentFactory.Krypton.Ribbon.KryptonRibbonGroupButton addVisitNoteRibbonButton;
 
+        // An older variant hosted the panel in a WPF ElementHost (overrides and helpers that BookMainPanel,
+        // MainPanel and the module no longer have); the WinForms host in NewGabinetMainModule.2.cs replaces it.
+#if ELEMENTHOST_PANEL
         /// <summary>
         /// Reads the saved size before the module is opened. Any failure is shown to the user and
         /// not rethrown, so the caller carries on as if it succeeded.
@@ -479,6 +482,7 @@ namespace GabinetModule
                _mainPanel.SetIsPanelOpenVisibility = value;
            }
         }
+#endif
 
 
         private void mainRibbon_MinimizedModeChanged(object sender, EventArgs e)

@@ -118,7 +118,7 @@ namespace GabinetModule.UI.Dialogs.ImportBackups {
     /// returns without creating a worker, so no progress or completion events run.
     /// </summary>
     public void import() {
-      DisposeAll(conflictsPanel.Controls);
+      ExcellStructureDefine.DisposeAll(conflictsPanel.Controls);
       progressBar1.Maximum = getPatientsToSave().Count();
       if(progressBar1.Maximum == 0) {
         progressLabel.Text = "Brak danych";
@@ -282,7 +282,7 @@ namespace GabinetModule.UI.Dialogs.ImportBackups {
       // Repeats until the panel is empty, so every old row control is disposed before the new page
       // is drawn.
       while(conflictsPanel.Controls.Count > 0) {
-        DisposeAll(conflictsPanel.Controls);
+        ExcellStructureDefine.DisposeAll(conflictsPanel.Controls);
       }
       WaitCursorsManager.RaiseAddTask();
       CommonTools.BlockPaint(conflictsPanel);

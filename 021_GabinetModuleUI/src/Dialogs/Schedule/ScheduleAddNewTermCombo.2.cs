@@ -17,7 +17,6 @@ using GabinetDAO.UIObjects.Schedule;
 using GabinetDAO.UIObjects.Staff;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetDAO.UIObjects.Visits;
-using GabinetModule.Common.Helpers;
 using GabinetModule.Properties;
 using GabinetModule.UI.Dialogs.NFZ;
 using GabinetModule.UI.Dialogs.PatientDialogs;

@@ -17,7 +17,6 @@ using GabinetDAO.UIObjects;
 using GabinetDAO.DataManagers.StafDataManagers;
 using renneMex.Controls.Controls;
 using renneMex.Controls;
-using GabinetModule.UI.Dialogs.Patients.NewPatientAgreements;
 using Validators_MP;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetDAO.UIObjects.Nfz;

@@ -30,7 +30,6 @@ using GabinetObjects;
 using GabinetModule.Properties;
 using Validators_MP;
 
-using CompareSeriesDatesResult = GabinetModule.UI.UIObjectsExtensions.UnitDataExtensions.CellBaseExtension.CompareSeriesDatesResult;
 using Control = System.Windows.Forms.Control;
 using Validator = Validators_MP.Validator;
 

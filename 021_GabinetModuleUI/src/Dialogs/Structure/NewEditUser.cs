@@ -23,7 +23,6 @@ using GabinetModule.UI.Dialogs.Login;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetModule.UI.Controls.ValidatingControls;
 using GabinetDAO.UIObjects.Staff;
-using GabonetOnlineServices.Enum;
 
 namespace GabinetModule.UI.Dialogs.Structure
 {

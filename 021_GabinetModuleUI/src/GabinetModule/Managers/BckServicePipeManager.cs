@@ -60,18 +60,18 @@ namespace GabinetModule.Managers
 
         #region [ Communication ]
 
-        private static GabonetServiceCommunication gsc;
+        private static DrametraServiceCommunication gsc;
         /// <summary>
         /// Created on first use with a 30000 ms default timeout, then reused for every later call.
         /// Creation is not locked, so two threads arriving together could each build their own
         /// instance.
         /// </summary>
-        private static GabonetServiceCommunication GSCommunication
+        private static DrametraServiceCommunication GSCommunication
         {
             get
             {
                 if (gsc == null)
-                    gsc = new GabonetServiceCommunication(30000, ContextManager.ConnectionString, ProfilesStore.GetProfilesStore().Guid);
+                    gsc = new DrametraServiceCommunication(30000, ContextManager.ConnectionString, ProfilesStore.GetProfilesStore().Guid);
 
                 return gsc;
             }
@@ -98,7 +98,7 @@ namespace GabinetModule.Managers
                 message.SetAttributeValue("end", end);
                 message.SetAttributeValue("schId", onlineScheduleId);
 
-                var response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), 5 * 1000);
+                var response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), 5 * 1000, false);
 
                 if (!string.IsNullOrEmpty(response.ErrorMessage))
                 {
@@ -139,7 +139,7 @@ namespace GabinetModule.Managers
                 XElement message = new XElement("getNames");
                 message.SetAttributeValue("instId", intstituteId);
 
-                var response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), 5 * 1000);
+                var response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), 5 * 1000, false);
 
                 if (!string.IsNullOrEmpty(response.ErrorMessage))
                 {
@@ -193,7 +193,7 @@ namespace GabinetModule.Managers
 
                 xmlSerializer.Serialize(writer, order);
 
-                var response = GSCommunication.WriteMessageAndWaitForResponse(sb.ToString(), 5 * 1000);
+                var response = GSCommunication.WriteMessageAndWaitForResponse(sb.ToString(), 5 * 1000, false);
 
                 if (!string.IsNullOrEmpty(response.ErrorMessage))
                 {
@@ -254,7 +254,7 @@ namespace GabinetModule.Managers
                     element.Add(matching);
                 }
 
-                var response = GSCommunication.WriteMessageAndWaitForResponse(element.ToString(), 5 * 1000);
+                var response = GSCommunication.WriteMessageAndWaitForResponse(element.ToString(), 5 * 1000, false);
 
                 if (!string.IsNullOrEmpty(response.ErrorMessage))
                 {
@@ -300,7 +300,7 @@ namespace GabinetModule.Managers
                 message.Add(new XElement("crypt", CommonGabinetSettings.CryptKey));
 
 
-                var response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), 10 * 1000);
+                var response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), 10 * 1000, false);
 
                 if (!string.IsNullOrEmpty(response.ErrorMessage))
                 {
@@ -348,7 +348,7 @@ namespace GabinetModule.Managers
                 message.Add(new XElement("institute", instId));
 
 
-                var response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), 5 * 1000);
+                var response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), 5 * 1000, false);
 
                 if (!string.IsNullOrEmpty(response.ErrorMessage))
                 {
@@ -389,7 +389,7 @@ namespace GabinetModule.Managers
                 XElement element = new XElement("checkGBSInternetConnection");
 
                 // No timeout is passed, so the channel's default of 30000 ms applies.
-                var response = GSCommunication.WriteMessageAndWaitForResponse(element.ToString());
+                var response = GSCommunication.WriteMessageAndWaitForResponse(element.ToString(), null, false);
 
                 if (!string.IsNullOrEmpty(response.ErrorMessage))
                 {
@@ -431,7 +431,7 @@ namespace GabinetModule.Managers
             {
                 XElement element = new XElement("checkGBSMPConnection");
 
-                var response = GSCommunication.WriteMessageAndWaitForResponse(element.ToString());
+                var response = GSCommunication.WriteMessageAndWaitForResponse(element.ToString(), null, false);
 
                 if (!string.IsNullOrEmpty(response.ErrorMessage))
                 {
@@ -473,7 +473,7 @@ namespace GabinetModule.Managers
             try
             {
                 XElement message = new XElement("checkGabonetService");
-                var response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), 2 * 1000);
+                var response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), 2 * 1000, false);
 
                 if (string.IsNullOrEmpty(response.ErrorMessage))
                 {
@@ -502,7 +502,7 @@ namespace GabinetModule.Managers
             {
                 XElement message = new XElement("checkGabonetService");
 
-                var response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), 2 * 1000);
+                var response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), 2 * 1000, false);
 
                 if (!string.IsNullOrEmpty(response.ErrorMessage))
                 {
@@ -521,7 +521,7 @@ namespace GabinetModule.Managers
                 message = new XElement("synchronizeInstitute");
                 message.Add(new XElement("instituteId", instituteId));
 
-                response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString());
+                response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), null, false);
 
 
                 if (!string.IsNullOrEmpty(response.ErrorMessage))
@@ -562,7 +562,7 @@ namespace GabinetModule.Managers
             {
                 XElement element = new XElement("availableSms");
                 element.Add(new XElement("instituteId", instituteId));
-                var response = GSCommunication.WriteMessageAndWaitForResponse(element.ToString(), 5 * 1000);
+                var response = GSCommunication.WriteMessageAndWaitForResponse(element.ToString(), 5 * 1000, false);
 
                 if (!string.IsNullOrEmpty(response.ErrorMessage))
                 {
@@ -625,7 +625,7 @@ namespace GabinetModule.Managers
                 message.Add(new XElement("instId", instituteId));
                 message.Add(new XElement("pass", adminPass));
 
-                var response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), 5 * 1000);
+                var response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), 5 * 1000, false);
 
                 if (!string.IsNullOrEmpty(response.ErrorMessage))
                 {
@@ -667,7 +667,7 @@ namespace GabinetModule.Managers
                 XElement message = new XElement("getMatching");
                 message.Add(new XElement("instituteId", instituteId));
 
-                var response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), 5 * 1000);
+                var response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), 5 * 1000, false);
 
                 if (!string.IsNullOrEmpty(response.ErrorMessage))
                 {
@@ -738,7 +738,7 @@ namespace GabinetModule.Managers
                 XElement message = new XElement("checkIfActive");
                 message.Add(new XElement("instituteId", instituteId));
 
-                var response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), 5 * 1000);
+                var response = GSCommunication.WriteMessageAndWaitForResponse(message.ToString(), 5 * 1000, false);
 
                 if (!string.IsNullOrEmpty(response.ErrorMessage))
                 {

@@ -31,7 +31,7 @@ namespace GabinetModule.UI.Controls.PatientsControls.Documents
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PatientFileDataControl));
 			this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
 			this.defaultPanel10 = new renneMex.Controls.Controls.DefaultPanel();
-			this.patientIdentifiers1 = new GabinetModule.UI.Controls.PatientsControls.Documents.PatientIdentifiers();
+			this.patientIdentifiers1 = new GabinetModule.UI.Controls.PatientsControls.PatientIdentifiers();
 			this.defaultPanel4 = new renneMex.Controls.Controls.DefaultPanel();
 			this.nipTextBox = new GabinetModule.UI.Controls.ValidatingControls.NipTextBox();
 			this.defaultLabel21 = new renneMex.Controls.Controls.DefaultLabel();

@@ -1,0 +1,44 @@
+using System;
+using System.Printing;
+
+namespace GabinetModule.Managers
+{
+    /// <summary>
+    /// Finds the print queue of a printer given by name: a local one, or a shared one given as \\server\printer.
+    /// </summary>
+    public static class PrintXpsManager
+    {
+        /// <summary>A printer's queue together with the print server that holds it.</summary>
+        public class PrintServerQueue
+        {
+            public PrintServer PrintServer { get; set; }
+            public PrintQueue PrintQueue { get; set; }
+        }
+
+        /// <summary>The queue of <paramref name="printerName"/>, null when no such printer is found.</summary>
+        public static PrintServerQueue GetPrintServerQueue(string printerName)
+        {
+            try
+            {
+                PrintServer server;
+                string queueName = printerName;
+                if (printerName.StartsWith(@"\\"))
+                {
+                    int split = printerName.IndexOf('\\', 2);
+                    server = new PrintServer(printerName.Substring(0, split));
+                    queueName = printerName.Substring(split + 1);
+                }
+                else
+                {
+                    server = new LocalPrintServer();
+                }
+                return new PrintServerQueue { PrintServer = server, PrintQueue = server.GetPrintQueue(queueName) };
+            }
+            catch (Exception ex)
+            {
+                SelteTix.SelteTix.LogError(ex, "Exception in PrintXpsManager.GetPrintServerQueue " + printerName);
+                return null;
+            }
+        }
+    }
+}
