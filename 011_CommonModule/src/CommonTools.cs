@@ -203,7 +203,7 @@ namespace CommonModule
         /// <param name="_name">string that contains data to decrypt.</param>
         /// <param name="cryptKey">Key for decrytpion.</param>
         /// <returns>decrypted string.</returns>
-        public static string Decrypt(string _name, string cryptKey)
+        public static string Decrypt(this string _name, string cryptKey)
         {
             if (!_name.StartsWith("!E!"))
                 return _name;
@@ -260,7 +260,7 @@ namespace CommonModule
         /// <param name="value">data that contains data to encrypt.</param>
         /// <param name="cryptKey">Key for encryption.</param>
         /// <returns>encrypted string.</returns>
-        public static string Encrypt(string value, string cryptKey)
+        public static string Encrypt(this string value, string cryptKey)
         {
             if (cryptKey == null)
                 throw new ArgumentNullException("crypt key can't be null!!!");

@@ -13,7 +13,7 @@ namespace CommonModule
     {
         private static readonly byte[] Key = SHA256.Create().ComputeHash(Encoding.UTF8.GetBytes("CommonModule.EncryptClass"));
 
-        public static string EncryptData(string data)
+        public static string EncryptData(this string data)
         {
             using (var aes = Aes.Create())
             {

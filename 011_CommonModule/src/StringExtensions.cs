@@ -76,7 +76,7 @@ namespace CommonModule
 		/// Longer strings are cut to maxLength and "..." is appended, so the result can be
 		/// maxLength+3 characters long.
 		/// </summary>
-		public static string GetUIString(string str, int maxLength)
+		public static string GetUIString(this string str, int maxLength)
 		{
 			if (string.IsNullOrEmpty(str))
 			{

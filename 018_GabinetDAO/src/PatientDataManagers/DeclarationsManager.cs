@@ -8,7 +8,11 @@ using GabinetDAO.DataManagers.UnitDataManager;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDB;
+using AlneLin.Data;
+using GabinetDAO.UIObjects.Dictionaries;
+using NfzMessages.Commons;
 using NfzMessages.Declarations;
+using NfzMessages.Patients;
 
 namespace GabinetDAO.PatientDataManagers
 {
@@ -96,6 +100,63 @@ namespace GabinetDAO.PatientDataManagers
         }
 
         /// <summary>
+        /// The declarations of the patient (-1: of all patients), of the type (null: all types),
+        /// with onlyActive those in force (not out of use, no end before today), by begin date.
+        /// </summary>
+        public static AdvancedList<NfzDeclarationData> SearchDeclarations(int patientID, DeclarationType declarationType, bool onlyActive)
+        {
+            var today = DateTime.Today;
+            using (var entity = ContextManager.GetContext())
+            {
+                var query = entity.declarations.Include("declarationtypes").Include("patients").Include("staff").Include("cells").Where(d => d.active);
+                if (patientID != -1)
+                    query = query.Where(d => d.patients.patient_id == patientID);
+                if (declarationType != null)
+                {
+                    var typeID = declarationType.DeclarationTypeID;
+                    query = query.Where(d => d.declarationtypes.declarationtype_id == typeID);
+                }
+                if (onlyActive)
+                    query = query.Where(d => !d.out_of_use && (d.end == null || d.end >= today));
+                var list = new AdvancedList<NfzDeclarationData>();
+                foreach (var d in query.OrderBy(d => d.begin).ToList())
+                {
+                    var data = new NfzDeclarationData
+                    {
+                        Id = d.declaration_id,
+                        PatientId = d.patients == null ? 0 : d.patients.patient_id,
+                        Date = d.begin,
+                        NO = d.no,
+                        OutOfUse = d.out_of_use,
+                        DeclarationType = NfzDeclarationBase.GetType(d.declarationtypes.code),
+                        CellId = d.cells == null ? 0 : d.cells.cell_id,
+                        IsFluor = d.fluor,
+                        StaffID = d.staff == null ? (int?)null : d.staff.person_id
+                    };
+                    if (d.end.HasValue)
+                        data.DateEnd = d.end.Value;
+                    if (d.patients != null)
+                        data.Patient = new NfzPatient
+                        {
+                            PatientName = ContextManager.DecryptString(d.patients.name),
+                            Surname = ContextManager.DecryptString(d.patients.surname),
+                            Pesel = ContextManager.DecryptString(d.patients.pesel)
+                        };
+                    if (d.staff != null)
+                        data.Staff = new NfzStaffBase
+                        {
+                            StaffId = d.staff.person_id,
+                            Name = ContextManager.DecryptString(d.staff.name),
+                            Surname = ContextManager.DecryptString(d.staff.surname),
+                            StaffPrefix = d.staff.title_prefix
+                        };
+                    list.Add(data);
+                }
+                return list;
+            }
+        }
+
+        /// <summary>
         /// A declaration as the NFZ messages hold it, turned into the program's declaration (the
         /// type found by its one-letter code).
         /// </summary>
@@ -108,8 +169,8 @@ namespace GabinetDAO.PatientDataManagers
                 PatientID = data.PatientId,
                 StaffID = data.StaffID ?? 0,
                 StaffText = data.StaffName,
-                DeclBegin = data.FromDate,
-                DeclEnd = data.ToDate,
+                DeclBegin = data.Date,
+                DeclEnd = data.DateEndTableColumn,
                 DeclNumber = data.NO,
                 OutOfUse = data.OutOfUse
             };

@@ -14,5 +14,18 @@ namespace GabinetDAO.UIObjects
         public bool Vat_off { get; set; }
         public string Sww { get; set; }
         public string QuantityUnit { get; set; }
+
+        /// <summary>
+        /// How many of the service a visit schema puts on the invoice.
+        /// </summary>
+        public int Count { get; set; }
+
+        /// <summary>
+        /// The VAT rate as the lists show it ("23 %", "zw.").
+        /// </summary>
+        public string VatText
+        {
+            get { return VatValue.GetTextByValue(Vat); }
+        }
     }
 }

@@ -37,6 +37,14 @@ namespace GabinetDAO.UIObjects.Patients
             set { _name = value; IsChanged = true; }
         }
 
+        /// <summary>
+        /// The hint of the identifier's type (what the number is and where it is found).
+        /// </summary>
+        public string IdentifierInfo
+        {
+            get { return SsnType == null ? null : SsnType.Info; }
+        }
+
         public short SsnTypeSetter { set { SsnType = SsnTypeManager.GetByID(value); } }
         public string ValueEncrypted { set { _value = ContextManager.DecryptString(value); } }
         public string NameEncrypted { set { _name = ContextManager.DecryptString(value); } }

@@ -30,5 +30,13 @@ namespace GabinetDAO.UIObjects.Staff
         {
             get { return string.Format("{0} {1}", Surname, Name); }
         }
+
+        /// <summary>
+        /// Surname, first name and, in brackets, the staff type.
+        /// </summary>
+        public string FirstLastNameWithStaffType
+        {
+            get { return StaffType == null ? FirstLastName : string.Format("{0} ({1})", FirstLastName, StaffType.Name); }
+        }
     }
 }
