@@ -10,7 +10,7 @@ namespace GabinetModule.UI.Dialogs.OtherDialogs
     /// <summary>A modal search: a text, the items found for it, one to choose (null when cancelled).</summary>
     internal static class SearchListDialog
     {
-        public static T Choose<T>(string title, Func<string, IEnumerable<T>> search) where T : class
+        public static T Choose<T>(string title, Func<string, IEnumerable<T>> search, Func<T, string> display) where T : class
         {
             using (var form = new Form { Text = title, Size = new System.Drawing.Size(520, 450), StartPosition = FormStartPosition.CenterParent })
             {
@@ -19,7 +19,8 @@ namespace GabinetModule.UI.Dialogs.OtherDialogs
                 var top = new Panel { Dock = DockStyle.Top, Height = 26 };
                 top.Controls.Add(text);
                 top.Controls.Add(find);
-                var list = new ListBox { Dock = DockStyle.Fill };
+                var list = new ListBox { Dock = DockStyle.Fill, FormattingEnabled = true };
+                list.Format += (s, e) => e.Value = display((T)e.ListItem);
                 var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 35 };
                 var cancel = new Button { Text = "Anuluj", DialogResult = DialogResult.Cancel };
                 var ok = new Button { Text = "Wybierz", DialogResult = DialogResult.OK };
@@ -37,9 +38,9 @@ namespace GabinetModule.UI.Dialogs.OtherDialogs
             }
         }
 
-        public static bool Matches(object item, string text)
+        public static bool Matches(string name, string text)
         {
-            return string.IsNullOrEmpty(text) || (item.ToString() ?? string.Empty).IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0;
+            return string.IsNullOrEmpty(text) || (name ?? string.Empty).IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0;
         }
     }
 
@@ -48,7 +49,7 @@ namespace GabinetModule.UI.Dialogs.OtherDialogs
     {
         public School ShowSearchSchool()
         {
-            return SearchListDialog.Choose<School>("Wyszukaj szkołę", text => SchoolsManager.SearchSchools(string.Empty, text, string.Empty, string.Empty));
+            return SearchListDialog.Choose<School>("Wyszukaj szkołę", text => SchoolsManager.SearchSchools(string.Empty, text, string.Empty, string.Empty), s => s.Name + ", " + s.City);
         }
     }
 
@@ -57,7 +58,7 @@ namespace GabinetModule.UI.Dialogs.OtherDialogs
     {
         public static Commons SearchCommune()
         {
-            return SearchListDialog.Choose<Commons>("Wyszukaj gminę", text => CommonsManager.GetAll().Where(c => SearchListDialog.Matches(c, text)));
+            return SearchListDialog.Choose<Commons>("Wyszukaj gminę", text => CommonsManager.GetAll().Where(c => SearchListDialog.Matches(c.Name, text)), c => c.Name + " (" + c.CountyName + ", " + c.StateName + ")");
         }
     }
 
@@ -66,7 +67,7 @@ namespace GabinetModule.UI.Dialogs.OtherDialogs
     {
         public static CompetentInstitution ShowSearchDialog()
         {
-            return SearchListDialog.Choose<CompetentInstitution>("Wyszukaj instytucję właściwą", text => CompetentInstitutionsManager.GetAll().Where(c => SearchListDialog.Matches(c, text)));
+            return SearchListDialog.Choose<CompetentInstitution>("Wyszukaj instytucję właściwą", text => CompetentInstitutionsManager.GetAll().Where(c => SearchListDialog.Matches(c.Name, text)), c => c.Name + " (" + c.CountryCode + ")");
         }
     }
 }

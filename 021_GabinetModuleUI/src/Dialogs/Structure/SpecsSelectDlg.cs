@@ -1,36 +1,40 @@
 using System.Windows.Forms;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.UIObjects.Dictionaries;
+using renneMex.Controls.Dialogs;
 
 namespace GabinetModule.UI.Dialogs.Structure
 {
-    /// <summary>Picks one specialisation from the dictionary.</summary>
-    public class SpecsSelectDlg : Form
+    /// <summary>Picks a specialisation of the dictionary and its level.</summary>
+    public class SpecsSelectDlg : SimpleFieldsDialog
     {
-        private readonly ListBox _specs = new ListBox { Dock = DockStyle.Fill };
+        private readonly ComboBox _specs;
+        private readonly ComboBox _levels;
 
         public SpecsSelectDlg()
         {
             Text = "Wybierz specjalizację";
-            Size = new System.Drawing.Size(420, 450);
-            StartPosition = FormStartPosition.CenterParent;
-            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 35 };
-            var cancel = new Button { Text = "Anuluj", DialogResult = DialogResult.Cancel };
-            var ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
-            buttons.Controls.Add(cancel);
-            buttons.Controls.Add(ok);
-            Controls.Add(_specs);
-            Controls.Add(buttons);
-            AcceptButton = ok;
-            CancelButton = cancel;
+            _specs = AddField("Specjalizacja:", new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList });
+            _levels = AddField("Stopień:", new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList });
             _specs.DataSource = SpecsManager.GetAll();
-            _specs.DoubleClick += (s, e) => { if (SelectedSpec != null) DialogResult = DialogResult.OK; };
-            FormClosing += (s, e) => { if (DialogResult == DialogResult.OK && SelectedSpec == null) e.Cancel = true; };
+            _levels.DataSource = SpecsManager.GetAllSpecsLevels();
         }
 
         public Specialisation SelectedSpec
         {
             get { return _specs.SelectedItem as Specialisation; }
+        }
+
+        public SpecLevel SelectedSpecLevel
+        {
+            get { return _levels.SelectedItem as SpecLevel; }
+        }
+
+        protected override bool IsValid()
+        {
+            if (SelectedSpec != null && SelectedSpecLevel != null) return true;
+            MpMessageBox.Show("Wybierz specjalizację i jej stopień");
+            return false;
         }
     }
 }

@@ -167,8 +167,9 @@ namespace GabinetModule.Managers
         }
 
         /// <summary>
-        /// Restores <paramref name="file"/> over its database and tells whether the restored data knows NewLogin
-        /// (if not, the caller creates that user with the restored data's salt).
+        /// Restores <paramref name="file"/> over its database and reads what the caller needs to re-key the restored
+        /// users: whether NewLogin is missing there (the caller then adds it) and the data key the restored data uses
+        /// (read through NewLogin's stored key when the login is there, else the running program's key).
         /// </summary>
         public void RestoreBackup(FileRestoreInfo file, string directory, out bool userCreated, out bool readManager, out string oldSalt, out string overrideServerName, out string newServerName)
         {
@@ -176,15 +177,25 @@ namespace GabinetModule.Managers
             Restore(_connection, file.DbName, path, false);
             newServerName = Convert.ToString(Scalar("select @@servername"));
             overrideServerName = null;
-            oldSalt = null;
             readManager = false;
-            using (var cmd = new SqlCommand("select count(*) from sys.server_principals where name = @login", _connection))
+            string storedKey;
+            using (var cmd = new SqlCommand("select pass from gabonet..staff where [login] = @login", _connection))
             {
                 cmd.Parameters.AddWithValue("login", NewLogin ?? string.Empty);
-                userCreated = Convert.ToInt32(cmd.ExecuteScalar()) == 0;
+                storedKey = cmd.ExecuteScalar() as string;
             }
-            if (!userCreated) return;
-            oldSalt = NewPassword;
+            userCreated = storedKey == null;
+            oldSalt = CommonGabinetSettings.CryptKey;
+            if (storedKey == null)
+                return;
+            try
+            {
+                oldSalt = CommonModule.CommonTools.Decrypt(storedKey, NewPassword);
+            }
+            catch (Exception ex)
+            {
+                SelteTix.SelteTix.LogError(ex, "SQLBackup.RestoreBackup: the restored key of the login is not readable with its password");
+            }
         }
 
         /// <summary>Backs the module's databases up on <paramref name="server"/> into a folder the user picks.</summary>

@@ -25,6 +25,7 @@ using GabinetDAO.UIObjects.Visits;
 using GabinetModule.Events;
 using GabinetModule.UI.Dialogs;
 using GabinetModule.UI.Dialogs.Visits;
+using CustomPrintsData = GabinetModule.UI.Dialogs.Visits.CustomPrintsData;
 
 using GabinetCustomPrints;
 using GabinetPrints;
