@@ -12,7 +12,7 @@ using GabinetModule.Managers;
 using ComponentFactory.Krypton.Toolkit;
 using Nfz;
 using XpsDocument = System.Windows.Xps.Packaging.XpsDocument;
-using XpsSerializationManager = System.Windows.Xps.XpsSerializationManager;
+using XpsSerializationManager = System.Windows.Xps.Serialization.XpsSerializationManager;
 
 namespace GabinetModule.UI.Controls.Settings
 {

@@ -28,7 +28,6 @@ using GabinetObjects.Enums;
 using NfzMessages.Patients;
 using NfzMessages.Queues;
 using Validators_MP;
-using Visit = GabinetObjects.Visit;
 
 namespace GabinetModule.UI.Dialogs.Schedule
 {

@@ -16,6 +16,7 @@ using GabinetModule.UI.Controls.PatientsControls.CertyfyingDocs.AddOns;
 using GabinetModule.UI.Dialogs;
 using GabinetObjects.Base;
 using GabinetPrints.Prints;
+using GabinetPrints.Prints.A5;
 
 #endregion
 
