@@ -46,6 +46,14 @@ namespace AlneLin.FlowDocuments
         }
 
         /// <summary>
+        /// The text as a FlowDocument with the page settings it brings (the FlowDocument's defaults for RTF and plain text).
+        /// </summary>
+        public static FlowDocument ConvertToFlowDocument(string text)
+        {
+            return load(text);
+        }
+
+        /// <summary>
         /// The text on a page of the given size (WPF units), margins in WPF units.
         /// </summary>
         public static FlowDocument ConvertToFlowDocument(string text, double left, double right, double top, double bottom, double pageWidth, double pageHeight)

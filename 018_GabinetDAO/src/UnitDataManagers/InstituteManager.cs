@@ -135,6 +135,31 @@ namespace GabinetDAO.UnitDataManagers
         }
 
         /// <summary>
+        /// The institute's codes that the prints fill in: REGON, TERYT, register number (resort code part I), NFZ
+        /// code, organisation form (part V) and department code (part VIII); null when there is no such institute.
+        /// </summary>
+        public static InstituteBase GetInstituteForPrint(int instituteID)
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                var i = entity.institute.Include("organization_form").Include("department_code").FirstOrDefault(ins => ins.institute_id == instituteID);
+                if (i == null)
+                    return null;
+                return new InstituteBase
+                {
+                    InstituteID = i.institute_id,
+                    NameFullEncrypted = i.name_full,
+                    RegonEncrypted = i.regon,
+                    TerytEncrypted = i.territorial_code,
+                    RegisterNumberEncrypted = i.register_number,
+                    NfzCodeEncrypted = i.code,
+                    Subject = i.organization_form == null ? null : i.organization_form.code,
+                    Specjal = i.department_code == null ? null : i.department_code.code
+                };
+            }
+        }
+
+        /// <summary>
         /// The (active) institute the cell belongs to.
         /// </summary>
         public static InstituteBase GetByCell(int cellID)

@@ -715,7 +715,7 @@ namespace GabinetPrints
             if (String.IsNullOrEmpty(doctorStampText))
             {
                 // An empty stamp text is replaced by the stored stamp for staffId.
-                doctorStampText = GabinetDAO.DataManagers.StafDataManagers.StaffManager.GetStaffStampForPrintByID(staffId);
+                doctorStampText = GabinetDAO.DataManagers.StafDataManagers.StaffManager.GetStaffStampByID(staffId);
             }
             if (doctorStamp != null)
             {
@@ -762,7 +762,7 @@ namespace GabinetPrints
         {
             if (String.IsNullOrEmpty(doctorStampText))
             {
-                doctorStampText = GabinetDAO.DataManagers.StafDataManagers.StaffManager.GetStaffStampForPrintByID(staffId);
+                doctorStampText = GabinetDAO.DataManagers.StafDataManagers.StaffManager.GetStaffStampByID(staffId);
             }
             if (doctorStamp != null)
             {

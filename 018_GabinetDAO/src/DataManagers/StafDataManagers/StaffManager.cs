@@ -564,6 +564,36 @@ namespace GabinetDAO.DataManagers.StafDataManagers
         }
 
         /// <summary>
+        /// The doctor's name, NPWZ, phone and address (their first address) for the prints; null when there is
+        /// no such staff row.
+        /// </summary>
+        public static StaffWithAddress GetStaffForPrint(int staffID)
+        {
+            using (var entity = ContextManager.GetContext())
+            {
+                var s = entity.staff.Include("Address").FirstOrDefault(st => st.person_id == staffID);
+                if (s == null)
+                    return null;
+                var result = new StaffWithAddress
+                {
+                    FirstName = ContextManager.DecryptString(s.name),
+                    Surname = ContextManager.DecryptString(s.surname),
+                    DoctorId = ContextManager.DecryptString(s.worknumber),
+                    Phone = ContextManager.DecryptString(s.phone)
+                };
+                if (s.Address != null)
+                {
+                    result.Street = ContextManager.DecryptString(s.Address.street);
+                    result.HouseNumber = ContextManager.DecryptString(s.Address.house_number);
+                    result.FlatNumber = ContextManager.DecryptString(s.Address.flat_number);
+                    result.TransCode = ContextManager.DecryptString(s.Address.transcode);
+                    result.City = ContextManager.DecryptString(s.Address.city);
+                }
+                return result;
+            }
+        }
+
+        /// <summary>
         /// The doctor's own extra line of the prescription header.
         /// </summary>
         public static string GetStaffAdditionalLine(int staffID)

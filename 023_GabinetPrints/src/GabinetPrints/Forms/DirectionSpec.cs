@@ -45,7 +45,7 @@ namespace GabinetPrints.Forms
             var customRefferal = new CustomReferralRepository();
             // Only specialist-type templates of the current staff member are listed.
             templates = customRefferal.GetCustomReferralsByStaffId(GabinetCurrent.CurrentStaffID)
-                .Where(s => s.Type == TypeOfCustomRefferal.Specialist).ToList();
+                .Where(s => s.Type == TypeOfCustomRefferal.SpetialistRefferal).ToList();
 
             templateComboBox.DataSource = templates;
             templateComboBox.SelectedItem = null;
@@ -204,7 +204,7 @@ namespace GabinetPrints.Forms
                 toUnitAutoCOmplete.Text = cr.NameOfPerformingEntity;
                 icdTextBox.Text = cr.Disease;
                 specReasonTextBox.Text = cr.PurposeOfConsultation;
-                reason1RadioButton.Checked = cr.SpetialistType == TypeOfSpetialistRefferal.PoradnictwoSpecjalistczne;
+                reason1RadioButton.Checked = cr.SpetialistType == TypeOfSpetialistRefferal.Consultation;
                 phoneTextBox.Text = cr.PhoneNumber;
                 additionalTextBox.Text = cr.AdditionalInformation;
                 footerTextBox.Text = cr.FooterOnPrint;

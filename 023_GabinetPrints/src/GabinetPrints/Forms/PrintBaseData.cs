@@ -432,7 +432,7 @@ namespace GabinetPrints.Forms
             data.City = GabinetCurrent.CellCityToPrescription;
             // Doctor stamp and doctor details use GabinetCurrent.CurrentStaffID, not the Staff
             // property.
-            data.DoctorStamp = StaffManager.GetStaffStampForPrintByID(GabinetCurrent.CurrentStaffID);
+            data.DoctorStamp = StaffManager.GetStaffStampByID(GabinetCurrent.CurrentStaffID);
             data.PatientBirthDate = _patientEdit.BirthDate == null ? (DateTime?)null : _patientEdit.BirthDate;
             var institute = InstituteManager.GetInstituteForPrint(GabinetCurrent.CurrentInstituteID);
             if (institute != null)

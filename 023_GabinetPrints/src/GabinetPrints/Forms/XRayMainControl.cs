@@ -149,7 +149,7 @@ namespace GabinetPrints.Forms
         private void InitializeTempleteComboBox()
         {
             CustomReferralRepository repository = new CustomReferralRepository();
-            templates = repository.GetCustomReferralsByStaffId(GabinetCurrent.CurrentStaffID).Where(s => s.Type == TypeOfCustomRefferal.XRay).ToList();
+            templates = repository.GetCustomReferralsByStaffId(GabinetCurrent.CurrentStaffID).Where(s => s.Type == TypeOfCustomRefferal.DiagnosticRefferal).ToList();
             templateComboBox.DataSource = templates;
             // Binding a DataSource selects the first item, so the selection is reset so that no
             // template looks chosen when the form opens.

@@ -90,7 +90,7 @@ namespace GabinetPrints.Forms
                 selectedCodes = printZusZla.Codes;
                 affinityLevel = printZusZla.AffinitiLevel;
                 // The extra data counts as filled in whenever the print has an insurance type.
-                addInfCheckBox.Checked = printZusZla.PatientInsuranceIn != PrintZusZla.InsuranceIn.Null;
+                addInfCheckBox.Checked = printZusZla.PatientInsuranceIn != PrintZusZla.InsuranceIn.NaN;
 
                 workPlacesDataGridView.DataSource = printZusZla.WorkPlaces;
             }
@@ -218,7 +218,7 @@ namespace GabinetPrints.Forms
             {
                 // A Null level is what the property setter reads back to decide the extra-info
                 // checkbox state.
-                _printZusZla.AffinitiLevel = PrintZusZla.AffinityLevels.Null;
+                _printZusZla.AffinitiLevel = PrintZusZla.AffinityLevels.NaN;
             }
 
             _printZusZla.From = fromDateTimePicker.Value.Date;
@@ -265,7 +265,7 @@ namespace GabinetPrints.Forms
                 // filled.
                 _isLoading = true;
                 _printZusZla = value;
-                addInfCheckBox.Checked = _printZusZla.AffinitiLevel == PrintZusZla.AffinityLevels.Null;
+                addInfCheckBox.Checked = _printZusZla.AffinitiLevel == PrintZusZla.AffinityLevels.NaN;
 
                 if (addInfCheckBox.Checked)
                 {
@@ -346,7 +346,7 @@ namespace GabinetPrints.Forms
             get
             {
                 if (insuranceInComboBox.SelectedItem == null)
-                    return PrintZusZla.InsuranceIn.Null;
+                    return PrintZusZla.InsuranceIn.NaN;
                 // Maps by the item's trailing digit, not by its index, so it works with either
                 // item list from the constructor.
                 switch (insuranceInComboBox.SelectedItem.ToString().Substring(insuranceInComboBox.SelectedItem.ToString().Length - 1))
@@ -358,15 +358,15 @@ namespace GabinetPrints.Forms
                     case "3":
                         return PrintZusZla.InsuranceIn.Other;
                     case "4":
-                        return PrintZusZla.InsuranceIn.AbroadEu;
+                        return PrintZusZla.InsuranceIn.OtherAbroad;
                 }
-                return PrintZusZla.InsuranceIn.Null;
+                return PrintZusZla.InsuranceIn.NaN;
             }
             set
             {
                 switch (value)
                 {
-                    case PrintZusZla.InsuranceIn.Null:
+                    case PrintZusZla.InsuranceIn.NaN:
                         insuranceInComboBox.SelectedIndex = -1;
                         break;
                     case PrintZusZla.InsuranceIn.Zus:
@@ -387,22 +387,22 @@ namespace GabinetPrints.Forms
             get
             {
                 if (mustLieRadioButton.Checked)
-                    return PrintZusZla.DoctorIndications.DoMustLie;
+                    return PrintZusZla.DoctorIndications.MustLie;
                 if (canWalkRadioButton.Checked)
                     return PrintZusZla.DoctorIndications.CanWalk;
 
-                return PrintZusZla.DoctorIndications.Null;
+                return PrintZusZla.DoctorIndications.NaN;
             }
             set
             {
                 switch (value)
                 {
                     // Null falls back to "must lie", which is also the designer's default.
-                    case PrintZusZla.DoctorIndications.Null:
+                    case PrintZusZla.DoctorIndications.NaN:
                         mustLieRadioButton.Checked = true;
                         canWalkRadioButton.Checked = false;
                         break;
-                    case PrintZusZla.DoctorIndications.DoMustLie:
+                    case PrintZusZla.DoctorIndications.MustLie:
                         mustLieRadioButton.Checked = true;
                         break;
                     case PrintZusZla.DoctorIndications.CanWalk:
@@ -468,30 +468,30 @@ namespace GabinetPrints.Forms
             get
             {
                 if (affinityLevelComboBox.SelectedItem == null)
-                    return PrintZusZla.AffinityLevels.Null;
+                    return PrintZusZla.AffinityLevels.NaN;
                 // Maps by the item's trailing digit, e.g. "inne osoby - 3" gives Other.
                 switch (affinityLevelComboBox.SelectedItem.ToString().Substring(affinityLevelComboBox.SelectedItem.ToString().Length - 1))
                 {
                     case "1":
                         return PrintZusZla.AffinityLevels.Child;
                     case "2":
-                        return PrintZusZla.AffinityLevels.Family;
+                        return PrintZusZla.AffinityLevels.Parents;
                     case "3":
                         return PrintZusZla.AffinityLevels.Other;
                 }
-                return PrintZusZla.AffinityLevels.Null;
+                return PrintZusZla.AffinityLevels.NaN;
             }
             set
             {
                 switch (value)
                 {
-                    case PrintZusZla.AffinityLevels.Null:
+                    case PrintZusZla.AffinityLevels.NaN:
                         affinityLevelComboBox.SelectedIndex = -1;
                         break;
                     case PrintZusZla.AffinityLevels.Child:
                         affinityLevelComboBox.SelectedIndex = 0;
                         break;
-                    case PrintZusZla.AffinityLevels.Family:
+                    case PrintZusZla.AffinityLevels.Parents:
                         affinityLevelComboBox.SelectedIndex = 1;
                         break;
                     case PrintZusZla.AffinityLevels.Other:

@@ -41,10 +41,10 @@ namespace GabinetPrints.Prints
 				case InvoiceObject.InvoiceMode.Copy:
 					this.invMode.Text = "KOPIA";
 					break;
-				case InvoiceObject.InvoiceMode.Org:
+				case InvoiceObject.InvoiceMode.Original:
 					this.invMode.Text = "ORYGINAŁ";
 					break;
-				case InvoiceObject.InvoiceMode.CopyorOrg:
+				case InvoiceObject.InvoiceMode.CopyOriginal:
 					this.invMode.Text = "ORYGINAŁ/KOPIA";
 					break;
 				// Other modes leave the mark from any earlier call in place.

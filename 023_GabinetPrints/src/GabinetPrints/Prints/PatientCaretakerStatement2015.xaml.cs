@@ -113,8 +113,8 @@ namespace GabinetPrints.Prints
 
                 isParent.Text = print.CarerType == CARER_TYPE.PARENT ? "x" : "";
                 isOther.Text = print.CarerType == CARER_TYPE.OTHER ? "x" : "";
-                isByLaw.Text = print.CarerType == CARER_TYPE.CUSTODY ? "x" : "";
-                isReal.Text = print.CarerType == CARER_TYPE.CLASSMATE ? "x" : "";
+                isByLaw.Text = print.CarerType == CARER_TYPE.BYLAW ? "x" : "";
+                isReal.Text = print.CarerType == CARER_TYPE.REAL ? "x" : "";
             }
             else
             {

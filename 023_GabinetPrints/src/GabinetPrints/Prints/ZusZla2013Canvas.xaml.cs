@@ -105,7 +105,7 @@ namespace GabinetPrints.Prints
             this.toDateMonth.Text = this.getString(print.To.ToString("MM"), 2);
             this.toDateYear.Text = this.getString(print.To.Year.ToString(), 4);
             this.hospitalDays.Text = this.getString(print.HospitalDays);
-            this.doctorIndication.Text = print.DoctorIndication != PrintZusZla.DoctorIndications.Empty ? this.getString(((int)print.DoctorIndication).ToString(), 1) : string.Empty;
+            this.doctorIndication.Text = print.DoctorIndication != PrintZusZla.DoctorIndications.NaN ? this.getString(((int)print.DoctorIndication).ToString(), 1) : string.Empty;
             // Only the first four codes are printed, one character each. Further codes are
             // dropped, and missing ones stay blank. Codes must not be null.
             this.code1.Text = print.Codes.Count > 0 ? this.getString(print.Codes[0], 1) : string.Empty;
@@ -113,7 +113,7 @@ namespace GabinetPrints.Prints
             this.code3.Text = print.Codes.Count > 2 ? this.getString(print.Codes[2], 1) : string.Empty;
             this.code4.Text = print.Codes.Count > 3 ? this.getString(print.Codes[3], 1) : string.Empty;
             this.diseaseId.Text = this.getString(print.DiseaseId, 3);
-            this.affinityLevel.Text = print.AffinitiLevel != PrintZusZla.AffinityLevels.Empty ? this.getString(((int)print.AffinitiLevel).ToString(), 1) : string.Empty;
+            this.affinityLevel.Text = print.AffinitiLevel != PrintZusZla.AffinityLevels.NaN ? this.getString(((int)print.AffinitiLevel).ToString(), 1) : string.Empty;
             // A missing ChargeBirth leaves all three date boxes blank.
             this.chargeBirthDay.Text = print.ChargeBirth.HasValue ? print.ChargeBirth.Value.ToString("dd") : string.Empty;
             this.chargeBirthMonth.Text = print.ChargeBirth.HasValue ? print.ChargeBirth.Value.ToString("MM") : string.Empty;

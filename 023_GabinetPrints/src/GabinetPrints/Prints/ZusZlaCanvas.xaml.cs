@@ -72,7 +72,7 @@ namespace GabinetPrints.Prints
             }
             // Undefined prints as a blank box; any other value prints its enum number, cut to one
             // character.
-            doctorIndication.Content = print.DoctorIndication != PrintZusZla.DoctorIndications.Undefined ? getString(((int)print.DoctorIndication).ToString(), 1) : string.Empty;
+            doctorIndication.Content = print.DoctorIndication != PrintZusZla.DoctorIndications.NaN ? getString(((int)print.DoctorIndication).ToString(), 1) : string.Empty;
             // Only the first four codes are printed, each cut to one character; Codes must not be
             // null, and missing entries leave their box blank.
             code1.Content = print.Codes.Count > 0 ? getString(print.Codes[0], 1) : string.Empty;
@@ -80,7 +80,7 @@ namespace GabinetPrints.Prints
             code3.Content = print.Codes.Count > 2 ? getString(print.Codes[2], 1) : string.Empty;
             code4.Content = print.Codes.Count > 3 ? getString(print.Codes[3], 1) : string.Empty;
             diseaseId.Content = getString(print.DiseaseId, 3);
-            affinityLevel.Content = print.AffinitiLevel != PrintZusZla.AffinityLevels.Undefined ? getString(((int)print.AffinitiLevel).ToString(), 1) : string.Empty;
+            affinityLevel.Content = print.AffinitiLevel != PrintZusZla.AffinityLevels.NaN ? getString(((int)print.AffinitiLevel).ToString(), 1) : string.Empty;
             
             // A missing date leaves all three boxes blank.
             chargeBirthDay.Content = print.ChargeBirth != null ? print.ChargeBirth.Value.ToString("dd") : string.Empty;

@@ -58,7 +58,7 @@ namespace GabinetPrints.Prints {
       // as "123", because SetText cuts the fourth digit.
       SetText(print.HospitalDays.ToString("000"), "hospitalDays", spHD, 3); //iloscdniszpital
 
-      doctorIndication.Content = (print.DoctorIndication == PrintZusZla.DoctorIndications.Undefined)
+      doctorIndication.Content = (print.DoctorIndication == PrintZusZla.DoctorIndications.NaN)
         ? string.Empty
         : ((int) print.DoctorIndication).ToString(); //wskazaniewydania
 
@@ -72,7 +72,7 @@ namespace GabinetPrints.Prints {
 
       // Undefined leaves the box empty. Otherwise only the first digit of the numeric value is
       // shown.
-      affinityLevel.Content = (print.AffinitiLevel == PrintZusZla.AffinityLevels.Undefined)
+      affinityLevel.Content = (print.AffinitiLevel == PrintZusZla.AffinityLevels.NaN)
         ? string.Empty
         : getString(((int) print.AffinitiLevel).ToString(), 1); //stannabyt
 

@@ -115,9 +115,9 @@ namespace GabinetPrints.Prints.A5
                 this.docCarerNumber.Text = print.CarerDocument.Number;
 
                 this.isParent.Text = print.CarerType == CARER_TYPE.PARENT ? "x" : "";
-                this.isOther.Text = print.CarerType == CARER_TYPE.STRANGER ? "x" : "";
-                this.isByLaw.Text = print.CarerType == CARER_TYPE.BY_LAW ? "x" : "";
-                this.isReal.Text = print.CarerType == CARER_TYPE.CARER ? "x" : "";
+                this.isOther.Text = print.CarerType == CARER_TYPE.OTHER ? "x" : "";
+                this.isByLaw.Text = print.CarerType == CARER_TYPE.BYLAW ? "x" : "";
+                this.isReal.Text = print.CarerType == CARER_TYPE.REAL ? "x" : "";
             }
             else
             {

@@ -691,7 +691,7 @@ namespace GabinetPrints.Prints.Prescriptions
             {
                 pesel.Content = value;
                 string barPesel = PrescriptionHelpers.GetPeselBar(value);
-                peselBar.Content = BarCodesManager.GetInterleaved2of5TextForPesel(barPesel);
+                peselBar.Content = BarCodesManager.GetInterleaved2of5Text(barPesel);
                 peselBarText.Text = barPesel;
                 // An empty PESEL collapses the number and both barcode parts.
                 if (!string.IsNullOrEmpty(value))
@@ -754,7 +754,7 @@ namespace GabinetPrints.Prints.Prescriptions
         {
             set
             {
-                if (value == PrintSetting.PrescBar.NPWZandRegon)
+                if (value == PrintSetting.PrescBar.RegonNpwz)
                 {
                     npwzNumber.Visibility = npwzNumberText.Visibility = regonNumber.Visibility = regonNumberText.Visibility = GetVisibility(true);
                 }
@@ -763,7 +763,7 @@ namespace GabinetPrints.Prints.Prescriptions
                     regonNumber.Visibility = regonNumberText.Visibility = GetVisibility(true);
                     npwzNumber.Visibility = npwzNumberText.Visibility = GetVisibility(false);
                 }
-                else if (value == PrintSetting.PrescBar.NPWZ)
+                else if (value == PrintSetting.PrescBar.Npwz)
                 {
                     regonNumber.Visibility = regonNumberText.Visibility = GetVisibility(false);
                     npwzNumber.Visibility = npwzNumberText.Visibility = GetVisibility(true);
@@ -883,7 +883,7 @@ namespace GabinetPrints.Prints.Prescriptions
             string staffWorkNumber, bool isBranoMex, string stampDataToPrint)
         {            
             unitHeader.Text = stampDataToPrint; 
-            doctorStampLabel.Text = StaffManager.GetStaffStampForPrescriptionByID(staffId);
+            doctorStampLabel.Text = StaffManager.GetStaffStampByID(staffId);
             // Only "\r\n" breaks are counted. A stamp with fewer than six lines is moved 3 units
             // lower than setSize placed it, which works only because setSize has already run.
             if (Regex.Matches(doctorStampLabel.Text, "\r\n").Count < 6)
@@ -908,7 +908,7 @@ namespace GabinetPrints.Prints.Prescriptions
             // prescription is set, as in SetSettings and the sample fill.
             string payer = _prescription != null ? _prescription.Payer : string.Empty;
             // lekarz
-            if (print == PrintSetting.PrescBar.NPWZandRegon)
+            if (print == PrintSetting.PrescBar.RegonNpwz)
             {
                 npwzNumber.Visibility = npwzNumberText.Visibility = regonNumber.Visibility = regonNumberText.Visibility = Visibility.Visible;
                 string npwz = PrescriptionHelpers.GetNpwzToPrescription(isTest, staffId, staffWorkNumber);
@@ -944,7 +944,7 @@ namespace GabinetPrints.Prints.Prescriptions
                     regonNumberText.Text = regon;
                 }
             }
-            else if (print == PrintSetting.PrescBar.NPWZ)
+            else if (print == PrintSetting.PrescBar.Npwz)
             {
                 string npwz = PrescriptionHelpers.GetNpwzToPrescription(isTest, staffId, staffWorkNumber);
                 npwzNumber.Visibility = npwzNumberText.Visibility = Visibility.Visible;
