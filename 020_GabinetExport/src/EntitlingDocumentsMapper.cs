@@ -17,6 +17,7 @@ using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.Patients.Documents;
 using Institution = EHR.Import.Api.Patients.EntitlingDocuments.Institution;
 using File = EHR.Import.Api.Commons.File;
+using OtherDocument = EHR.Import.Api.Patients.EntitlingDocuments.OtherDocument;
 
 namespace GabinetExport
 {
@@ -156,7 +157,7 @@ namespace GabinetExport
 
         return new EntitlingDocument<EwusEvaluation>
                             {
-                              Title = EntitlementTitle.StatusOpen,
+                              Title = EntitlementTitle.U,
                               Files = file != null ? new[] {file.Element} : new File[0],
                               Data =
                                 new EwusEvaluation
@@ -309,11 +310,11 @@ namespace GabinetExport
         switch (p.NullIfWhiteSpace())
         {
           case "1":
-            return PatientStatementLegalBasis.AdultPerson;
+            return PatientStatementLegalBasis.Insured;
           case "5":
-            return PatientStatementLegalBasis.UnConsciounsPerson;
+            return PatientStatementLegalBasis.Art67;
           default:
-            return PatientStatementLegalBasis.MinorPerson;
+            return PatientStatementLegalBasis.Art2Ust1Pkt4a;
         }
       }
 
@@ -336,17 +337,17 @@ namespace GabinetExport
         switch (p.NullIfWhiteSpace())
         {
           case "1":
-            return GuardianStatementLegalBasis.Parents;
+            return GuardianStatementLegalBasis.Insured;
           case "2":
-            return GuardianStatementLegalBasis.AdultPerson;
+            return GuardianStatementLegalBasis.Art54;
           case "3":
-            return GuardianStatementLegalBasis.SchoolManager;
+            return GuardianStatementLegalBasis.Art2Ust1Pkt3a;
           case "4":
-            return GuardianStatementLegalBasis.CrossBorderCarWorker;
+            return GuardianStatementLegalBasis.Art2Ust1Pkt3b;
           case "5":
-            return GuardianStatementLegalBasis.PolishSailor;
+            return GuardianStatementLegalBasis.Art2Ust1Pkt4a;
           default:
-            return GuardianStatementLegalBasis.Other;
+            return GuardianStatementLegalBasis.Art67;
         }
       }
       private EUDocumentO MapEUDocumentO(PatientCertifyingDocument o, PatientEntitlement ent)
@@ -482,7 +483,7 @@ namespace GabinetExport
           return new Note()
                  {
                    Content = "Pusty dokument potwierdzający prawo do świadczeń",
-                   Importance = NoteImportance.Normal
+                   Importance = NoteImportance.Information
                  };
         }
 
@@ -546,7 +547,7 @@ namespace GabinetExport
         return new Note()
         {
           Content = sb.ToString().Trim(),
-          Importance = NoteImportance.Normal
+          Importance = NoteImportance.Information
         };
 
       }
@@ -578,7 +579,7 @@ namespace GabinetExport
                    ExpirationDate = d.ToDate.ToDate(),
                    IssueDate = GetFromDate(d),
                    IssuerName = d.Issuer.NullIfWhiteSpace(),
-                   PrescriptionAdditionalEntitlements = new[] { PrescriptionAdditionalEntitlement.AdHocUprawnienie },
+                   PrescriptionAdditionalEntitlements = new[] { PrescriptionAdditionalEntitlement.IN },
                    ScanFiles = files.Select(f => f.Element).ToArray(),
                    ServiceAdditionalEntitlements = new ServiceAdditionalEntitlement[0]
                  };

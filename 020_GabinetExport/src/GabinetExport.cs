@@ -9,7 +9,6 @@ using EDM2Export.Interfaces.Patient;
 using EDM2Export.Interfaces.Structure;
 using EDM2Export.Interfaces.Users;
 using EDM2Export.Interfaces.Workhours;
-using EDM2Export.Types;
 using GabinetDAO;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.PatientDataManagers;

@@ -5,17 +5,13 @@ using EDM2Export.Interfaces.Users;
 using EDM2Export.Interfaces;
 using EHR.Import.Api.Users;
 using EHR.Import.Api.Commons;
-using EHR.Import.Api.Commons.Vocabulary.Enums;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.UIObjects.Staff;
-using EHR.Import.Api.Commons.OmegaIdNS.OmegaIdVocabulary;
 using GabinetObjects.Base;
-using AlneLin.Extensions;
 using AlneLin.FlowDocuments;
 using AlneLin;
-using AlneLin.Global.Data;
 using System.Windows;
 using EDM2Export.Extensions;
 using GabinetExport.EntityReaders;
@@ -46,14 +42,14 @@ namespace GabinetExport
 
             // Any non-deny level counts, so read-only access to "(20)" is enough to make a user an
             // admin.
-            return perms.Any(p => p.Code == "(20)" && p.Permission != AccessType.DenyAccess);
+            return perms.Any(p => p.RigtsObject.Code == "(20)" && p.Permission != PermissionEnum.NotAvailable);
         }
 
         private bool HasSchedulerAccess(int userId)
         {
             var perms = GabinetDAO.DataManagers.DictionaresDataManagers.RightItemsManager.GetPermissionsByStaff(userId).Values;
 
-            return perms.Any(p => p.Code == "(10)" && p.Permission != AccessType.DenyAccess);
+            return perms.Any(p => p.RigtsObject.Code == "(10)" && p.Permission != PermissionEnum.NotAvailable);
         }
 
         /// <summary>
@@ -79,7 +75,7 @@ namespace GabinetExport
         /// </summary>
         private ExportUser MapUser(UserBaseModel userBase, IEnumerable<ExportHcpId> hcpIds)
         {
-            var user = GabinetDAO.DataManagers.StaffDataManagers.StaffManager.LoadStaffToEdit(userBase.Id);
+            var user = GabinetDAO.DataManagers.StafDataManagers.StaffManager.LoadStaffToEdit(userBase.Id);
 
             if (user == null)
             {
@@ -136,10 +132,10 @@ namespace GabinetExport
 
         private TextTemplate[] MapTextTemplates(UserToEdit u)
         {
-            var texts = GetTemplates(TemplatesManager.TemplateInterviewCode, u, TextTemplateKind.Anamnesis);
-            var exams = GetTemplates(TemplatesManager.PhysicalExaminationCode, u, TextTemplateKind.PhysicalExam);
-            var recoms = GetTemplates(TemplatesManager.RecomendationCode, u, TextTemplateKind.Recommendation);
-            var sugs = GetTemplates(TemplatesManager.SurgeryCode, u, TextTemplateKind.Surgery);
+            var texts = GetTemplates(TemplatesManager.TemplateInterviewCode, u, TextTemplateKind.VisitInterview);
+            var exams = GetTemplates(TemplatesManager.PhysicalExaminationCode, u, TextTemplateKind.VisitPhysicalInterview);
+            var recoms = GetTemplates(TemplatesManager.RecomendationCode, u, TextTemplateKind.VisitIndications);
+            var sugs = GetTemplates(TemplatesManager.SurgeryCode, u, TextTemplateKind.InterventionContent);
 
             // Templates whose text is empty after placeholders are stripped are dropped.
             return texts.Concat(exams).Concat(recoms).Concat(sugs).Where(t => t.Content != null).ToArray();
@@ -206,11 +202,11 @@ namespace GabinetExport
         {
             switch (staffMedType)
             {
-                case UserToEdit.StaffMedType.DoctorMedycyny:
-                case UserToEdit.StaffMedType.Lekarz:
-                case UserToEdit.StaffMedType.LekarzStomatolog:
-                case UserToEdit.StaffMedType.Optometrysta:
-                case UserToEdit.StaffMedType.Technik:
+                case UserToEdit.StaffMedType.DoctorSpec:
+                case UserToEdit.StaffMedType.DoctorZoz:
+                case UserToEdit.StaffMedType.DoctorAdmin:
+                case UserToEdit.StaffMedType.DoctorAdminSpec:
+                case UserToEdit.StaffMedType.DoctorAdminPoz:
                     return true;
 
                 default:
@@ -226,13 +222,13 @@ namespace GabinetExport
             switch (specLevel.SpecLevelID)
             {
                 case 1:
-                    return SpecialtyLevel.BasicFirstDegree;
+                    return SpecialtyLevel.I;
 
                 case 2:
-                    return SpecialtyLevel.ExpertFirstDegree;
+                    return SpecialtyLevel.II;
 
                 case 3:
-                    return SpecialtyLevel.ExpertSecondDegree;
+                    return SpecialtyLevel.Specialist;
 
                 default:
                     throw new ArgumentOutOfRangeException("specLevel");
@@ -263,11 +259,11 @@ namespace GabinetExport
         {
             switch(u.UserMedType)
             {
-                case UserToEdit.StaffMedType.Pielegniarka:
-                case UserToEdit.StaffMedType.PielegniarkarDyplomowana:
-                case UserToEdit.StaffMedType.Rejestratorka:
-                case UserToEdit.StaffMedType.Studentka:
-                case UserToEdit.StaffMedType.Sanitariusz:
+                case UserToEdit.StaffMedType.Nurse:
+                case UserToEdit.StaffMedType.NurseAmb:
+                case UserToEdit.StaffMedType.NurseMid:
+                case UserToEdit.StaffMedType.NurseMidAmb:
+                case UserToEdit.StaffMedType.Receptionist:
                     return true;
 
                 default:
@@ -282,7 +278,7 @@ namespace GabinetExport
         {
             var staffId = GabinetDAO.Common.GabinetCurrent.CurrentStaffID;
 
-            var staff = GabinetDAO.DataManagers.StaffDataManagers.StaffManager.LoadStaffToEdit(staffId);
+            var staff = GabinetDAO.DataManagers.StafDataManagers.StaffManager.LoadStaffToEdit(staffId);
 
             if(staff == null)
             {

@@ -24,7 +24,7 @@ namespace EDM2Export.Repairers
         {
         }
 
-        private readonly BirthDateValidator _birthDateValidator;
+        private readonly BirthDateValidator _birthDateValidator = new BirthDateValidator();
 
         public override ExportWarning Repair(ExportElement<Patient> element, ExportUser exportUser, PathElement[] path)
         {

@@ -19,7 +19,7 @@ namespace EDM2Export.Repairers
 		{
 		}
 
-		private readonly BirthDateValidator _birthDateValidator;
+		private readonly BirthDateValidator _birthDateValidator = new BirthDateValidator();
 
 		public IEnumerable<InternalValidationError> Validate(ExportPatient element)
 		{

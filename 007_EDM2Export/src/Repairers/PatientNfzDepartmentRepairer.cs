@@ -19,7 +19,7 @@ namespace EDM2Export.Repairers
 		{
 		}
 
-		private readonly PatientNfzDepartmentValidator _nfzValidator;
+		private readonly PatientNfzDepartmentValidator _nfzValidator = new PatientNfzDepartmentValidator();
 
 		public override ExportWarning Repair(ExportElement<Patient> element, ExportUser exportUser, PathElement[] path)
 		{

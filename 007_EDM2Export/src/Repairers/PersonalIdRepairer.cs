@@ -19,7 +19,7 @@ namespace EDM2Export.Repairers
         {
         }
 
-        private readonly PersonalIdValidator _personalIdValidator;
+        private readonly PersonalIdValidator _personalIdValidator = new PersonalIdValidator();
 
         protected override string GetValueDescription(PersonalId value)
         {

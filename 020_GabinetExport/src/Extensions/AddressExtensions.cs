@@ -2,6 +2,7 @@ using EDM2Export.Extensions;
 using EHR.Import.Api.Commons;
 using GabinetDAO.UIObjects;
 using GabinetExport.EntityReaders;
+using Address = EHR.Import.Api.Commons.Address;
 
 namespace GabinetExport.Extensions
 {

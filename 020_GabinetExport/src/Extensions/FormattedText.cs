@@ -21,9 +21,9 @@ namespace GabinetExport.Extensions
         /// Returns null for blank or empty RTF; non-RTF text comes back trimmed to
         /// null-if-whitespace but otherwise untouched.
         /// </summary>
-        public static String MapFormattedText(String text,
+        public static String MapFormattedText(this String text,
           List<ExportFile> attachements,
-          String fileName, bool forceAddAsAttachement)
+          String fileName, bool forceAddAsAttachement = false)
         {
             //zmapuj string. zwróc tekst i listę załączników
             String res = text.NullIfWhiteSpace();

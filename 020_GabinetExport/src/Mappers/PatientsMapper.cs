@@ -5,7 +5,6 @@ using System.Text;
 using EDM2Export.Interfaces;
 using EDM2Export.Interfaces.Patient;
 using GabinetExport.EntityReaders;
-using EDM2Export.Interfaces.Imaging;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects;
 using EDM2Export.Extensions;
@@ -23,12 +22,9 @@ using EHR.Import.Api.Patients;
 using GabinetExport.ExportOjects;
 using GabinetExport.Extensions;
 using GabinetDB;
-using EDM2Export.Interfaces.Patient.Entitlements;
-using EDM2Export.Interfaces.Patient.Documents;
 using AlneLin.Data;
-using EDM2Export.Logic.Extensions.GraphOrients;
-using EDM2Export.Extensions.GraphOrients;
-using EDM2Export.Interfaces.Patient.Addiction;
+using File = EHR.Import.Api.Commons.File;
+using OtherDocument = EHR.Import.Api.Patients.OtherDocument;
 
 namespace GabinetExport.Mappers
 {
@@ -276,8 +272,8 @@ namespace GabinetExport.Mappers
         private ChronicallyTakenRegularDrug MapDrug(PatientMed d)
         {
             // When no quantity can be parsed from Lag and Pack, the drug is exported with quantity
-            // 0 and unit Opakowanie.
-            var drugQuantity = d.Lag.TryParseDrugQuantity(d.Pack);
+            // 0 and unit Lag (package).
+            var drugQuantity = DrugsExtensions.TryParseDrugQuantity(d.Lag, d.Pack);
             return new ChronicallyTakenRegularDrug()
             {
                 ActiveSubstancesQuantity = drugQuantity?.ActiveSubstanceQuantity,
@@ -293,7 +289,7 @@ namespace GabinetExport.Mappers
                     Pack = d.Pack.NullIfWhiteSpace(),
                 },
                 Quantity = drugQuantity != null ? drugQuantity.Quantity : 0,
-                QuantityUnit = drugQuantity != null ? (QuantityUnit)drugQuantity.QuantityUnit : QuantityUnit.Opakowanie
+                QuantityUnit = drugQuantity != null ? (QuantityUnit)drugQuantity.QuantityUnit : QuantityUnit.Lag
             };
         }
 
@@ -352,7 +348,7 @@ namespace GabinetExport.Mappers
 
                     return new ExternalTreatmentHistoryEntry()
                     {
-                        EntryKind = EntryKind.SpecialisticConsultation,
+                        EntryKind = EntryKind.Consultation,
                         From = h.StartDate.ToDate(),
                         Info = h.Recognition.NullIfWhiteSpace(),
                         Name = h.Speciality.NullIfWhiteSpace(),
@@ -372,7 +368,7 @@ namespace GabinetExport.Mappers
 
                 return new ExternalTreatmentHistoryEntry()
                 {
-                    EntryKind = EntryKind.Hospitalisation,
+                    EntryKind = EntryKind.Hospitalization,
                     From = h.StartDate.ToDate(),
                     Info = (h.IsSpa ? "[uzdrowiskowe]" + h.Recognition.NullIfWhiteSpace()
                                     : h.Recognition.NullIfWhiteSpace()),
@@ -636,7 +632,7 @@ namespace GabinetExport.Mappers
             return new Note()
             {
                 Content = string.Format("{0}\r\nDodano w wizycie z dnia {1}", GetDiagnosisLabel(i), visitDateString).Trim(),
-                Importance = NoteImportance.Normal
+                Importance = NoteImportance.Information
             };
         }
 
@@ -647,7 +643,7 @@ namespace GabinetExport.Mappers
             return new Note()
             {
                 Content = string.Format("{0}\r\nDodano {1} przez {2}", GetDiagnosisLabel(i), addedOnString, addedBy).Trim(),
-                Importance = NoteImportance.Normal
+                Importance = NoteImportance.Information
             };
         }
 
@@ -694,13 +690,13 @@ namespace GabinetExport.Mappers
             switch (code)
             {
                 case "4":
-                    return FamilyRelationshipDegree.Brother;
+                    return FamilyRelationshipDegree.Sibling;
                 case "5":
-                    return FamilyRelationshipDegree.Grandparent;
+                    return FamilyRelationshipDegree.Other;
                 case "6":
                     return FamilyRelationshipDegree.Sibling;
                 case "7":
-                    return FamilyRelationshipDegree.DirectDescending;
+                    return FamilyRelationshipDegree.Other;
                 default:
                     return null;
             }
@@ -775,27 +771,27 @@ namespace GabinetExport.Mappers
             switch (p)
             {
                 case "AZ":
-                    return PrescriptionAdditionalEntitlement.Az;
+                    return PrescriptionAdditionalEntitlement.AZ;
                 case "BW":
-                    return PrescriptionAdditionalEntitlement.Bw;
+                    return PrescriptionAdditionalEntitlement.BW;
                 case "CN":
-                    return PrescriptionAdditionalEntitlement.Cn;
+                    return PrescriptionAdditionalEntitlement.CN;
                 case "DN":
-                    return PrescriptionAdditionalEntitlement.Dn;
+                    return PrescriptionAdditionalEntitlement.DN;
                 case "IB":
-                    return PrescriptionAdditionalEntitlement.Ib;
+                    return PrescriptionAdditionalEntitlement.IB;
                 case "IN":
-                    return PrescriptionAdditionalEntitlement.In;
+                    return PrescriptionAdditionalEntitlement.IN;
                 case "IW":
-                    return PrescriptionAdditionalEntitlement.Iw;
+                    return PrescriptionAdditionalEntitlement.IW;
                 case "PO":
-                    return PrescriptionAdditionalEntitlement.Po;
+                    return PrescriptionAdditionalEntitlement.PO;
                 case "S":
                     return PrescriptionAdditionalEntitlement.S;
                 case "WP":
-                    return PrescriptionAdditionalEntitlement.Wp;
+                    return PrescriptionAdditionalEntitlement.WP;
                 case "ZK":
-                    return PrescriptionAdditionalEntitlement.Zk;
+                    return PrescriptionAdditionalEntitlement.ZK;
                 default:
                     return null;
             }
@@ -867,21 +863,21 @@ namespace GabinetExport.Mappers
             switch (patientBloodGroup.Name.Replace("1", string.Empty).Replace("2", string.Empty).Trim())
             {
                 case "0 Rh+":
-                    return BloodType.OneRhD;
+                    return BloodType._0_Rh_Plus;
                 case "0 Rh-":
-                    return BloodType.OneRhDNegative;
+                    return BloodType._0_Rh_Minus;
                 case "A Rh+":
-                    return BloodType.TwoRhD;
+                    return BloodType.A_Rh_Plus;
                 case "A Rh-":
-                    return BloodType.TwoRhDNegative;
+                    return BloodType.A_Rh_Minus;
                 case "B Rh+":
-                    return BloodType.ThreeRhD;
+                    return BloodType.B_Rh_Plus;
                 case "B Rh-":
-                    return BloodType.ThreeRhDNegative;
+                    return BloodType.B_Rh_Minus;
                 case "AB Rh+":
-                    return BloodType.FourRhD;
+                    return BloodType.AB_Rh_Plus;
                 case "AB Rh-":
-                    return BloodType.FourRhDNegative;
+                    return BloodType.AB_Rh_Minus;
                 default:
                     return null;
             }
@@ -915,7 +911,7 @@ namespace GabinetExport.Mappers
                         {
                             Second = new UnidentifiedPatientData()
                             {
-                                Kind = nw.Success ? UnidentifiedPatientKind.Adult : UnidentifiedPatientKind.Infant,
+                                Kind = nw.Success ? UnidentifiedPatientKind.NW : UnidentifiedPatientKind.NN,
                                 PatientNo = Int32.Parse(m.Groups[1].Value),
                                 Year = Int32.Parse(m.Groups[2].Value),
                                 UnidentificationReason = "Zaimportowano z eMPendium Gabinet",

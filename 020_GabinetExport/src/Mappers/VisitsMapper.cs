@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using EDM2Export.Interfaces.ExportOptions;
 using GabinetExport.EntityReaders;
 using System.Linq;
 using System.Text;
@@ -12,7 +11,6 @@ using EHR.Import.Api.Orders;
 using EHR.Import.Api.Patients;
 using GabinetDAO;
 using GabinetDAO.DataManagers.StafDataManagers;
-using GabinetDAO.DataManagers.StaffDataManagers;
 using GabinetDAO.DataManagers.UnitDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Patients;
@@ -25,9 +23,11 @@ using GabinetExport.Extensions;
 using GabinetExport.PrintHelpers;
 using GabinetPrints;
 using GabinetPrints.Prints;
-using MedsModule.MedsManagers.AbstractMedsManager;
+using MedsModule.MedsManagers;
 using SelteTix;
 using EDM2Export.Interfaces.Orders;
+using Diagnosis = EHR.Import.Api.Orders.Diagnosis;
+using Visit = EHR.Import.Api.Orders.Visit;
 using EDM2Export.Interfaces.Users;
 using AlneLin.Data;
 using GabinetDB;
@@ -259,7 +259,7 @@ namespace GabinetExport.Mappers
                             Name = d.Name.NullIfWhiteSpace()
                         },
                         PaymentLevel = MapPaymentLevel(d),
-                        SimplePaymentLevel = SimplePaymentLevel.RewardsAndFreePrescriptions
+                        SimplePaymentLevel = SimplePaymentLevel.None
                     },
                     RegularDrugs = new PrescribedRegularDrug[0]
                 };
@@ -329,24 +329,24 @@ namespace GabinetExport.Mappers
         private PrescribedRegularDrug MapRegularDrug(PrescriptionItem r, DateTime prescriptionDate)
         {
             // When TryParseDrugQuantity returns null, the defaults below give one package.
-            var quantity = r.Lag.TryParseDrugQuantity(r.Pack);
+            var quantity = DrugsExtensions.TryParseDrugQuantity(r.Lag, r.Pack);
             return new PrescribedRegularDrug
             {
                 ActiveSubstancesQuantity = quantity?.ActiveSubstanceQuantity,
                 Dosage = r.Dosage.NullIfWhiteSpace(),
                 Drug = MapRegularDrug(r),
                 Quantity = quantity?.Quantity ?? 1,
-                QuantityUnit = (QuantityUnit)(quantity?.QuantityUnit ?? QuantityUnitEdm.Packages),
+                QuantityUnit = (QuantityUnit)(quantity?.QuantityUnit ?? QuantityUnit.Lag),
                 Cito = r.Ct,
                 IsReplaceable = !r.Nz,
                 PaymentLevel = MapPaymentLevel(r),
-                SimplePaymentLevel = SimplePaymentLevel.RewardsAndFreePrescriptions
+                SimplePaymentLevel = SimplePaymentLevel.None
             };
         }
 
         /// <summary>
         /// Refunds that are missing, blank, unparsable or not handled by the switch all map to
-        /// NoRefund.
+        /// _100 (full payment).
         /// </summary>
         private PaymentLevel MapPaymentLevel(PrescriptionItem r)
         {
@@ -355,21 +355,21 @@ namespace GabinetExport.Mappers
             {
                 switch (refund)
                 {
-                    // Free maps to AllergenicFood, and Over maps to HundrederPercent.
+                    // Over and Free are the R and B levels that MedsModule shows for them.
                     case AbstractMedsManager.RefundItem.RefundType.Free:
-                        return PaymentLevel.AllergenicFood;
+                        return PaymentLevel.B;
                     case AbstractMedsManager.RefundItem.RefundType.NoRefound:
-                        return PaymentLevel.NoRefund;
+                        return PaymentLevel._100;
                     case AbstractMedsManager.RefundItem.RefundType.Over:
-                        return PaymentLevel.HundrederPercent;
+                        return PaymentLevel.R;
                     case AbstractMedsManager.RefundItem.RefundType.Fifty:
-                        return PaymentLevel.Fifty;
+                        return PaymentLevel._50;
                     case AbstractMedsManager.RefundItem.RefundType.Seventy:
-                        return PaymentLevel.Seventy;
+                        return PaymentLevel._30;
                 }
             }
 
-            return PaymentLevel.NoRefund;
+            return PaymentLevel._100;
         }
 
         private RegularDrug MapRegularDrug(PrescriptionItem r)
@@ -560,7 +560,7 @@ namespace GabinetExport.Mappers
         {
             if (visitKind == null)
             {
-                return VisitKind.Regular;
+                return VisitKind.Visit;
             }
 
             // Only code "1.4" maps to a home visit. Every other code, and a null kind, maps to a
@@ -570,11 +570,11 @@ namespace GabinetExport.Mappers
                 case "1.31":
                 case "1.33":
                 case "2":
-                    return VisitKind.Regular;
+                    return VisitKind.Visit;
                 case "1.4":
-                    return VisitKind.Home;
+                    return VisitKind.HomeVisit;
                 default:
-                    return VisitKind.Regular;
+                    return VisitKind.Visit;
             }
         }
 
@@ -670,7 +670,7 @@ namespace GabinetExport.Mappers
                     Chronic = IsChronic(d.Icd10KindCode) || IsPast(d.Icd10KindCode),
                     Comment = d.Informations.NullIfWhiteSpace(),
                     Healed = (IsChronic(d.Icd10KindCode) || IsPast(d.Icd10KindCode)) && d.DateTo != null,
-                    Icd10Code = GabinetExport.EntityReaders.Base.Icd10.ToEdmCode(d.Icd10Code),
+                    Icd10Code = EntityReaders.Base.Icd10.ToEdmCode(d.Icd10Code),
                     StartDate = (IsChronic(d.Icd10KindCode) || IsPast(d.Icd10KindCode)) ? (EDM2Export.Extensions.DateExtensions.ToDate(d.DateFrom) as Date?) : null,
                     Type = MapType(d)
                 }).ToArray();
@@ -681,7 +681,7 @@ namespace GabinetExport.Mappers
             // Main wins over co-existing when both flags are set.
             if (d.MainIcd10)
             {
-                return DiagnosisType.Base;
+                return DiagnosisType.Main;
             }
 
             if (d.IsCoExisting)
@@ -689,7 +689,7 @@ namespace GabinetExport.Mappers
                 return DiagnosisType.Coexisting;
             }
 
-            return DiagnosisType.Reported;
+            return DiagnosisType.Subsequent;
         }
 
         private bool IsChronic(string dianosisKindCode)
@@ -733,7 +733,7 @@ namespace GabinetExport.Mappers
                         }
                         int? cellId = GetCellId(v.staff_cells);
                         int? userId = GetUserId(v.staff_cells);
-                        int? unitId = v.staff_cells?.staff_units_idx;
+                        int? unitId = (int?)v.staff_cells?.staff_units_idx;
                         if (isBranoMex && userId.HasValue)
                         {
                             stampData = StaffManager.GetBranoMexData(userId.Value, null);

@@ -4,9 +4,6 @@ using System.Linq;
 using System.Resources;
 using EDM2Export.Extensions;
 using EDM2Export.Interfaces;
-using EDM2Export.Interfaces.Emergency;
-using EDM2Export.Interfaces.Inpatient;
-using EDM2Export.Interfaces.OutPatient;
 using EDM2Export.Interfaces.Patient;
 using EDM2Export.Interfaces.Users;
 using EDM2Export.Interfaces.Workhours;
@@ -52,7 +49,7 @@ namespace GabinetExport.Mappers
 
                     var workhour = new Workhours
                     {
-                        AppointmentKind = appointments != null && appointments.Any(a => a.Kind == AppointmentKind.OffHours) ? AppointmentKind.OffHours : AppointmentKind.General,
+                        AppointmentKind = appointments != null && appointments.Any(a => a.Kind == AppointmentKind.HomeVisit) ? AppointmentKind.HomeVisit : AppointmentKind.Visit,
                         Appointments = appointments,
                         Date = us.WorkFrom.Date.ToDate(),
                         DefaultAppointmentDuration = visitDuration,
@@ -137,16 +134,16 @@ namespace GabinetExport.Mappers
 
         /// <summary>
         /// Maps a visit-kind code to an appointment kind. An unknown code or a null code gives
-        /// null, not General.
+        /// null, not Visit.
         /// </summary>
         private AppointmentKind? MapKind(string code)
         {
             switch (code)
             {
-                case "1.4": return AppointmentKind.General;
-                case "2": return AppointmentKind.OffHours;
-                case "1.31": return AppointmentKind.OffHours;
-                case "1.33": return AppointmentKind.OffHours;
+                case "1.4": return AppointmentKind.Visit;
+                case "2": return AppointmentKind.HomeVisit;
+                case "1.31": return AppointmentKind.HomeVisit;
+                case "1.33": return AppointmentKind.HomeVisit;
                 default: return null;
             }
         }

@@ -11,7 +11,6 @@ using EHR.Import.Api.Commons;
 using EHR.Import.Api.Structure.Practices;
 using GabinetDAO;
 using GabinetDB;
-using HIS.Common.Utils.PersonalData;
 using GabinetDAO.UnitDataManagers;
 
 namespace GabinetExport.Mappers.Structure {

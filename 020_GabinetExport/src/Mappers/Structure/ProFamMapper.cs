@@ -12,7 +12,6 @@ using EHR.Import.Api.Structure.BranoMexs;
 using GabinetDAO;
 using GabinetDAO.UnitDataManagers;
 using GabinetDB;
-using HIS.Common.Utils.PersonalData;
 
 namespace GabinetExport.Mappers.Structure {
 	/// <summary>
