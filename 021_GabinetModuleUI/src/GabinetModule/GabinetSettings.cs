@@ -32,7 +32,7 @@ namespace GabinetModule
 
         /// <summary>Address of the practice's online server (its web service for the text-message packs).</summary>
         [ApplicationScopedSetting]
-        [DefaultSettingValue("https://online.example/EmpendiumService.svc")]
+        [DefaultSettingValue("https://online.example/OnlineService.svc")]
         public string OnlineServicesAddress
         {
             get { return (string)this["OnlineServicesAddress"]; }

@@ -32,15 +32,15 @@ namespace GabonetOnlineServices.eMPendiumWebService {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="eMPendiumWebService.IEmpendiumService")]
-    public interface IEmpendiumService {
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="OnlineServices.IOnlineService")]
+    public interface IOnlineService {
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IEmpendiumService/GetSmsPacks", ReplyAction="http://tempuri.org/IEmpendiumService/GetSmsPacksResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IOnlineService/GetSmsPacks", ReplyAction="http://tempuri.org/IOnlineService/GetSmsPacksResponse")]
         GabonetOnlineServices.eMPendiumWebService.SmsOrderProducts GetSmsPacks();
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class EmpendiumServiceClient : System.ServiceModel.ClientBase<GabonetOnlineServices.eMPendiumWebService.IEmpendiumService>, GabonetOnlineServices.eMPendiumWebService.IEmpendiumService {
+    public partial class EmpendiumServiceClient : System.ServiceModel.ClientBase<GabonetOnlineServices.eMPendiumWebService.IOnlineService>, GabonetOnlineServices.eMPendiumWebService.IOnlineService {
         
         public EmpendiumServiceClient() : 
                 base(new System.ServiceModel.BasicHttpsBinding(), new System.ServiceModel.EndpointAddress(GabinetModule.GabinetSettings.Default.OnlineServicesAddress)) {
