@@ -29,7 +29,11 @@ namespace NfzeWUS
             PasswordExpired,
             UnknowkException,
             // The user closed the eWUŚ login without giving an account: nothing was asked.
-            Cancel
+            Cancel,
+            // Named by the patient's eWUŚ dialog; the service's answers here give none of them.
+            AddInfo,
+            NewInfo,
+            Inactive
         }
 
         public Results Result { get; set; }

@@ -111,6 +111,18 @@ namespace LorveZo.Tests.GabinetDAO
         }
 
         [Fact]
+        public void VisitDocumentationBmi_ComesFromTheVisitsHeightAndWeightTexts()
+        {
+            // 180 cm and 81 kg: 81 / 1.8² = 25; a decimal comma is read as well as a point.
+            Assert.Equal(25.0.ToString(), PhysicalExamHistory.CalculateBMI("180", "81"));
+            Assert.Equal(PhysicalExamHistory.CalculateBMI("170", "72.5"), PhysicalExamHistory.CalculateBMI(" 170 ", "72,5"));
+            // A missing or unreadable value, or a zero height, leaves the BMI out.
+            Assert.Equal(string.Empty, PhysicalExamHistory.CalculateBMI("", "81"));
+            Assert.Equal(string.Empty, PhysicalExamHistory.CalculateBMI("180", "abc"));
+            Assert.Equal(string.Empty, PhysicalExamHistory.CalculateBMI("0", "81"));
+        }
+
+        [Fact]
         public void VisitSettlementStatusText_AddsTheNoteOfAPreviousVersionWithErrors()
         {
             var visit = new PatientVisitPreview { LastSettlementStatus = VisitSettlement.SettlementStatusses.ReadyToSend };

@@ -9,6 +9,8 @@ namespace GabinetDAO.PatientDataManagers
         Chronic,
         Closed,
         Family,
-        Suspiced
+        Suspiced,
+        // No kind to choose (a visit's own diagnosis).
+        Nothing
     }
 }

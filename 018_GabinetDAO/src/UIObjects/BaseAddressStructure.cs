@@ -36,14 +36,16 @@ namespace GabinetDAO.UIObjects
         public States StateForw { get; set; }
 
         /// <summary>
-        /// The two parts of a postal code "NN-NNN".
+        /// The two parts of a postal code "NN-NNN" (of the main and of the correspondence address).
         /// </summary>
-        public string PostalCodePart1 { get { return postalCodePart(0); } }
-        public string PostalCodePart2 { get { return postalCodePart(1); } }
+        public string PostalCodePart1 { get { return postalCodePart(0, TransCode); } }
+        public string PostalCodePart2 { get { return postalCodePart(1, TransCode); } }
+        public string PostalCodePart1Forw { get { return postalCodePart(0, TransCodeForw); } }
+        public string PostalCodePart2Forw { get { return postalCodePart(1, TransCodeForw); } }
 
-        private string postalCodePart(int i)
+        private static string postalCodePart(int i, string code)
         {
-            var parts = (TransCode ?? string.Empty).Split('-');
+            var parts = (code ?? string.Empty).Split('-');
             return parts.Length > i ? parts[i] : string.Empty;
         }
 

@@ -17,5 +17,10 @@ namespace GabinetDAO.UIObjects
         public PermissionEnum Permission { get; set; }
         public bool Value { get; set; }
         public ObjectRight OwnObject { get; set; }
+
+        /// <summary>
+        /// The right's name, as its row shows it.
+        /// </summary>
+        public string Text { get { return RigtsObject == null ? string.Empty : RigtsObject.Name; } }
     }
 }

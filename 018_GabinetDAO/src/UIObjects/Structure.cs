@@ -1122,7 +1122,8 @@ namespace GabinetDAO.UIObjects
             /// </summary>
             DoctorAdminSpec = 9, 
             DoctorAdminPoz = 10, 
-            Administrator = 11
+            Administrator = 11,
+            ExaminingPersonNoPWZ = 12
             #endregion
         }
 
@@ -1144,6 +1145,9 @@ namespace GabinetDAO.UIObjects
             Receptionist = 2, 
             Admin = 3, 
             DoctorAdmin = 4,
+            ExaminingPersonNoPWZ = 5,
+            // A save of the staff member's schedule only.
+            Status = 6,
 
             #endregion
         }

@@ -406,7 +406,7 @@ namespace GabinetModule.UI.Panels
         private void GlobalEvents_OnRepeatMeds(int patientID)
         {
             //patientID sprawdzam czy lista przewlekłych leków jest pusta dla danego pacjenta
-            List<VisitChronicMedsInfo> list = PatientsManager.GetChronicMeds(patientID);
+            List<PatientMed> list = PatientsManager.GetChronicMeds(patientID);
             // An empty chronic list offers an ordinary visit instead; declining the dialog starts
             // nothing.
             if (list.Count > 0)//jezeli ma leki
@@ -443,17 +443,17 @@ namespace GabinetModule.UI.Panels
         /// <param name="term"></param>
         private void OnStartVisit_Clicked(Term term)
         {
-            // Closed visits open as a preview, Open terms start a new visit, and OpenNow resumes
+            // Closed visits open as a preview, New terms start a new visit, and NotClosed resumes
             // editing; any other status does nothing.
             switch (term.TermStatus)
             {
                 case Term.VisitStatus.Closed:
                     this.showVisitPreview(term);
                     break;
-                case Term.VisitStatus.Open:
+                case Term.VisitStatus.New:
                     this.showNewVisit(term);
                     break;
-                case Term.VisitStatus.OpenNow:
+                case Term.VisitStatus.NotClosed:
                     this.showEditVisit(term);
                     break;
                 default:

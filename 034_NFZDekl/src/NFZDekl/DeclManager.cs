@@ -43,7 +43,7 @@ namespace NFZDekl
                                                           .Where(m => m.nfz_message.nfz_contract.id == contract.ID
                                                               && m.nfz_message.month == month
                                                               && m.nfz_message.year == year
-                                                              && m.custom_id_month_year == message.ID
+                                                              && m.message_id == message.ID
                                                               && m.nfz_message.institute.institute_id == GabinetDAO.Common.GabinetCurrent.CurrentInstituteID);
                         // Max over an empty set gives null, so the first version for a month and
                         // contract becomes 1. Otherwise it is the highest stored version plus one.
@@ -778,7 +778,7 @@ namespace NFZDekl
                         d.DeclarationsType = NfzDeclarationBase.GetType(deklaracje.GetStringAttribute("typ-dekl"));
                         d.Declarations = new List<NfzConfirmDeclaration>();
 
-                        if (deklaracje.Element("problem") == null)
+                        if (deklaracje.Element(_mz + "problem") == null)
                         {
                             foreach (var pozDekl in deklaracje.Element(_mz + "potw-poz-spraw").Elements(_mz + "potw-dekl-poz"))
                             {
@@ -794,7 +794,7 @@ namespace NFZDekl
                             }
                         }
                         else
-                            d.MessageError = NfzMessageReader.getError(deklaracje.Element("problem"));
+                            d.MessageError = NfzMessageReader.getError(deklaracje.Element(_mz + "problem"));
                         result.Declarations.Add(d);
                     }
                 }
@@ -825,7 +825,7 @@ namespace NFZDekl
                         // The confirmation must match the sent set by ID, month, year, version and
                         // contract. When nothing matches, the exception below aborts the whole
                         // save.
-                        var model = ((gabonetEntities)ctx).nfz_declarations_set_message.Include("nfz_message").Include("nfz_message.nfz_contract").FirstOrDefault(n => n.custom_id_month_year == conf.MessageId &&
+                        var model = ((gabonetEntities)ctx).nfz_declarations_set_message.Include("nfz_message").Include("nfz_message.nfz_contract").FirstOrDefault(n => n.message_id == conf.MessageId &&
                                                                   n.nfz_message.month.HasValue && n.nfz_message.year.HasValue &&
                                                                   n.nfz_message.month.Value == conf.Month &&
                                                                   n.nfz_message.year.Value == conf.Year &&
@@ -984,7 +984,7 @@ namespace NFZDekl
                     {
                         foreach (var setV in conf.Results)
                         {
-                            var model = ((gabonetEntities)ctx).nfz_declarations_set_message.Include("nfz_message").Include("nfz_message.nfz_contract").FirstOrDefault(n => n.custom_id_month_year == setV.MessageId &&
+                            var model = ((gabonetEntities)ctx).nfz_declarations_set_message.Include("nfz_message").Include("nfz_message.nfz_contract").FirstOrDefault(n => n.message_id == setV.MessageId &&
                                                                   n.nfz_message.month.HasValue && n.nfz_message.year.HasValue &&
                                                                   n.nfz_message.month.Value == setV.Month &&
                                                                   n.nfz_message.year.Value == setV.Year &&

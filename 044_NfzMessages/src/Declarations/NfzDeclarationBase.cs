@@ -15,7 +15,9 @@ namespace NfzMessages.Declarations
 			MidWife = 3,
 			School = 4,
 			Diabetic = 5,
-			Hiv = 6
+			Hiv = 6,
+			POZDziecko = 7,
+			POZSzkolna = 8
 		}
 
 		int _id;

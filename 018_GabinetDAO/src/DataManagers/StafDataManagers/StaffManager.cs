@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
+using GabinetDAO.DataManagers.PrescriptionsManagers;
+using GabinetDAO.DataManagers.UnitDataManager;
+using GabinetDAO.UIObjects.Prescriptions;
+using AlneLin.Data;
 using GabinetDAO.PatientDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
@@ -16,7 +20,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
     /// The staff (the program's users): lookups of the staff rows and of what belongs to a person
     /// (type, visit kind and length, work number, contracts). Text columns are stored encrypted.
     /// </summary>
-    public static class StaffManager
+    public static partial class StaffManager
     {
         public static Staff GetStaffByID(int staffID)
         {
@@ -146,7 +150,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
         {
             using (var entity = ContextManager.GetContext())
             {
-                var s = entity.staff.Include("staff_type").FirstOrDefault(st => st.person_id == staffID);
+                var s = entity.staff.Include("staff_type").Include("staff_prof_groups").Include("Address").Include("Address1").FirstOrDefault(st => st.person_id == staffID);
                 if (s == null)
                     return null;
                 var user = new UserToEdit
@@ -165,10 +169,39 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     DefaultVisitTime = s.visit_time ?? 0,
                     Hours = s.hours_month,
                     BeginDate = s.work_from,
-                    OneAddress = s.one_address
+                    OneAddress = s.one_address,
+                    Phone2Encrypted = s.cell_phone,
+                    StampText1Encrypted = s.presc_line1,
+                    StampText2Encrypted = s.presc_line2,
+                    StampText3Encrypted = s.presc_line3,
+                    AdditionalStampLineEncrypted = s.presc_add_line,
+                    MpLoginEncrypted = s.staff_mp ?? string.Empty,
+                    MpPasswordEncrypted = s.staff_mp_pwd ?? string.Empty,
+                    ProSenior = s.use_payment_level_for_senior,
+                    DefaultRights = s.use_default_rights,
+                    StaffProfGroup = s.staff_prof_groups == null ? 0 : s.staff_prof_groups.staff_prof_group_id
                 };
                 if (s.staff_type != null)
                     user.StaffTypeSetter = s.staff_type.staff_type_id;
+                readAddress(s.Address, a => { user.CityEncrypted = a.city; user.StreetEncrypted = a.street; user.HouseNumberEncrypted = a.house_number; user.FlatNumberEncrypted = a.flat_number; user.TransCodeEncrypted = a.transcode; },
+                    (commune, country, county, state) => { user.CommuneSetter = commune; user.CountrySetter = country; user.CountySetter = county; user.StateID = state; }, entity);
+                readAddress(s.Address1, a => { user.CityForwEncrypted = a.city; user.StreetForwEncrypted = a.street; user.HouseNumberForwEncrypted = a.house_number; user.FlatNumberForwEncrypted = a.flat_number; user.TransCodeForwEncrypted = a.transcode; },
+                    (commune, country, county, state) => { user.CommuneForwSetter = commune; user.CountryForwSetter = country; user.CountyForwSetter = county; user.StateForwSetter = state; }, entity);
+
+                // What the user dialog edits besides: every cell (ticked where the person works), the
+                // specialities, contracts, prescription numbers, visiting hours and eWUŚ accounts.
+                var staffCells = entity.staff_cells.Where(sc => sc.staff.person_id == staffID).Select(sc => new { sc.staff_units_idx, sc.Active, sc.cells.cell_id }).ToList();
+                user.StaffCells = new AdvancedList<StaffCell>(CellsManager.GetAll().Select(c =>
+                {
+                    var own = staffCells.Where(sc => sc.cell_id == c.CellID).OrderByDescending(sc => sc.Active).FirstOrDefault();
+                    return new StaffCell { CellID = c.CellID, CellName = c.Name, StaffIDX = staffID, StaffCellID = own == null ? 0 : own.staff_units_idx, Active = own != null && own.Active };
+                }).ToList());
+                user.SpecsList = new AddRemoveList<StaffSpecs>(SpecsManager.GetAllByStaff(staffID) ?? new List<StaffSpecs>());
+                user.MedContractsList = new AddRemoveList<MedContract>(entity.staff_med_contract.Where(c => c.active && c.staff.person_id == staffID)
+                    .Select(c => new { c.id, c.number }).ToList().Select(c => new MedContract { ContractID = c.id, NumberEncrypt = c.number }).ToList());
+                user.SeriesList = new AddRemoveList<PrescriptionSerie>(PrescriptionNumberSeriesManager.GetSeries(staffID) ?? new List<PrescriptionSerie>());
+                user.ScheduleList = new AddRemoveList<ScheduleToDisplay>(ScheduleManager.GetScheduleList(staffID) ?? new List<ScheduleToDisplay>());
+                user.EwusAccounts = GetEwusAccounts(staffID);
                 return user;
             }
         }
@@ -372,7 +405,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
             using (var entity = ContextManager.GetContext())
             {
                 var s = entity.staff.FirstOrDefault(st => st.person_id == staffID);
-                email = s == null ? null : s.staff_mp;
+                email = s == null || string.IsNullOrEmpty(s.staff_mp) ? null : ContextManager.DecryptString(s.staff_mp);
                 password = s == null || string.IsNullOrEmpty(s.staff_mp_pwd) ? null : ContextManager.DecryptString(s.staff_mp_pwd);
                 return !string.IsNullOrEmpty(email) && !string.IsNullOrEmpty(password);
             }
@@ -521,6 +554,21 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     lines.Add("umowa nr " + contract);
                 return string.Join(Environment.NewLine, lines.Where(l => !string.IsNullOrEmpty(l)));
             }
+        }
+
+        /// <summary>
+        /// Hands an address row's text columns and the ids of its commune, country, county and state
+        /// (null where it has none) on to the person's setters.
+        /// </summary>
+        private static void readAddress(GabinetDB.Address address, Action<GabinetDB.Address> texts, Action<int?, int?, int?, int?> dictionaries, gabonetEntities entity)
+        {
+            if (address == null)
+                return;
+            texts(address);
+            int id = address.address_id;
+            var ids = entity.Address.Where(a => a.address_id == id)
+                .Select(a => new { commune = (int?)a.commons.id, country = (int?)a.countries.id, county = (int?)a.counties.county_id, state = (int?)a.states.state_id }).First();
+            dictionaries(ids.commune, ids.country, ids.county, ids.state);
         }
 
         private static Staff toStaff(staff s)

@@ -383,5 +383,39 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
         }
 
         #endregion
+
+        /// <summary>
+        /// The patient's visits and planned terms (from today on, with no visit yet) in the cell,
+        /// or in the whole institute when no cell is given (cellId below 0), the latest first: what
+        /// an invoice can be issued for.
+        /// </summary>
+        public static List<VisitShortInfo> GetPatientTermsAndVisits(int patientId, int cellId, int instituteId)
+        {
+            DateTime today = DateTime.Today;
+            using (var entity = ContextManager.GetContext())
+            {
+                var visits = entity.visits.Where(v => v.active && v.patients.patient_id == patientId
+                        && (cellId >= 0 ? v.staff_cells.cells.cell_id == cellId : v.staff_cells.cells.units.institute.institute_id == instituteId))
+                    .Select(v => new { VisitId = v.visit_id, TermId = -1L, Start = v.vbegin, v.staff_cells.staff_units_idx, v.staff_cells.cells.cell_id, CellName = v.staff_cells.cells.name,
+                                       v.staff_cells.staff.person_id, v.staff_cells.staff.name, v.staff_cells.staff.surname, v.staff_cells.staff.title_prefix }).ToList();
+                var terms = entity.term.Where(t => t.active && !t.HadVisit && t.visits == null && t.term_start >= today && t.patients.patient_id == patientId
+                        && (cellId >= 0 ? t.staff_cells.cells.cell_id == cellId : t.staff_cells.cells.units.institute.institute_id == instituteId))
+                    .Select(t => new { VisitId = -1, TermId = t.term1, Start = t.term_start, t.staff_cells.staff_units_idx, t.staff_cells.cells.cell_id, CellName = t.staff_cells.cells.name,
+                                       t.staff_cells.staff.person_id, t.staff_cells.staff.name, t.staff_cells.staff.surname, t.staff_cells.staff.title_prefix }).ToList();
+                return visits.Concat(terms).OrderByDescending(v => v.Start).Select(v => new VisitShortInfo
+                {
+                    VisitId = v.VisitId,
+                    TermId = v.TermId,
+                    StartDate = v.Start,
+                    StaffCellId = v.staff_units_idx,
+                    CellId = v.cell_id,
+                    CellNameEncrypted = v.CellName,
+                    StaffId = v.person_id,
+                    StaffNameEncrypted = v.name,
+                    StaffSurnameEncrypted = v.surname,
+                    StaffTitle = v.title_prefix
+                }).ToList();
+            }
+        }
     }
 }

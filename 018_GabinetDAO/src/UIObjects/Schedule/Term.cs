@@ -578,6 +578,7 @@ namespace GabinetDAO.UIObjects.Schedule
 			New = 1,
 			NotClosed = 2,
 			OnlineProgress = 3,
+			Canceled = 4,
 		}
 
 		public VisitStatus TermStatus
@@ -739,6 +740,15 @@ namespace GabinetDAO.UIObjects.Schedule
 		}
 
 		private DateTime? _ewusCheck;
+
+		/// <summary>
+		/// Whether the patient's insurance was already checked in eWUŚ today, so that the check of
+		/// the whole day does not ask again.
+		/// </summary>
+		public bool ValidateEwusAccount
+		{
+			get { return _ewusCheck.HasValue && _ewusCheck.Value.Date == DateTime.Today; }
+		}
 
 		#endregion
 		public Uri Uri

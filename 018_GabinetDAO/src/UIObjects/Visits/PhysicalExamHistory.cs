@@ -1,4 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using GabinetDAO.DataManagers.VisitsDataManager;
 
 namespace GabinetDAO.UIObjects.Visits
 {
@@ -136,5 +141,64 @@ namespace GabinetDAO.UIObjects.Visits
                 return string.Empty; 
            }
        }   
+
+       /// <summary>
+       /// The BMI of a height (cm) and a weight (kg) as the visit's text fields hold them (a
+       /// decimal comma or point); empty when either is missing or not a number.
+       /// </summary>
+       public static string CalculateBMI(string height, string weight)
+       {
+           byte h;
+           double w;
+           if (!byte.TryParse((height ?? string.Empty).Trim(), out h)
+               || !double.TryParse((weight ?? string.Empty).Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out w))
+               return string.Empty;
+           return new PhysicalExamHistory { Height = h, Weight = w }.BMI;
+       }
+
+       public delegate void CopyNotesHandler(string note);
+       public delegate void CopyParametersHandler(byte? height, double? weight, double? temp, byte? bp1, byte? bp2, short? pulse);
+
+       /// <summary>
+       /// Raised from the history window for the chosen exam: its description, or its measurements.
+       /// </summary>
+       public event CopyNotesHandler OnCopyNotes;
+       public event CopyParametersHandler OnCopyParameters;
+
+       private Form _reportDialog;
+
+       /// <summary>
+       /// Shows the patient's physical exams of earlier visits, the latest first; the buttons hand
+       /// the chosen exam's measurements or description over to OnCopyParameters / OnCopyNotes.
+       /// </summary>
+       public void ShowReportDialog(int patientID)
+       {
+           var history = (VisitManager.GetPhysExamHistory(patientID) ?? new List<PhysicalExamHistory>()).OrderByDescending(h => h.VisitDate).ToList();
+           _reportDialog = new Form { Text = "Historia badań fizykalnych", Width = 760, Height = 420, StartPosition = FormStartPosition.CenterParent };
+           var grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoGenerateColumns = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false };
+           foreach (var column in new[] { new[] { "VisitDate", "Data wizyty" }, new[] { "Height", "Wzrost" }, new[] { "Weight", "Waga" }, new[] { "BMI", "BMI" },
+                                          new[] { "BPText", "Ciśnienie" }, new[] { "Pulse", "Tętno" }, new[] { "Temp", "Temperatura" }, new[] { "Text", "Opis" } })
+               grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = column[0], HeaderText = column[1] });
+           grid.DataSource = history;
+           var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
+           var close = new Button { Text = "Zamknij", Width = 110, DialogResult = DialogResult.Cancel };
+           var copyNotes = new Button { Text = "Kopiuj opis", Width = 110 };
+           var copyParameters = new Button { Text = "Kopiuj parametry", Width = 110 };
+           Func<PhysicalExamHistory> chosen = () => grid.CurrentRow == null ? null : grid.CurrentRow.DataBoundItem as PhysicalExamHistory;
+           copyNotes.Click += (s, e) => { var h = chosen(); if (h != null && OnCopyNotes != null) OnCopyNotes(h.Text); };
+           copyParameters.Click += (s, e) => { var h = chosen(); if (h != null && OnCopyParameters != null) OnCopyParameters(h.Height, h.Weight, h.Temp, h.BP1, h.BP2, h.Pulse); };
+           buttons.Controls.AddRange(new Control[] { close, copyNotes, copyParameters });
+           _reportDialog.Controls.Add(grid);
+           _reportDialog.Controls.Add(buttons);
+           _reportDialog.CancelButton = close;
+           _reportDialog.ShowDialog();
+       }
+
+       public void Dispose()
+       {
+           if (_reportDialog != null)
+               _reportDialog.Dispose();
+           _reportDialog = null;
+       }
     }
 }

@@ -16,7 +16,7 @@ namespace GabinetModule.UI.Controls.BaseControls
 
 		List<SearchResult> _currentResults;
 		public void SearchItems(string text){
-			_currentResults = SearchResultsManager.Search(text);
+			_currentResults = GabinetModule.Managers.SearchActionsManager.SearchItems(text);
 			list.DataContext = _currentResults;
 			// Preselects the first result so Enter acts without any prior key press.
 			if (_currentResults.Count > 0)

@@ -90,17 +90,17 @@ namespace GabinetModule.UI.Controls.BaseControls
             // AlwaysRequired makes it required.
             if (CommonGabinetSettings.UseNfz)
             {
-                this.Visible = (cDescription.VisibleMode == ControlDescription.VisibilityMode.Default ||
-                                cDescription.VisibleMode == ControlDescription.VisibilityMode.ForNFZ);
+                this.Visible = (cDescription.VisibleMode == ControlDescription.VisibilityMode.AlwaysVisible ||
+                                cDescription.VisibleMode == ControlDescription.VisibilityMode.VisibleIfNfz);
 
-                this.IsRequired = (cDescription.RequiredMode == ControlDescription.RequireValueMode.RequiredForNFZ ||
-                                   cDescription.RequiredMode == ControlDescription.RequireValueMode.AlwaysRequired);
+                this.IsRequired = (cDescription.RequiredMode == ControlDescription.RequireValueMode.RequiredIfNfz ||
+                                   cDescription.RequiredMode == ControlDescription.RequireValueMode.RequiredAlways);
             }
             else
             {
-                this.Visible = (cDescription.VisibleMode == ControlDescription.VisibilityMode.Default);
+                this.Visible = (cDescription.VisibleMode == ControlDescription.VisibilityMode.AlwaysVisible);
 
-                this.IsRequired = (cDescription.RequiredMode == ControlDescription.RequireValueMode.AlwaysRequired);
+                this.IsRequired = (cDescription.RequiredMode == ControlDescription.RequireValueMode.RequiredAlways);
             }
 
             _isInitialized = true;

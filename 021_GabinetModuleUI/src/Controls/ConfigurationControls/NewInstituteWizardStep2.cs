@@ -279,24 +279,24 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
                 switch (PasswordValidator.IsCorrectPassword(famPasswordTextBox.Text, famPasswordComfTextBox5.Text))
                 {
                     case PasswordValidator.PasswordValidationsResult.Success: { break; } //success
-                    case PasswordValidator.PasswordValidationsResult.NewPasswordEmptyFail:
+                    case PasswordValidator.PasswordValidationsResult.NewPasswordEmpty:
                     {
                         MpMessageBox.Show("Niepoprawne nowe hasło"); return false;
                     }
-                    case PasswordValidator.PasswordValidationsResult.NewPasswordLength:
+                    case PasswordValidator.PasswordValidationsResult.NewPasswordInvalidLength:
                     {
                         MpMessageBox.Show("Hasło musi mieć co najmniej 8 znaków"); return false;
                     }
-                    case PasswordValidator.PasswordValidationsResult.NewPasswordNoLettersOrDigits:
+                    case PasswordValidator.PasswordValidationsResult.PasswordContainsOnlyDigitsOrLetter:
                     {
                         MpMessageBox.Show("Hasło musi zawierać zarówno litery jak i cyfry");
                         return false;
                     }
-                    case PasswordValidator.PasswordValidationsResult.FlagComfortPasswordFail:
+                    case PasswordValidator.PasswordValidationsResult.PasswordConfirmationEmpty:
                     {
                         MpMessageBox.Show("Niepoprawne potwierdzenie nowego hasła"); return false;
                     }
-                    case PasswordValidator.PasswordValidationsResult.PasswordsDoesNotMatch:
+                    case PasswordValidator.PasswordValidationsResult.NewPasswordNotEqualsWithPasswordConfirmation:
                     {
                         MpMessageBox.Show("Nowe hasło i potwierdzenie hasła są różne");
                         return false;

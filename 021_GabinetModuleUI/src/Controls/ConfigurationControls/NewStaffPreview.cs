@@ -22,7 +22,7 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
                 return;
             }
             _text.Text = string.Format("{0}\n{1}\nNPWZ: {2}", staff.FirstLastName,
-                staff.StaffType == null ? string.Empty : staff.StaffType.ToString(), StaffManager.GetWorkNumber(staffId));
+                staff.StaffType == null ? string.Empty : staff.StaffType.ToString(), StaffManager.GetStaffWorkNumber(staffId));
         }
     }
 }

@@ -140,15 +140,15 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
             foreach (PermissionStatus permissions in RightItemsManager.GetPermissionsByStaff(_staff.StaffID).Values)
             {
 
-                // Unrecognized permissions get no row. Role permissions go to the left group,
-                // DefaultEditable and DefaultUnEditable ones to the right group.
-                if (permissions.Permission != PermissionEnum.Unrecognized)
+                // Not-available permissions get no row. Static (role) permissions go to the left group,
+                // the adjustable Default and Available ones to the right group.
+                if (permissions.Permission != PermissionEnum.NotAvailable)
                 {
                     StaffEditAccessOneRowNew access = new StaffEditAccessOneRowNew();
                     access.AcccessSettings = permissions;                    
                     access.Left = 10;
 
-                    if (permissions.Permission == PermissionEnum.Role)
+                    if (permissions.Permission == PermissionEnum.Static)
                     {
                         roleRightsGroup.Panel.Controls.Add(access);
                         access.Top = roleTop;
@@ -157,7 +157,7 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
                         // at 0, 25, 50 and editable rows at 5, 35, 65.
                         roleTop += access.Height + (disabled ? -5 : 0);
                     }
-                    else if ((permissions.Permission == PermissionEnum.DefaultEditable) || (permissions.Permission == PermissionEnum.DefaultUnEditable))
+                    else if ((permissions.Permission == PermissionEnum.Default) || (permissions.Permission == PermissionEnum.Available))
                     {
                         customRightsGroup.Panel.Controls.Add(access);
                         access.Top = customTop;

@@ -81,7 +81,7 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
 
         public void LoadPersonel()
         {
-            Institute currentInstitute = GabinetCurrent.CurrentInstitute;
+            InstituteBase currentInstitute = GabinetCurrent.CurrentInstitute;
             loadPersonel();
         }
 

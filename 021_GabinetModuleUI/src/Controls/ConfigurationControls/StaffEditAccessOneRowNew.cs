@@ -41,7 +41,7 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
                 _permission = value;
                 ownCheckBox.Text = value.Text;
                 ownCheckBox.Checked = value.Value;
-                ownCheckBox.Enabled = (value.Permission == GabinetDAO.UIObjects.PermissionEnum.own) || (value.Permission == GabinetDAO.UIObjects.PermissionEnum.enabled);
+                ownCheckBox.Enabled = (value.Permission == GabinetDAO.UIObjects.PermissionEnum.Available) || (value.Permission == GabinetDAO.UIObjects.PermissionEnum.Default);
             }
         }
 

@@ -93,7 +93,7 @@ namespace GabinetModule.UI.Controls.DictionaryControls
                 Items.Clear();
                 // Practice mode shows exactly the offices not of institute kind, so the two modes
                 // split the loaded list with no overlap.
-                Items.AddRange(_registryOffices.Where(r=>!r.IsInstituteKind).ToArray());
+                Items.AddRange(_registryOffices.Where(r=>r.IsInstituteKind != true).ToArray());
                 ResumeLayout(true);
             }
         }
@@ -104,7 +104,7 @@ namespace GabinetModule.UI.Controls.DictionaryControls
             {
                 SuspendLayout();
                 Items.Clear();
-                Items.AddRange(_registryOffices.Where(r=>r.IsInstituteKind).ToArray());
+                Items.AddRange(_registryOffices.Where(r=>r.IsInstituteKind == true).ToArray());
                 ResumeLayout(true);
             }
         }

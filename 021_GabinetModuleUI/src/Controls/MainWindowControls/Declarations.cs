@@ -98,7 +98,7 @@ namespace GabinetModule.UI.Controls.MainWindowControls
 
         /// <summary>
         /// This returns at most one message. A check that was never run is reported apart from
-        /// every result other than Identified, which counts as uninsured. An empty list means the
+        /// every result other than Insured, which counts as uninsured. An empty list means the
         /// check passed.
         /// </summary>
         private static List<string> getValidationResult(PatientSearchResult pat)
@@ -107,9 +107,9 @@ namespace GabinetModule.UI.Controls.MainWindowControls
 
             //Sprawdzamy, czy z weryfikacji pacjenta wynika, że nie jest ubezpieczony
             //lub nie ma weryfikacji w systemie eWUŚ
-            if (pat.EwusTodayResult == NfzEwusResponse.Results.CheckNotPerformed)
+            if (pat.EwusTodayResult == NfzEwusResponse.Results.NaN)
                 msg.Add("Brak weryfikacji w systemie eWUŚ");
-            else if (pat.EwusTodayResult != NfzEwusResponse.Results.Identified)
+            else if (pat.EwusTodayResult != NfzEwusResponse.Results.Insured)
                 msg.Add("Pacjent nieubezpieczony wg eWUŚ");
 
             return msg;

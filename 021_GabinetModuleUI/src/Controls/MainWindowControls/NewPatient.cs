@@ -380,7 +380,7 @@ namespace GabinetModule.UI.Controls.MainWindowControls
 
                     ScheduleAddNewTermCombo combo = new ScheduleAddNewTermCombo();
 
-                    if (combo.ShowAddDialog(cell == null ? -1 : cell.StaffCellID, insertedPatient.PatientID, null, -1) == System.Windows.Forms.DialogResult.OK)
+                    if (combo.ShowAddDialog(cell == null ? -1 : cell.StaffCellID, insertedPatient.PatientID, null, -1, false) == System.Windows.Forms.DialogResult.OK)
                     {
                         GabinetModule.Events.GlobalEvents.RaiseRefreshTerms();
                     }
@@ -423,8 +423,8 @@ namespace GabinetModule.UI.Controls.MainWindowControls
                             MpMessageBox.Show("Podany numer PESEL został anulowany");
                         else
                             MpMessageBox.Show("Podany numer nie znajduje się w bazie eWUŚ");
-                    else if (response.Result == NfzEwusResponse.Results.IS_INSURANCE)
-                        PatientEwusInsuredDialog.ShowPreviewDialog(response);
+                    else if (response.Result == NfzEwusResponse.Results.Insured)
+                        PatientEwusInsuredDialog.ShowPreviewDialog(response, 0);
                     else
                         MpMessageBox.Show("System eWUŚ nie potwierdził ubezpieczenia dla podanego numeru PESEL");
 
@@ -434,16 +434,16 @@ namespace GabinetModule.UI.Controls.MainWindowControls
                 }
                 else
                 {
-                    NfzEwusResponse response = UIEwusManager.CheckPesel(peselTextBox.Text);
+                    NfzEwusResponse response = UIEwusManager.CheckPesel(peselTextBox.Text, null);
 
-                    // For BadLogin, Exception, Cancel and NotValidPesel nothing is cached and the
+                    // For PasswordExpired, UnknowkException, Cancel and InputException nothing is cached and the
                     // icon is left as it was; Cancel ends silently.
-                    if (response.Result == NfzEwusResponse.Results.BadLogin)
+                    if (response.Result == NfzEwusResponse.Results.PasswordExpired)
                     {
                         MpMessageBox.ShowError("Brak możliwości zalogowania do konta eWUŚ - konto wymaga zmiany hasła");
                         return;
                     }
-                    if (response.Result == NfzEwusResponse.Results.Exception)
+                    if (response.Result == NfzEwusResponse.Results.UnknowkException)
                     {
                         MpMessageBox.ShowError("Wystąpił błąd podczas sprawdzania danych w systemie eWUŚ");
                         return;
@@ -452,7 +452,7 @@ namespace GabinetModule.UI.Controls.MainWindowControls
                     if (response.Result == NfzEwusResponse.Results.Cancel)
                         return;
 
-                    if (response.Result == NfzEwusResponse.Results.NotValidPesel)
+                    if (response.Result == NfzEwusResponse.Results.InputException)
                     {
                         MpMessageBox.Show("Niepoprawny numer PESEL");
                         return;
@@ -476,8 +476,8 @@ namespace GabinetModule.UI.Controls.MainWindowControls
                         return;
                     }
 
-                    if (response.Result == NfzEwusResponse.Results.IS_INSURANCE)
-                        PatientEwusInsuredDialog.ShowPreviewDialog(response);
+                    if (response.Result == NfzEwusResponse.Results.Insured)
+                        PatientEwusInsuredDialog.ShowPreviewDialog(response, 0);
                     else
                         MpMessageBox.Show("System eWUŚ nie potwierdził ubezpieczenia dla podanego numeru PESEL");
                 }

@@ -540,45 +540,45 @@ namespace GabinetModule.UI.Controls.MainWindowControls
                 // "<=" sends midnight of D+1 and "=" or ">=" send midnight of D.
                 DateTime visitDate = this.defaultDateTimePicker1.Value;
                 visitDate = visitDate.Date;
-                VisitManager.EqualityEnum visitDateOperator = VisitManager.EqualityEnum.None;
+                VisitManager.EqualityEnum visitDateOperator = VisitManager.EqualityEnum.none;
                 if (this.dateCheckBox.Checked)
                 {
                     // The date operator is picked by index, not by label. Items are "=", "<=",
-                    // ">=", so index 1 (shown as "<=") sends MoreOrEqualThan with the date moved
-                    // one day forward, and index 2 (shown as ">=") sends LessThan with the date
+                    // ">=", so index 1 (shown as "<=") sends greaterOrEqual with the date moved
+                    // one day forward, and index 2 (shown as ">=") sends lesser with the date
                     // unchanged. Reordering the designer Items changes which filter is sent.
                     if (this.defaultComboBox1.SelectedIndex == 1)
                     {
-                        visitDateOperator = VisitManager.EqualityEnum.MoreOrEqualThan;
+                        visitDateOperator = VisitManager.EqualityEnum.greaterOrEqual;
                         visitDate = visitDate.AddDays(1);
                     }
 
                     if (this.defaultComboBox1.SelectedIndex == 0)
-                        visitDateOperator = VisitManager.EqualityEnum.Equal;
+                        visitDateOperator = VisitManager.EqualityEnum.equal;
 
                     if (this.defaultComboBox1.SelectedIndex == 2)
-                        visitDateOperator = VisitManager.EqualityEnum.LessThan;
+                        visitDateOperator = VisitManager.EqualityEnum.lesser;
                 }
 
-                // Without NFZ, the NFZ filters are sent as 0, None, false and false whatever the
+                // Without NFZ, the NFZ filters are sent as 0, none, false and false whatever the
                 // hidden controls hold.
                 if (CommonGabinetSettings.UseNfz)
                 {
-                    // If the set-id checkbox is off, the operator stays None while the numeric
+                    // If the set-id checkbox is off, the operator stays none while the numeric
                     // value is still passed.
-                    VisitManager.EqualityEnum setIdoperator = VisitManager.EqualityEnum.None;
+                    VisitManager.EqualityEnum setIdoperator = VisitManager.EqualityEnum.none;
                     if (this.nfzVisitSetIDCheckBox.Checked)
                     {
-                        // Same index mapping as the date combo: 0 "=" Equal, 1 "<="
-                        // MoreOrEqualThan, 2 ">=" LessThan, but with no shift of the value.
+                        // Same index mapping as the date combo: 0 "=" equal, 1 "<="
+                        // greaterOrEqual, 2 ">=" lesser, but with no shift of the value.
                         if (this.nfzVisitSetOperatorComboBox.SelectedIndex == 1)
-                            setIdoperator = VisitManager.EqualityEnum.MoreOrEqualThan;
+                            setIdoperator = VisitManager.EqualityEnum.greaterOrEqual;
 
                         if (this.nfzVisitSetOperatorComboBox.SelectedIndex == 0)
-                            setIdoperator = VisitManager.EqualityEnum.Equal;
+                            setIdoperator = VisitManager.EqualityEnum.equal;
 
                         if (this.nfzVisitSetOperatorComboBox.SelectedIndex == 2)
-                            setIdoperator = VisitManager.EqualityEnum.LessThan;
+                            setIdoperator = VisitManager.EqualityEnum.lesser;
                     }
 
                     this.visitsDataGridView.DataSource =
@@ -601,7 +601,7 @@ namespace GabinetModule.UI.Controls.MainWindowControls
                             visitDate,
                             visitDateOperator,
                             this.onlyNotClosedCheckBox.Checked,
-                            this.withoutIcdCheckBox.Checked, 0, VisitManager.EqualityEnum.None, false, false));
+                            this.withoutIcdCheckBox.Checked, 0, VisitManager.EqualityEnum.none, false, false));
                 }
             }
             catch (Exception ex)
@@ -790,7 +790,7 @@ namespace GabinetModule.UI.Controls.MainWindowControls
 
             // Editing is blocked while the settlement waits for NFZ confirmation; a status of
             // Removed is not blocked here.
-            if (visit.LastSettlementStatus == global::NfzMessages.Settlements.VisitSettlement.SettlementStatusses.WaitingForConfirmanion)
+            if (visit.LastSettlementStatus == global::NfzMessages.Settlements.VisitSettlement.SettlementStatusses.SendAndWaitingForConfirm)
             {
                 MpMessageBox.Show("Dane rozliczeniowe zostały wysłane do NFZ i do czasu potwierdzenia danych przez NFZ edycja nie jest możliwa");
                 return;
@@ -1074,7 +1074,7 @@ namespace GabinetModule.UI.Controls.MainWindowControls
 
                 // Removal, like editing, is blocked while the data sent to NFZ is waiting for
                 // confirmation.
-                if (visit.LastSettlementStatus == global::NfzMessages.Settlements.VisitSettlement.SettlementStatusses.WaitingForConfirmanion)
+                if (visit.LastSettlementStatus == global::NfzMessages.Settlements.VisitSettlement.SettlementStatusses.SendAndWaitingForConfirm)
                 {
                     MpMessageBox.Show("Dane rozliczeniowe zostały wysłane do NFZ i do czasu potwierdzenia danych przez NFZ usunięcie nie jest możliwe");
                     return;

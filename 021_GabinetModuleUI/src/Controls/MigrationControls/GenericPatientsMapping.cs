@@ -203,7 +203,7 @@ namespace GabinetModule.UI.Controls.MigrationControls
                 pesel = s.WorknumberDecode;
             }
             
-            var workNumber = GabinetDAO.DataManagers.StafDataManagers.StaffManager.GetWorkNumber(sc.StaffIDX);
+            var workNumber = GabinetDAO.DataManagers.StafDataManagers.StaffManager.GetStaffWorkNumber(sc.StaffIDX);
 
             // sc must not be null, since its StaffIDX is read directly. The work number comes from
             // the database for that staff ID, not from sc itself, so add-new is blocked only when

@@ -417,7 +417,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
                 {
                     var ret = NewslettersManager.AddPatientNewsletter(PatientEditObject.PatientD, item.Newsletter, staffCell, cell, emailTextBox.Text);
 
-                    if (ret == NewslettersManager.WebServiceOperationResult.Błąd)
+                    if (ret == NewslettersManager.WebServiceOperationResult.WsUnknownError)
                     {
                         renneMex.Controls.Dialogs.MpMessageBox.Show("Wystąpił nieznany błąd w trakcie zapisu pacjenta.", "Gabinet", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         _blockSing = true;
@@ -428,25 +428,25 @@ namespace GabinetModule.UI.Controls.PatientsControls
 
                     // With no connection the box stays ticked, because the message says the
                     // sign-up happens once a connection is found.
-                    if (ret == NewslettersManager.WebServiceOperationResult.BrakPolaczenia)
+                    if (ret == NewslettersManager.WebServiceOperationResult.WsLackOfConnectionError)
                     {
                         renneMex.Controls.Dialogs.MpMessageBox.Show("Nie udało się wykryć aktywnego połączenia z internetem. Pacjent zostanie automatycznie zapisany w momencie wykrycia dostępnego połączenia.", "Gabinet", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
 
-                    if (ret == NewslettersManager.WebServiceOperationResult.OK)
+                    if (ret == NewslettersManager.WebServiceOperationResult.WsSavingSucceeded)
                     {
                         renneMex.Controls.Dialogs.MpMessageBox.Show("Pomyślnie zapisano pacjenta.", "Gabinet", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
 
-                    if (ret == NewslettersManager.WebServiceOperationResult.BrakPolaczeniaWWETT)
+                    if (ret == NewslettersManager.WebServiceOperationResult.WsSerrverError)
                     {
                         renneMex.Controls.Dialogs.MpMessageBox.Show("Nie udało się połączyć z serwerami firmy Nordmed. Pacjent zostanie automatycznie zapisany w momencie wykrycia dostępnego połączenia.", "Gabinet", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
 
-                    if (ret == NewslettersManager.WebServiceOperationResult.BrakSukcesu)
+                    if (ret == NewslettersManager.WebServiceOperationResult.WsSavigFailed)
                     {
                         renneMex.Controls.Dialogs.MpMessageBox.Show("Nie udało się zapisać pacjenta.", "Gabinet", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         // An outright failure unticks the box, so it matches the state on the
@@ -471,7 +471,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
                 {
                     var ret = NewslettersManager.RemovePatientNewsletter(PatientEditObject.PatientD, item.Newsletter);
 
-                    if (ret == NewslettersManager.WebServiceOperationResult.Błąd)
+                    if (ret == NewslettersManager.WebServiceOperationResult.WsUnknownError)
                     {
                         renneMex.Controls.Dialogs.MpMessageBox.Show("Wystąpił nieznany błąd w trakcie usuwania zapisu pacjenta.", "Gabinet", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         // When removal fails, the box is ticked again, because the patient is
@@ -484,7 +484,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
 
                     // Here the box stays unticked: the message says the removal happens once a
                     // connection is found.
-                    if (ret == NewslettersManager.WebServiceOperationResult.BrakPolaczenia)
+                    if (ret == NewslettersManager.WebServiceOperationResult.WsLackOfConnectionError)
                     {
                         renneMex.Controls.Dialogs.MpMessageBox.Show("Nie udało się wykryć aktywnego połączenia z internetem. Pacjent zostanie automatycznie wypisany w momencie wykrycia dostępnego połączenia.", "Gabinet", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         _blockSing = true;
@@ -493,19 +493,19 @@ namespace GabinetModule.UI.Controls.PatientsControls
                         return;
                     }
 
-                    if (ret == NewslettersManager.WebServiceOperationResult.OK)
+                    if (ret == NewslettersManager.WebServiceOperationResult.WsSavingSucceeded)
                     {
                         renneMex.Controls.Dialogs.MpMessageBox.Show("Pomyślnie wypisano pacjenta.", "Gabinet", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
 
-                    if (ret == NewslettersManager.WebServiceOperationResult.BrakPolaczeniaWWETT)
+                    if (ret == NewslettersManager.WebServiceOperationResult.WsSerrverError)
                     {
                         renneMex.Controls.Dialogs.MpMessageBox.Show("Nie udało się połączyć z serwerami firmy Nordmed. Pacjent zostanie automatycznie wypisany w momencie wykrycia dostępnego połączenia.", "Gabinet", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
 
-                    if (ret == NewslettersManager.WebServiceOperationResult.BrakSukcesu)
+                    if (ret == NewslettersManager.WebServiceOperationResult.WsSavigFailed)
                     {
                         renneMex.Controls.Dialogs.MpMessageBox.Show("Nie udało się wypisać pacjenta.", "Gabinet", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         _blockSing = true;

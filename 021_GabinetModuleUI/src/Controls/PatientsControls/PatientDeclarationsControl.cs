@@ -257,7 +257,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
                 }
                 // A positive eWUŚ check dated today is enough. Without one, a certifying document
                 // of type oswiadczenie, karta or decyzja is required instead.
-                if(!ewusResults.Any(e => e.Date == DateTime.Today && e.Result == NfzEwusResponse.Results.DO_DALSZEGO_POSTEPOWANIA))
+                if(!ewusResults.Any(e => e.Date == DateTime.Today && e.Result == NfzEwusResponse.Results.Insured))
                 {
                     var dokEwus = new PatientCertifyingDocument();
                     if (Delegates.GetPatientCertifyingDocumentFromEdit != null)

@@ -216,7 +216,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
 
             catch (Exception e)
             {
-                ErrorLogger.LogError(e, "Exception in Patient.SetCurrentPage");
+                SelteTix.SelteTix.LogError(e, "Exception in Patient.SetCurrentPage");
                 MpMessageBox.Show("Wystąpił błąd aplikacji!. Zamknij i uruchom ponownie moduł Gabinet");
             }
         }

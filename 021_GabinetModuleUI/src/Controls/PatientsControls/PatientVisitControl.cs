@@ -570,15 +570,15 @@ namespace GabinetModule.UI.Controls.PatientsControls
 
             switch (initResult.InitializationResult)
             {
-                case global::Nfz.SettlementInitializationResult.InitResult.Initialized:
+                case global::Nfz.SettlementInitializationResult.InitResult.OK:
                     nfzVisitEdit1.InitializeControl(initResult.ISwiadControl);
                     break;
-                case global::Nfz.SettlementInitializationResult.InitResult.ModuleNotFound:
+                case global::Nfz.SettlementInitializationResult.InitResult.NoDll:
                     MpMessageBox.ShowError("Nie udało się załadować modułu rozliczeń dla danej daty wizyty. Rozliczenie wizyty nie jest możliwe.");
                     break;
-                case global::Nfz.SettlementInitializationResult.InitResult.NotRequired:
+                case global::Nfz.SettlementInitializationResult.InitResult.Error:
                     break;
-                case global::Nfz.SettlementInitializationResult.InitResult.InitializedWithWarnings:
+                case global::Nfz.SettlementInitializationResult.InitResult.NoContractForCell:
                     nfzVisitEdit1.InitializeControl(initResult.ISwiadControl);
                     break;
                 default:
@@ -992,14 +992,14 @@ namespace GabinetModule.UI.Controls.PatientsControls
                 if (_ve.VisitNfzSettlement != null)
                 {
                     // When a settlement exists, it decides whether the new start is allowed. On
-                    // Denied, only the end picker is reset to the current start, and _ve keeps its
+                    // Abort, only the end picker is reset to the current start, and _ve keeps its
                     // old dates.
                     VisitSettlement.ChangeVisitDateResult changeResult = _iSwiadControl.TryChangeVisitDate(start);
-                    if (changeResult != VisitSettlement.ChangeVisitDateResult.Denied)
+                    if (changeResult != VisitSettlement.ChangeVisitDateResult.Abort)
                     {
                         _ve.StartVisit = start;
                         kryptonMonthCalendar1.SelectionStart = kryptonMonthCalendar1.SelectionEnd = _ve.StartVisit;
-                        if (changeResult == VisitSettlement.ChangeVisitDateResult.ReinitializationRequired)
+                        if (changeResult == VisitSettlement.ChangeVisitDateResult.RefreshNfzData)
                         {
                             // Re-running the settlement setup also hides nfzConfigurationPanel,
                             // because InitializeNfzSettlementData always ends that way.
@@ -1213,7 +1213,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
         private void nfzConfigurationDropButton_DropDown(object sender, ContextPositionMenuArgs e)
         {
             // A settlement with Sent status cannot be edited until NFZ confirms it.
-            if (_ve.LastSettlementStatus == VisitSettlement.SettlementStatusses.Sent)
+            if (_ve.LastSettlementStatus == VisitSettlement.SettlementStatusses.SendAndWaitingForConfirm)
             {
                 MpMessageBox.Show("Dane rozliczeniowe zostały wysłane do NFZ i do czasu potwierdzenia danych przez NFZ edycja nie jest możliwa");
                 return;
@@ -1301,9 +1301,9 @@ namespace GabinetModule.UI.Controls.PatientsControls
                 {
                     // The stored status is re-read only for these three answers, but the icon is
                     // refreshed after any OK.
-                    if (ewusResult == NfzeWUS.NfzEwusResponse.Results.Confirmed
+                    if (ewusResult == NfzeWUS.NfzEwusResponse.Results.NotExistsInCWU
                         || ewusResult == NfzeWUS.NfzEwusResponse.Results.Insured
-                        || ewusResult == NfzeWUS.NfzEwusResponse.Results.NotInsured)
+                        || ewusResult == NfzeWUS.NfzEwusResponse.Results.Uninsured)
                     {
                         _ve.PatientEdit.EwusChecks = PatientsManager.CheckPatientStatus(_ve.PatientEdit.PatientD);
                     }

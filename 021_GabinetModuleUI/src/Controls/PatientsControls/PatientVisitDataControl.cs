@@ -147,7 +147,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
                     // A null Setting means the printer dialog was cancelled, and nothing is
                     // printed.
                     if (setting != null) {
-                        System.Drawing.Printing.PaperSize size = Managers.PrintManager.getPageSize(setting);
+                        System.Windows.Size size = Managers.PrintManager.getPageSize(setting);
 
                         List<CloseVisit.PrintPreview> previews = new List<CloseVisit.PrintPreview>();
 

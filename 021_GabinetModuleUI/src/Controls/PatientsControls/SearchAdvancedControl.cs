@@ -208,9 +208,9 @@ namespace GabinetModule.UI.Controls.PatientsControls
             // exactly as these symbols.
             switch (birthOperatorComboBox.SelectedItem.ToString())
             {
-                case "<": return VisitManager.EqualityEnum.LESS;
-                case "=": return VisitManager.EqualityEnum.EQUAL;
-                case ">": return VisitManager.EqualityEnum.GREATER;
+                case "<": return VisitManager.EqualityEnum.lesser;
+                case "=": return VisitManager.EqualityEnum.equal;
+                case ">": return VisitManager.EqualityEnum.greater;
 
             }
             return default(VisitManager.EqualityEnum);

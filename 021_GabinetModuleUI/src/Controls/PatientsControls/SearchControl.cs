@@ -732,7 +732,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
 
         private void searchDatagridView_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            NfzEwusResponse.Results result = NfzEwusResponse.Results.Success;
+            NfzEwusResponse.Results result = NfzEwusResponse.Results.Insured;
 
             try
             {
@@ -748,12 +748,12 @@ namespace GabinetModule.UI.Controls.PatientsControls
 
                     NfzEwusResponse.Results mpResult;
 
-                    if (patient.EwusTodayResult != NfzEwusResponse.Results.Success)
+                    if (patient.EwusTodayResult != NfzEwusResponse.Results.NaN)
                     {
 
                         if (PatientEwusPreview.ShowPreviewDialog(patient, out mpResult) == DialogResult.OK)
                         {
-                            if (mpResult == NfzEwusResponse.Results.MpConfirmatonNeeded || mpResult == NfzEwusResponse.Results.Insured || mpResult == NfzEwusResponse.Results.NotInsured)
+                            if (mpResult == NfzEwusResponse.Results.Uninsured || mpResult == NfzEwusResponse.Results.Insured || mpResult == NfzEwusResponse.Results.NotExistsInCWU)
                             {
                                 patient.EwusTodayResult = mpResult;
 
@@ -791,14 +791,14 @@ namespace GabinetModule.UI.Controls.PatientsControls
                     {
                         if (account.Ewus3)
                         {
-                            res = EWus3Manager.CheckPesel(patient.Pesel, account, ref result);
+                            res = EWus3Manager.CheckPesel(patient.Pesel, account, out result);
                         }
                         else
                         {
-                            res = EWusManager.CheckPesel(patient.Pesel, account, ref result);
+                            res = EWusManager.CheckPesel(patient.Pesel, account, out result);
                         }
 
-                        if (result == NfzEwusResponse.Results.Insured || result == NfzEwusResponse.Results.MpConfirmatonNeeded || result == NfzEwusResponse.Results.NotInsured)
+                        if (result == NfzEwusResponse.Results.Insured || result == NfzEwusResponse.Results.Uninsured || result == NfzEwusResponse.Results.NotExistsInCWU)
                         {
                             PatientsManager.SaveEwusConfirmation(res, patient.PatientID, account.Login);
                         }
@@ -806,43 +806,43 @@ namespace GabinetModule.UI.Controls.PatientsControls
                         {
                             switch (result)
                             {
-                                case NfzEwusResponse.Results.AccountConnectionError:
+                                case NfzEwusResponse.Results.AuthorizationException:
                                     MpMessageBox.ShowError("Wystąpił błąd podczas logowania do systemu eWUŚ");
                                     break;
 
-                                case NfzEwusResponse.Results.AccountLoginError:
+                                case NfzEwusResponse.Results.AuthenticationException:
                                     MpMessageBox.ShowError("Wystąpił błąd podczas logowania do systemu eWUŚ");
                                     break;
 
-                                case NfzEwusResponse.Results.DecryptionError:
+                                case NfzEwusResponse.Results.AuthTokenException:
                                     MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                                     break;
 
-                                case NfzEwusResponse.Results.DownloadError:
+                                case NfzEwusResponse.Results.ServiceException:
                                     MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                                     break;
 
-                                case NfzEwusResponse.Results.EncryptionError:
+                                case NfzEwusResponse.Results.SessionException:
                                     MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                                     break;
 
-                                case NfzEwusResponse.Results.ResponseParsingError:
+                                case NfzEwusResponse.Results.ServerException:
                                     MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                                     break;
 
-                                case NfzEwusResponse.Results.UnknownError:
+                                case NfzEwusResponse.Results.UnknowkException:
                                     MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                                     break;
 
-                                case NfzEwusResponse.Results.VerificationError:
+                                case NfzEwusResponse.Results.InputException:
                                     MpMessageBox.ShowError("Wystąpił błąd podczas weryfikacji danych");
                                     break;
 
-                                case NfzEwusResponse.Results.PasswordNeedsUpdate:
+                                case NfzEwusResponse.Results.PasswordExpired:
                                     MpMessageBox.ShowError("Brak możliwości zalogowania do konta eWUŚ - konto wymaga zmiany hasła");
                                     break;
 
-                                case NfzEwusResponse.Results.Success:
+                                case NfzEwusResponse.Results.NaN:
                                     break;
                                 default:
                                     throw new ArgumentOutOfRangeException();
@@ -870,7 +870,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
                             dialog.DialogTitle = "Brak potwierdzenia ubezpieczenia";
                             dialog.TitleLabel = "System eWUŚ nie potwierdził ubezpieczenia";
                             dialog.SaveBtn.Text = "Pokaż dokumenty potwierdzające ubezpieczenie";
-                            dialog.DescLabel = res.Result == NfzEwusResponse.Results.NotInsured ? "Podany numer PESEL nie znajduje się w eWUŚ" : String.Empty;
+                            dialog.DescLabel = res.Result == NfzEwusResponse.Results.NotExistsInCWU ? "Podany numer PESEL nie znajduje się w eWUŚ" : String.Empty;
                             dialog.DialogImage = Resources.Symbol_Warning_2;
                             dialog.TwoButtons = true;
                             dialog.SaveBtn.Values.ExtraText = "Przejdź do dokumentów potwierdzające ubezpieczenie pacjenta";
@@ -882,7 +882,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
 
                                 if (PatientEwusPreview.ShowPreviewDialog(patient, out mpResult) == DialogResult.OK)
                                 {
-                                    if (mpResult == NfzEwusResponse.Results.MpConfirmatonNeeded || mpResult == NfzEwusResponse.Results.Insured || mpResult == NfzEwusResponse.Results.NotInsured)
+                                    if (mpResult == NfzEwusResponse.Results.Uninsured || mpResult == NfzEwusResponse.Results.Insured || mpResult == NfzEwusResponse.Results.NotExistsInCWU)
                                     {
                                         patient.EwusTodayResult = mpResult;
                                     }

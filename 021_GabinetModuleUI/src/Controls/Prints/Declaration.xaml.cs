@@ -8,6 +8,7 @@ using System.Windows.Media.Imaging;
 using System.IO;
 using GabinetDAO.UIObjects;
 using CommonModule;
+using NfzMessages.Commons;
 using GabinetDAO.PatientDataManagers;
 using GabinetDAO.UIObjects.Patients;
 using GabinetObjects.Base;

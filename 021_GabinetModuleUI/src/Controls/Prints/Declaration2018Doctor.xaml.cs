@@ -10,6 +10,7 @@ using System.Drawing.Imaging;
 using System.IO;
 
 using CommonModule;
+using NfzMessages.Commons;
 
 using GabinetDAO.PatientDataManagers;
 using GabinetDAO.DataManagers.PatientDataManagers;

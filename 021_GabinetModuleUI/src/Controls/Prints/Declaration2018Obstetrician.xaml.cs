@@ -15,6 +15,7 @@ using GabinetDAO.UIObjects;
 using AlneLin.Data;
 using System.Linq;
 using CommonModule;
+using NfzMessages.Commons;
 using GabinetPrints;
 
 namespace GabinetModule.UI.Controls.Prints

@@ -364,7 +364,7 @@ namespace GabinetModule.UI.Controls.Prints
                 }
             }
 
-            List<PatientIcd10Preview> patientFamilyIcds2 = Icd10Manager.GetIcd10PreviewForPatient(_patientToEdit.PatientD, Icd10KindGroups.FamilyHistory);
+            List<PatientIcd10Preview> patientFamilyIcds2 = Icd10Manager.GetIcd10PreviewForPatient(_patientToEdit.PatientD, Icd10KindGroups.Family);
             if (patientFamilyIcds2 != null && patientFamilyIcds2.Count > 0)
             {
                 table.Rowgroup.Rows.Add(XAMLCreateHelper.GetTableRowWithUnderlineHeader("Wywiad rodzinny:", _contentTextStyle));

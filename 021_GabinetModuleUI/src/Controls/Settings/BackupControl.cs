@@ -286,13 +286,13 @@ namespace GabinetModule.UI.Controls.Settings
                 directoryTextBox.Text = ver.BackupDir ?? String.Empty;
                 _directory = directoryTextBox.Text;
 
-                kryptonNumericUpDown1.Value = ver.BackupDays;
+                kryptonNumericUpDown1.Value = ver.BackupDays ?? 7;
                 _days = kryptonNumericUpDown1.Value;
 
-                useServiceCheckBox.Checked = ver.UseService;
+                useServiceCheckBox.Checked = ver.UseService == true;
                 _automatic = (useServiceCheckBox.Checked);
 
-                if (ver.UseService)
+                if (ver.UseService == true)
                 {
                     // Setting the frequency raises servFrequencyComboBox_SelectedIndexChanged,
                     // which fills _daysOfWeek or _daysOfMonth and binds it to the day list. The
@@ -313,7 +313,7 @@ namespace GabinetModule.UI.Controls.Settings
 
                     // Only the stored time of day matters, so it is added to DateTime.MinValue's
                     // date.
-                    servHourDateTimePicker.Value = DateTime.MinValue.Date + ver.BackupTime;
+                    servHourDateTimePicker.Value = DateTime.MinValue.Date + ver.BackupTime.GetValueOrDefault();
                     _hour = servHourDateTimePicker.Value;
                 }
             }

@@ -211,17 +211,17 @@ namespace GabinetModule.UI.Controls.Settings
             // The barcode enum maps onto two independent check boxes: NPWZ and REGON each tick
             // one, ALL ticks both, and any other value clears both. SelectedPrintSettings performs
             // the reverse mapping.
-            if (_currentSetting.PrescRegonNpwzBar == GabinetDAO.UIObjects.PrintSetting.PrescBar.NPWZ)
+            if (_currentSetting.PrescRegonNpwzBar == GabinetDAO.UIObjects.PrintSetting.PrescBar.Npwz)
             {
                 cbCodeNpwz.Checked = true;
                 cbCodeRegon.Checked = false;
             }
-            else if (_currentSetting.PrescRegonNpwzBar == GabinetDAO.UIObjects.PrintSetting.PrescBar.REGON)
+            else if (_currentSetting.PrescRegonNpwzBar == GabinetDAO.UIObjects.PrintSetting.PrescBar.Regon)
             {
                 cbCodeNpwz.Checked = false;
                 cbCodeRegon.Checked = true;
             }
-            else if (_currentSetting.PrescRegonNpwzBar == GabinetDAO.UIObjects.PrintSetting.PrescBar.ALL)
+            else if (_currentSetting.PrescRegonNpwzBar == GabinetDAO.UIObjects.PrintSetting.PrescBar.RegonNpwz)
             {
                 cbCodeRegon.Checked = cbCodeNpwz.Checked = true;
             }
@@ -280,19 +280,19 @@ namespace GabinetModule.UI.Controls.Settings
                 
                 if (cbCodeNpwz.Checked && cbCodeRegon.Checked)
                 {
-                    ps.PrescRegonNpwzBar = PrintSetting.PrescBar.ALL;
+                    ps.PrescRegonNpwzBar = PrintSetting.PrescBar.RegonNpwz;
                 }
                 else if (cbCodeRegon.Checked && !cbCodeNpwz.Checked)
                 {
-                    ps.PrescRegonNpwzBar = PrintSetting.PrescBar.REGON;
+                    ps.PrescRegonNpwzBar = PrintSetting.PrescBar.Regon;
                 }
                 else if (!cbCodeRegon.Checked && cbCodeNpwz.Checked)
                 {
-                    ps.PrescRegonNpwzBar = PrintSetting.PrescBar.NPWZ;
+                    ps.PrescRegonNpwzBar = PrintSetting.PrescBar.Npwz;
                 }
                 else
                 {
-                    ps.PrescRegonNpwzBar = PrintSetting.PrescBar.NONE;
+                    ps.PrescRegonNpwzBar = PrintSetting.PrescBar.None;
                 }
 
                 ps.PrescDrawUnit  = unitCheckBox.Checked;

@@ -670,15 +670,15 @@ namespace GabinetModule.UI.Controls.Settings
                 // None.
                 if (cbCodeNpwz.Checked && cbCodeRegon.Checked)
                 {
-                    _currentSetting.PrescRegonNpwzBar = PrintSetting.PrescBar.NpwzRegonBarcodes;
+                    _currentSetting.PrescRegonNpwzBar = PrintSetting.PrescBar.RegonNpwz;
                 }
                 else if (cbCodeRegon.Checked && !cbCodeNpwz.Checked)
                 {
-                    _currentSetting.PrescRegonNpwzBar = PrintSetting.PrescBar.RegonOnlyBarcode;
+                    _currentSetting.PrescRegonNpwzBar = PrintSetting.PrescBar.Regon;
                 }
                 else if (!cbCodeRegon.Checked && cbCodeNpwz.Checked)
                 {
-                    _currentSetting.PrescRegonNpwzBar = PrintSetting.PrescBar.NpwzOnlyBarcode;
+                    _currentSetting.PrescRegonNpwzBar = PrintSetting.PrescBar.Npwz;
                 }
                 else
                 {
@@ -698,16 +698,16 @@ namespace GabinetModule.UI.Controls.Settings
                 // identical, or the saved value would depend on which box was clicked last.
                 if(cbCodeNpwz.Checked && cbCodeRegon.Checked)
                 {
-                    _currentSetting.PrescRegonNpwzBar = PrintSetting.PrescBar.NpwzRegonBarcodes;
+                    _currentSetting.PrescRegonNpwzBar = PrintSetting.PrescBar.RegonNpwz;
                 }
                 else if(cbCodeRegon.Checked && !cbCodeNpwz.Checked)
                 {
-                    _currentSetting.PrescRegonNpwzBar = PrintSetting.PrescBar.RegonOnlyBarcode ;
+                    _currentSetting.PrescRegonNpwzBar = PrintSetting.PrescBar.Regon ;
                 }
                 else if(!cbCodeRegon.Checked && cbCodeNpwz.Checked)
                 {                   
  
-                    _currentSetting.PrescRegonNpwzBar = PrintSetting.PrescBar.NpwzOnlyBarcode;
+                    _currentSetting.PrescRegonNpwzBar = PrintSetting.PrescBar.Npwz;
                 }
                 else
                 {

@@ -109,7 +109,7 @@ namespace GabinetModule.UI.Controls.SheduleControls
         }
 
         /// <summary>
-        /// Checks insurance for every patient of the loaded day who still has a FirstTimeInsured
+        /// Checks insurance for every patient of the loaded day who still has a NaN (not checked)
         /// result, in one eWUŚ request.
         /// </summary>
         void GlobalEvents_OnEwusWholeDayCheckRequired()
@@ -117,9 +117,9 @@ namespace GabinetModule.UI.Controls.SheduleControls
             try
             {
                 // This filter must stay identical to the one used to fill the PESEL map below:
-                // correct PESEL, result FirstTimeInsured, and ValidateEwusAccount not set.
+                // correct PESEL, result NaN, and ValidateEwusAccount not set.
                 if (_list.Count == 0 || !_list.Any(t => t.PatientPesel.IsCorrectPeselNumber(false)
-                                                        && t.EwusCheckResult == Results.FirstTimeInsured
+                                                        && t.EwusCheckResult == Results.NaN
                                                         && !t.ValidateEwusAccount))
                 {
                     MpMessageBox.Show("Brak pacjentów do sprawdzenia");
@@ -155,7 +155,7 @@ namespace GabinetModule.UI.Controls.SheduleControls
                 // SaveEwusConfirmations to tie responses back to patients.
                 Dictionary<int, string> pesels = new Dictionary<int, string>();
                 foreach (var term in _list.Where(t => t.PatientPesel.IsCorrectPeselNumber(false)
-                                                        && t.EwusCheckResult == Results.FirstTimeInsured
+                                                        && t.EwusCheckResult == Results.NaN
                                                         && !t.ValidateEwusAccount))
                 {
                     if (!pesels.ContainsKey(term.PatientIDX))
@@ -164,9 +164,9 @@ namespace GabinetModule.UI.Controls.SheduleControls
                     }
                 }
                 Results result = default(Results);
-                var responses = EWusManager.CheckPesels(pesels.Values.ToList(), ewusAccount, ref result);
-                // PasswordInvalid is checked before responses, so such an answer is never saved.
-                if (result == Results.PasswordInvalid)
+                var responses = EWusManager.CheckPesels(pesels.Values.ToList(), ewusAccount, out result);
+                // PasswordExpired is checked before responses, so such an answer is never saved.
+                if (result == Results.PasswordExpired)
                 {
                     MpMessageBox.ShowError("Brak możliwości zalogowania do konta eWUŚ - konto wymaga zmiany hasła");
                     return;
@@ -207,38 +207,38 @@ namespace GabinetModule.UI.Controls.SheduleControls
             NotificationStatus mailStatus = (NotificationStatus)term.MailNotificationStatus;
 
             // The order of these tests sets precedence between the SMS and e-mail states: nothing
-            // selected, then Confirmed from either channel, then NotComming, Send, NoValidData,
-            // SMS ErrorAnswer, and finally SendToQueue. Reordering changes both the icon and the
+            // selected, then Accepted from either channel, then Rejected, Sent, CannotSentUserDataMissig,
+            // SMS NonRecognizedAnswer, and finally Waiting. Reordering changes both the icon and the
             // Tag that CellClick dispatches on.
-            if (smsStatus == NotificationStatus.NotSelected
-                && mailStatus == NotificationStatus.NotSelected)
+            if (smsStatus == NotificationStatus.NonDefined
+                && mailStatus == NotificationStatus.NonDefined)
             {
                 btnNotif.Value = MPIcons.Add16_16;
                 btnNotif.ToolTipText = @"Dodaj powiadomienie do wizyty.";
-                btnNotif.Tag = NotificationStatus.NotSelected;
+                btnNotif.Tag = NotificationStatus.NonDefined;
             }
-            else if (smsStatus == NotificationStatus.Confirmed
-                     || mailStatus == NotificationStatus.Confirmed)
+            else if (smsStatus == NotificationStatus.Accepted
+                     || mailStatus == NotificationStatus.Accepted)
             {
                 btnNotif.Value = MPIcons.Symbol_Check16_16;
                 btnNotif.ToolTipText = @"Pacjent potwierdził obecność.";
-                btnNotif.Tag = NotificationStatus.Confirmed;
+                btnNotif.Tag = NotificationStatus.Accepted;
             }
-            else if (smsStatus == NotificationStatus.NotComming
-                     || mailStatus == NotificationStatus.NotComming)
+            else if (smsStatus == NotificationStatus.Rejected
+                     || mailStatus == NotificationStatus.Rejected)
             {
                 btnNotif.Value = MPIcons.Symbol_Delete16_16;
                 btnNotif.ToolTipText = @"Pacjent nie pojawi się na wizycie.";
-                btnNotif.Tag = NotificationStatus.NotComming;
+                btnNotif.Tag = NotificationStatus.Rejected;
             }
-            else if (smsStatus == NotificationStatus.Send
-                     || mailStatus == NotificationStatus.Send)
+            else if (smsStatus == NotificationStatus.Sent
+                     || mailStatus == NotificationStatus.Sent)
             {
-                if (smsStatus == NotificationStatus.Send)
+                if (smsStatus == NotificationStatus.Sent)
                 {
                     DateTime send = term.SmsNotificationSent;
                     btnNotif.Value = MPIcons.History16_16;
-                    btnNotif.Tag = NotificationStatus.Send;
+                    btnNotif.Tag = NotificationStatus.Sent;
                     if (send < DateTime.Now)
                     {
                         btnNotif.ToolTipText = string.Format("Powiadomienie sms wysłano {0} o godzinie: {1}.\nOczekiwanie na odpowiedź pacjenta."
@@ -251,7 +251,7 @@ namespace GabinetModule.UI.Controls.SheduleControls
                             send.ToString(@"dd.MM.yyyy r."),
                             send.ToString(@"HH:mm"));
                     }
-                    if (mailStatus == NotificationStatus.Send)
+                    if (mailStatus == NotificationStatus.Sent)
                     {
                         DateTime mail = term.MailNotificationSent;
                         if (mail < DateTime.Now)
@@ -269,21 +269,21 @@ namespace GabinetModule.UI.Controls.SheduleControls
                             mail.ToString(@"HH:mm"));
                         }
                     }
-                    else if (mailStatus == NotificationStatus.SendToQueue)
+                    else if (mailStatus == NotificationStatus.Waiting)
                     {
                         btnNotif.ToolTipText += string.Format(
                             @"Powiadomienie email oczekuje na wysłanie na serwer."
                             ); 
                         btnNotif.Value = MPIcons.Stop16_16; 
-                        btnNotif.Tag = NotificationStatus.SendToQueue;
+                        btnNotif.Tag = NotificationStatus.Waiting;
                     }
                    
                 }
-                else if (mailStatus == NotificationStatus.Send)
+                else if (mailStatus == NotificationStatus.Sent)
                 {
                     btnNotif.Value = MPIcons.History16_16;
                     DateTime mail = term.MailNotificationSent;
-                    btnNotif.Tag = NotificationStatus.Send;
+                    btnNotif.Tag = NotificationStatus.Sent;
                     if (mail < DateTime.Now)
                     {
                         btnNotif.ToolTipText = string.Format("Powiadomienie email wysłano {0} o godzinie: {1}.\nOczekiwanie na odpowiedź pacjenta.", 
@@ -298,33 +298,33 @@ namespace GabinetModule.UI.Controls.SheduleControls
                     }
                     // A queued or unsendable SMS overrides the e-mail Send icon and Tag, so the
                     // cell reflects the state that still needs action.
-                    if (smsStatus == NotificationStatus.SendToQueue)
+                    if (smsStatus == NotificationStatus.Waiting)
                     {
                         btnNotif.ToolTipText += string.Format(
                             "\n\nPowiadomienie sms oczekuje na wysłanie na serwer."
                             ); 
                         btnNotif.Value = MPIcons.Stop16_16; 
-                        btnNotif.Tag = NotificationStatus.SendToQueue;
+                        btnNotif.Tag = NotificationStatus.Waiting;
                     }
-                    else if (smsStatus == NotificationStatus.NoValidData)
+                    else if (smsStatus == NotificationStatus.CannotSentUserDataMissig)
                     {
                         btnNotif.ToolTipText += string.Format(
                     "\n\nNie można wysłać powiadomienia sms.\nUzupełnij adres email lub numer telefonu pacjenta lub zgodę na otrzymywanie powiadomień."
 );
                         btnNotif.Value = MPIcons.User_Home_Boy_Error16_16;
-                        btnNotif.Tag = NotificationStatus.NoValidData;
+                        btnNotif.Tag = NotificationStatus.CannotSentUserDataMissig;
                     }
                 }
             }
-            else if (smsStatus == NotificationStatus.NoValidData
-                     || mailStatus == NotificationStatus.NoValidData)
+            else if (smsStatus == NotificationStatus.CannotSentUserDataMissig
+                     || mailStatus == NotificationStatus.CannotSentUserDataMissig)
             {
                 btnNotif.Value = MPIcons.User_Home_Boy_Error16_16;
                 btnNotif.ToolTipText =
 "Nie można wysłać powiadomienia.\nUzupełnij adres email lub numer telefonu pacjenta lub zgodę na otrzymywanie powiadomień.";
-                btnNotif.Tag = NotificationStatus.NoValidData;
+                btnNotif.Tag = NotificationStatus.CannotSentUserDataMissig;
             }
-            else if (smsStatus == NotificationStatus.ErrorAnswer)
+            else if (smsStatus == NotificationStatus.NonRecognizedAnswer)
             {
                 btnNotif.Value = MPIcons.Symbol_Help16_16;
                 // Reads the stored reply from the database for each row in this state while the
@@ -333,14 +333,14 @@ namespace GabinetModule.UI.Controls.SheduleControls
                 btnNotif.ToolTipText =
                     string.Format(
 "Nie udało się automatycznie rozpoznać odpowiedzi pacjenta:\n\"{0}\"", answer);
-                btnNotif.Tag = NotificationStatus.ErrorAnswer;
+                btnNotif.Tag = NotificationStatus.NonRecognizedAnswer;
             }
-            else if (smsStatus == NotificationStatus.SendToQueue
-                     || mailStatus == NotificationStatus.SendToQueue)
+            else if (smsStatus == NotificationStatus.Waiting
+                     || mailStatus == NotificationStatus.Waiting)
             {
                 btnNotif.ToolTipText = @"Powiadomienie oczekuje na wysłanie na serwer.";
                 btnNotif.Value = MPIcons.Stop16_16;
-                btnNotif.Tag = NotificationStatus.SendToQueue;
+                btnNotif.Tag = NotificationStatus.Waiting;
             }
         }
 
@@ -626,7 +626,7 @@ namespace GabinetModule.UI.Controls.SheduleControls
                         // get a null Tag.
                         btnInfo.Tag = info;
                         // Finished visits turn green and become read-only. The header shows a
-                        // closed lock for NotModifiable and an open one otherwise.
+                        // closed lock for Closed and an open one otherwise.
                         if (te.HadVisit)
                         {
                             btnButton.Value = "Wizyta odbyła się: " + btnButton.Value;
@@ -634,7 +634,7 @@ namespace GabinetModule.UI.Controls.SheduleControls
                             btnHeader.Style.BackColor = visitPlaceColor;
 
                             btnButton.ReadOnly = true;
-                            if (te.TermStatus == Term.VisitStatus.NotModifiable)
+                            if (te.TermStatus == Term.VisitStatus.Closed)
                             {
                                 btnHeader.Value = Resources.Symbol_Security1;
                             }
@@ -721,7 +721,7 @@ namespace GabinetModule.UI.Controls.SheduleControls
                             btnHeader.Style.BackColor = visitPlaceColor;
 
                             btnButton.ReadOnly = true;
-                            if (te.TermStatus == Term.VisitStatus.NotModifiable)
+                            if (te.TermStatus == Term.VisitStatus.Closed)
                             {
                                 btnHeader.Value = Resources.Symbol_Security1;
                             }
@@ -1227,17 +1227,17 @@ namespace GabinetModule.UI.Controls.SheduleControls
                         MpMessageBox.ShowError(@"Wystąpił błąd programu");
                         return;
                     }
-                    // When the stored result is anything but FirstTimeInsured, no new query is
-                    // sent; the saved-documents preview opens instead. Only Insured, NotFound or
-                    // MultipleRecords chosen there are taken over.
-                    if (term.EwusCheckResult != Results.FirstTimeInsured)
+                    // When the stored result is anything but NaN, no new query is
+                    // sent; the saved-documents preview opens instead. Only Insured, NotExistsInCWU or
+                    // Uninsured chosen there are taken over.
+                    if (term.EwusCheckResult != Results.NaN)
                     {
                         Results newRes;
                         if (PatientEwusPreview.ShowPreviewDialog(new PatientSearchResult { PatientID = term.PatientIDX, Pesel = term.PatientPesel }, out newRes) == DialogResult.OK)                            
                         {
                             if (newRes == Results.Insured
-                                || newRes == Results.NotFound
-                                || newRes == Results.MultipleRecords)
+                                || newRes == Results.NotExistsInCWU
+                                || newRes == Results.Uninsured)
                             term.EwusCheckResult = newRes;
                         }
                         return;
@@ -1263,11 +1263,11 @@ namespace GabinetModule.UI.Controls.SheduleControls
                         // login prompt has just supplied another account.
                         if (ewusAccount.Account.Ewus3)
                         {
-                            response = EWus3Manager.CheckPesel(term.PatientPesel, account, ref result);
+                            response = EWus3Manager.CheckPesel(term.PatientPesel, account, out result);
                         }
                         else
                         {
-                            response = EWusManager.CheckPesel(term.PatientPesel, account, ref result);
+                            response = EWusManager.CheckPesel(term.PatientPesel, account, out result);
                         }
                         // Statuses that describe the patient are saved. Connection and login
                         // failures only show a message. An unknown value throws, and the outer
@@ -1275,36 +1275,36 @@ namespace GabinetModule.UI.Controls.SheduleControls
                         switch (result)
                         {
                             case Results.Insured:
-                            case Results.FirstTimeInsured:
-                            case Results.MultipleRecords:
-                            case Results.NotFound:
+                            case Results.NaN:
+                            case Results.Uninsured:
+                            case Results.NotExistsInCWU:
                                 PatientsManager.SaveEwusConfirmation(response, term.PatientIDX, account.Login);
                                 break;
-                            case Results.ErrorInWus:
+                            case Results.AuthenticationException:
                                 MpMessageBox.ShowError("Wystąpił błąd podczas logowania do systemu eWUŚ");
                                 break;
-                            case Results.ErrorDuringResponse:
+                            case Results.AuthorizationException:
                                 MpMessageBox.ShowError("Wystąpił błąd podczas logowania do systemu eWUŚ");
                                 break;
-                            case Results.HttpError:
+                            case Results.ServiceException:
                                 MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                                 break;
-                            case Results.TimeOut:
+                            case Results.SessionException:
                                 MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                                 break;
-                            case Results.LoginFailed:
+                            case Results.InputException:
                                 MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                                 break;
-                            case Results.ServerError:
+                            case Results.ServerException:
                                 MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                                 break;
-                            case Results.ServiceUnavailable:
+                            case Results.UnknowkException:
                                 MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                                 break;
-                            case Results.VerificationInvalid:
+                            case Results.AuthTokenException:
                                 MpMessageBox.ShowError("Wystąpił błąd podczas weryfikacji danych");
                                 break;
-                            case Results.PasswordInvalid:
+                            case Results.PasswordExpired:
                                 MpMessageBox.ShowError("Brak możliwości zalogowania do konta eWUŚ - konto wymaga zmiany hasła");
                                 break;
                             default:
@@ -1333,7 +1333,7 @@ namespace GabinetModule.UI.Controls.SheduleControls
                             taskForm.DialogTitle = @"Brak potwierdzenia ubezpieczenia";
                             taskForm.TitleLabel = @"System eWUŚ nie potwierdził ubezpieczenia";
                             taskForm.SaveBtn.Text = @"Pokaż dokumenty potwierdzające ubezpieczenie";
-                            taskForm.DescLabel = response.Result == Results.NotFound ?
+                            taskForm.DescLabel = response.Result == Results.NotExistsInCWU ?
                                  @"Podany numer PESEL nie znajduje się w eWUŚ"
                                 : string.Empty;
                             MpTwoTasksDialog msg = taskForm;
@@ -1350,8 +1350,8 @@ namespace GabinetModule.UI.Controls.SheduleControls
                                     if (PatientEwusPreview.ShowPreviewDialog(new PatientSearchResult { PatientID = term.PatientIDX, Pesel = term.PatientPesel }, out newRes) == DialogResult.OK)                            
                                     {
                                         if (newRes == Results.Insured
-                                            || newRes == Results.NotFound
-                                            || newRes == Results.MultipleRecords)
+                                            || newRes == Results.NotExistsInCWU
+                                            || newRes == Results.Uninsured)
                                         term.EwusCheckResult = newRes;
                                     }
                                     break;
@@ -1475,9 +1475,9 @@ namespace GabinetModule.UI.Controls.SheduleControls
                     }
                     else
                     {
-                        // Only EasyModifiable visits can be changed here, which is stricter than
+                        // Only NotClosed visits can be changed here, which is stricter than
                         // the HadVisit test used by the ribbon commands.
-                        if (te.TermStatus != Term.VisitStatus.EasyModifiable)
+                        if (te.TermStatus != Term.VisitStatus.NotClosed)
                         {
                             MpMessageBox.Show(
                                 "W wybranym terminie odbyła się już wizyta. Dalsza modyfikacja terminu jest niemożliwa.");
@@ -1558,12 +1558,12 @@ namespace GabinetModule.UI.Controls.SheduleControls
                     // scheduled notification would open the accept dialog instead of the cancel
                     // one.
                     var statusCell = (NotificationStatus?)btnNotif.Tag;
-                    if (statusCell == null || statusCell == NotificationStatus.NotSelected)
+                    if (statusCell == null || statusCell == NotificationStatus.NonDefined)
                     {
                         AddTermNotification(te);
 
                     }
-                    else if (statusCell == NotificationStatus.NoValidData)
+                    else if (statusCell == NotificationStatus.CannotSentUserDataMissig)
                     {
                         var phones = PatientsManager.GetPatientPhone(te.PatientIDX);
                         bool primary = false;
@@ -1607,9 +1607,9 @@ namespace GabinetModule.UI.Controls.SheduleControls
                             }
                         }
                     }
-                    else if (statusCell == NotificationStatus.SendToQueue
-                        || (statusCell == NotificationStatus.Send 
-                            && NotificationsManager.GetTermSendDate(te.TermID).CompareTo(DateTime.Now) > 0 
+                    else if (statusCell == NotificationStatus.Waiting
+                        || (statusCell == NotificationStatus.Sent 
+                            && NotificationsManager.GetTermSendDate(te.TermID, null).CompareTo(DateTime.Now) > 0 
                         )
                     )
                     {
@@ -1622,10 +1622,10 @@ namespace GabinetModule.UI.Controls.SheduleControls
                             }
                         }
                     }
-                    else if (statusCell== NotificationStatus.NotComming
-                        || statusCell== NotificationStatus.Confirmed
-                        || statusCell== NotificationStatus.Send
-                        || statusCell==NotificationStatus.ErrorAnswer)
+                    else if (statusCell== NotificationStatus.Rejected
+                        || statusCell== NotificationStatus.Accepted
+                        || statusCell== NotificationStatus.Sent
+                        || statusCell==NotificationStatus.NonRecognizedAnswer)
                     {
                         using (var dlg = new ManuallyAcceptTerm(te.TermID, false))
                         {

@@ -41,7 +41,7 @@ namespace GabinetModule.UI.Controls.StaffControls
         /// </summary>
         public void setVisuals(Term.VisitStatus visitStatus)
         {
-            if (visitStatus == Term.VisitStatus.Present)
+            if (visitStatus == Term.VisitStatus.NotClosed)
             {
                 // Present and Realized share the same low-profile style with a green border.
                 ButtonStyle = ButtonStyle.LowProfile;
@@ -49,7 +49,7 @@ namespace GabinetModule.UI.Controls.StaffControls
                 StateCommon.Border.Color1 = Color.Green;
 
             }
-            else if (visitStatus == Term.VisitStatus.Realized)
+            else if (visitStatus == Term.VisitStatus.Closed)
             {
                 ButtonStyle = ButtonStyle.LowProfile;
 

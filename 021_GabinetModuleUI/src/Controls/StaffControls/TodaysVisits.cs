@@ -226,13 +226,13 @@ namespace GabinetModule.UI.Controls.StaffControls
                         // reports an application error.
                         switch (term.TermStatus)
                         {
-                            case Term.VisitStatus.End:
-                            case Term.VisitStatus.Going: 
+                            case Term.VisitStatus.Closed:
+                            case Term.VisitStatus.NotClosed: 
                                 break;
-                            case Term.VisitStatus.ReadyToStart: 
+                            case Term.VisitStatus.New: 
                                 GlobalEvents.RaiseStartVisit(term);
                                 break;
-                            case Term.VisitStatus.Wait: return;
+                            case Term.VisitStatus.OnlineProgress: return;
                             default:
                                 throw new ArgumentOutOfRangeException();
                         }
@@ -263,7 +263,7 @@ namespace GabinetModule.UI.Controls.StaffControls
                     // A patient already checked gets the preview dialog instead of a new query.
                     // The term takes the preview's outcome only for Insured, NotInsuredInProvider
                     // or NotInERed.
-                    if (term.EwusCheckResult != NfzEwusResponse.Results.NotChecked)
+                    if (term.EwusCheckResult != NfzEwusResponse.Results.NaN)
                     {
                         if (PatientEwusPreview.ShowPreviewDialog(new GabinetDAO.UIObjects.Patients.PatientSearchResult()
                         {
@@ -271,7 +271,7 @@ namespace GabinetModule.UI.Controls.StaffControls
                             Pesel = term.PatientPesel
                         }, out ewusCheckResult) == DialogResult.OK)
                         {
-                            if (ewusCheckResult == NfzEwusResponse.Results.Insured || ewusCheckResult == NfzEwusResponse.Results.NotInsuredInProvider || ewusCheckResult == NfzEwusResponse.Results.NotInERed)
+                            if (ewusCheckResult == NfzEwusResponse.Results.Insured || ewusCheckResult == NfzEwusResponse.Results.Uninsured || ewusCheckResult == NfzEwusResponse.Results.NotExistsInCWU)
                                 term.EwusCheckResult = ewusCheckResult;
                         }
                         return;
@@ -312,39 +312,39 @@ namespace GabinetModule.UI.Controls.StaffControls
                         // message. A result not listed throws, and the catch below turns it into a
                         // communication error message.
                         if (ewusCheckResult == NfzEwusResponse.Results.Insured ||
-                            ewusCheckResult == NfzEwusResponse.Results.NotInsuredInProvider ||
-                            ewusCheckResult == NfzEwusResponse.Results.NotInERed ||
-                            ewusCheckResult == NfzEwusResponse.Results.NotBefitPayer)
+                            ewusCheckResult == NfzEwusResponse.Results.Uninsured ||
+                            ewusCheckResult == NfzEwusResponse.Results.NotExistsInCWU ||
+                            ewusCheckResult == NfzEwusResponse.Results.Uninsured)
                             PatientsManager.SaveEwusConfirmation(resp, term.PatientIDX, account.Login);
                         else
                         {
                             switch (ewusCheckResult)
                             {
-                                case NfzEwusResponse.Results.UnknownError:
+                                case NfzEwusResponse.Results.UnknowkException:
                                     MpMessageBox.ShowError("Wystąpił błąd podczas logowania do systemu eWUŚ");
                                     break;
-                                case NfzEwusResponse.Results.AuthenticationError:
+                                case NfzEwusResponse.Results.AuthenticationException:
                                     MpMessageBox.ShowError("Wystąpił błąd podczas logowania do systemu eWUŚ");
                                     break;
-                                case NfzEwusResponse.Results.HttpError:
+                                case NfzEwusResponse.Results.ServiceException:
                                     MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                                     break;
-                                case NfzEwusResponse.Results.BadCertificate:
+                                case NfzEwusResponse.Results.AuthTokenException:
                                     MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                                     break;
-                                case NfzEwusResponse.Results.ConnectionTimeout:
+                                case NfzEwusResponse.Results.ServerException:
                                     MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                                     break;
-                                case NfzEwusResponse.Results.BadRequest:
+                                case NfzEwusResponse.Results.AuthorizationException:
                                     MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                                     break;
-                                case NfzEwusResponse.Results.Timeout:
+                                case NfzEwusResponse.Results.SessionException:
                                     MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                                     break;
-                                case NfzEwusResponse.Results.TooFewData:
+                                case NfzEwusResponse.Results.InputException:
                                     MpMessageBox.ShowError("Wystąpił błąd podczas weryfikacji danych");
                                     break;
-                                case NfzEwusResponse.Results.ChangePassword:
+                                case NfzEwusResponse.Results.PasswordExpired:
                                     MpMessageBox.ShowError("Brak możliwości zalogowania do konta eWUŚ - konto wymaga zmiany hasła");
                                     break;
                                 default:
@@ -368,7 +368,7 @@ namespace GabinetModule.UI.Controls.StaffControls
                                 dlg1.DialogTitle = "Brak potwierdzenia ubezpieczenia";
                                 dlg1.TitleLabel = "System eWUŚ nie potwierdził ubezpieczenia";
                                 dlg1.SaveBtn.Text = "Pokaż dokumenty potwierdzające ubezpieczenie";
-                                dlg1.DescLabel = resp.Result == NfzEwusResponse.Results.NotInERed
+                                dlg1.DescLabel = resp.Result == NfzEwusResponse.Results.NotExistsInCWU
                                                      ? "Podany numer PESEL nie znajduje się w eWUŚ"
                                                      : String.Empty;
                                 var dlg = dlg1;
@@ -391,7 +391,7 @@ namespace GabinetModule.UI.Controls.StaffControls
                                     Pesel = term.PatientPesel
                                 }, out ewusCheckResult) == DialogResult.OK)
                                 {
-                                    if (ewusCheckResult == NfzEwusResponse.Results.Insured || ewusCheckResult == NfzEwusResponse.Results.NotInsuredInProvider || ewusCheckResult == NfzEwusResponse.Results.NotInERed)
+                                    if (ewusCheckResult == NfzEwusResponse.Results.Insured || ewusCheckResult == NfzEwusResponse.Results.Uninsured || ewusCheckResult == NfzEwusResponse.Results.NotExistsInCWU)
                                         term.EwusCheckResult = ewusCheckResult;
                                 }
                             }
@@ -458,7 +458,7 @@ namespace GabinetModule.UI.Controls.StaffControls
                     // The bulk check button is enabled only while today's date is shown and at
                     // least one term has a valid PESEL and no eWUŚ result yet. The PESEL and
                     // result test is repeated in ewusButton_Click.
-                    this.ewusButton.Enabled = this.dateTimePicker.Value.Date == DateTime.Now.Date && terms.Any(t => PeselValidator.IsCorrectPeselNumber(t.PatientPesel) && t.EwusCheckResult == NfzEwusResponse.Results.NotChecked);
+                    this.ewusButton.Enabled = this.dateTimePicker.Value.Date == DateTime.Now.Date && terms.Any(t => PeselValidator.IsCorrectPeselNumber(t.PatientPesel) && t.EwusCheckResult == NfzEwusResponse.Results.NaN);
                 }
                 catch (Exception ex)
                 {
@@ -519,7 +519,7 @@ namespace GabinetModule.UI.Controls.StaffControls
                                             loadSchedule(true);
                                         }
                                     }
-                                    else if(editor.ShowAddDialog(GabinetCurrent.CurrentStaffCellID, -1, te) == DialogResult.OK)
+                                    else if(editor.ShowAddDialog(GabinetCurrent.CurrentStaffCellID, -1, te, -1, false) == DialogResult.OK)
                                     {
                                         loadSchedule(true);
                                     }
@@ -618,7 +618,7 @@ namespace GabinetModule.UI.Controls.StaffControls
             {
                 var terminarz = (List<Term>) this.termsDataGridView.DataSource;
                 if (terminarz.Count == 0 ||
-                    !terminarz.Any(t => PeselValidator.IsCorrectPeselNumber(t.PatientPesel) && t.EwusCheckResult == NfzEwusResponse.Results.NotChecked))
+                    !terminarz.Any(t => PeselValidator.IsCorrectPeselNumber(t.PatientPesel) && t.EwusCheckResult == NfzEwusResponse.Results.NaN))
                 {
                     MpMessageBox.Show("Brak pacjentów do sprawdzenia");
                     return;
@@ -643,7 +643,7 @@ namespace GabinetModule.UI.Controls.StaffControls
                 // with the PESEL of the first matching term.
                 Dictionary<int, string> peselData = new Dictionary<int, string>();
 
-                foreach (var term in terminarz.Where(t => PeselValidator.IsCorrectPeselNumber(t.PatientPesel) && t.EwusCheckResult == NfzEwusResponse.Results.NotChecked))
+                foreach (var term in terminarz.Where(t => PeselValidator.IsCorrectPeselNumber(t.PatientPesel) && t.EwusCheckResult == NfzEwusResponse.Results.NaN))
                 {
                     if (!peselData.ContainsKey(term.PatientIDX))
                         peselData.Add(term.PatientIDX, term.PatientPesel);
@@ -653,7 +653,7 @@ namespace GabinetModule.UI.Controls.StaffControls
                 List<NfzEwusResponse> response = EWusManager.CheckPesels(peselData.Values.ToList(), account, out ewusCheckResult);
                 // ChangePassword is the only result given its own message here. The list reloads
                 // only when saving the confirmations succeeds.
-                if (ewusCheckResult == NfzEwusResponse.Results.ChangePassword)
+                if (ewusCheckResult == NfzEwusResponse.Results.PasswordExpired)
                 {
                     MpMessageBox.ShowError("Brak możliwości zalogowania do konta eWUŚ - konto wymaga zmiany hasła");
                     return;

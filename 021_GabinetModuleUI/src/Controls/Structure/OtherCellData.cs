@@ -47,7 +47,7 @@ namespace GabinetModule.UI.Controls.Structure
             _insType = insTYpe;
             // The designer marks all four fields required. This keeps them required only for the
             // Cell type.
-            cellNameTextBox.IsRequired = cellResCode7TextBox.IsRequired = cellSpecLevel1ComboBox.IsRequired = cellSpecLevel2ComboBox.IsRequired = insTYpe == OtherInstitutionType.Cell;
+            cellNameTextBox.IsRequired = cellResCode7TextBox.IsRequired = cellSpecLevel1ComboBox.IsRequired = cellSpecLevel2ComboBox.IsRequired = insTYpe == OtherInstitutionType.MedicalInstitution;
         }
 
         public void Initialize(OtherInstitutionType insType,OtherCell cell)
@@ -66,7 +66,7 @@ namespace GabinetModule.UI.Controls.Structure
         public List<string> Validate()
         {
             var toReturn = new List<string>();
-            if (_insType == OtherInstitutionType.Cell)
+            if (_insType == OtherInstitutionType.MedicalInstitution)
             {
                 if (String.IsNullOrEmpty(cellNameTextBox.Text.Trim()))
                 {

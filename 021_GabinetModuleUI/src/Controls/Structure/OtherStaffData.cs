@@ -126,27 +126,27 @@ namespace GabinetModule.UI.Controls.Structure
             switch (itemSelected.ValidationMethod1)
             {
                 // None and BlankValidator add no ID or licence checks.
-                case StaffProfGroup.ValidationMethod.None:
+                case StaffProfGroup.ValidationMethod.NotValidated:
                     return ret;
-                case StaffProfGroup.ValidationMethod.BlankValidator:
+                case StaffProfGroup.ValidationMethod.UnknownMethod:
                     return ret;
-                case StaffProfGroup.ValidationMethod.PESEL:
+                case StaffProfGroup.ValidationMethod.Pesel:
                     if (!PeselValidator.IsCorrectPeselNumber(staffPeselTextBox.Text.Trim(), false))
                         ret.Add("Niepoprawny numer pesel");
                     return ret;
                 // For this and the two cases below, an error is added only when both checks fail,
                 // so either a valid licence number or a valid PESEL is enough.
-                case StaffProfGroup.ValidationMethod.WorkNumberOrPESEL:
+                case StaffProfGroup.ValidationMethod.WorkNumberForDoctorOrPesel:
                     if (!WorkNumberValidator.IsCorrectForDoctor(staffWorkNumberTextBox.Text, false) && !PeselValidator.IsCorrectPeselNumber(staffPeselTextBox.Text.Trim(), false))
                         ret.Add("Dla wybranej grupy zawodowej wymagane jest podanie poprawnego numeru prawa wykonywania zawodu lub numeru pesel");
                     return ret;
-                case StaffProfGroup.ValidationMethod.NurseNumberOrPESEL:
+                case StaffProfGroup.ValidationMethod.WorkNumberForNurseOrPesel:
                     if (!WorkNumberValidator.IsCorrectForNurse(staffWorkNumberTextBox.Text, false) && !PeselValidator.IsCorrectPeselNumber(staffPeselTextBox.Text.Trim(), false))
                         ret.Add("Dla wybranej grupy zawodowej wymagane jest podanie poprawnego numeru prawa wykonywania zawodu lub numeru pesel");
                     return ret;
                 // Here only the midwife licence check is applied. Either a valid licence number or
                 // a valid PESEL is enough.
-                case StaffProfGroup.ValidationMethod.WorkNumberOrPESELorFirstJob:
+                case StaffProfGroup.ValidationMethod.WorkNumberForMidwifeOrPesel:
                     if (!WorkNumberValidator.IsCorrectForMidWife(staffWorkNumberTextBox.Text, false) && !PeselValidator.IsCorrectPeselNumber(staffPeselTextBox.Text.Trim(), false))
                         ret.Add("Dla wybranej grupy zawodowej wymagane jest podanie poprawnego numeru prawa wykonywania zawodu lub numeru pesel");
                     return ret;
@@ -194,24 +194,24 @@ namespace GabinetModule.UI.Controls.Structure
             var itemSelected = (StaffProfGroup)staffProfGroupComboBox.SelectedItem;
             switch (itemSelected.ValidationMethod1)
             {
-                case StaffProfGroup.ValidationMethod.None:
+                case StaffProfGroup.ValidationMethod.NotValidated:
                     setTxtValidations(false, false);
                     return;
                 // PESEL alone becomes required. The three "or" methods below mark both fields
                 // required.
-                case StaffProfGroup.ValidationMethod.PESEL:
+                case StaffProfGroup.ValidationMethod.Pesel:
                     setTxtValidations(true, false);
                     return;
-                case StaffProfGroup.ValidationMethod.WorkNumberOrPESEL:
+                case StaffProfGroup.ValidationMethod.WorkNumberForDoctorOrPesel:
                     setTxtValidations(true, true);
                     return;
-                case StaffProfGroup.ValidationMethod.NurseNumberOrPESEL:
+                case StaffProfGroup.ValidationMethod.WorkNumberForNurseOrPesel:
                     setTxtValidations(true, true);
                     return;
-                case StaffProfGroup.ValidationMethod.WorkNumberOrPESELorFirstJob:
+                case StaffProfGroup.ValidationMethod.WorkNumberForMidwifeOrPesel:
                     setTxtValidations(true, true);
                     return;
-                case StaffProfGroup.ValidationMethod.BlankValidator:
+                case StaffProfGroup.ValidationMethod.UnknownMethod:
                     setTxtValidations(false, false);
                     return;
 
@@ -234,7 +234,7 @@ namespace GabinetModule.UI.Controls.Structure
         private void loadStaffTypes()
         {
             var source = new List<StaffType>();
-            source.Add(new StaffType() { Name = "Osoba medyczna", Type = OtherStaff.OtherStaffType.Medic });
+            source.Add(new StaffType() { Name = "Osoba medyczna", Type = OtherStaff.OtherStaffType.MedicalPerson });
             source.Add(new StaffType() { Name = "Inna", Type = OtherStaff.OtherStaffType.Other });
 
             staffTypeComboBox.DataSource = source;

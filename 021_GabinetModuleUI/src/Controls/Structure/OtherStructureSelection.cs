@@ -66,7 +66,7 @@ namespace GabinetModule.UI.Controls.Structure {
 
         private void loadInsTypes() {
             List<InstituteType> lTypes = new List<InstituteType>();
-            lTypes.Add(new InstituteType() { Name = "Instytucja medyczna", Type = OtherInstitute.OtherInstitutionType.Medical });
+            lTypes.Add(new InstituteType() { Name = "Instytucja medyczna", Type = OtherInstitute.OtherInstitutionType.MedicalInstitution });
             lTypes.Add(new InstituteType() { Name = "Inna", Type = OtherInstitute.OtherInstitutionType.Other });
             insTypeComboBox.DataSource = lTypes;
         }
@@ -135,7 +135,7 @@ namespace GabinetModule.UI.Controls.Structure {
                 NameShort = insNameTextBox.Text,
                 Regon = regon,
                 ResCodePart1 = resCode1,
-                MedType = ((InstituteType)insTypeComboBox.SelectedItem).Type == OtherInstitute.OtherInstitutionType.Medical ? OtherInstitute.MedTypes.First(mt => mt.Value == medTypeComboBox.SelectedValue.ToString()).Key : null
+                MedType = ((InstituteType)insTypeComboBox.SelectedItem).Type == OtherInstitute.OtherInstitutionType.MedicalInstitution ? OtherInstitute.MedTypes.First(mt => mt.Value == medTypeComboBox.SelectedValue.ToString()).Key : null
             };
 
             OtherCell lDataCell = new OtherCell() {
@@ -226,7 +226,7 @@ namespace GabinetModule.UI.Controls.Structure {
         private void insTypeComboBox_SelectedIndexChanged(object sender, EventArgs e) {
             // Set before the _isLoading check so the med-type combo follows the type during
             // loading too.
-            medTypeComboBox.Enabled = ((InstituteType)insTypeComboBox.SelectedItem).Type == OtherInstitute.OtherInstitutionType.Medical;
+            medTypeComboBox.Enabled = ((InstituteType)insTypeComboBox.SelectedItem).Type == OtherInstitute.OtherInstitutionType.MedicalInstitution;
             if (_isLoading) {
                 return;
             }

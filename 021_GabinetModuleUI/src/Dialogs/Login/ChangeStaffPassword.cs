@@ -98,19 +98,19 @@ namespace GabinetModule.UI.Dialogs.Login
             // 20 characters.
             switch (PasswordValidator.IsCorrectPassword(newPasswordTextBox.Text, newPasswordConfTextBox.Text))
             {
-                case PasswordValidator.PasswordValidationsResult.NoNewPassword:
+                case PasswordValidator.PasswordValidationsResult.NewPasswordEmpty:
                     MpMessageBox.Show("Niepoprawne nowe hasło");
                     return;
-                case PasswordValidator.PasswordValidationsResult.NewPasswordTooShort:
+                case PasswordValidator.PasswordValidationsResult.NewPasswordInvalidLength:
                     MpMessageBox.Show("Hasło musi mieć co najmniej 8 znaków");
                     return;
-                case PasswordValidator.PasswordValidationsResult.NewPasswordIsNotAlphanumeric:
+                case PasswordValidator.PasswordValidationsResult.PasswordContainsOnlyDigitsOrLetter:
                     MpMessageBox.Show("Hasło musi zawierać zarówno litery jak i cyfry");
                     return;
-                case PasswordValidator.PasswordValidationsResult.NoConfirmedPassword:
+                case PasswordValidator.PasswordValidationsResult.PasswordConfirmationEmpty:
                     MpMessageBox.Show("Niepoprawne potwierdzenie nowego hasła");
                     return;
-                case PasswordValidator.PasswordValidationsResult.PasswordsAreDifferent:
+                case PasswordValidator.PasswordValidationsResult.NewPasswordNotEqualsWithPasswordConfirmation:
                     MpMessageBox.Show("Nowe hasło i potwierdzenie hasła są różne");
                     return;
                 default:

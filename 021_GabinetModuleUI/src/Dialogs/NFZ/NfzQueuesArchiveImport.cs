@@ -67,7 +67,7 @@ namespace GabinetModule.UI.Dialogs.NFZ
             // pass null and affect no term.
             var validationResult = new ValidationResult();
 
-            if (level == ValidationResult.Level.FATAL && term != null)
+            if (level == ValidationResult.Level.Error && term != null)
             {
                 term.TermComplete = false;
             }
@@ -232,7 +232,7 @@ namespace GabinetModule.UI.Dialogs.NFZ
                     var termsXmlList = doc.Descendants("term").ToList();
                     if (termsXmlList.Count < 1)
                     {
-                        AddValidationResult(validationResults, null, "Brak elementów \"term\"", ValidationResult.Level.FATAL);
+                        AddValidationResult(validationResults, null, "Brak elementów \"term\"", ValidationResult.Level.Error);
                     }
 
                     // One-based position of the term in the file, used only to point the user to
@@ -263,7 +263,7 @@ namespace GabinetModule.UI.Dialogs.NFZ
                             var visitKid = VisitKindsManager.GetByCode(termXml.Attribute("visitKindCode").Value);
                             if (visitKid == null)
                             {
-                                AddValidationResult(validationResults, termImportElement, string.Format("Błędnie zdefiniowany rodzaj wizyty dla terminu nr: {0}", counter), ValidationResult.Level.FATAL);
+                                AddValidationResult(validationResults, termImportElement, string.Format("Błędnie zdefiniowany rodzaj wizyty dla terminu nr: {0}", counter), ValidationResult.Level.Error);
                             }
                             else
                             {
@@ -277,13 +277,13 @@ namespace GabinetModule.UI.Dialogs.NFZ
                         var date = termXml.Element("date");
                         if (date == null)
                         {
-                            AddValidationResult(validationResults, termImportElement, string.Format("Nie zdefiniowano daty dla terminu nr: {0}", counter), ValidationResult.Level.FATAL);
+                            AddValidationResult(validationResults, termImportElement, string.Format("Nie zdefiniowano daty dla terminu nr: {0}", counter), ValidationResult.Level.Error);
                         }
                         else
                         {
                             if (date.Attribute("start") == null)
                             {
-                                AddValidationResult(validationResults, termImportElement, string.Format("Data dla terminu nr: {0} nie została poprawnie zdefiniowana", counter), ValidationResult.Level.FATAL);
+                                AddValidationResult(validationResults, termImportElement, string.Format("Data dla terminu nr: {0} nie została poprawnie zdefiniowana", counter), ValidationResult.Level.Error);
                             }
                             else
                             {
@@ -296,7 +296,7 @@ namespace GabinetModule.UI.Dialogs.NFZ
                                 }
                                 else
                                 {
-                                    AddValidationResult(validationResults, termImportElement, string.Format("Data dla terminu nr: {0} nie została poprawnie zdefiniowana", counter), ValidationResult.Level.FATAL);
+                                    AddValidationResult(validationResults, termImportElement, string.Format("Data dla terminu nr: {0} nie została poprawnie zdefiniowana", counter), ValidationResult.Level.Error);
                                 }
                             }
 
@@ -311,7 +311,7 @@ namespace GabinetModule.UI.Dialogs.NFZ
                                 }
                                 else
                                 {
-                                    AddValidationResult(validationResults, termImportElement, string.Format("Czas rozpoczęcia dla terminu nr: {0} nie została poprawnie zdefiniowany", counter), ValidationResult.Level.FATAL);
+                                    AddValidationResult(validationResults, termImportElement, string.Format("Czas rozpoczęcia dla terminu nr: {0} nie została poprawnie zdefiniowany", counter), ValidationResult.Level.Error);
                                 }
                             }
 
@@ -324,7 +324,7 @@ namespace GabinetModule.UI.Dialogs.NFZ
                                 }
                                 else
                                 {
-                                    AddValidationResult(validationResults, termImportElement, string.Format("Czas rozpoczęcia dla terminu nr: {0} nie została poprawnie zdefiniowany", counter), ValidationResult.Level.FATAL);
+                                    AddValidationResult(validationResults, termImportElement, string.Format("Czas rozpoczęcia dla terminu nr: {0} nie została poprawnie zdefiniowany", counter), ValidationResult.Level.Error);
                                 }
                             }
                         }
@@ -335,13 +335,13 @@ namespace GabinetModule.UI.Dialogs.NFZ
                         var patient = termXml.Element("patient");
                         if (patient == null)
                         {
-                            AddValidationResult(validationResults, termImportElement, string.Format("Nie zdefiniowano pacjenta dla terminu nr: {0}", counter), ValidationResult.Level.FATAL);
+                            AddValidationResult(validationResults, termImportElement, string.Format("Nie zdefiniowano pacjenta dla terminu nr: {0}", counter), ValidationResult.Level.Error);
                         }
                         else
                         {
                             if (patient.Attribute("pesel") == null)
                             {
-                                AddValidationResult(validationResults, termImportElement, string.Format("Nie zdefiniowano numeru pesel pacjenta dla terminu nr: {0}", counter), ValidationResult.Level.FATAL);
+                                AddValidationResult(validationResults, termImportElement, string.Format("Nie zdefiniowano numeru pesel pacjenta dla terminu nr: {0}", counter), ValidationResult.Level.Error);
                             }
                             else
                             {
@@ -350,7 +350,7 @@ namespace GabinetModule.UI.Dialogs.NFZ
                                 var patientInfo = PatientsManager.GetPatientBasicDataByPesel(patient.Attribute("pesel").Value);
                                 if (patientInfo == null)
                                 {
-                                    AddValidationResult(validationResults, termImportElement, string.Format("Nie znaleziono pacjenta o numerze pesel {0}", patient.Attribute("pesel").Value), ValidationResult.Level.FATAL);
+                                    AddValidationResult(validationResults, termImportElement, string.Format("Nie znaleziono pacjenta o numerze pesel {0}", patient.Attribute("pesel").Value), ValidationResult.Level.Error);
                                 }
                                 else
                                 {
@@ -366,13 +366,13 @@ namespace GabinetModule.UI.Dialogs.NFZ
                         var addedBy = termXml.Element("addedByStaff");
                         if (addedBy == null)
                         {
-                            AddValidationResult(validationResults, termImportElement, string.Format("Nie zdefiniowano osoby dodającej termin nr: {0}", counter), ValidationResult.Level.FATAL);
+                            AddValidationResult(validationResults, termImportElement, string.Format("Nie zdefiniowano osoby dodającej termin nr: {0}", counter), ValidationResult.Level.Error);
                         }
                         else
                         {
                             if (addedBy.Attribute("pesel") == null)
                             {
-                                AddValidationResult(validationResults, termImportElement, string.Format("Nie zdefiniowano numeru pesel dla osoby dodającej termin nr: {0}", counter), ValidationResult.Level.FATAL);
+                                AddValidationResult(validationResults, termImportElement, string.Format("Nie zdefiniowano numeru pesel dla osoby dodającej termin nr: {0}", counter), ValidationResult.Level.Error);
                             }
                             else
                             {
@@ -384,7 +384,7 @@ namespace GabinetModule.UI.Dialogs.NFZ
                                 }
                                 else
                                 {
-                                    AddValidationResult(validationResults, termImportElement, string.Format("Nie znaleziono osoby o numerze pesel: {0}", addedBy.Attribute("pesel").Value), ValidationResult.Level.FATAL);
+                                    AddValidationResult(validationResults, termImportElement, string.Format("Nie znaleziono osoby o numerze pesel: {0}", addedBy.Attribute("pesel").Value), ValidationResult.Level.Error);
                                 }
                             }
                         }
@@ -396,13 +396,13 @@ namespace GabinetModule.UI.Dialogs.NFZ
                         var doctor = termXml.Element("doctor");
                         if (doctor == null)
                         {
-                            AddValidationResult(validationResults, termImportElement, string.Format("Nie zdefiniowano lekarza dla terminu nr: {0}", counter), ValidationResult.Level.FATAL);
+                            AddValidationResult(validationResults, termImportElement, string.Format("Nie zdefiniowano lekarza dla terminu nr: {0}", counter), ValidationResult.Level.Error);
                         }
                         else
                         {
                             if (doctor.Attribute("pesel") == null)
                             {
-                                AddValidationResult(validationResults, termImportElement, string.Format("Nie zdefiniowano numeru pesel dla lekarza, dla terminu nr: {0}", counter), ValidationResult.Level.FATAL);
+                                AddValidationResult(validationResults, termImportElement, string.Format("Nie zdefiniowano numeru pesel dla lekarza, dla terminu nr: {0}", counter), ValidationResult.Level.Error);
                             }
                             else
                             {
@@ -414,7 +414,7 @@ namespace GabinetModule.UI.Dialogs.NFZ
                                 }
                                 else
                                 {
-                                    AddValidationResult(validationResults, termImportElement, string.Format("Nie znaleziono osoby o numerze pesel: {0}", doctor.Attribute("pesel").Value), ValidationResult.Level.FATAL);
+                                    AddValidationResult(validationResults, termImportElement, string.Format("Nie znaleziono osoby o numerze pesel: {0}", doctor.Attribute("pesel").Value), ValidationResult.Level.Error);
                                 }
                             }
                         }
@@ -426,13 +426,13 @@ namespace GabinetModule.UI.Dialogs.NFZ
                         var queue = termXml.Element("queue");
                         if (queue == null)
                         {
-                            AddValidationResult(validationResults, termImportElement, string.Format("Nie zdefiniowano danych o kolejce dla terminu nr: {0}", counter), ValidationResult.Level.FATAL);
+                            AddValidationResult(validationResults, termImportElement, string.Format("Nie zdefiniowano danych o kolejce dla terminu nr: {0}", counter), ValidationResult.Level.Error);
                         }
                         else
                         {
                             if (queue.Attribute("medicalCategoryCode") == null)
                             {
-                                AddValidationResult(validationResults, termImportElement, string.Format("Kategoria medyczna dla terminu nr: {0} nie została zdefiniowana", counter), ValidationResult.Level.FATAL);
+                                AddValidationResult(validationResults, termImportElement, string.Format("Kategoria medyczna dla terminu nr: {0} nie została zdefiniowana", counter), ValidationResult.Level.Error);
                             }
                             else
                             {
@@ -441,7 +441,7 @@ namespace GabinetModule.UI.Dialogs.NFZ
                                 var categories = VisitMedicalCategoriesManager.GetAll();
                                 if (categories.Count(c => c.Code == queue.Attribute("medicalCategoryCode").Value) < 1)
                                 {
-                                    AddValidationResult(validationResults, termImportElement, string.Format("Kategoria medyczna dla terminu nr: {0} nie została zdefiniowana poprawnie", counter), ValidationResult.Level.FATAL);
+                                    AddValidationResult(validationResults, termImportElement, string.Format("Kategoria medyczna dla terminu nr: {0} nie została zdefiniowana poprawnie", counter), ValidationResult.Level.Error);
                                 }
                                 else
                                 {
@@ -451,7 +451,7 @@ namespace GabinetModule.UI.Dialogs.NFZ
 
                             if (queue.Attribute("dateAdded") == null)
                             {
-                                AddValidationResult(validationResults, termImportElement, string.Format("Data dodania do kolejki dla terminu nr: {0} nie została zdefiniowana", counter), ValidationResult.Level.FATAL);
+                                AddValidationResult(validationResults, termImportElement, string.Format("Data dodania do kolejki dla terminu nr: {0} nie została zdefiniowana", counter), ValidationResult.Level.Error);
                             }
                             else
                             {
@@ -462,7 +462,7 @@ namespace GabinetModule.UI.Dialogs.NFZ
                                 }
                                 else
                                 {
-                                    AddValidationResult(validationResults, termImportElement, string.Format("Data dodania do kolejki dla terminu nr: {0} nie została zdefiniowana poprawnie", counter), ValidationResult.Level.FATAL);
+                                    AddValidationResult(validationResults, termImportElement, string.Format("Data dodania do kolejki dla terminu nr: {0} nie została zdefiniowana poprawnie", counter), ValidationResult.Level.Error);
                                 }
                             }
 
@@ -484,7 +484,7 @@ namespace GabinetModule.UI.Dialogs.NFZ
                                         var reasons = NfzDeleteTermReasonsManager.GetAll();
                                         if (reasons.Count(c => c.Code == queue.Attribute("cancelReasonCode").Value) < 1)
                                         {
-                                            AddValidationResult(validationResults, termImportElement, string.Format("Powód usunięcia z kolejki dla terminu nr: {0} nie został zdefiniowany poprawnie", counter), ValidationResult.Level.FATAL);
+                                            AddValidationResult(validationResults, termImportElement, string.Format("Powód usunięcia z kolejki dla terminu nr: {0} nie został zdefiniowany poprawnie", counter), ValidationResult.Level.Error);
                                         }
                                         else
                                         {
@@ -494,7 +494,7 @@ namespace GabinetModule.UI.Dialogs.NFZ
                                 }
                                 else
                                 {
-                                    AddValidationResult(validationResults, termImportElement, string.Format("Data usunięcia z kolejki dla terminu nr: {0} nie została zdefiniowana poprawnie", counter), ValidationResult.Level.FATAL);
+                                    AddValidationResult(validationResults, termImportElement, string.Format("Data usunięcia z kolejki dla terminu nr: {0} nie została zdefiniowana poprawnie", counter), ValidationResult.Level.Error);
                                 }
                             }
                         }
@@ -509,7 +509,7 @@ namespace GabinetModule.UI.Dialogs.NFZ
                 }
                 else
                 {
-                    AddValidationResult(validationResults, null, "Brak elementu \"terms\"", ValidationResult.Level.FATAL);
+                    AddValidationResult(validationResults, null, "Brak elementu \"terms\"", ValidationResult.Level.Error);
                 }
 
                 // Import goes ahead only when no result of any level was recorded, so a single

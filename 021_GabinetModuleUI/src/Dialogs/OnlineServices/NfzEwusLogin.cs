@@ -54,7 +54,7 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
             {
                 Login = loginTextBox.Text,
                 Password = passwordTextBox.Text,
-                InstituteCode = SelectedType == NfzEwusAccount.AccountTypes.Provider ? insCodeTextBox.Text : string.Empty,
+                InstituteCode = SelectedType == NfzEwusAccount.AccountTypes.Institute ? insCodeTextBox.Text : string.Empty,
                 AccountType = SelectedType,
                 PayerCode = SelectedPayer.NameAbbSH,
                 DoctorIdentifier = cbNewEwus.Checked ? tbDocIdentifier.Text : string.Empty,
@@ -116,7 +116,7 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
 
             //Dla danego oddziału (01, 04, 05, 06, 08, 09, 11, 12) i dla świadczeniodawcy należy podać, 
             //oprócz loginu i hasła również identyfikator świadczeniodawcy
-            if (SelectedType == NfzEwusAccount.AccountTypes.Provider)
+            if (SelectedType == NfzEwusAccount.AccountTypes.Institute)
             {
                 // The code is trimmed before comparing, so a payer abbreviation stored with
                 // padding such as "01 " still counts; for the other branches a provider may leave
@@ -145,17 +145,17 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
             else
                 result = EWusManager.CheckAccount(account);
 
-            if (result == NfzEwusResponse.Results.GeneralError)
+            if (result == NfzEwusResponse.Results.UnknowkException)
             {
                 MpMessageBox.ShowError("Wystąpił błąd podczas weryfikacji danych");
                 return false;
             }
-            else if (result == NfzEwusResponse.Results.IncorrectData)
+            else if (result == NfzEwusResponse.Results.AuthenticationException)
             {
                 MpMessageBox.ShowError("Podane dane są nieprawidłowe");
                 return false;
             }
-            else if (result == NfzEwusResponse.Results.OK && defaultCheckBox1.Checked)
+            else if (result == NfzEwusResponse.Results.NaN && defaultCheckBox1.Checked)
             {
                 StaffManager.SaveEwusAccount(account);
             }
@@ -169,7 +169,7 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
             {
                 // Any index other than 0, including -1 with nothing selected, maps to Doctor, so
                 // callers check SelectedItem first as validate does.
-                return typesComboBox.SelectedIndex == 0 ? NfzEwusAccount.AccountTypes.Provider : NfzEwusAccount.AccountTypes.Doctor;
+                return typesComboBox.SelectedIndex == 0 ? NfzEwusAccount.AccountTypes.Institute : NfzEwusAccount.AccountTypes.Doctor;
             }
         }
 
@@ -192,7 +192,7 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
             if (typesComboBox.SelectedItem == null)
                 return;
 
-            insCodeTextBox.Enabled = SelectedType == NfzEwusAccount.AccountTypes.Provider;
+            insCodeTextBox.Enabled = SelectedType == NfzEwusAccount.AccountTypes.Institute;
 
             // The staff code is needed only for a doctor account on version 3.0; this line and the
             // one in cbNewEwus_CheckedChanged must stay the same, since either control can change

@@ -323,10 +323,10 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
                     mwd.ShowDialog();
                     switch (mwd.DialogResult)
                     {
-                        case MPThreeTasksDialog.MPDialogResult.Option_1:
+                        case MPThreeTasksDialog.MPDialogResult.Option1:
                             MatchMpAdmin(true);
                             break;
-                        case MPThreeTasksDialog.MPDialogResult.Option_2:
+                        case MPThreeTasksDialog.MPDialogResult.Option2:
                             using(AdminMatching am = new AdminMatching())
                             { 
                                 if(am.ShowChooseMail(GabinetDAO.Common.GabinetCurrent.CurrentStaff.StaffID) == DialogResult.OK)
@@ -335,7 +335,7 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
                                 }
                             }
                             break;
-                        case MPThreeTasksDialog.MPDialogResult.Option_3:
+                        case MPThreeTasksDialog.MPDialogResult.Option3:
                             using(AdminMatching am = new AdminMatching())
                             {
                                 // csett is null unless a cell node is selected, and the next line
@@ -1240,10 +1240,10 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
                     mwd.ShowDialog();
                     switch (mwd.DialogResult)
                     {
-                        case MPThreeTasksDialog.MPDialogResult.Option_1:
+                        case MPThreeTasksDialog.MPDialogResult.Option1:
                             MatchMpAdminForPatientNotif(true);
                             break;
-                        case MPThreeTasksDialog.MPDialogResult.Option_2:
+                        case MPThreeTasksDialog.MPDialogResult.Option2:
                             using (AdminMatching am = new AdminMatching())
                             {
                                 if (am.ShowChooseMail(GabinetDAO.Common.GabinetCurrent.CurrentStaff.StaffID) == DialogResult.OK)
@@ -1252,7 +1252,7 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
                                 }
                             }
                             break;
-                        case MPThreeTasksDialog.MPDialogResult.Option_3:
+                        case MPThreeTasksDialog.MPDialogResult.Option3:
                             using (AdminMatching am = new AdminMatching())
                             {
                                 InstituteWithOnlineSettings instSettings = (treeView1.SelectedNode.Tag != null ? treeView1.SelectedNode.Tag as InstituteWithOnlineSettings : null);

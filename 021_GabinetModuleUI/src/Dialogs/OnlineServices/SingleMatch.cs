@@ -198,7 +198,7 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
                 {
                     EmpendiumEntity en = (EmpendiumEntity)this.kryptonDropButton1.Tag;
 
-                    PlacMatching match = new PlacMatching(this._unit.Id, en.Type, en.Id, String.Empty);
+                    PlacMatching match = new PlacMatching(this._unit.Id, (PlacMatching.LocalType)en.Type, en.Id, String.Empty);
 
                     return match;
                 }

@@ -59,7 +59,7 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
                 // Passes -1 as the first id and the local id as the entity id. The typed text is
                 // encrypted on every read, even when the box is empty, and this property never
                 // returns it in plain form.
-                PlacMatching pm = new PlacMatching(-1, this._type, this._localId, GabinetDAO.ContextManager.EncryptString(this.tbOnlineName.Text));
+                PlacMatching pm = new PlacMatching(-1, (PlacMatching.LocalType)this._type, this._localId, GabinetDAO.ContextManager.EncryptString(this.tbOnlineName.Text));
 
                 return pm;
             }

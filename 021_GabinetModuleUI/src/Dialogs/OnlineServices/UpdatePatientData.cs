@@ -93,8 +93,8 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
         private void btOk_Click(object sender, EventArgs e)
         {
 
-            if (kind == NotificationsManager.NotificationKind.all ||
-                kind == NotificationsManager.NotificationKind.sms)
+            if (kind == NotificationsManager.NotificationKind.Both ||
+                kind == NotificationsManager.NotificationKind.Sms)
             {
                 if (!rbMobile.Checked)
                 {
@@ -121,8 +121,8 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
                 wnMobile.Visible = wnPhone2.Visible = false;
             }
 
-            if (kind == NotificationsManager.NotificationKind.all ||
-                kind == NotificationsManager.NotificationKind.mail)
+            if (kind == NotificationsManager.NotificationKind.Both ||
+                kind == NotificationsManager.NotificationKind.Mail)
             {
                 // An e-mail address only has to be non-empty here.
                 if (string.IsNullOrEmpty(tbMail.Text))
@@ -164,8 +164,8 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
         {
             if (rbNormal.Checked)
             {
-                if (kind == NotificationsManager.NotificationKind.all ||
-                kind == NotificationsManager.NotificationKind.sms)
+                if (kind == NotificationsManager.NotificationKind.Both ||
+                kind == NotificationsManager.NotificationKind.Sms)
                 {
                     if (tbPhone.Visible && tbPhone.Text == string.Empty)
                     {
@@ -185,8 +185,8 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
             }
             else
             {
-                if (kind == NotificationsManager.NotificationKind.all ||
-                kind == NotificationsManager.NotificationKind.sms)
+                if (kind == NotificationsManager.NotificationKind.Both ||
+                kind == NotificationsManager.NotificationKind.Sms)
                 {
                     if (tbMobile.Visible && tbMobile.Text == string.Empty)
                     {

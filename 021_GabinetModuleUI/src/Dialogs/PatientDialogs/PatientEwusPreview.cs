@@ -75,18 +75,18 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs
                 {
                     dlg.loadData(result);
                     DialogResult dialogResult = dlg.ShowDialog();
-                    // A cancelled dialog reports Success, so the caller sees no status change
+                    // A cancelled dialog reports Insured, so the caller sees no status change
                     // unless a check was saved and the dialog closed with OK.
-                    outNewStatus = dialogResult == DialogResult.OK ? dlg._newStatus : Results.Success;
+                    outNewStatus = dialogResult == DialogResult.OK ? dlg._newStatus : Results.Insured;
                     return dialogResult;
                 }
             }
             catch (Exception ex)
             {
                 ControlsManager.CatchException(ex, "Wystąpił błąd podczas pobierania danych");
-                // If loading or showing the dialog throws, the caller gets VerificationError and
+                // If loading or showing the dialog throws, the caller gets AuthTokenException and
                 // Abort instead of an exception.
-                outNewStatus = Results.VerificationError;
+                outNewStatus = Results.AuthTokenException;
                 return DialogResult.Abort;
             }
         }
@@ -118,16 +118,15 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs
                 Results resultStatus = default(Results);
                 NfzEwusResponse response = null;
                 if (ewusAccount.Ewus3)
-                    response = EWus3Manager.CheckPesel(_patient.Pesel, ewusAccount, ref resultStatus);
+                    response = EWus3Manager.CheckPesel(_patient.Pesel, ewusAccount, out resultStatus);
                 else
-                    response = EWusManager.CheckPesel(_patient.Pesel, ewusAccount, ref resultStatus);
-                // PatientNotInsurance, PatientInsurance and SearchNotResult still count as
-                // finished checks, so the response is saved even when the returned status is not
-                // Success.
-                if ((response != null && response.Result == Results.Success) ||
-                resultStatus == Results.PatientNotInsurance ||
-                resultStatus == Results.PatientInsurance ||
-                resultStatus == Results.SearchNotResult)
+                    response = EWusManager.CheckPesel(_patient.Pesel, ewusAccount, out resultStatus);
+                // Insured (all lookups ran), Uninsured and NotExistsInCWU count as finished checks,
+                // so the response is saved.
+                if ((response != null && response.Result == Results.Insured) ||
+                resultStatus == Results.Uninsured ||
+                resultStatus == Results.Insured ||
+                resultStatus == Results.NotExistsInCWU)
                 {
                     PatientsManager.SaveEwusConfirmation(response, _patient.PatientID, ewusAccount.Login);
                     _newStatus = response.Result;
@@ -139,36 +138,35 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs
                 {
                     switch (resultStatus)
                     {
-                        case Results.Success:
-                        case Results.PatientNotInsurance:
-                        case Results.PatientInsurance:
-                        case Results.SearchNotResult:
+                        case Results.Insured:
+                        case Results.Uninsured:
+                        case Results.NotExistsInCWU:
                             break;
-                        case Results.LoginError:
+                        case Results.AuthenticationException:
                             MpMessageBox.ShowError("Wystąpił błąd podczas logowania do systemu eWUŚ");
                             break;
-                        case Results.UnauthorizedError:
+                        case Results.AuthorizationException:
                             MpMessageBox.ShowError("Wystąpił błąd podczas logowania do systemu eWUŚ");
                             break;
-                        case Results.RequestError:
+                        case Results.InputException:
                             MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                             break;
-                        case Results.ConnectionError:
+                        case Results.SessionException:
                             MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                             break;
-                        case Results.ServerError:
+                        case Results.ServerException:
                             MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                             break;
-                        case Results.ServiceError:
+                        case Results.ServiceException:
                             MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                             break;
-                        case Results.OtherError:
+                        case Results.UnknowkException:
                             MpMessageBox.ShowError("Nie udało się połączyć z systemem Ewuś");
                             break;
-                        case Results.VerificationError:
+                        case Results.AuthTokenException:
                             MpMessageBox.ShowError("Wystąpił błąd podczas weryfikacji danych");
                             break;
-                        case Results.InvalidPassword:
+                        case Results.PasswordExpired:
                             MpMessageBox.ShowError("Brak możliwości zalogowania do konta eWUŚ - konto wymaga zmiany hasła");
                             break;
                         default:

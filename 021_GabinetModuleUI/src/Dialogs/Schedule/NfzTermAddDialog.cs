@@ -422,10 +422,7 @@ namespace GabinetModule.UI.Dialogs.Schedule
                     SaveOperationResult result = TermsManager.AddTermWizard(GetDataToSave());
                     switch (result)
                     {
-                        // NfzProbablyNotSent counts as a saved reservation, so the dialog still
-                        // closes with OK.
-                        case SaveOperationResult.Success:
-                        case SaveOperationResult.NfzProbablyNotSent:
+                        case SaveOperationResult.OK:
                             break;
                         case SaveOperationResult.Error:
                             MpMessageBox.ShowError("Wystąpił błąd podczas rezerwacji terminu wizyty");
@@ -465,7 +462,7 @@ namespace GabinetModule.UI.Dialogs.Schedule
             }
             else if (SelectedTerm.StaffCellIDX != 0)
             {
-                var vk = StaffManager.GetDefaultVisitKind(SelectedTerm.StaffCellIDX);
+                var vk = StaffManager.GetDefaultVisitKind(StaffCellsManager.GetByID(SelectedTerm.StaffCellIDX).StaffIDX);
                 if (vk != null)
                 {
                     visitkindsComboBox.SelectedValue = vk.VisitKindID;
@@ -796,7 +793,7 @@ namespace GabinetModule.UI.Dialogs.Schedule
             // A slot with no hour is placed at 23:00 on the chosen day. TermEnd is counted from
             // the midnight date passed in, not from 23:00. For example, with a default time of 20
             // minutes the start is 23:00 and the end is 00:20 on that day.
-            var term = new Term { TermStatus = Term.VisitStatus.Free, TermStart = new DateTime(tempStart.Year, tempStart.Month, tempStart.Day, 23, 0, 0), ScheduleId = 0 };
+            var term = new Term { TermStatus = Term.VisitStatus.New, TermStart = new DateTime(tempStart.Year, tempStart.Month, tempStart.Day, 23, 0, 0), ScheduleId = 0 };
             term.TermEnd = tempStart.AddMinutes(StaffManager.GetDefaultVisitTimeByStaffCellID(sc.StaffCellID));
             term.IsOnlineTerm = false;
             term.HasHour = false;

@@ -221,7 +221,7 @@ namespace GabinetModule.UI.Dialogs.Schedule
                 lbPatChanged.Visible = pbPatientDataChanged.Visible = false;
                 _patientDataChanged = false;
                 btSavePatientData.Enabled = false;
-                if (reloadPatients) cbPatients.LoadData(null);
+                if (reloadPatients) cbPatients.LoadData((GabinetDAO.UIObjects.Patients.PatientSearchResult)null);
 
                 return true;
             }

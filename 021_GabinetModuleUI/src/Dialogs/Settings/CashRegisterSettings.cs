@@ -381,7 +381,7 @@ namespace GabinetModule.UI.Dialogs.Settings
                     // Clears the cached fiscal settings after a successful save, so later use
                     // rereads them.
                     CommonGabinetSettings.ClearFiskalSettings();
-                    DialogResult = DialogResult.OK;
+                    DialogResult = System.Windows.Forms.DialogResult.OK;
                     this.Close();
                 }
             }

@@ -89,13 +89,13 @@ namespace GabinetModule.UI.Dialogs.Settings
             // Detection of added or deleted items runs before the save, so the flag is set even
             // when IsListChanged is false; one match in either list is enough.
             foreach (var currentItem in _customReferralList.CurrentList)
-                if (currentItem.ItemStatus == ItemStatuses.Added)
+                if (currentItem.ItemStatus == ItemStatuses.New)
                 {
                     anyOfCustomChanged = true;
                     break;
                 }
             foreach (var currentItem in _customReferralList.DeletedList)
-                if (currentItem.ItemStatus == ItemStatuses.Delete)
+                if (currentItem.ItemStatus == ItemStatuses.Deleted)
                 {
                     anyOfCustomChanged = true;
                     break;

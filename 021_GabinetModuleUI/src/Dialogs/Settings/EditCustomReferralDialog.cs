@@ -93,19 +93,19 @@ namespace GabinetModule.UI.Dialogs.Settings
             // template type, and the specialist radio and its table take the opposite value.
             // Setting the specialist radio may also raise its CheckedChanged handler, which sets
             // the same enabled pair again.
-            this.spetialistDataTable.Enabled = this.spetialistRadioButton.Checked = !(this.examinationTable.Enabled = this.diagnoseRadioButton.Checked = (data.Type == TypeOfCustomRefferal.DIAGNOSE_REFERRAL_TYPE));
+            this.spetialistDataTable.Enabled = this.spetialistRadioButton.Checked = !(this.examinationTable.Enabled = this.diagnoseRadioButton.Checked = (data.Type == TypeOfCustomRefferal.DiagnosticRefferal));
             this.nameTextBox.Text = data.Name;
             this.entityTextBox.Text = data.NameOfPerformingEntity;
             this.phoneTextBox.Text = data.PhoneNumber;
             this.additionalInformationTextBox.Text = data.AdditionalInformation;
             this.footerRichTextBox.Text = data.FooterOnPrint;
             // Any specialist type other than treatment shows as consultation.
-            this.consultationRadioButton.Checked = !(this.treatmentRadioButton.Checked = (data.SpetialistType == TypeOfSpetialistRefferal.TREATMENT_SPECIALIST_REFFERAL_TYPE));
+            this.consultationRadioButton.Checked = !(this.treatmentRadioButton.Checked = (data.SpetialistType == TypeOfSpetialistRefferal.Treatment));
             this.diseaseRichTextBox.Text = data.Disease;
             this.consultationPurposeRichTextBox.Text = data.PurposeOfConsultation;
             // A diagnostic-test template keeps its requested tests in PurposeOfConsultation, so
             // that one text fills both the purpose box and the tests box.
-            if (data.Type == TypeOfCustomRefferal.DIAGNOSE_REFERRAL_TYPE)
+            if (data.Type == TypeOfCustomRefferal.DiagnosticRefferal)
                 this.examinationRichTextBox.Text = data.PurposeOfConsultation;
 
         }
@@ -133,14 +133,14 @@ namespace GabinetModule.UI.Dialogs.Settings
             ret.FooterOnPrint = this.footerRichTextBox.Text;
             if (this.spetialistRadioButton.Checked)
             {
-                ret.Type = TypeOfCustomRefferal.SPETIALIST_REFERRAL_TYPE;
-                ret.SpetialistType = consultationRadioButton.Checked ? TypeOfSpetialistRefferal.CONSULTATION_SPECIALIST_REFFERAL_TYPE : TypeOfSpetialistRefferal.TREATMENT_SPECIALIST_REFFERAL_TYPE;
+                ret.Type = TypeOfCustomRefferal.SpetialistRefferal;
+                ret.SpetialistType = consultationRadioButton.Checked ? TypeOfSpetialistRefferal.Consultation : TypeOfSpetialistRefferal.Treatment;
                 ret.Disease = this.diseaseRichTextBox.Text;
                 ret.PurposeOfConsultation = this.consultationPurposeRichTextBox.Text;
             }
             else
             {
-                ret.Type=TypeOfCustomRefferal.DIAGNOSE_REFERRAL_TYPE;
+                ret.Type=TypeOfCustomRefferal.DiagnosticRefferal;
                 ret.PurposeOfConsultation = this.examinationRichTextBox.Text;
             }
 

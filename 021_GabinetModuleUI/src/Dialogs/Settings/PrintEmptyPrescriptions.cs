@@ -248,7 +248,7 @@ namespace GabinetModule.UI.Dialogs.Settings
                 setting.PrescDrawRights = false;
                 setting.PrescPeselBarcode = true;
                 setting.PrintRefundFrame = true;
-                setting.PrescDrawSecondBar = PrintSetting.PrescBar.Disabled;
+                setting.PrescDrawSecondBar = PrintSetting.PrescBar.None;
                 setting.PrescDrawUnit = true;
 
                 return setting;

@@ -138,7 +138,7 @@ namespace GabinetModule.UI.Dialogs.Structure
             // Maps the selected display value back to its MedTypes key. Throws if the medical
             // combo has no selection or the value is not in MedTypes; the catch then shows the
             // save error and the dialog stays open.
-            _currentInstitute.MedType = _currentInstitute.InstitutionType == OtherInstitute.OtherInstitutionType.Medical
+            _currentInstitute.MedType = _currentInstitute.InstitutionType == OtherInstitute.OtherInstitutionType.MedicalInstitution
                                             ? OtherInstitute.MedTypes.First(mt => mt.Value == medTypeComboBox.SelectedValue.ToString()).Key
                                             : null;
         }
@@ -160,7 +160,7 @@ namespace GabinetModule.UI.Dialogs.Structure
         /// </summary>
         private void loadMedTypes()
         {
-            if (_currentInstitute.InstitutionType == OtherInstitute.OtherInstitutionType.Medical)
+            if (_currentInstitute.InstitutionType == OtherInstitute.OtherInstitutionType.MedicalInstitution)
             {
                 medTypeComboBox.Visible = medLabel2.Visible = medLabel.Visible = true;
                 var list = OtherInstitute.MedTypes.Values.ToList();

@@ -301,7 +301,7 @@ namespace GabinetModule.UI.Dialogs.Structure
         {
             cellsTermComboBox.Items.Clear();
 
-            IEnumerable<StaffCell> staffCells = GabinetDAO.DataManagers.UnitDataManagers.StaffCellsManager.GetAllStaff_CellsByStaff(_staff.StaffID);
+            IEnumerable<StaffCell> staffCells = GabinetDAO.DataManagers.UnitDataManagers.StaffCellsManager.GetAllStaff_CellsByInstitute(GabinetDAO.Common.GabinetCurrent.CurrentInstituteID, _staff.StaffID);
 
             cellsTermComboBox.Items.AddRange(staffCells.ToArray());
 

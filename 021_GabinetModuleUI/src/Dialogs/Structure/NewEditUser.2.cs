@@ -381,7 +381,7 @@ namespace GabinetModule.UI.Dialogs.Structure
 		{
 			UserToEdit user = getBaseUser();
 
-			user.UserType = UserToEdit.NewUserType.Otherstaff;
+			user.UserType = UserToEdit.NewUserType.Admin;
 
 			return user;
 		}
@@ -390,7 +390,7 @@ namespace GabinetModule.UI.Dialogs.Structure
 		{
 			UserToEdit user = getBaseUser();
 
-			user.UserType = UserToEdit.NewUserType.RecepcionistStaff;
+			user.UserType = UserToEdit.NewUserType.Receptionist;
 
 			return user;
 		}
@@ -399,7 +399,7 @@ namespace GabinetModule.UI.Dialogs.Structure
 		{
 			UserToEdit user = getBaseUser();
 
-			user.UserType = UserToEdit.NewUserType.NurseStaff;
+			user.UserType = UserToEdit.NewUserType.Nurse;
 			user.WorkNumber = nurseWorkNumberTextBox.Text;
 			user.UserMedType = NurseMedType;
 			user.Hours = (Int16)nurseHoursNumericUpDown.Value;
@@ -419,9 +419,9 @@ namespace GabinetModule.UI.Dialogs.Structure
 		{
 			UserToEdit user = getBaseUser();
 
-			user.UserType = UserToEdit.NewUserType.DoctorStaff;
+			user.UserType = UserToEdit.NewUserType.Doctor;
 			user.WorkNumber = doctorWorkNumberTextBox.Text;
-			user.UserMedType = doctorTypeSpecRadioButton.Checked ? UserToEdit.StaffMedType.Doctor : UserToEdit.StaffMedType.DoctorExtra;
+			user.UserMedType = doctorTypeSpecRadioButton.Checked ? UserToEdit.StaffMedType.DoctorSpec : UserToEdit.StaffMedType.DoctorZoz;
 			user.Hours = (Int16)doctorHoursNumericUpDown.Value;
 			user.DefaultVisitTime = doctorVisitTimeComboBox.SelectedItem == null ? (Int16)20 : Int16.Parse( doctorVisitTimeComboBox.SelectedItem.ToString().Substring( 0, 2 ).Trim() );
 			user.BeginDate = doctorworkFromDateTimePicker.Value.Date;
@@ -456,8 +456,8 @@ namespace GabinetModule.UI.Dialogs.Structure
 			// medical type.
 			UserToEdit user = getDoctor();
 
-			user.UserType = UserToEdit.NewUserType.DoctorAdmStaff;
-			user.UserMedType = doctorTypeSpecRadioButton.Checked ? UserToEdit.StaffMedType.DoctorAdmCz : UserToEdit.StaffMedType.DoctorAdm;
+			user.UserType = UserToEdit.NewUserType.DoctorAdmin;
+			user.UserMedType = doctorTypeSpecRadioButton.Checked ? UserToEdit.StaffMedType.DoctorAdminSpec : UserToEdit.StaffMedType.DoctorAdminPoz;
 
 			return user;
 		}

@@ -21,7 +21,6 @@ using GabinetDAO.UIObjects.Prescriptions;
 using GabinetDAO.UIObjects.Staff;
 using GabinetDAO.UIObjects.UnitData;
 using static GabinetDAO.UIObjects.UserToEdit;
-using GabinetDAO.UIObjects.UserToEdit.StaffRight;
 
 using GabinetObjects;
 
@@ -31,7 +30,7 @@ using GabinetModule.Properties;
 using Validators_MP;
 
 using Control = System.Windows.Forms.Control;
-using Validator = Validators_MP.Validator;
+using Validator = Validators_MP.Validators;
 
 namespace GabinetModule.UI.Dialogs.Structure
 {
@@ -83,8 +82,8 @@ namespace GabinetModule.UI.Dialogs.Structure
                 StaffProfGroup group = (StaffProfGroup)staffProfGroupComboBox.SelectedItem;
                 switch (group.ValidationMethod1)
                 {
-                    case StaffProfGroup.ValidationMethod.ExludedCode:
-                    case StaffProfGroup.ValidationMethod.None: break;
+                    case StaffProfGroup.ValidationMethod.UnknownMethod:
+                    case StaffProfGroup.ValidationMethod.NotValidated: break;
                     case StaffProfGroup.ValidationMethod.Pesel:
                         // Unlike the first PESEL check, this one trims the text and passes false
                         // as the second argument, so the result can differ from the earlier check.
@@ -96,7 +95,7 @@ namespace GabinetModule.UI.Dialogs.Structure
                         break;
                     // For doctor, nurse and midwife groups, either a valid licence number or a
                     // valid PESEL is enough; the error appears only when both fail.
-                    case StaffProfGroup.ValidationMethod.Doctor:
+                    case StaffProfGroup.ValidationMethod.WorkNumberForDoctorOrPesel:
                         if (!WorkNumberValidator.IsCorrectForDoctor(doctorWorkNumberTextBox.Text, false) &&
                             !PeselValidator.IsCorrectPeselNumber(peselTextBox.Text.Trim(), false))
                         {
@@ -105,7 +104,7 @@ namespace GabinetModule.UI.Dialogs.Structure
                             return false;
                         }
                         break;
-                    case StaffProfGroup.ValidationMethod.Nurse:
+                    case StaffProfGroup.ValidationMethod.WorkNumberForNurseOrPesel:
                         if (!WorkNumberValidator.IsCorrectForNurse(doctorWorkNumberTextBox.Text, false) &&
                             !PeselValidator.IsCorrectPeselNumber(peselTextBox.Text.Trim(), false))
                         {
@@ -114,7 +113,7 @@ namespace GabinetModule.UI.Dialogs.Structure
                             return false;
                         }
                         break;
-                    case StaffProfGroup.ValidationMethod.MidWife:
+                    case StaffProfGroup.ValidationMethod.WorkNumberForMidwifeOrPesel:
                         if (!WorkNumberValidator.IsCorrectForMidWife(doctorWorkNumberTextBox.Text, false) &&
                             !PeselValidator.IsCorrectPeselNumber(peselTextBox.Text.Trim(), false))
                         {
@@ -142,8 +141,8 @@ namespace GabinetModule.UI.Dialogs.Structure
                 StaffProfGroup group = (StaffProfGroup)nurseProfGroupComboBox.SelectedItem;
                 switch (group.ValidationMethod1)
                 {
-                    case StaffProfGroup.ValidationMethod.ExludedCode:
-                    case StaffProfGroup.ValidationMethod.None: break;
+                    case StaffProfGroup.ValidationMethod.UnknownMethod:
+                    case StaffProfGroup.ValidationMethod.NotValidated: break;
                     case StaffProfGroup.ValidationMethod.Pesel:
                         if (!PeselValidator.IsCorrectPeselNumber(peselTextBox.Text.Trim(), false))
                         {
@@ -151,7 +150,7 @@ namespace GabinetModule.UI.Dialogs.Structure
                             return false;
                         }
                         break;
-                    case StaffProfGroup.ValidationMethod.Doctor:
+                    case StaffProfGroup.ValidationMethod.WorkNumberForDoctorOrPesel:
                         if (!WorkNumberValidator.IsCorrectForDoctor(nurseWorkNumberTextBox.Text, false) &&
                             !PeselValidator.IsCorrectPeselNumber(peselTextBox.Text.Trim(), false))
                         {
@@ -160,7 +159,7 @@ namespace GabinetModule.UI.Dialogs.Structure
                             return false;
                         }
                         break;
-                    case StaffProfGroup.ValidationMethod.Nurse:
+                    case StaffProfGroup.ValidationMethod.WorkNumberForNurseOrPesel:
                         if (!WorkNumberValidator.IsCorrectForNurse(nurseWorkNumberTextBox.Text, false) &&
                             !PeselValidator.IsCorrectPeselNumber(peselTextBox.Text.Trim(), false))
                         {
@@ -169,7 +168,7 @@ namespace GabinetModule.UI.Dialogs.Structure
                             return false;
                         }
                         break;
-                    case StaffProfGroup.ValidationMethod.MidWife:
+                    case StaffProfGroup.ValidationMethod.WorkNumberForMidwifeOrPesel:
                         if (!WorkNumberValidator.IsCorrectForMidWife(nurseWorkNumberTextBox.Text, false) &&
                             !PeselValidator.IsCorrectPeselNumber(peselTextBox.Text.Trim(), false))
                         {
@@ -260,16 +259,16 @@ namespace GabinetModule.UI.Dialogs.Structure
             get
             {
                 if (nurseTypeNurseAmbRadioButton.Checked)
-                    return StaffMedType.Pielęgniarka_środowiskowo_rodzinna;
+                    return StaffMedType.NurseAmb;
                 if (nurseTypeNurseMidAmbRadioButton.Checked)
-                    return StaffMedType.Położna_środowiskowo_rodzinna;
+                    return StaffMedType.NurseMidAmb;
                 if (nurseTypeNurseMidRadioButton.Checked)
-                    return StaffMedType.Położna;
+                    return StaffMedType.NurseMid;
                 if (nurseTypeNurseRadioButton.Checked)
-                    return StaffMedType.Pielęgniarka;
-                // Undefined is returned when no radio button is checked, for example when the
+                    return StaffMedType.Nurse;
+                // Unknown is returned when no radio button is checked, for example when the
                 // staff type code had none of the nurse codes.
-                return StaffMedType.Undefined;
+                return StaffMedType.Unknown;
             }
         }
 

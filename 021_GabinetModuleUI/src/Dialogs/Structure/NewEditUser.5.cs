@@ -530,21 +530,21 @@ namespace GabinetModule.UI.Dialogs.Structure
                 if (cbNewEwus.Checked)
                 {
                     var resp = EWus3Manager.CheckAccount(acc);
-                    if (resp == NfzeWUS.NfzEwusResponse.Results.ERROR)
+                    if (resp == NfzeWUS.NfzEwusResponse.Results.UnknowkException)
                         Message.ShowError("Wystąpił błąd podczas weryfikacji danych");
-                    if (resp == NfzeWUS.NfzEwusResponse.Results.CHECK_FAILED)
+                    if (resp == NfzeWUS.NfzEwusResponse.Results.AuthenticationException)
                         Message.ShowError("Podane dane są nieprawidłowe");
-                    if (resp == NfzeWUS.NfzEwusResponse.Results.SUCCESS)
+                    if (resp == NfzeWUS.NfzEwusResponse.Results.NaN)
                         Message.Show("Udało połączyć się z systemem eWUŚ");
                 }
                 else
                 {
                     var resp = EWusManager.CheckAccount(acc);
-                    if (resp == NfzeWUS.NfzEwusResponse.Results.ERROR)
+                    if (resp == NfzeWUS.NfzEwusResponse.Results.UnknowkException)
                         Message.ShowError("Wystąpił błąd podczas weryfikacji danych");
-                    if (resp == NfzeWUS.NfzEwusResponse.Results.CHECK_FAILED)
+                    if (resp == NfzeWUS.NfzEwusResponse.Results.AuthenticationException)
                         Message.ShowError("Podane dane są nieprawidłowe");
-                    if (resp == NfzeWUS.NfzEwusResponse.Results.SUCCESS)
+                    if (resp == NfzeWUS.NfzEwusResponse.Results.NaN)
                         Message.Show("Udało połączyć się z systemem eWUŚ");
                 }
             }

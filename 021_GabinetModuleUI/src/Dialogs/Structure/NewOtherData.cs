@@ -120,7 +120,7 @@ namespace GabinetModule.UI.Dialogs.Structure
             // This runs on every index change, including the ones raised while the data source is
             // bound during loading, so the facility type combo follows the chosen type from the
             // start.
-            medTypeComboBox.Enabled = ((InstituteType) insTypeComboBox.SelectedItem).Type == OtherInstitute.OtherInstitutionType.MedicalFacility;
+            medTypeComboBox.Enabled = ((InstituteType) insTypeComboBox.SelectedItem).Type == OtherInstitute.OtherInstitutionType.MedicalInstitution;
             // While loading, the child controls are not told about the type; initialize calls
             // their Initialize with it once both lists are bound.
             if (_isLoading)
@@ -150,7 +150,7 @@ namespace GabinetModule.UI.Dialogs.Structure
             var insTypes = new List<InstituteType>();
             // The order of this list sets the default: the first entry, the medical facility, is
             // what the combo selects after binding.
-            insTypes.Add(new InstituteType{ Name = "Instytucja medyczna", Type = OtherInstitute.OtherInstitutionType.MedicalFacility});
+            insTypes.Add(new InstituteType{ Name = "Instytucja medyczna", Type = OtherInstitute.OtherInstitutionType.MedicalInstitution});
             insTypes.Add(new InstituteType{ Name = "Inna", Type = OtherInstitute.OtherInstitutionType.Other});
             insTypeComboBox.DataSource = insTypes;
         }
@@ -204,7 +204,7 @@ namespace GabinetModule.UI.Dialogs.Structure
                                    NameShort = insNameTextBox.Text,
                                    Regon = insRegonTextBox.Text,
                                    ResCodePart1 = insResCode1TextBox.Text,
-                                   MedType = ((InstituteType) insTypeComboBox.SelectedItem).Type == OtherInstitute.OtherInstitutionType.MedicalFacility 
+                                   MedType = ((InstituteType) insTypeComboBox.SelectedItem).Type == OtherInstitute.OtherInstitutionType.MedicalInstitution 
                                         ? OtherInstitute.MedTypes.First(mt => mt.Value == medTypeComboBox.SelectedValue.ToString()).Key
                                         : null
                                };

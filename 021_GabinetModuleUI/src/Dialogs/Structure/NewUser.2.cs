@@ -33,13 +33,13 @@ namespace GabinetModule.UI.Dialogs.Structure
 			{
 				switch (UserType)
 				{
-					case UserToEdit.NewUserType.DoctorDefault:
+					case UserToEdit.NewUserType.Doctor:
 						if (!doctorTypeSpecRadioButton.Checked)
-							return UserToEdit.StaffMedType.Doctor;
+							return UserToEdit.StaffMedType.DoctorZoz;
 						else
-							return UserToEdit.StaffMedType.Specialist;
+							return UserToEdit.StaffMedType.DoctorSpec;
 
-					case UserToEdit.NewUserType.NurseDefault:
+					case UserToEdit.NewUserType.Nurse:
 						if (nurseTypeNurseAmbRadioButton.Checked)
 						{
 							return UserToEdit.StaffMedType.NurseAmb;
@@ -62,9 +62,9 @@ namespace GabinetModule.UI.Dialogs.Structure
 					case UserToEdit.NewUserType.Receptionist:
 						return UserToEdit.StaffMedType.Receptionist;
 
-					// The Admin user type maps to the Dietetyk staff type.
+					// The Admin user type maps to the Administrator staff type.
 					case UserToEdit.NewUserType.Admin:
-						return UserToEdit.StaffMedType.Dietetyk;
+						return UserToEdit.StaffMedType.Administrator;
 
 					case UserToEdit.NewUserType.ExaminingPersonNoPWZ:
 						return UserToEdit.StaffMedType.ExaminingPersonNoPWZ;
@@ -356,19 +356,19 @@ namespace GabinetModule.UI.Dialogs.Structure
 
 			switch (result)
 			{
-				case PasswordValidator.PasswordValidationsResult.PasswordIncorrect:
+				case PasswordValidator.PasswordValidationsResult.NewPasswordEmpty:
 					MpMessageBox.Show("Niepoprawne nowe hasło");
 					return false;
-				case PasswordValidator.PasswordValidationsResult.PasswordTooShort:
+				case PasswordValidator.PasswordValidationsResult.NewPasswordInvalidLength:
                     MpMessageBox.Show("Hasło musi mieć co najmniej 8 znaków");
 					return false;
-				case PasswordValidator.PasswordValidationsResult.PasswordHasNoDigitOrLetter:
+				case PasswordValidator.PasswordValidationsResult.PasswordContainsOnlyDigitsOrLetter:
 					MpMessageBox.Show("Hasło musi zawierać zarówno litery jak i cyfry");
 					return false;
-				case PasswordValidator.PasswordValidationsResult.ConfirmationPassIncorrect:
+				case PasswordValidator.PasswordValidationsResult.PasswordConfirmationEmpty:
                     MpMessageBox.Show("Niepoprawne potwierdzenie nowego hasła");
 					return false;
-				case PasswordValidator.PasswordValidationsResult.PasswordsDifferent:
+				case PasswordValidator.PasswordValidationsResult.NewPasswordNotEqualsWithPasswordConfirmation:
                     MpMessageBox.Show("Nowe hasło i potwierdzenie hasła są różne");
 					return false;
 			}
@@ -440,9 +440,9 @@ namespace GabinetModule.UI.Dialogs.Structure
                 switch (StaffGroup)
                 {
                     case 1:
-                        return UserToEdit.NewUserType.DoctorDefault;
+                        return UserToEdit.NewUserType.Doctor;
                     case 2:
-                        return UserToEdit.NewUserType.NurseDefault;
+                        return UserToEdit.NewUserType.Nurse;
                     case 3:
                         return UserToEdit.NewUserType.Receptionist;
                     case 4:

@@ -259,8 +259,8 @@ namespace GabinetModule.UI.Dialogs.Structure
             insTypeComboBox.DataSource = new[]
                                          {
                                              new InstituteType(){Name = "Wszystkie"},
-                                             new InstituteType(){ Name = "Instytucja medyczna", Type = OtherInstitute.OtherInstitutionType.MedicalInstitute},
-                                             new InstituteType(){ Name = "Inna", Type = OtherInstitute.OtherInstitutionType.OtherInstitute}
+                                             new InstituteType(){ Name = "Instytucja medyczna", Type = OtherInstitute.OtherInstitutionType.MedicalInstitution},
+                                             new InstituteType(){ Name = "Inna", Type = OtherInstitute.OtherInstitutionType.Other}
                                          };
             insTypeComboBox.SelectedIndex = 0;
         }
@@ -352,14 +352,14 @@ namespace GabinetModule.UI.Dialogs.Structure
             _currentInstitute = ins;
 
             previewInsNameLabel.Text = ins.NameShort;
-            previewInsTypeLabel.Text = ins.InstitutionType == OtherInstitute.OtherInstitutionType.MedicalInstitute ? 
+            previewInsTypeLabel.Text = ins.InstitutionType == OtherInstitute.OtherInstitutionType.MedicalInstitution ? 
                 "Instytucja medyczna" : "Inna";
             // The med-type row exists only for medical institutes. For any other type it is
             // hidden, and its previous text stays on the hidden label.
             medTypeLabel.Visible = medTypeValueLabel.Visible =
-                ins.InstitutionType == OtherInstitute.OtherInstitutionType.MedicalInstitute;
+                ins.InstitutionType == OtherInstitute.OtherInstitutionType.MedicalInstitution;
 
-            if (ins.InstitutionType == OtherInstitute.OtherInstitutionType.MedicalInstitute)
+            if (ins.InstitutionType == OtherInstitute.OtherInstitutionType.MedicalInstitution)
             {
                 if (string.IsNullOrEmpty(ins.MedType))
                 {
@@ -413,7 +413,7 @@ namespace GabinetModule.UI.Dialogs.Structure
             previewStaffWorkCodeLabel.Text = staff.StaffProfGroup == null ? string.Empty : staff.StaffProfGroup.DisplayName;
             previewStaffWorkNumberabel.Text = staff.WorkNumber;
             // Any StaffType other than MedicalStaff is shown as "Inna".
-            previewStafftypeLabel.Text = staff.StaffType == OtherStaff.OtherStaffType.MedicalStaff
+            previewStafftypeLabel.Text = staff.StaffType == OtherStaff.OtherStaffType.MedicalPerson
                                              ? "Osoba medyczna"
                                              : "Inna";
             previewNavigator.SelectedPage = previewStaffPage;

@@ -419,7 +419,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                 newPatientIcd.Informations = addInfoComboBox.Text;
                 newPatientIcd.Icd10Object = selectedICD;
                 newPatientIcd.IsSuspiction = suspictionCheckBox.Checked;
-                newPatientIcd.SuspicionDecision = PatientIcd10Preview.SuspicionDecisions.Justified;
+                newPatientIcd.SuspicionDecision = PatientIcd10Preview.SuspicionDecisions.NaN;
                 newPatientIcd.MainIcd10 = false;
                 return newPatientIcd;
             }
@@ -464,7 +464,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                             localTop += 20;
                         }
                     } break;
-                case Icd10KindGroups.Visit:
+                case Icd10KindGroups.Chronic:
                     {
                         var kind = ICD10KindsManager.GetByCode("0");
                         DefaultRadioButton dfr = addRadioBtn(kind, localTop);
@@ -476,7 +476,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                         localTop += 20;
                         break;
                     }                
-                case Icd10KindGroups.VisitPatient:
+                case Icd10KindGroups.Closed:
                     {
                         var kind = ICD10KindsManager.GetByCode("2");
                         DefaultRadioButton dfr = addRadioBtn(kind, localTop);
@@ -488,7 +488,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                         localTop += 20;
                         break;
                     }
-                case Icd10KindGroups.VisitExt:
+                case Icd10KindGroups.Family:
                     {
                         var kind = ICD10KindsManager.GetByCode("4");
                         DefaultRadioButton dfr = addRadioBtn(kind, localTop);

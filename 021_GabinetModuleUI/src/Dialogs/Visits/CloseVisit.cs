@@ -372,7 +372,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                             VisitManager.VisitSaveResult visitSaveResult = VisitManager.SaveVisit(_visitEdit, closeVisitRadioButton.Checked);
                             // A settlement-save error still counts as a saved visit. Printing and
                             // closing the dialog go ahead, and only the message text differs.
-                            if (visitSaveResult == VisitManager.VisitSaveResult.OK || visitSaveResult == VisitManager.VisitSaveResult.WithSettlementError)
+                            if (visitSaveResult == VisitManager.VisitSaveResult.OK || visitSaveResult == VisitManager.VisitSaveResult.NFzError)
                             {
                                 // The terms-changed event is raised only for visits linked to a
                                 // stored term (TermID > 0).
@@ -387,7 +387,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                                 if (printDocuments() == false)
                                 {
                                     renneMex.Controls.Dialogs.WaitCursorsManager.RaiseFinishedTask();
-                                    renneMex.Controls.Dialogs.MpMessageBox.Show(visitSaveResult == VisitManager.VisitSaveResult.WithSettlementError
+                                    renneMex.Controls.Dialogs.MpMessageBox.Show(visitSaveResult == VisitManager.VisitSaveResult.NFzError
                                         ? "Wizyta została zapisana, jednak dane rozliczeniowe nie zostały zapisane oraz dokumenty nie zostały wydrukowane poprawnie"
                                         : "Wizyta została zapisana, jednak dokumenty nie zostały wydrukowane poprawnie");
                                 }
@@ -398,7 +398,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                                     VisitManager.SavePrescPrinted(_visitEdit);
 
                                     renneMex.Controls.Dialogs.WaitCursorsManager.RaiseFinishedTask();
-                                    if (visitSaveResult == VisitManager.VisitSaveResult.WithSettlementError)
+                                    if (visitSaveResult == VisitManager.VisitSaveResult.NFzError)
                                     {
                                         renneMex.Controls.Dialogs.MpMessageBox.Show(closeVisitRadioButton.Checked
                                                                         ? "Wizyta została zapisana, wystąpił błąd podczas zapisywania danych rozliczeniowych"
@@ -734,12 +734,12 @@ namespace GabinetModule.UI.Dialogs.Visits
                         // such.
                         if (cards != null)
                         {
-                            RecomendationCard card = cards.FirstOrDefault(c => c.PageType == CardPageType.CardBackGround);
+                            RecomendationCard card = cards.FirstOrDefault(c => c.PageType == CardPageType.universalFirstPage);
                             if (card != null)
                             {
                                 cardPage1 = card.BytesPath;
                             }
-                            RecomendationCard card2 = cards.FirstOrDefault(c => c.PageType == CardPageType.CardHeader);
+                            RecomendationCard card2 = cards.FirstOrDefault(c => c.PageType == CardPageType.universalSecondPage);
                             if (card2 != null)
                             {
                                 cardPage2 = card2.BytesPath;
@@ -861,7 +861,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                 {
                     regonError = npwzError = false;
                 }
-                else if (printSetting.PrescRegonNpwzBar != PrintSetting.PrescBar.Both)
+                else if (printSetting.PrescRegonNpwzBar != PrintSetting.PrescBar.RegonNpwz)
                 {
                     regonError = true;
                 }

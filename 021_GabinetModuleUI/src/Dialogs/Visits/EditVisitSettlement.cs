@@ -124,7 +124,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             Nfz.SettlementInitializationResult answer = NfzVisitsManager.InitializeVisit(visitEdit.PatientID, visitEdit.StartVisit,
                                                                                        Nfz.VisitSettlementOverride.Edit,
                                                                                        visitEdit.StaffId, visitEdit.CellId,
-                                                                                       visitEdit.VisitID);
+                                                                                       visitEdit.VisitID, 0, null);
 
             // Assigned before the switch so that initializeSettlementFromVisit can reach the
             // visit's lists when it runs inside the OK branch.
@@ -144,9 +144,9 @@ namespace GabinetModule.UI.Dialogs.Visits
                     nfzVisitEdit1.InitializeControl(answer.ISwiadControl);
                     answer.ISwiadControl.UpdateIcd10Text();
                     break;
-                case Nfz.SettlementInitializationResult.InitResult.NoBlankSets: //Bez znaczenia co jest, to jest błąd
+                case Nfz.SettlementInitializationResult.InitResult.NoDll: //Bez znaczenia co jest, to jest błąd
                     return false;
-                case Nfz.SettlementInitializationResult.InitResult.OtherErrors:
+                case Nfz.SettlementInitializationResult.InitResult.Error:
                     return false;
                 default:
                     // Guards against a new InitResult value that this switch does not handle.
@@ -169,7 +169,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             // data before the form is shown.
             _visitEdit.VisitNfzSettlement.Validate();
 
-            warningButton.Visible = !(_visitEdit.VisitNfzSettlement.ValidationDataResult == ValidationResult.Level.Green);
+            warningButton.Visible = !(_visitEdit.VisitNfzSettlement.ValidationDataResult == ValidationResult.Level.Ok);
             warningButton.Values.Image = _visitEdit.VisitNfzSettlement.ValidationImage;
 
             DialogTitle = "Edycja wizyty";
@@ -315,9 +315,9 @@ namespace GabinetModule.UI.Dialogs.Visits
                         nfzVisitEdit1.InitializeControl(answer.ISwiadControl);
                         answer.ISwiadControl.UpdateIcd10Text();
                         break;
-                    case Nfz.SettlementInitializationResult.InitResult.NoBlankSets: //Bez znaczenia co jest, to jest błąd
+                    case Nfz.SettlementInitializationResult.InitResult.NoDll: //Bez znaczenia co jest, to jest błąd
                         return false;
-                    case Nfz.SettlementInitializationResult.InitResult.OtherErrors:
+                    case Nfz.SettlementInitializationResult.InitResult.Error:
                         return false;
                     default:
                         throw new ArgumentOutOfRangeException();
@@ -335,7 +335,7 @@ namespace GabinetModule.UI.Dialogs.Visits
 
                 _visitEdit.VisitNfzSettlement.Validate();
 
-                warningButton.Visible = !(_visitEdit.VisitNfzSettlement.ValidationDataResult == ValidationResult.Level.Green);
+                warningButton.Visible = !(_visitEdit.VisitNfzSettlement.ValidationDataResult == ValidationResult.Level.Ok);
                 warningButton.Values.Image = _visitEdit.VisitNfzSettlement.ValidationImage;
 
                 DialogTitle = "Edycja wizyty";

@@ -526,10 +526,10 @@ namespace GabinetModule.UI.Dialogs.Visits
             {
                 if (refundCheckBox.Checked)
                 {
-                    return PrescriptionRefund.ChronicRefund;
+                    return PrescriptionRefund.P;
                 }
                 return
-                    PrescriptionRefund.NoRefund;
+                    PrescriptionRefund.None;
             }
         }
         private bool _isRpw;

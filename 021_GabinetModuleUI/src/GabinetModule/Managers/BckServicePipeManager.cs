@@ -686,22 +686,22 @@ namespace GabinetModule.Managers
                     {
                         foreach (var match in answer.Element("matchings").Elements("matching"))
                         {
-                            GabinetDAO.UIObjects.OnlineServices.PlacMatching.LocalType type = PlacMatching.LocalType.isRoom;
+                            GabinetDAO.UIObjects.OnlineServices.PlacMatching.LocalType type = PlacMatching.LocalType.Cell;
                             PlacUnit unit = new PlacUnit();
                             unit.Id = int.Parse(match.Attribute("unitId").Value);
                             if (match.Attribute("type").Value == "0")
                             {
-                                type = PlacMatching.LocalType.isFunction;
+                                type = PlacMatching.LocalType.Institute;
                             }
 
                             if (match.Attribute("type").Value == "1")
                             {
-                                type = PlacMatching.LocalType.isUnit;
+                                type = PlacMatching.LocalType.Unit;
                             }
 
                             if (match.Attribute("type").Value == "2")
                             {
-                                type = PlacMatching.LocalType.isRoom;
+                                type = PlacMatching.LocalType.Cell;
                             }
 
                             PlacMatching matching = new PlacMatching(unit.Id, type, int.Parse(match.Attribute("localId").Value), string.Empty);

@@ -34,7 +34,7 @@ namespace GabinetModule.Managers
         /// failed, and any other code is unknown. A reply that does not parse, or has no errCode,
         /// gives InternalError.
         /// </summary>
-        private static SendMailResult getResult(CommonModule.XmlRequestOutput output)
+        private static SendMailResult getResult(ErrorLogger.XmlRequestOutput output)
         {
             try
             {
@@ -64,7 +64,7 @@ namespace GabinetModule.Managers
         /// Uses the same code mapping as getResult. Code and message are filled in only for unknown
         /// errors, and the parsed reply is attached whenever it exists.
         /// </summary>
-        private static XmlSendingResult getXmlResult(CommonModule.XmlRequestOutput output)
+        private static XmlSendingResult getXmlResult(ErrorLogger.XmlRequestOutput output)
         {
             try
             {

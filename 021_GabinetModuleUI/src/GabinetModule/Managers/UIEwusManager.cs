@@ -15,8 +15,8 @@ namespace GabinetModule.Managers
     public class UIEwusManager
     {
         /// <summary>
-        /// Returns an NfzEwusResponse in every path rather than throwing: Error when no account
-        /// record exists or an exception occurs, Other when the user cancels login.
+        /// Returns an NfzEwusResponse in every path rather than throwing: UnknowkException when no account
+        /// record exists or an exception occurs, Cancel when the user cancels login.
         /// </summary>
         internal static NfzEwusResponse CheckPesel(string pesel, int? patientID)
         {
@@ -28,7 +28,7 @@ namespace GabinetModule.Managers
                     MpMessageBox.ShowError(Labels.programError);
                     return new NfzEwusResponse()
                     {
-                        Result = NfzEwusResponse.Results.Error
+                        Result = NfzEwusResponse.Results.UnknowkException
                     };
                 }
 
@@ -42,7 +42,7 @@ namespace GabinetModule.Managers
                     {
                         return new NfzEwusResponse
                         {
-                            Result = NfzEwusResponse.Results.Other
+                            Result = NfzEwusResponse.Results.Cancel
                         };
                     }
                 }
@@ -59,7 +59,7 @@ namespace GabinetModule.Managers
                 SelteTix.SelteTix.LogError(ex);
                 return new NfzEwusResponse
                 {
-                    Result = NfzEwusResponse.Results.Error
+                    Result = NfzEwusResponse.Results.UnknowkException
                 };
             }
         }

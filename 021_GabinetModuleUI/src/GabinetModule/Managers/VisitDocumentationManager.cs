@@ -68,7 +68,7 @@ namespace GabinetModule.Managers
             // The name is always appended, even when no staff cell is set.
             prefixPostfix.Append(GabinetCurrent.CurrentStaff.FirstLastName);
 
-            string nwpz = StaffManager.GetWorkNumber(GabinetCurrent.CurrentStaff.StaffID);
+            string nwpz = StaffManager.GetStaffWorkNumber(GabinetCurrent.CurrentStaff.StaffID);
 
             // The NPWZ suffix appears only when a work number is found.
             if (!string.IsNullOrEmpty(nwpz))
@@ -519,7 +519,7 @@ namespace GabinetModule.Managers
             
             // The stamp text comes entirely from the staff record for the given id, not from the
             // current user.
-            stamp.Append(StaffManager.GetStaffStampForPrintByID(staffId));
+            stamp.Append(StaffManager.GetStaffStampByID(staffId));
 
             // The large left margin pushes the centred stamp into the right part of the page.
             Paragraph stampParagraph = new Paragraph(new Run(stamp.ToString()))

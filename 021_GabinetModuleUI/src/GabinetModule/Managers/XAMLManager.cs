@@ -231,7 +231,7 @@ namespace GabinetModule.Managers
                 GabinetDAO.UIObjects.Staff.StaffCell recSC = StaffCellsManager.GetByID(vEdit.StaffCellId);
 
                 int recUnitIdx = CellsManager.GetCellBaseByID(recSC.CellID).UnitIDX;
-                string docworknr = GabinetDAO.DataManagers.StafDataManagers.StaffManager.GetWorkNumber(recSC.StaffIDX);
+                string docworknr = GabinetDAO.DataManagers.StafDataManagers.StaffManager.GetStaffWorkNumber(recSC.StaffIDX);
                 int? recCellID = recSC.CellID;
 
                 bool recIsProf = GabinetCurrent.IsBranoMex;
@@ -294,16 +294,16 @@ namespace GabinetModule.Managers
 
         /// <summary>
         /// The mode is chosen from the preview name suffix: "kopia" gives Copy, "oryginał" gives
-        /// Overall, anything else gives PlusOverall.
+        /// Original, anything else gives CopyOriginal.
         /// </summary>
         public static InvoiceObject.InvoiceMode GetInvoiceMode(PrintPreview prev)
         {
             if (prev.Name.EndsWith("kopia"))
                 return InvoiceObject.InvoiceMode.Copy;
             else if (prev.Name.EndsWith("oryginał"))
-                return InvoiceObject.InvoiceMode.Overall;
+                return InvoiceObject.InvoiceMode.Original;
 
-            return InvoiceObject.InvoiceMode.PlusOverall;
+            return InvoiceObject.InvoiceMode.CopyOriginal;
         }
 
         /// <summary>

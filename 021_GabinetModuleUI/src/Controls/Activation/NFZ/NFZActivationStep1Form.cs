@@ -63,7 +63,7 @@ namespace GabinetModule.UI.Controls.Activation.NFZ
         {
             // A new manager is created on every call, so attributes and items never build up
             // across calls.
-            lrm = new LicenseRequestManager(LicenseRequestManager.RquestType.nfzRequest);
+            lrm = new LicenseRequestManager(LicenseRequestManager.RquestType.ACTIVATION);
 
             lrm.addAttribute("name", NameTB.Text.Trim());
             lrm.addAttribute("surname", surnameTB.Text.Trim());

@@ -49,7 +49,7 @@ namespace GabinetModule.UI.Controls.Activation.NFZ {
 		}
 
 		public XDocument getXML() {
-			lrm = new LicenseRequestManager(LicenseRequestManager.RquestType.CONF_NFZLICENCE);
+			lrm = new LicenseRequestManager(LicenseRequestManager.RquestType.SEND_CODE);
 			lrm.addAttribute("code", confKeyTB.Text.Trim());
 			lrm.addAttribute("empGuid", PluginBase.ProfilesStore.GetProfilesStore().Guid);
 			return lrm.getRequest();

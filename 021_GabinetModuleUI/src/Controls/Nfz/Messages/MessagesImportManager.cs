@@ -49,7 +49,7 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
                 if (msg.Header.Type == "P_DEK")
                 {
 
-                    IDeclarations itfDeclarations = MessageVersionsManager.GetDeclInterface(msg.Header.Version.ToString());
+                    IDeclarations itfDeclarations = MessageVersionsManager.GetDeclInterface(msg.Header.Version.ToString(), string.Empty);
                     if (itfDeclarations == null)
                     {
                         MpMessageBox.Show("Podany plik jest zapisany w wersji nieobsługiwanej przez program.");
@@ -110,7 +110,7 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
                 }
                 else if (msg.Header.Type == "Z_WDP")
                 {
-                    IDeclarations itfDeclarations = MessageVersionsManager.GetDeclInterface(msg.Header.Version.ToString());
+                    IDeclarations itfDeclarations = MessageVersionsManager.GetDeclInterface(msg.Header.Version.ToString(), string.Empty);
                     if (itfDeclarations == null)
                     {
                         MpMessageBox.Show("Podany plik jest zapisany w wersji nieobsługiwanej przez program.");
@@ -136,7 +136,7 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
                 }
                 else if (msg.Header.Type == "Z_RDP")
                 {
-                    IDeclarations itfDeclarations = MessageVersionsManager.GetDeclInterface(msg.Header.Version.ToString());
+                    IDeclarations itfDeclarations = MessageVersionsManager.GetDeclInterface(msg.Header.Version.ToString(), string.Empty);
                     // Inside this branch the type is always "Z_RDP", so the first condition is
                     // always true and this reduces to a null interface check.
                     if (msg.Header.Type != "P_ODB" && itfDeclarations == null)

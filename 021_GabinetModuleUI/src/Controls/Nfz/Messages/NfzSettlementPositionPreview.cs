@@ -65,10 +65,10 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
                 case NfzConfirmSet.ImportStatusses.Imported:
                     toolTip1.SetToolTip(visitSetStatusPictureBo, "Status danych pozycji rozliczeniowej: pozycja przetworzona przez proces importu - zaimpotowana");
                     break;
-                case NfzConfirmSet.ImportStatusses.SkippedSameVersion:
+                case NfzConfirmSet.ImportStatusses.SameVersion:
                     toolTip1.SetToolTip(visitSetStatusPictureBo, "Status danych pozycji rozliczeniowej: pozycja pominięta podczas importu - przesłano tą samą wersję danych, co zarejestrowana już u płatnika");
                     break;
-                case NfzConfirmSet.ImportStatusses.SkippedOlderVersion:
+                case NfzConfirmSet.ImportStatusses.OlderVersion:
                     toolTip1.SetToolTip(visitSetStatusPictureBo, "Status danych pozycji rozliczeniowej: pozycja pominięta podczas importu - przesłano starszą wersję danych, niż zarejestrowana w bazie płatnika");
                     break;
                 case NfzConfirmSet.ImportStatusses.NotImported:
@@ -80,16 +80,16 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
 
             switch (_position.ValidationStatus)
             {
-                case NfzConfirmPosition.PositionValidationStatusses.NoValidated:
+                case NfzConfirmPosition.PositionValidationStatusses.NotValidated:
                     toolTip1.SetToolTip(valPictureBox, "Status bieżący walidacji danych: dane niewalidowane ");
                     break;
-                case NfzConfirmPosition.PositionValidationStatusses.Accepted:
+                case NfzConfirmPosition.PositionValidationStatusses.OK:
                     toolTip1.SetToolTip(valPictureBox, "Status bieżący walidacji danych: dane zwalidowane pozytywnie");
                     break;
-                case NfzConfirmPosition.PositionValidationStatusses.Rejected:
+                case NfzConfirmPosition.PositionValidationStatusses.Error:
                     toolTip1.SetToolTip(valPictureBox, "Status bieżący walidacji danych: dane zwalidowane negatywnie");
                     break;
-                case NfzConfirmPosition.PositionValidationStatusses.UnknownStatus:
+                case NfzConfirmPosition.PositionValidationStatusses.Unknown:
                     toolTip1.SetToolTip(valPictureBox, "Status bieżący walidacji danych: status nieznany");
                     break;
 
@@ -102,10 +102,10 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
                 case NfzConfirmPosition.PositionVerifyStatusses.NotVerified:
                     toolTip1.SetToolTip(VerpictureBox, "Status bieżący weryfikacji danych: pozycja niezweryfikowana");
                     break;
-                case NfzConfirmPosition.PositionVerifyStatusses.Approved:
+                case NfzConfirmPosition.PositionVerifyStatusses.Ok:
                     toolTip1.SetToolTip(VerpictureBox, "Status bieżący weryfikacji danych: dane zweryfikowane pozytywnie");
                     break;
-                case NfzConfirmPosition.PositionVerifyStatusses.Rejected:
+                case NfzConfirmPosition.PositionVerifyStatusses.Error:
                     toolTip1.SetToolTip(VerpictureBox, "Status bieżący weryfikacji danych: dane zweryfikowane negatywnie");
                     break;
                 default:

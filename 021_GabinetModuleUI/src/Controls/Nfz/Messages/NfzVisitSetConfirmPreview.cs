@@ -173,16 +173,16 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
             this.visitSetStatusPositionsBox.Image = confirmSet.PositionsImportStatusImage;
             switch (confirmSet.ImportStatus)
             {
-                case NfzConfirmSet.ImportStatusses.ImportedOK:
+                case NfzConfirmSet.ImportStatusses.Imported:
                     this.toolTip1.SetToolTip(this.visitSetStatusPictureBo, "Status danych medyczno-administracyjnych: pozycja przetworzona przez proc importu - zaimportowana");
                     break;
-                case NfzConfirmSet.ImportStatusses.SkippedSameVersion:
+                case NfzConfirmSet.ImportStatusses.SameVersion:
                     this.toolTip1.SetToolTip(this.visitSetStatusPictureBo, "Status danych medyczno-administracyjnych: pozycja pominięta podczas importu - przesłano tą samą wersję danych, co zarejestrowana już u płatnika");
                     break;
                 case NfzConfirmSet.ImportStatusses.OlderVersion:
                     this.toolTip1.SetToolTip(this.visitSetStatusPictureBo, "Status danych medyczno-administracyjnych: pozycja pominięta podczas importu - przesłano starszą wersję danych, niż zarejestrowana w bazie płatnika");
                     break;
-                case NfzConfirmSet.ImportStatusses.ImportFailed:
+                case NfzConfirmSet.ImportStatusses.NotImported:
                     this.toolTip1.SetToolTip(this.visitSetStatusPictureBo, "Status danych medyczno-administracyjnych: pozycja przetworzona przez proc importu – niezaimportowana");
                     break;
                 default:
@@ -196,13 +196,13 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
                 case NfzConfirmSet.ValidationResults.NotValidated:
                     this.toolTip1.SetToolTip(this.visitSetStatusValPictureBox, "Status bieżący walidacji danych: dane niezwalidowane (odnosi się do danych niezaimportowanych)");
                     break;
-                case NfzConfirmSet.ValidationResults.ValidatedSuccessfully:
+                case NfzConfirmSet.ValidationResults.ValidationOK:
                     this.toolTip1.SetToolTip(this.visitSetStatusValPictureBox, "Status bieżący walidacji danych: dane zwalidowane pozytywnie");
                     break;
-                case NfzConfirmSet.ValidationResults.ValidatedSuccessfullyDeleted:
+                case NfzConfirmSet.ValidationResults.SettlementRemoved:
                     this.toolTip1.SetToolTip(this.visitSetStatusValPictureBox, "Status bieżący walidacji danych: usunięto zestaw świadczeń na życzenie świadczeniodawcy ");
                     break;
-                case NfzConfirmSet.ValidationResults.ValidatedUnsuccessfully:
+                case NfzConfirmSet.ValidationResults.Error:
                     this.toolTip1.SetToolTip(this.visitSetStatusValPictureBox, "Status bieżący walidacji danych: dane zwalidowane negatywnie ");
                     break;
                 default:
@@ -213,16 +213,16 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
 
             switch (confirmSet.PositionsImportStatus)
             {
-                case NfzConfirmSet.ImportStatusses.ImportedOK:
+                case NfzConfirmSet.ImportStatusses.Imported:
                     this.toolTip1.SetToolTip(this.visitSetStatusPositionsBox, "Status danych rozliczeniowych: dane rozliczeniowe przetworzone przez proc importu - zaimportowane");
                     break;
-                case NfzConfirmSet.ImportStatusses.SkippedSameVersion:
+                case NfzConfirmSet.ImportStatusses.SameVersion:
                     this.toolTip1.SetToolTip(this.visitSetStatusPositionsBox, "Status danych rozliczeniowych: dane rozliczeniowe pominięte podczas importu - przesłano tą samą wersję danych, co zarejestrowana już u płatnika");
                     break;
                 case NfzConfirmSet.ImportStatusses.OlderVersion:
                     this.toolTip1.SetToolTip(this.visitSetStatusPositionsBox, "Status danych rozliczeniowych: dane rozliczeniowe pominięte podczas importu - przesłano starszą wersję danych, niż zarejestrowana w bazie płatnika");
                     break;
-                case NfzConfirmSet.ImportStatusses.ImportFailed:
+                case NfzConfirmSet.ImportStatusses.NotImported:
                     this.toolTip1.SetToolTip(this.visitSetStatusPositionsBox, "Status danych rozliczeniowych: pozycja przetworzona przez proc importu – niezaimportowana");
                     break;
                 default:

@@ -67,10 +67,10 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
                 frag = messer.FirstOrDefault(mes => mes.Version == "6" && mes.NfzVersion == "1.7");
             }
 
-            // The weekly tab shows only for contracts from 2015 on, of FREE_CHOICE type, with a
+            // The weekly tab shows only for contracts from 2015 on, of Specialist type, with a
             // version entry matching exactly "6" and "1.7". Otherwise the weekly data is not
             // reloaded.
-            if (_contract.Year < 2015 || _contract.SettlementContractType != NfzContractInDB.ContractType.FREE_CHOICE || frag == null)
+            if (_contract.Year < 2015 || _contract.SettlementContractType != NfzContractInDB.ContractType.Specialist || frag == null)
             {
                 weekPage.Visible = false;
             }

@@ -94,7 +94,7 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
                             // for that queue are skipped.
                             if (!queue.Evaluations.Any(ev => ev.Year == message.Year && ev.Month == message.Month && ev.ID > 0))
                             {
-                                result.Add(new ValidationResult { LevelResult = ValidationResult.Level.ERROR, Message = string.Format("Brak przeprowadzonej oceny listy oczekującej dla kolejki : {0}", queue.QueueTitle) });
+                                result.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = string.Format("Brak przeprowadzonej oceny listy oczekującej dla kolejki : {0}", queue.QueueTitle) });
                                 continue;
                             }
                         }
@@ -116,7 +116,7 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
                                 NfzPatient.PatientIDNumber id = pat.GetMainID(it.TermStart);
                                 if (id == null || string.IsNullOrEmpty(id.Value))
                                 {
-                                    result.Add(new ValidationResult { LevelResult = ValidationResult.Level.ERROR, Message = string.Format("Brak numeru identyfikacyjnego pacjenta {0}", it.PatientFullName) });
+                                    result.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = string.Format("Brak numeru identyfikacyjnego pacjenta {0}", it.PatientFullName) });
                                 }
                             }
                         }

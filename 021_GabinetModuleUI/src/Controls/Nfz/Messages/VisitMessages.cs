@@ -57,9 +57,9 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
 
         private void LoadIcd9Exams(NfzContractInDB contract)
         {
-            // The performed-examinations tab appears only for internal contracts from year 2015
+            // The performed-examinations tab appears only for POZ contracts from year 2015
             // on; for any other contract it is hidden.
-            if (contract.Year >= 2015 && contract.SettlementContractType == NfzContractInDB.ContractType.Internal)
+            if (contract.Year >= 2015 && contract.SettlementContractType == NfzContractInDB.ContractType.POZ)
             {
                 this.WykBadPage.Visible = true;
                 this.icd9ExamsView1.DataContext = new Icd9Exams.Icd9ExamsViewModel(contract, new NfzSwiad_Common.SwiadExamRepository());;

@@ -71,7 +71,7 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
 
                 if (msg.MessageCode == "P_SWI")
                 {
-                    var resp = global::Nfz.Managers.VisitSettlementsManager.GetVisitsConfirmMessage(id);
+                    var resp = global::Nfz.Managers.VisitSettlementsManager.GetVisitsConfirmMessage(id, null);
                     if (resp == null)
                     {
                         MpMessageBox.ShowError("Wystąpił błąd podczas pobierania danych");

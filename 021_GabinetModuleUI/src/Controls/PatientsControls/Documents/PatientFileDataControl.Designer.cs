@@ -194,7 +194,7 @@ namespace GabinetModule.UI.Controls.PatientsControls.Documents
 			this.carerPatientControl.MinimumSize = new System.Drawing.Size(0, 24);
 			this.carerPatientControl.Name = "carerPatientControl";
 			this.carerPatientControl.SelectedPatient = null;
-			this.carerPatientControl.SelectedPatientID = ((long)(-1));
+			this.carerPatientControl.SelectedPatientID = -1;
 			this.carerPatientControl.ShowClearButton = true;
 			this.carerPatientControl.Size = new System.Drawing.Size(257, 24);
 			this.carerPatientControl.StateActive.ComboBox.Border.Color1 = System.Drawing.Color.Orange;

@@ -78,7 +78,7 @@ namespace GabinetModule.UI.Controls.PatientsControls.MedicalDataControls
                 using (var icd10select = new AddVisitICD10())
                 {
                     icd10select.PatientEdit = true;
-                    if (icd10select.ShowSelectDialog(Icd10KindGroups.AdditionalDiagnoses, PatientEditObject.PatientFamilyIcds, true) ==
+                    if (icd10select.ShowSelectDialog(Icd10KindGroups.Family, PatientEditObject.PatientFamilyIcds, true) ==
                         System.Windows.Forms.DialogResult.OK)
                     {
                         GabinetDAO.UIObjects.PatientIcd10Preview selectedICD = icd10select.SelectedICDObject;

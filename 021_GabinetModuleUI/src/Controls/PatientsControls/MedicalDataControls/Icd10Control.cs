@@ -302,7 +302,7 @@ namespace GabinetModule.UI.Controls.PatientsControls.MedicalDataControls
             }
             AddVisitICD10 avd = new AddVisitICD10();
             avd.PatientEdit = true;
-            if (avd.ShowSelectDialog(Icd10KindGroups.NotChronic, PatientEditObject.PatientClosedIcds, false) ==
+            if (avd.ShowSelectDialog(Icd10KindGroups.Closed, PatientEditObject.PatientClosedIcds, false) ==
                 DialogResult.OK)
             {
 

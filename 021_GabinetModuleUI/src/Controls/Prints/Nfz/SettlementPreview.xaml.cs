@@ -236,17 +236,17 @@ namespace GabinetModule.UI.Controls.Prints.Nfz
                 // the document partly filled.
                 switch (npe.PayerType)
                 {
-                    case NfzMessages.Patients.NfzPatientEntitlement.EntitlementPayerType.NFZ:
+                    case NfzMessages.Patients.NfzPatientEntitlement.EntitlementPayerType.NfzMinistry:
                         TableCell nfzCell = this.getCell("Oddział NFZ " + npe.PayerCode, "ContentTextStyle", new Thickness(1, 0, 1, 1));
                         nfzCell.ColumnSpan = 3;
                         row.Cells.Add(nfzCell);
                         break;
-                    case NfzMessages.Patients.NfzPatientEntitlement.EntitlementPayerType.DECISION:
+                    case NfzMessages.Patients.NfzPatientEntitlement.EntitlementPayerType.Commune:
                         TableCell decisionCell = this.getCell("Decyzja wydana przez \"" + npe.Issuer + "\" o numerze " + npe.CommuneTeryt, "ContentTextStyle", new Thickness(1, 0, 1, 1));
                         decisionCell.ColumnSpan = 3;
                         row.Cells.Add(decisionCell);
                         break;
-                    case NfzMessages.Patients.NfzPatientEntitlement.EntitlementPayerType.OTHERINSTITUTION:
+                    case NfzMessages.Patients.NfzPatientEntitlement.EntitlementPayerType.Institution:
                         string cellText = "Instytucja właściwa o kodzie:" + npe.InstitutionCode;
                         if (!string.IsNullOrEmpty(npe.InstitutionAcronim))
                             cellText += "\n Akronim :" + npe.InstitutionAcronim;

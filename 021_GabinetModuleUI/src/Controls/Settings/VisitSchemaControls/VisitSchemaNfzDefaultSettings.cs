@@ -142,7 +142,7 @@ namespace GabinetModule.UI.Controls.Settings.VisitSchemaControls
         /// </summary>
         private void LoadDictionaries()
         {
-            _contracts = NfzContractsManager.GetContractLists(GabinetCurrent.CurrentInstituteID);
+            _contracts = NfzContractsManager.GetContractLists(GabinetCurrent.CurrentInstituteID, null, null);
 
             contractsComboBox.DataSource = _contracts;
 

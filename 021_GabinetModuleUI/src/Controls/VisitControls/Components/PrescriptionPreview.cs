@@ -523,7 +523,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
                     header = StaffManager.GetBranoMexData(staffId);
                 else
                 {
-                    var unitInfo = CommonStructureDataManager.GetUnitDataToPrint(instId, idx, cellid);
+                    var unitInfo = CommonStructureDataManager.GetUnitDataToPrint(instId, idx, cellid, staffId);
                     // Missing unit data gives an empty header rather than an error.
                     header = unitInfo != null ? unitInfo.UnitHeaderToPrescription(-1) : string.Empty;
                 }

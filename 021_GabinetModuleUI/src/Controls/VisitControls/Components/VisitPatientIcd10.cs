@@ -330,7 +330,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
                 // Kind "3" and diagnoses that already have a decision are left as they are, so
                 // each suspicion is decided once.
                 if (icd.Icd10KindObject.Code == "3"
-                    || icd.SuspicionDecision != PatientIcd10Preview.SuspicionDecisions.None)
+                    || icd.SuspicionDecision != PatientIcd10Preview.SuspicionDecisions.NaN)
                     return;
 
                 var dialog = new MpTwoTasksDialog()
@@ -365,7 +365,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
                         patientIcd10PreviewBindingSource.ResetBindings(false);
 
                         icd.IsSuspiction = true;
-                        icd.SuspicionDecision = PatientIcd10Preview.SuspicionDecisions.Excluded;
+                        icd.SuspicionDecision = PatientIcd10Preview.SuspicionDecisions.NotComfirmed;
 
                         _adding = false;
 
@@ -381,7 +381,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
                         Icd10ListChanged();
 
                         icd.IsSuspiction = false;
-                        icd.SuspicionDecision = PatientIcd10Preview.SuspicionDecisions.Confirmed;
+                        icd.SuspicionDecision = PatientIcd10Preview.SuspicionDecisions.Comfirmed;
 
                         _adding = false;
 
@@ -689,7 +689,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
                                              icd.Icd10KindObject.Code == "1";
 
                     setSuspicionButton.Enabled = icd.Icd10KindObject.Code != "3" && icd.IsSuspiction &&
-                                                 icd.SuspicionDecision != PatientIcd10Preview.SuspicionDecisions.Excluded;
+                                                 icd.SuspicionDecision != PatientIcd10Preview.SuspicionDecisions.NotComfirmed;
                     return;
                 }
 

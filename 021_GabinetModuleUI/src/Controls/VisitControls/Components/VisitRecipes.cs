@@ -549,7 +549,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
                         // reserved for the sequential fallback.
                         decimal? number = decimal.Parse(prescPrev.OrPresc.Number);
 
-                        prescPrev.Number = number;
+                        prescPrev.Number = number.Value;
                         existingNumbers.Add(number.Value);
                     }
                     else

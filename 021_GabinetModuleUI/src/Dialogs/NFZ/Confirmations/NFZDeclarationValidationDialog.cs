@@ -45,7 +45,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Confirmations
                 declsDataGridView.DataSource = showAllCheckBox.Checked
                                                    ? value
                                                    : new AdvancedList<NfzDeclarationData>(
-                                                         value.Where(d => d.ValidationDataResult != ValidationResult.Level.OK)
+                                                         value.Where(d => d.ValidationDataResult != ValidationResult.Level.Ok)
                                                               .ToList());
                 showTotalText();
             }
@@ -63,13 +63,13 @@ namespace GabinetModule.UI.Dialogs.NFZ.Confirmations
                 declsDataGridView.DataSource = showAllCheckBox.Checked
                                                    ? Declarations
                                                    : Declarations.Where(
-                                                         d => d.ValidationDataResult != ValidationResult.Level.OK)
+                                                         d => d.ValidationDataResult != ValidationResult.Level.Ok)
                                                                  .ToList();
                 // The first number counts all declarations, the second only those at level OK. For
                 // example, 10 declarations with 3 warnings and 1 error give "10, możliwych 6".
                 summaryLabel.Text =
                     string.Format("Ilość deklaracji: {0}, możliwych {1} do importu.", Declarations.Count,
-                                  Declarations.Count(d => d.ValidationDataResult == ValidationResult.Level.OK));
+                                  Declarations.Count(d => d.ValidationDataResult == ValidationResult.Level.Ok));
             }
             // The button appears only when the message has at least one validation result.
             warningButton.Visible = _declarationsData.ValidationResults != null &&
@@ -78,7 +78,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Confirmations
             warningButton.Values.Image = _declarationsData.ValidationImage;
             // Import is blocked only when the message-level result is ERROR. Warnings still allow
             // it, and okButton_Click checks each declaration again.
-            okButton.Enabled = _declarationsData.ValidationDataResult != ValidationResult.Level.ERROR;
+            okButton.Enabled = _declarationsData.ValidationDataResult != ValidationResult.Level.Error;
         }
         
         private void declsDataGridView_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -178,7 +178,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Confirmations
             {
                 // This checks every declaration, not only the rows shown in the grid, so hiding
                 // faulty rows cannot bypass the error check.
-                if (Declarations.Any(d => d.ValidationDataResult == ValidationResult.Level.ERROR))
+                if (Declarations.Any(d => d.ValidationDataResult == ValidationResult.Level.Error))
                 {
                     MpMessageBox.ShowError("Nie jest możliwe wygenerowanie komunikatu deklaracji dopóki błędy nie zostaną poprawione");
                     return;

@@ -99,29 +99,29 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
         {
             switch (_declaration.DeclarationType)
             {
-                case NfzDeclarationBase.NfzDeclarationType.Dr:
+                case NfzDeclarationBase.NfzDeclarationType.Doctor:
                     staffCellLabel.Text = "Lekarz:";
                     staffCellNameLabel.Text = _declaration.StaffName;
                     break;
-                case NfzDeclarationBase.NfzDeclarationType.Pr:
+                case NfzDeclarationBase.NfzDeclarationType.Nurse:
                     staffCellLabel.Text = "Pielęgniarka:";
                     staffCellNameLabel.Text = _declaration.StaffName;
                     break;
-                case NfzDeclarationBase.NfzDeclarationType.Pz:
+                case NfzDeclarationBase.NfzDeclarationType.MidWife:
                     staffCellLabel.Text = "Położna:";
                     staffCellNameLabel.Text = _declaration.StaffName;
                     break;
-                // PrDialog is labelled as a nurse like Pr; Cs and Cz show the cell name rather
+                // School is labelled as a nurse like Nurse; Hiv and Diabetic show the cell name rather
                 // than a staff name.
-                case NfzDeclarationBase.NfzDeclarationType.PrDialog:
+                case NfzDeclarationBase.NfzDeclarationType.School:
                     staffCellLabel.Text = "Pielęgniarka:";
                     staffCellNameLabel.Text = _declaration.StaffName;
                     break;
-                case NfzDeclarationBase.NfzDeclarationType.Cs:
+                case NfzDeclarationBase.NfzDeclarationType.Hiv:
                     staffCellLabel.Text = "Komórka:";
                     staffCellNameLabel.Text = _declaration.CellName;
                     break;
-                case NfzDeclarationBase.NfzDeclarationType.Cz:
+                case NfzDeclarationBase.NfzDeclarationType.Diabetic:
                     staffCellLabel.Text = "Komórka:";
                     staffCellNameLabel.Text = _declaration.CellName;
                     break;

@@ -90,7 +90,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
                     // Setting Checked fires CheckedChanged, which rebinds the grid to every
                     // declaration; this must run before ShowDialog so the dialog opens with the
                     // full list when nothing is flagged.
-                    if (dialog.Declarations.All(d => d.ValidationDataResult == ValidationResult.Level.OK))
+                    if (dialog.Declarations.All(d => d.ValidationDataResult == ValidationResult.Level.Ok))
                         dialog.showAllCheckBox.Checked = true;
 
                     return dialog.ShowDialog();
@@ -235,7 +235,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
             // When the box is unchecked only declarations that are not OK are bound, so an all-OK
             // month would show an empty grid. Declarations builds a new list on every read, so
             // each call rebinds to a fresh list.
-            declsDataGridView.DataSource = showAllCheckBox.Checked ? Declarations : Declarations.Where(d => d.ValidationDataResult != ValidationResult.Level.OK).ToList();
+            declsDataGridView.DataSource = showAllCheckBox.Checked ? Declarations : Declarations.Where(d => d.ValidationDataResult != ValidationResult.Level.Ok).ToList();
             showTotalText();
         }
 
@@ -244,7 +244,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
             // The first count is all declarations, the second only those at OK level, e.g. 10
             // declarations with 3 warnings or errors gives "10, możliwych 7".
             summaryLabel.Text = string.Format("Ilość deklaracji: {0}, możliwych {1} do eksportu.",
-                Declarations.Count, Declarations.Count(d => d.ValidationDataResult == ValidationResult.Level.OK));
+                Declarations.Count, Declarations.Count(d => d.ValidationDataResult == ValidationResult.Level.Ok));
 
             warningButton.Visible = _declarationsData.ValidationResults != null && _declarationsData.ValidationResults.Count > 0;
             warningButton.Values.Image = _declarationsData.ValidationImage;

@@ -118,7 +118,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
             if (nets.Any()) results.AddRange(nets);
 
             if (!_message.Queues.Any())
-                results.Add(new ValidationResult { LevelResult = ValidationResult.Level.Unhandled, Message = "Brak aktywnych list oczekujących" });
+                results.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = "Brak aktywnych list oczekujących" });
 
             foreach (NfzCellQueue cq in _message.Queues)
             {
@@ -139,11 +139,11 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
                         // cell name.
                         if (cq.Procedure == null)
                         {
-                            results.Add(new ValidationResult { LevelResult = ValidationResult.Level.Unhandled, Message = string.Format("Brak oceny listy oczekujących dla komórki : {0}", cq.CellName) });
+                            results.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = string.Format("Brak oceny listy oczekujących dla komórki : {0}", cq.CellName) });
                         }
                         else
                         {
-                            results.Add(new ValidationResult { LevelResult = ValidationResult.Level.Unhandled, Message = string.Format("Brak oceny listy oczekujących dla procedury : {0}", cq.ProcedureName) });
+                            results.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = string.Format("Brak oceny listy oczekujących dla procedury : {0}", cq.ProcedureName) });
                         }
                     }
                     else
@@ -152,7 +152,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
 
                         if (ncell == null)
                         {
-                            results.Add(new ValidationResult { LevelResult = ValidationResult.Level.Unhandled, Message = string.Format("W wybranej umowie brak pozycji dla kolejki: {0}", cq.CellName) });
+                            results.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = string.Format("W wybranej umowie brak pozycji dla kolejki: {0}", cq.CellName) });
                         }
                     }
                 }

@@ -89,7 +89,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
                     return;
                 }
 
-                if (_settlements.Any(s => s.Export && s.ValidationDataResult == ValidationResult.Level.CANNOT_EXPORT))
+                if (_settlements.Any(s => s.Export && s.ValidationDataResult == ValidationResult.Level.Error))
                 {
                     MpMessageBox.ShowError("Wybrano świadczenia, które nie mogą być wyeksportowane z powodu błędów");
 
@@ -98,7 +98,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
 
                 // Warnings only ask for confirmation. Answering No keeps the dialog open with the
                 // ticks unchanged.
-                if (_settlements.Any(v => v.Export && v.ValidationDataResult == ValidationResult.Level.WARNING) && MpMessageBox.Show("Czy napewno chcesz wyeksportować wizyty, pomimo ostrzeżen walidacji?", "Gabinet", MessageBoxButtons.YesNo) == DialogResult.No)
+                if (_settlements.Any(v => v.Export && v.ValidationDataResult == ValidationResult.Level.Warning) && MpMessageBox.Show("Czy napewno chcesz wyeksportować wizyty, pomimo ostrzeżen walidacji?", "Gabinet", MessageBoxButtons.YesNo) == DialogResult.No)
                 {
                     return;
                 }
@@ -181,7 +181,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
                     // When every item validated OK, the default filtered view would be empty, so
                     // the checkbox is set to show all items. Its CheckedChanged handler rebinds
                     // the grid.
-                    if (dialog.Settlements.All(d => d.ValidationDataResult == ValidationResult.Level.OK))
+                    if (dialog.Settlements.All(d => d.ValidationDataResult == ValidationResult.Level.Ok))
                     {
                         dialog.showAllCheckBox.Checked = true;
                     }
@@ -235,7 +235,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
             // Only OK and WARNING items stay ticked for export after validation; anything else
             // starts unticked, though the user can still tick it, which is why the OK handler
             // checks CANNOT_EXPORT again.
-            _settlements.ForEach(s => s.Export = s.ValidationDataResult == ValidationResult.Level.OK || s.ValidationDataResult == ValidationResult.Level.WARNING);
+            _settlements.ForEach(s => s.Export = s.ValidationDataResult == ValidationResult.Level.Ok || s.ValidationDataResult == ValidationResult.Level.Warning);
             // A removed item stays in the list only when its previous settlement exists and is not
             // removed too. A removed item with no previous settlement id is always kept.
             _settlements = _settlements.Where(s =>
@@ -260,7 +260,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
         {
             // Both views show only items with SendToNFZ set. Unchecked, the grid shows only items
             // that are not OK. A new list is bound each time, so row order and any sort are reset.
-            visitsDataGridView.DataSource = showAllCheckBox.Checked ? new AdvancedList<VisitSettlement>(_settlements.Where(s => s.SendToNFZ).ToList()) : new AdvancedList<VisitSettlement>(_settlements.Where(d => d.ValidationDataResult != ValidationResult.Level.OK && d.SendToNFZ).ToList());
+            visitsDataGridView.DataSource = showAllCheckBox.Checked ? new AdvancedList<VisitSettlement>(_settlements.Where(s => s.SendToNFZ).ToList()) : new AdvancedList<VisitSettlement>(_settlements.Where(d => d.ValidationDataResult != ValidationResult.Level.Ok && d.SendToNFZ).ToList());
         }
 
         private void visitsDataGridView_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -346,7 +346,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
 
                     // The XML preview is blocked only for CANNOT_EXPORT items; items with warnings
                     // can still be converted.
-                    if (settlement.ValidationDataResult == ValidationResult.Level.CANNOT_EXPORT)
+                    if (settlement.ValidationDataResult == ValidationResult.Level.Error)
                     {
                         MpMessageBox.Show("Świadczenie zawiera błędy i podgląd pliku XML jest niemożliwy");
 
@@ -477,7 +477,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
                 ws.Cells.Add(i + 2, 8, visitSettlement.Patient.Pesel);
                 // The status is OK only when there are no results at all. Otherwise it is an error
                 // if any result is CANNOT_EXPORT, and a warning in every other case.
-                ws.Cells.Add(i + 2, 9, visitSettlement.ValidationResultsList.Count == 0 ? "OK" : visitSettlement.ValidationResultsList.Any(v => v.LevelResult == ValidationResult.Level.CANNOT_EXPORT) ? "błąd" : "ostrzeżenie");
+                ws.Cells.Add(i + 2, 9, visitSettlement.ValidationResultsList.Count == 0 ? "OK" : visitSettlement.ValidationResultsList.Any(v => v.LevelResult == ValidationResult.Level.Error) ? "błąd" : "ostrzeżenie");
                 ws.Cells.Add(i + 2, 10, string.Join("; ", visitSettlement.ValidationResultsList.Select(v => v.Message).ToArray()));
             }
         }

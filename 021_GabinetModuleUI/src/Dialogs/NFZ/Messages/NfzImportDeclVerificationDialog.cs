@@ -161,7 +161,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages {
 				// and is ignored.
 				if (e.RowIndex >= 0 && e.ColumnIndex == this.outOfUseColumn.Index) {
 					NfzVerificationDeclaration declaration = (NfzVerificationDeclaration)this.declsDataGridView.Rows[e.RowIndex].DataBoundItem;
-					DateTime? outOfUseDate = DeclarationOutOfUse.ShowOutOfUseDialog(new DeclarationBase() { DeclarationID = declaration.DeclarationId, DeclBegin = declaration.DeclFrom, DeclEnd = declaration.DectTo });
+					DateTime? outOfUseDate = DeclarationOutOfUse.ShowOutOfUseDialog(new DeclarationBase() { DeclarationID = declaration.DeclarationId, DeclBegin = declaration.DeclFrom.GetValueOrDefault(), DeclEnd = declaration.DectTo });
 
 					if (outOfUseDate.HasValue) {
 						// The row object is changed only after the save reports success. On

@@ -215,10 +215,10 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
                 loadCurrentPage();
 
                 //ustalamy widoczność wpisów w menu
-                queuesPage.Visible = SelectedContract.SettlementContractType != NfzContractInDB.ContractType.A;
+                queuesPage.Visible = SelectedContract.SettlementContractType != NfzContractInDB.ContractType.POZ;
                 // Exactly one of the queues and group pages is visible. Queues are shown for every
-                // contract type except A, and group data only for A.
-                groupPage.Visible = SelectedContract.SettlementContractType == NfzContractInDB.ContractType.A; 
+                // contract type except POZ, and group data only for POZ.
+                groupPage.Visible = SelectedContract.SettlementContractType == NfzContractInDB.ContractType.POZ; 
             }
             catch (Exception except)
             {
@@ -237,8 +237,8 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
                 return;
 
             //ustalamy widoczność wpisów w menu
-            queuesPage.Visible = SelectedContract.SettlementContractType != NfzContractInDB.ContractType.A;
-            groupPage.Visible = SelectedContract.SettlementContractType == NfzContractInDB.ContractType.A;
+            queuesPage.Visible = SelectedContract.SettlementContractType != NfzContractInDB.ContractType.POZ;
+            groupPage.Visible = SelectedContract.SettlementContractType == NfzContractInDB.ContractType.POZ;
         }
 
         /// <summary>

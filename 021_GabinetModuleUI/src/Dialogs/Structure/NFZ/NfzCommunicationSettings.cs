@@ -334,14 +334,14 @@ namespace GabinetModule.UI.Dialogs.Structure.NFZ
                 // This adds a second wait task. ResetTasks in finally clears both, whichever path
                 // returns.
                 WaitCursorsManager.RaiseAddTask();
-                LicenseRequestManager request = new LicenseRequestManager(LicenseRequestManager.RquestType.NfzSenderInstallationId);
+                LicenseRequestManager request = new LicenseRequestManager(LicenseRequestManager.RquestType.SEND_INSTALLATION_ID);
                 RequestItem item = new RequestItem();
                 item.addAttribute("idNFZ", step1InstituteIDTextBox.Text.Trim());
                 item.addAttribute("licenseId", licenseId);
                 item.addAttribute("idInstNFZ", step1InstalationIDTextBox.Text.Trim());
                 request.addItem(item);
                 
-                CommonModule.XmlRequestOutput xml = request.sendRequest();
+                ErrorLogger.XmlRequestOutput xml = request.sendRequest();
                 
                 // A non-zero error code shows the server's message and leaves the sender
                 // identifier unchanged.

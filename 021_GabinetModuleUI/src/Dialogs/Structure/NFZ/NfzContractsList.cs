@@ -162,7 +162,7 @@ namespace GabinetModule.UI.Dialogs.Structure.NFZ
             // blanked. _selectedContract keeps its previous value.
             if (itemsDataGridView.CurrentRow == null)
             {
-                nfzContractPreview1.SetPreview(null);
+                nfzContractPreview1.SetPreview((NfzContractInDB)null);
                 return;
             }
             _selectedContract = (NfzContractInDB)itemsDataGridView.CurrentRow.DataBoundItem;

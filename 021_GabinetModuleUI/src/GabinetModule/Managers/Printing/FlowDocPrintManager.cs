@@ -223,7 +223,7 @@ namespace GabinetModule.Managers.Printing
                         else
                             _printTicket.PageOrientation = defaultOrientation ?? PageOrientation.Portrait;
 
-                        var paginator = new DocumentPaginatorWithFooter(doc, prev_doc.Footer, paperSize,
+                        var paginator = new DocumentPaginatorWithFooter(((IDocumentPaginatorSource)doc).DocumentPaginator, prev_doc.Footer, paperSize,
                             prev_doc.FooterHeight, true) {Title = prev_doc.Name};
 
                         var printSucceded = PrintManager.PrintDocumentPaginator(paginator, PrinterName, _printTicket);

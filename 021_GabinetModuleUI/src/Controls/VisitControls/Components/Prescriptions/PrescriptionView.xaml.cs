@@ -52,7 +52,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components.Prescriptions
                 // This sets the second bar on the canvas object directly, through the
                 // PrescriptionCanvas property, and not through a wrapper property like its
                 // neighbours.
-                PrescriptionCanvas.BarNumber2Visibility = setting.PrescDrawSecondBar != PrintSetting.PrescBar.NoBar;
+                PrescriptionCanvas.BarNumber2Visibility = setting.PrescDrawSecondBar != PrintSetting.PrescBar.None;
                 FrameVisibility = setting.PrescDrawFrame;
                 PatientVisibility = setting.PrescDrawPatient;
                 RightsVisibility = setting.PrescDrawRights;

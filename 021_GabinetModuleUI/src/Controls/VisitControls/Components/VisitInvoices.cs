@@ -1,0 +1,111 @@
+using System;
+using System.Windows.Forms;
+using GabinetDAO.UIObjects;
+using GabinetModule.Events;
+using GabinetModule.UI.Dialogs.Visits;
+using renneMex.Controls;
+using renneMex.Controls.Controls;
+using renneMex.Controls.Dialogs;
+using ComponentFactory.Krypton.Toolkit;
+
+namespace GabinetModule.UI.Controls.VisitControls.Components
+{
+    /// <summary>
+    /// The visit's invoices: lists them and adds (through AddInvoice) or removes them on the
+    /// visit's invoice list, which the visit save then stores.
+    /// </summary>
+    public class VisitInvoices : VisitComponentBase
+    {
+        private readonly DefaultDataGridView invoicesDataGridView;
+        private readonly KryptonGroup kryptonGroup1;
+
+        public VisitInvoices()
+        {
+            invoicesDataGridView = new DefaultDataGridView
+            {
+                Dock = DockStyle.Fill,
+                AutoGenerateColumns = false,
+                ReadOnly = true,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false,
+                MultiSelect = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
+            };
+            invoicesDataGridView.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Numer", DataPropertyName = "InvNumberToDisplay" });
+            invoicesDataGridView.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Data wystawienia", DataPropertyName = "InvDate" });
+            invoicesDataGridView.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Nabywca", DataPropertyName = "Customer", FillWeight = 200 });
+            invoicesDataGridView.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Kwota brutto", DataPropertyName = "GrossPrice", DefaultCellStyle = { Format = "0.00" } });
+
+            var addButton = new DefaultButton { Text = "Dodaj fakturę", Location = new System.Drawing.Point(5, 5), Size = new System.Drawing.Size(110, 30) };
+            var deleteButton = new DefaultButton { Text = "Usuń", Location = new System.Drawing.Point(5, 40), Size = new System.Drawing.Size(110, 30) };
+            addButton.Click += (s, e) => addInvoice();
+            deleteButton.Click += (s, e) => deleteInvoice();
+
+            kryptonGroup1 = new KryptonGroup { Dock = DockStyle.Right, Width = 120 };
+            kryptonGroup1.Panel.Controls.Add(addButton);
+            kryptonGroup1.Panel.Controls.Add(deleteButton);
+
+            Controls.Add(invoicesDataGridView);
+            Controls.Add(kryptonGroup1);
+
+            GlobalEvents.OnVisitInvoiceAddClicked += addInvoice;
+        }
+
+        public override void SetVisitObject(VisitEdit vEdit)
+        {
+            base.SetVisitObject(vEdit);
+            invoicesDataGridView.DataSource = vEdit.InvoicesList.CurrentList;
+        }
+
+        public override void ReadVisitDataObject(VisitEdit vEdit)
+        {
+            // Invoices are added and removed on the visit's list directly; this only marks the
+            // section as used, so the visit save stores them.
+            vEdit.IsInvoiceVisible = true;
+        }
+
+        public override void UnSubscribeEvents()
+        {
+            GlobalEvents.OnVisitInvoiceAddClicked -= addInvoice;
+        }
+
+        public override void SetActionPanelDock(bool onRight)
+        {
+            kryptonGroup1.Dock = onRight ? DockStyle.Right : DockStyle.Left;
+        }
+
+        private void addInvoice()
+        {
+            try
+            {
+                var invoice = InvoiceObject.GetNewInvoice(EditVisitObject.PatientID, EditVisitObject.InvoicesList.AddedList.Count);
+                using (var dialog = new AddInvoice())
+                {
+                    // No patient, cell or institute is passed, so the dialog hides its visit
+                    // choice: the invoice belongs to this visit.
+                    if (dialog.ShowAddDialog(invoice, EditVisitObject.InvoicesList.CurrentList, -1, -1, -1) == DialogResult.OK)
+                    {
+                        EditVisitObject.InvoicesList.AddObject(dialog.InvoiceObject);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                ControlsManager.CatchException(ex, "Błąd podczas dodawania faktury");
+            }
+        }
+
+        private void deleteInvoice()
+        {
+            if (invoicesDataGridView.CurrentRow == null)
+                return;
+
+            var invoice = (InvoiceObject)invoicesDataGridView.CurrentRow.DataBoundItem;
+            if (MpMessageBox.Show("Czy na pewno chcesz usunąć fakturę?", "Gabinet", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
+                EditVisitObject.InvoicesList.DeleteObject(invoice);
+            }
+        }
+    }
+}

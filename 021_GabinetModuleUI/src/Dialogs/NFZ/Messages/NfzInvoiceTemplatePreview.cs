@@ -1,0 +1,54 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Windows.Forms.Integration;
+using GabinetModule.UI.Controls.Nfz.Messages;
+using NfzMessages.Contracts;
+using NfzMessages.Interfaces;
+using NfzMessages.Invoices;
+using renneMex.Controls.Dialogs;
+
+namespace GabinetModule.UI.Dialogs.NFZ.Messages
+{
+    /// <summary>
+    /// The invoice templates of an imported R_UMX message; on OK they are saved for the contract.
+    /// </summary>
+    public class NfzInvoiceTemplatePreview : UIBaseDialog
+    {
+        private readonly NfzTemplateMessage _message;
+        private readonly NfzContractInDB _contract;
+        private readonly IInvoices _invoices;
+
+        private NfzInvoiceTemplatePreview(NfzTemplateMessage message, NfzContractInDB contract, IInvoices invoices)
+        {
+            _message = message;
+            _contract = contract;
+            _invoices = invoices;
+            Size = new Size(800, 500);
+            Title = "Import szablonów faktur";
+            AdditionalInformations = "Umowa: " + contract.Code;
+            OKButtonText = "Importuj";
+            var preview = new ImportInvoiceTemplatesPreview();
+            preview.itemsGrid.ItemsSource = message.Templates;
+            kryptonSplitContainer2.Panel1.Controls.Add(new ElementHost { Dock = DockStyle.Fill, Child = preview });
+            OnOKButtonClicked += import;
+        }
+
+        public static DialogResult ShowImportDialog(NfzTemplateMessage message, NfzContractInDB contract, IInvoices invoices)
+        {
+            using (var dialog = new NfzInvoiceTemplatePreview(message, contract, invoices))
+                return dialog.ShowDialog();
+        }
+
+        private void import()
+        {
+            if (!_invoices.SaveInvoiceTemplateMessages(_message, _contract))
+            {
+                MpMessageBox.ShowError("Wystąpił błąd podczas zapisu danych");
+                return;
+            }
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+    }
+}

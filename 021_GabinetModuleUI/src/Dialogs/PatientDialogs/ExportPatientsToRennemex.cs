@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using AlneLin.Data;
+using gabinet.data.importexport.empendiumFormat;
+using GabinetDAO.DataManagers.ImportExport.Extensions;
+using GabinetDAO.DataManagers.PatientDataManagers;
+using GabinetDAO.UIObjects;
+using GabinetDAO.UIObjects.Patients;
+using GabinetModule.Managers;
+using Ionic.Zip;
+using renneMex.Controls;
+using renneMex.Controls.Dialogs;
+
+namespace GabinetModule.UI.Dialogs.PatientDialogs
+{
+    /// <summary>
+    /// Exports the listed patients' data to the program's exchange file (*.empp: a zip archive
+    /// holding the XML document "dane"), which the import of that format reads back.
+    /// </summary>
+    public class ExportPatientsToRennemex : UIBaseDialog
+    {
+        private readonly TextBox _file = new TextBox { Location = new Point(10, 30), Width = 380 };
+        private List<PatientSearchResult> _patients = new List<PatientSearchResult>();
+
+        public ExportPatientsToRennemex()
+        {
+            Title = "Eksport danych pacjentów";
+            OKButtonText = "Eksportuj";
+            ClientSize = new Size(500, 220);
+            var choose = new Button { Text = "Wybierz...", Location = new Point(400, 28), Width = 85 };
+            choose.Click += (s, e) =>
+            {
+                using (var save = new SaveFileDialog { Filter = "Pliki empendium|*.empp" })
+                {
+                    if (save.ShowDialog() == DialogResult.OK)
+                        _file.Text = save.FileName;
+                }
+            };
+            kryptonSplitContainer2.Panel1.Controls.AddRange(new Control[]
+            {
+                new Label { Text = "Plik zapisu", Location = new Point(10, 10), AutoSize = true }, _file, choose
+            });
+            OnOKButtonClicked += export;
+        }
+
+        public void LoadData(AdvancedList<PatientSearchResult> list)
+        {
+            _patients = list == null ? new List<PatientSearchResult>() : list.ToList();
+            AdditionalInformations = "Liczba pacjentów do eksportu: " + _patients.Count;
+        }
+
+        private void export()
+        {
+            if (_patients.Count == 0)
+            {
+                MpMessageBox.ShowError("Brak pacjentów do eksportu");
+                return;
+            }
+            if (string.IsNullOrEmpty(_file.Text))
+            {
+                MpMessageBox.ShowError("Wybierz plik zapisu");
+                return;
+            }
+            try
+            {
+                WaitCursorsManager.RaiseAddTask();
+                var data = new DaneType
+                {
+                    dane_pacjentow = _patients.Select(p => PatientsManager.GetPatientToEdit(p.PatientID).ToPacjentType(null, false, false)).ToArray()
+                };
+                using (var xml = new MemoryStream())
+                {
+                    new XmlSerializer(typeof(DaneType)).Serialize(xml, data);
+                    using (var zip = new ZipFile())
+                    {
+                        zip.AddEntry("dane.xml", xml.ToArray());
+                        zip.Save(_file.Text);
+                    }
+                }
+                DialogResult = DialogResult.OK;
+            }
+            catch (Exception ex)
+            {
+                ControlsManager.CatchException(ex, "Wystąpił błąd podczas eksportu danych");
+            }
+            finally
+            {
+                WaitCursorsManager.ResetTasks();
+            }
+        }
+    }
+}

@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using GabinetDAO.Common;
+using GabinetDAO.DataManagers.UnitDataManager;
+using GabinetDAO.DataManagers.UnitDataManagers;
+using GabinetDAO.UIObjects.Staff;
+using GabinetDAO.UIObjects.UnitData;
+using renneMex.Controls.Dialogs;
+
+namespace GabinetModule.UI.Dialogs.Structure
+{
+    /// <summary>
+    /// Chooses the cells a staff member works in: every active cell is listed, the staff member's
+    /// current cells ticked. <see cref="Cells"/> gives one staff cell per listed cell, active when
+    /// ticked, keeping the staff cell already stored for the cell.
+    /// </summary>
+    public class EditUserCells : SimpleFieldsDialog
+    {
+        private readonly CheckedListBox _cells;
+        private List<StaffCell> _staffCells;
+
+        public EditUserCells()
+        {
+            Text = "Komórki organizacyjne";
+            Info = "Zaznacz komórki, w których pracuje użytkownik";
+            Size = new System.Drawing.Size(460, 400);
+            _cells = AddField("Komórki:", new CheckedListBox { CheckOnClick = true, DisplayMember = "CellName" });
+        }
+
+        public List<StaffCell> Cells
+        {
+            get { return _staffCells; }
+        }
+
+        public DialogResult ShowEditDialog(int staffID)
+        {
+            var current = StaffCellsManager.GetAllStaff_CellsByInstitute(GabinetCurrent.CurrentInstituteID, staffID);
+            _staffCells = (CellsManager.GetAll() ?? new List<CellBase>())
+                .Select(c => current.FirstOrDefault(sc => sc.CellID == c.CellID)
+                             ?? new StaffCell { CellID = c.CellID, CellName = c.Name, StaffIDX = staffID })
+                .ToList();
+            foreach (var staffCell in _staffCells)
+                _cells.Items.Add(staffCell, staffCell.StaffCellID > 0 && staffCell.Active);
+            return ShowDialog();
+        }
+
+        protected override bool IsValid()
+        {
+            if (_cells.CheckedItems.Count > 0) return true;
+            MpMessageBox.Show("Zaznacz co najmniej jedną komórkę");
+            return false;
+        }
+
+        protected override void Accept()
+        {
+            for (int i = 0; i < _cells.Items.Count; i++)
+                ((StaffCell)_cells.Items[i]).Active = _cells.GetItemChecked(i);
+        }
+    }
+}
