@@ -15,10 +15,8 @@ namespace CommonModule.Properties
             }
         }
 
-        public static global::System.Globalization.CultureInfo Culture { get; set; }
-
-        static string str(string name) { return ResourceManager.GetString(name, Culture); }
-        static global::System.Drawing.Bitmap bmp(string name) { return (global::System.Drawing.Bitmap)ResourceManager.GetObject(name, Culture); }
+        static string str(string name) { return ResourceManager.GetString(name); }
+        static global::System.Drawing.Bitmap bmp(string name) { return (global::System.Drawing.Bitmap)ResourceManager.GetObject(name); }
 
         public static string Mpbook { get { return str("Mpbook"); } }
         public static string MpInterna { get { return str("MpInterna"); } }

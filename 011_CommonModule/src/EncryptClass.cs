@@ -6,46 +6,33 @@ using System.Text;
 namespace CommonModule
 {
     /// <summary>
-    /// Keeps passwords (the Gabinet database's) unreadable where they are stored or passed on:
-    /// AES with the program's fixed key, a new IV in front of each result, all in Base64.
+    /// The password that the Gabinet database users were made with is the encrypted form of the one
+    /// typed: the same DES transform as GabinetDAO.EncryptData.Encrypt (which this assembly can't
+    /// reference), so a password passed through either gives the same SQL password.
     /// </summary>
     public static class EncryptClass
     {
-        private static readonly byte[] Key = SHA256.Create().ComputeHash(Encoding.UTF8.GetBytes("CommonModule.EncryptClass"));
+        private static readonly byte[] Key = Encoding.ASCII.GetBytes("Keeeeeee");
+        private static readonly byte[] IV = new byte[8];
 
         public static string EncryptData(this string data)
         {
-            using (var aes = Aes.Create())
+            using (var des = new DESCryptoServiceProvider())
+            using (var ms = new MemoryStream())
             {
-                aes.Key = Key;
-                aes.GenerateIV();
-                using (var ms = new MemoryStream())
-                {
-                    ms.Write(aes.IV, 0, aes.IV.Length);
-                    using (var cs = new CryptoStream(ms, aes.CreateEncryptor(), CryptoStreamMode.Write))
-                    {
-                        byte[] plain = Encoding.UTF8.GetBytes(data ?? string.Empty);
-                        cs.Write(plain, 0, plain.Length);
-                    }
-                    return Convert.ToBase64String(ms.ToArray());
-                }
+                using (var cs = new CryptoStream(ms, des.CreateEncryptor(Key, IV), CryptoStreamMode.Write))
+                using (var writer = new StreamWriter(cs))
+                    writer.Write(data);
+                return Convert.ToBase64String(ms.ToArray());
             }
         }
 
         public static string DecryptData(string data)
         {
-            byte[] all = Convert.FromBase64String(data);
-            using (var aes = Aes.Create())
-            {
-                aes.Key = Key;
-                byte[] iv = new byte[aes.BlockSize / 8];
-                Array.Copy(all, iv, iv.Length);
-                aes.IV = iv;
-                using (var ms = new MemoryStream(all, iv.Length, all.Length - iv.Length))
-                using (var cs = new CryptoStream(ms, aes.CreateDecryptor(), CryptoStreamMode.Read))
-                using (var reader = new StreamReader(cs, Encoding.UTF8))
-                    return reader.ReadToEnd();
-            }
+            using (var des = new DESCryptoServiceProvider())
+            using (var cs = new CryptoStream(new MemoryStream(Convert.FromBase64String(data)), des.CreateDecryptor(Key, IV), CryptoStreamMode.Read))
+            using (var reader = new StreamReader(cs))
+                return reader.ReadToEnd();
         }
     }
 }

@@ -7,8 +7,8 @@ namespace CommonModule
     /// <summary>
     /// The program's XML requests to the update server: each is a root element with its request
     /// type in reqType and its values as attributes, sent through the native update library, the
-    /// way ErrorLogger's ErrorSender sends the stats request (type 4). The reply and the library's
-    /// error come back as an XmlRequestOutput.
+    /// way ErrorLogger's ErrorSender sends the stats request (type 4), which StatsRequest uses. The
+    /// reply and the library's error come back as an XmlRequestOutput.
     /// </summary>
     public static class XmlRequestWrapper
     {
@@ -32,8 +32,7 @@ namespace CommonModule
 
         public static XmlRequestOutput StatsRequest(string guid, XElement stats)
         {
-            string empGuid = InformationsSet.GuidElement != null ? InformationsSet.GuidElement.Value : new XElement("GUID").ToString();
-            return send(build("stats", 4, stats, "GUID", guid, "EMPGUID", empGuid));
+            return ErrorSender.StatsRequest(guid, stats);
         }
 
         public static XmlRequestOutput MailValidationRequest(string login, string password)

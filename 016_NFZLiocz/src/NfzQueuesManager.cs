@@ -49,7 +49,7 @@ namespace NFZLiocz
             return null;
         }
 
-        public bool SaveQueueWeeklyMessage(NfzMessages.Contracts.NfzContractInDB contract, NfzQueuesMessage nfzQueuesData, XElement xe)
+        public bool SaveQueueWeeklyMessage(NfzContractInDB contract, NfzQueuesMessage nfzQueuesData, XElement xe)
         {
             return NfzQueuesCommonManager.SaveQueueWeeklyMessage(contract, nfzQueuesData, xe);
         }

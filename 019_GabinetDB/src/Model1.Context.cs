@@ -1,5 +1,4 @@
 using System;
-using System.Data.EntityClient;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 
@@ -561,140 +560,90 @@ namespace GabinetDB
     {
         public gabonetEntities() : base("name=gabonetDBEntities", "gabonetDBEntities") { ContextOptions.LazyLoadingEnabled = false; }
         public gabonetEntities(string connectionString) : base(connectionString, "gabonetDBEntities") { ContextOptions.LazyLoadingEnabled = false; }
-        public gabonetEntities(EntityConnection connection) : base(connection, "gabonetDBEntities") { ContextOptions.LazyLoadingEnabled = false; }
 
         public ObjectSet<online_synch_timestamps> online_synch_timestamps { get { return _online_synch_timestamps ?? (_online_synch_timestamps = CreateObjectSet<online_synch_timestamps>("online_synch_timestamps")); } }
         private ObjectSet<online_synch_timestamps> _online_synch_timestamps;
-        public void AddToonline_synch_timestamps(online_synch_timestamps online_synch_timestamps) { base.AddObject("online_synch_timestamps", online_synch_timestamps); }
         public ObjectSet<rights_item> rights_item { get { return _rights_item ?? (_rights_item = CreateObjectSet<rights_item>("rights_item")); } }
         private ObjectSet<rights_item> _rights_item;
-        public void AddTorights_item(rights_item rights_item) { base.AddObject("rights_item", rights_item); }
-        public ObjectSet<additional_entitlements> additional_entitlements { get { return _additional_entitlements ?? (_additional_entitlements = CreateObjectSet<additional_entitlements>("additional_entitlements")); } }
-        private ObjectSet<additional_entitlements> _additional_entitlements;
-        public void AddToadditional_entitlements(additional_entitlements additional_entitlements) { base.AddObject("additional_entitlements", additional_entitlements); }
         public ObjectSet<Address> Address { get { return _Address ?? (_Address = CreateObjectSet<Address>("Address")); } }
         private ObjectSet<Address> _Address;
         public void AddToAddress(Address Address) { base.AddObject("Address", Address); }
         public ObjectSet<admission_mode> admission_mode { get { return _admission_mode ?? (_admission_mode = CreateObjectSet<admission_mode>("admission_mode")); } }
         private ObjectSet<admission_mode> _admission_mode;
-        public void AddToadmission_mode(admission_mode admission_mode) { base.AddObject("admission_mode", admission_mode); }
         public ObjectSet<calculators> calculators { get { return _calculators ?? (_calculators = CreateObjectSet<calculators>("calculators")); } }
         private ObjectSet<calculators> _calculators;
-        public void AddTocalculators(calculators calculators) { base.AddObject("calculators", calculators); }
         public ObjectSet<cell_specs> cell_specs { get { return _cell_specs ?? (_cell_specs = CreateObjectSet<cell_specs>("cell_specs")); } }
         private ObjectSet<cell_specs> _cell_specs;
-        public void AddTocell_specs(cell_specs cell_specs) { base.AddObject("cell_specs", cell_specs); }
         public ObjectSet<cells> cells { get { return _cells ?? (_cells = CreateObjectSet<cells>("cells")); } }
         private ObjectSet<cells> _cells;
         public void AddTocells(cells cells) { base.AddObject("cells", cells); }
         public ObjectSet<certifying_documents> certifying_documents { get { return _certifying_documents ?? (_certifying_documents = CreateObjectSet<certifying_documents>("certifying_documents")); } }
         private ObjectSet<certifying_documents> _certifying_documents;
-        public void AddTocertifying_documents(certifying_documents certifying_documents) { base.AddObject("certifying_documents", certifying_documents); }
         public ObjectSet<commons> commons { get { return _commons ?? (_commons = CreateObjectSet<commons>("commons")); } }
         private ObjectSet<commons> _commons;
-        public void AddTocommons(commons commons) { base.AddObject("commons", commons); }
-        public ObjectSet<competent_institutions> competent_institutions { get { return _competent_institutions ?? (_competent_institutions = CreateObjectSet<competent_institutions>("competent_institutions")); } }
-        private ObjectSet<competent_institutions> _competent_institutions;
-        public void AddTocompetent_institutions(competent_institutions competent_institutions) { base.AddObject("competent_institutions", competent_institutions); }
         public ObjectSet<counties> counties { get { return _counties ?? (_counties = CreateObjectSet<counties>("counties")); } }
         private ObjectSet<counties> _counties;
-        public void AddTocounties(counties counties) { base.AddObject("counties", counties); }
         public ObjectSet<countries> countries { get { return _countries ?? (_countries = CreateObjectSet<countries>("countries")); } }
         private ObjectSet<countries> _countries;
-        public void AddTocountries(countries countries) { base.AddObject("countries", countries); }
         public ObjectSet<custom_referral> custom_referral { get { return _custom_referral ?? (_custom_referral = CreateObjectSet<custom_referral>("custom_referral")); } }
         private ObjectSet<custom_referral> _custom_referral;
         public void AddTocustom_referral(custom_referral custom_referral) { base.AddObject("custom_referral", custom_referral); }
         public ObjectSet<declaration_accurance_title> declaration_accurance_title { get { return _declaration_accurance_title ?? (_declaration_accurance_title = CreateObjectSet<declaration_accurance_title>("declaration_accurance_title")); } }
         private ObjectSet<declaration_accurance_title> _declaration_accurance_title;
-        public void AddTodeclaration_accurance_title(declaration_accurance_title declaration_accurance_title) { base.AddObject("declaration_accurance_title", declaration_accurance_title); }
         public ObjectSet<declaration_charge_category> declaration_charge_category { get { return _declaration_charge_category ?? (_declaration_charge_category = CreateObjectSet<declaration_charge_category>("declaration_charge_category")); } }
         private ObjectSet<declaration_charge_category> _declaration_charge_category;
-        public void AddTodeclaration_charge_category(declaration_charge_category declaration_charge_category) { base.AddObject("declaration_charge_category", declaration_charge_category); }
         public ObjectSet<declaration_school_kind> declaration_school_kind { get { return _declaration_school_kind ?? (_declaration_school_kind = CreateObjectSet<declaration_school_kind>("declaration_school_kind")); } }
         private ObjectSet<declaration_school_kind> _declaration_school_kind;
-        public void AddTodeclaration_school_kind(declaration_school_kind declaration_school_kind) { base.AddObject("declaration_school_kind", declaration_school_kind); }
         public ObjectSet<declarations> declarations { get { return _declarations ?? (_declarations = CreateObjectSet<declarations>("declarations")); } }
         private ObjectSet<declarations> _declarations;
         public void AddTodeclarations(declarations declarations) { base.AddObject("declarations", declarations); }
         public ObjectSet<declarationtypes> declarationtypes { get { return _declarationtypes ?? (_declarationtypes = CreateObjectSet<declarationtypes>("declarationtypes")); } }
         private ObjectSet<declarationtypes> _declarationtypes;
-        public void AddTodeclarationtypes(declarationtypes declarationtypes) { base.AddObject("declarationtypes", declarationtypes); }
         public ObjectSet<department_code> department_code { get { return _department_code ?? (_department_code = CreateObjectSet<department_code>("department_code")); } }
         private ObjectSet<department_code> _department_code;
-        public void AddTodepartment_code(department_code department_code) { base.AddObject("department_code", department_code); }
         public ObjectSet<dictionaries> dictionaries { get { return _dictionaries ?? (_dictionaries = CreateObjectSet<dictionaries>("dictionaries")); } }
         private ObjectSet<dictionaries> _dictionaries;
-        public void AddTodictionaries(dictionaries dictionaries) { base.AddObject("dictionaries", dictionaries); }
         public ObjectSet<diseases> diseases { get { return _diseases ?? (_diseases = CreateObjectSet<diseases>("diseases")); } }
         private ObjectSet<diseases> _diseases;
-        public void AddTodiseases(diseases diseases) { base.AddObject("diseases", diseases); }
         public ObjectSet<e_forms> e_forms { get { return _e_forms ?? (_e_forms = CreateObjectSet<e_forms>("e_forms")); } }
         private ObjectSet<e_forms> _e_forms;
-        public void AddToe_forms(e_forms e_forms) { base.AddObject("e_forms", e_forms); }
         public ObjectSet<education_level> education_level { get { return _education_level ?? (_education_level = CreateObjectSet<education_level>("education_level")); } }
         private ObjectSet<education_level> _education_level;
-        public void AddToeducation_level(education_level education_level) { base.AddObject("education_level", education_level); }
         public ObjectSet<entitlements> entitlements { get { return _entitlements ?? (_entitlements = CreateObjectSet<entitlements>("entitlements")); } }
         private ObjectSet<entitlements> _entitlements;
-        public void AddToentitlements(entitlements entitlements) { base.AddObject("entitlements", entitlements); }
         public ObjectSet<examination_lab> examination_lab { get { return _examination_lab ?? (_examination_lab = CreateObjectSet<examination_lab>("examination_lab")); } }
         private ObjectSet<examination_lab> _examination_lab;
-        public void AddToexamination_lab(examination_lab examination_lab) { base.AddObject("examination_lab", examination_lab); }
-        public ObjectSet<examination_lab_category> examination_lab_category { get { return _examination_lab_category ?? (_examination_lab_category = CreateObjectSet<examination_lab_category>("examination_lab_category")); } }
-        private ObjectSet<examination_lab_category> _examination_lab_category;
-        public void AddToexamination_lab_category(examination_lab_category examination_lab_category) { base.AddObject("examination_lab_category", examination_lab_category); }
         public ObjectSet<examination_lab_sets> examination_lab_sets { get { return _examination_lab_sets ?? (_examination_lab_sets = CreateObjectSet<examination_lab_sets>("examination_lab_sets")); } }
         private ObjectSet<examination_lab_sets> _examination_lab_sets;
-        public void AddToexamination_lab_sets(examination_lab_sets examination_lab_sets) { base.AddObject("examination_lab_sets", examination_lab_sets); }
-        public ObjectSet<examination_lab_sets_items> examination_lab_sets_items { get { return _examination_lab_sets_items ?? (_examination_lab_sets_items = CreateObjectSet<examination_lab_sets_items>("examination_lab_sets_items")); } }
-        private ObjectSet<examination_lab_sets_items> _examination_lab_sets_items;
-        public void AddToexamination_lab_sets_items(examination_lab_sets_items examination_lab_sets_items) { base.AddObject("examination_lab_sets_items", examination_lab_sets_items); }
         public ObjectSet<file> file { get { return _file ?? (_file = CreateObjectSet<file>("file")); } }
         private ObjectSet<file> _file;
         public void AddTofile(file file) { base.AddObject("file", file); }
         public ObjectSet<finance_form> finance_form { get { return _finance_form ?? (_finance_form = CreateObjectSet<finance_form>("finance_form")); } }
         private ObjectSet<finance_form> _finance_form;
-        public void AddTofinance_form(finance_form finance_form) { base.AddObject("finance_form", finance_form); }
         public ObjectSet<history_visits> history_visits { get { return _history_visits ?? (_history_visits = CreateObjectSet<history_visits>("history_visits")); } }
         private ObjectSet<history_visits> _history_visits;
         public void AddTohistory_visits(history_visits history_visits) { base.AddObject("history_visits", history_visits); }
         public ObjectSet<icd10> icd10 { get { return _icd10 ?? (_icd10 = CreateObjectSet<icd10>("icd10")); } }
         private ObjectSet<icd10> _icd10;
-        public void AddToicd10(icd10 icd10) { base.AddObject("icd10", icd10); }
         public ObjectSet<icd10_kind> icd10_kind { get { return _icd10_kind ?? (_icd10_kind = CreateObjectSet<icd10_kind>("icd10_kind")); } }
         private ObjectSet<icd10_kind> _icd10_kind;
-        public void AddToicd10_kind(icd10_kind icd10_kind) { base.AddObject("icd10_kind", icd10_kind); }
         public ObjectSet<icd10_recomendation_card> icd10_recomendation_card { get { return _icd10_recomendation_card ?? (_icd10_recomendation_card = CreateObjectSet<icd10_recomendation_card>("icd10_recomendation_card")); } }
         private ObjectSet<icd10_recomendation_card> _icd10_recomendation_card;
-        public void AddToicd10_recomendation_card(icd10_recomendation_card icd10_recomendation_card) { base.AddObject("icd10_recomendation_card", icd10_recomendation_card); }
         public ObjectSet<icd_9> icd_9 { get { return _icd_9 ?? (_icd_9 = CreateObjectSet<icd_9>("icd_9")); } }
         private ObjectSet<icd_9> _icd_9;
-        public void AddToicd_9(icd_9 icd_9) { base.AddObject("icd_9", icd_9); }
-        public ObjectSet<inoculation_item> inoculation_item { get { return _inoculation_item ?? (_inoculation_item = CreateObjectSet<inoculation_item>("inoculation_item")); } }
-        private ObjectSet<inoculation_item> _inoculation_item;
-        public void AddToinoculation_item(inoculation_item inoculation_item) { base.AddObject("inoculation_item", inoculation_item); }
         public ObjectSet<inoculation_product> inoculation_product { get { return _inoculation_product ?? (_inoculation_product = CreateObjectSet<inoculation_product>("inoculation_product")); } }
         private ObjectSet<inoculation_product> _inoculation_product;
-        public void AddToinoculation_product(inoculation_product inoculation_product) { base.AddObject("inoculation_product", inoculation_product); }
         public ObjectSet<inoculation_product_items> inoculation_product_items { get { return _inoculation_product_items ?? (_inoculation_product_items = CreateObjectSet<inoculation_product_items>("inoculation_product_items")); } }
         private ObjectSet<inoculation_product_items> _inoculation_product_items;
-        public void AddToinoculation_product_items(inoculation_product_items inoculation_product_items) { base.AddObject("inoculation_product_items", inoculation_product_items); }
         public ObjectSet<inoculation_serie> inoculation_serie { get { return _inoculation_serie ?? (_inoculation_serie = CreateObjectSet<inoculation_serie>("inoculation_serie")); } }
         private ObjectSet<inoculation_serie> _inoculation_serie;
-        public void AddToinoculation_serie(inoculation_serie inoculation_serie) { base.AddObject("inoculation_serie", inoculation_serie); }
-        public ObjectSet<inoculation_term> inoculation_term { get { return _inoculation_term ?? (_inoculation_term = CreateObjectSet<inoculation_term>("inoculation_term")); } }
-        private ObjectSet<inoculation_term> _inoculation_term;
-        public void AddToinoculation_term(inoculation_term inoculation_term) { base.AddObject("inoculation_term", inoculation_term); }
         public ObjectSet<inoculation_term_items> inoculation_term_items { get { return _inoculation_term_items ?? (_inoculation_term_items = CreateObjectSet<inoculation_term_items>("inoculation_term_items")); } }
         private ObjectSet<inoculation_term_items> _inoculation_term_items;
-        public void AddToinoculation_term_items(inoculation_term_items inoculation_term_items) { base.AddObject("inoculation_term_items", inoculation_term_items); }
         public ObjectSet<institute> institute { get { return _institute ?? (_institute = CreateObjectSet<institute>("institute")); } }
         private ObjectSet<institute> _institute;
         public void AddToinstitute(institute institute) { base.AddObject("institute", institute); }
         public ObjectSet<institute_online_synchronizations> institute_online_synchronizations { get { return _institute_online_synchronizations ?? (_institute_online_synchronizations = CreateObjectSet<institute_online_synchronizations>("institute_online_synchronizations")); } }
         private ObjectSet<institute_online_synchronizations> _institute_online_synchronizations;
-        public void AddToinstitute_online_synchronizations(institute_online_synchronizations institute_online_synchronizations) { base.AddObject("institute_online_synchronizations", institute_online_synchronizations); }
         public ObjectSet<institute_orders_data> institute_orders_data { get { return _institute_orders_data ?? (_institute_orders_data = CreateObjectSet<institute_orders_data>("institute_orders_data")); } }
         private ObjectSet<institute_orders_data> _institute_orders_data;
         public void AddToinstitute_orders_data(institute_orders_data institute_orders_data) { base.AddObject("institute_orders_data", institute_orders_data); }
@@ -703,7 +652,6 @@ namespace GabinetDB
         public void AddToinstitute_pat_notifications_settings(institute_pat_notifications_settings institute_pat_notifications_settings) { base.AddObject("institute_pat_notifications_settings", institute_pat_notifications_settings); }
         public ObjectSet<invalidated_term> invalidated_term { get { return _invalidated_term ?? (_invalidated_term = CreateObjectSet<invalidated_term>("invalidated_term")); } }
         private ObjectSet<invalidated_term> _invalidated_term;
-        public void AddToinvalidated_term(invalidated_term invalidated_term) { base.AddObject("invalidated_term", invalidated_term); }
         public ObjectSet<invoice> invoice { get { return _invoice ?? (_invoice = CreateObjectSet<invoice>("invoice")); } }
         private ObjectSet<invoice> _invoice;
         public void AddToinvoice(invoice invoice) { base.AddObject("invoice", invoice); }
@@ -712,7 +660,6 @@ namespace GabinetDB
         public void AddToinvoice_item(invoice_item invoice_item) { base.AddObject("invoice_item", invoice_item); }
         public ObjectSet<labs> labs { get { return _labs ?? (_labs = CreateObjectSet<labs>("labs")); } }
         private ObjectSet<labs> _labs;
-        public void AddTolabs(labs labs) { base.AddObject("labs", labs); }
         public ObjectSet<labset_lab> labset_lab { get { return _labset_lab ?? (_labset_lab = CreateObjectSet<labset_lab>("labset_lab")); } }
         private ObjectSet<labset_lab> _labset_lab;
         public void AddTolabset_lab(labset_lab labset_lab) { base.AddObject("labset_lab", labset_lab); }
@@ -724,37 +671,26 @@ namespace GabinetDB
         public void AddTolicense_requests(license_requests license_requests) { base.AddObject("license_requests", license_requests); }
         public ObjectSet<marital_status> marital_status { get { return _marital_status ?? (_marital_status = CreateObjectSet<marital_status>("marital_status")); } }
         private ObjectSet<marital_status> _marital_status;
-        public void AddTomarital_status(marital_status marital_status) { base.AddObject("marital_status", marital_status); }
         public ObjectSet<message_status> message_status { get { return _message_status ?? (_message_status = CreateObjectSet<message_status>("message_status")); } }
         private ObjectSet<message_status> _message_status;
-        public void AddTomessage_status(message_status message_status) { base.AddObject("message_status", message_status); }
         public ObjectSet<msg_type> msg_type { get { return _msg_type ?? (_msg_type = CreateObjectSet<msg_type>("msg_type")); } }
         private ObjectSet<msg_type> _msg_type;
-        public void AddTomsg_type(msg_type msg_type) { base.AddObject("msg_type", msg_type); }
         public ObjectSet<msg_version> msg_version { get { return _msg_version ?? (_msg_version = CreateObjectSet<msg_version>("msg_version")); } }
         private ObjectSet<msg_version> _msg_version;
-        public void AddTomsg_version(msg_version msg_version) { base.AddObject("msg_version", msg_version); }
         public ObjectSet<newsletter_item> newsletter_item { get { return _newsletter_item ?? (_newsletter_item = CreateObjectSet<newsletter_item>("newsletter_item")); } }
         private ObjectSet<newsletter_item> _newsletter_item;
-        public void AddTonewsletter_item(newsletter_item newsletter_item) { base.AddObject("newsletter_item", newsletter_item); }
         public ObjectSet<nfz_archive_queues_stats> nfz_archive_queues_stats { get { return _nfz_archive_queues_stats ?? (_nfz_archive_queues_stats = CreateObjectSet<nfz_archive_queues_stats>("nfz_archive_queues_stats")); } }
         private ObjectSet<nfz_archive_queues_stats> _nfz_archive_queues_stats;
-        public void AddTonfz_archive_queues_stats(nfz_archive_queues_stats nfz_archive_queues_stats) { base.AddObject("nfz_archive_queues_stats", nfz_archive_queues_stats); }
         public ObjectSet<nfz_cell> nfz_cell { get { return _nfz_cell ?? (_nfz_cell = CreateObjectSet<nfz_cell>("nfz_cell")); } }
         private ObjectSet<nfz_cell> _nfz_cell;
         public void AddTonfz_cell(nfz_cell nfz_cell) { base.AddObject("nfz_cell", nfz_cell); }
-        public ObjectSet<nfz_cell_special_factor> nfz_cell_special_factor { get { return _nfz_cell_special_factor ?? (_nfz_cell_special_factor = CreateObjectSet<nfz_cell_special_factor>("nfz_cell_special_factor")); } }
-        private ObjectSet<nfz_cell_special_factor> _nfz_cell_special_factor;
-        public void AddTonfz_cell_special_factor(nfz_cell_special_factor nfz_cell_special_factor) { base.AddObject("nfz_cell_special_factor", nfz_cell_special_factor); }
         public ObjectSet<nfz_cells_for_queues> nfz_cells_for_queues { get { return _nfz_cells_for_queues ?? (_nfz_cells_for_queues = CreateObjectSet<nfz_cells_for_queues>("nfz_cells_for_queues")); } }
         private ObjectSet<nfz_cells_for_queues> _nfz_cells_for_queues;
-        public void AddTonfz_cells_for_queues(nfz_cells_for_queues nfz_cells_for_queues) { base.AddObject("nfz_cells_for_queues", nfz_cells_for_queues); }
         public ObjectSet<nfz_contract> nfz_contract { get { return _nfz_contract ?? (_nfz_contract = CreateObjectSet<nfz_contract>("nfz_contract")); } }
         private ObjectSet<nfz_contract> _nfz_contract;
         public void AddTonfz_contract(nfz_contract nfz_contract) { base.AddObject("nfz_contract", nfz_contract); }
         public ObjectSet<nfz_contract_annex> nfz_contract_annex { get { return _nfz_contract_annex ?? (_nfz_contract_annex = CreateObjectSet<nfz_contract_annex>("nfz_contract_annex")); } }
         private ObjectSet<nfz_contract_annex> _nfz_contract_annex;
-        public void AddTonfz_contract_annex(nfz_contract_annex nfz_contract_annex) { base.AddObject("nfz_contract_annex", nfz_contract_annex); }
         public ObjectSet<nfz_contract_blocked_product_unit> nfz_contract_blocked_product_unit { get { return _nfz_contract_blocked_product_unit ?? (_nfz_contract_blocked_product_unit = CreateObjectSet<nfz_contract_blocked_product_unit>("nfz_contract_blocked_product_unit")); } }
         private ObjectSet<nfz_contract_blocked_product_unit> _nfz_contract_blocked_product_unit;
         public void AddTonfz_contract_blocked_product_unit(nfz_contract_blocked_product_unit nfz_contract_blocked_product_unit) { base.AddObject("nfz_contract_blocked_product_unit", nfz_contract_blocked_product_unit); }
@@ -793,28 +729,15 @@ namespace GabinetDB
         public void AddTonfz_contract_subcontractor_place(nfz_contract_subcontractor_place nfz_contract_subcontractor_place) { base.AddObject("nfz_contract_subcontractor_place", nfz_contract_subcontractor_place); }
         public ObjectSet<nfz_declaration_confirm> nfz_declaration_confirm { get { return _nfz_declaration_confirm ?? (_nfz_declaration_confirm = CreateObjectSet<nfz_declaration_confirm>("nfz_declaration_confirm")); } }
         private ObjectSet<nfz_declaration_confirm> _nfz_declaration_confirm;
-        public void AddTonfz_declaration_confirm(nfz_declaration_confirm nfz_declaration_confirm) { base.AddObject("nfz_declaration_confirm", nfz_declaration_confirm); }
         public ObjectSet<nfz_declaration_message> nfz_declaration_message { get { return _nfz_declaration_message ?? (_nfz_declaration_message = CreateObjectSet<nfz_declaration_message>("nfz_declaration_message")); } }
         private ObjectSet<nfz_declaration_message> _nfz_declaration_message;
-        public void AddTonfz_declaration_message(nfz_declaration_message nfz_declaration_message) { base.AddObject("nfz_declaration_message", nfz_declaration_message); }
         public ObjectSet<nfz_declaration_message_confirm> nfz_declaration_message_confirm { get { return _nfz_declaration_message_confirm ?? (_nfz_declaration_message_confirm = CreateObjectSet<nfz_declaration_message_confirm>("nfz_declaration_message_confirm")); } }
         private ObjectSet<nfz_declaration_message_confirm> _nfz_declaration_message_confirm;
         public void AddTonfz_declaration_message_confirm(nfz_declaration_message_confirm nfz_declaration_message_confirm) { base.AddObject("nfz_declaration_message_confirm", nfz_declaration_message_confirm); }
-        public ObjectSet<nfz_declaration_message_verification> nfz_declaration_message_verification { get { return _nfz_declaration_message_verification ?? (_nfz_declaration_message_verification = CreateObjectSet<nfz_declaration_message_verification>("nfz_declaration_message_verification")); } }
-        private ObjectSet<nfz_declaration_message_verification> _nfz_declaration_message_verification;
-        public void AddTonfz_declaration_message_verification(nfz_declaration_message_verification nfz_declaration_message_verification) { base.AddObject("nfz_declaration_message_verification", nfz_declaration_message_verification); }
         public ObjectSet<nfz_declaration_verification> nfz_declaration_verification { get { return _nfz_declaration_verification ?? (_nfz_declaration_verification = CreateObjectSet<nfz_declaration_verification>("nfz_declaration_verification")); } }
         private ObjectSet<nfz_declaration_verification> _nfz_declaration_verification;
-        public void AddTonfz_declaration_verification(nfz_declaration_verification nfz_declaration_verification) { base.AddObject("nfz_declaration_verification", nfz_declaration_verification); }
-        public ObjectSet<nfz_declaration_verification_error> nfz_declaration_verification_error { get { return _nfz_declaration_verification_error ?? (_nfz_declaration_verification_error = CreateObjectSet<nfz_declaration_verification_error>("nfz_declaration_verification_error")); } }
-        private ObjectSet<nfz_declaration_verification_error> _nfz_declaration_verification_error;
-        public void AddTonfz_declaration_verification_error(nfz_declaration_verification_error nfz_declaration_verification_error) { base.AddObject("nfz_declaration_verification_error", nfz_declaration_verification_error); }
-        public ObjectSet<nfz_declaration_verification_position> nfz_declaration_verification_position { get { return _nfz_declaration_verification_position ?? (_nfz_declaration_verification_position = CreateObjectSet<nfz_declaration_verification_position>("nfz_declaration_verification_position")); } }
-        private ObjectSet<nfz_declaration_verification_position> _nfz_declaration_verification_position;
-        public void AddTonfz_declaration_verification_position(nfz_declaration_verification_position nfz_declaration_verification_position) { base.AddObject("nfz_declaration_verification_position", nfz_declaration_verification_position); }
         public ObjectSet<nfz_declarations_set_message> nfz_declarations_set_message { get { return _nfz_declarations_set_message ?? (_nfz_declarations_set_message = CreateObjectSet<nfz_declarations_set_message>("nfz_declarations_set_message")); } }
         private ObjectSet<nfz_declarations_set_message> _nfz_declarations_set_message;
-        public void AddTonfz_declarations_set_message(nfz_declarations_set_message nfz_declarations_set_message) { base.AddObject("nfz_declarations_set_message", nfz_declarations_set_message); }
         public ObjectSet<nfz_declarations_settlement> nfz_declarations_settlement { get { return _nfz_declarations_settlement ?? (_nfz_declarations_settlement = CreateObjectSet<nfz_declarations_settlement>("nfz_declarations_settlement")); } }
         private ObjectSet<nfz_declarations_settlement> _nfz_declarations_settlement;
         public void AddTonfz_declarations_settlement(nfz_declarations_settlement nfz_declarations_settlement) { base.AddObject("nfz_declarations_settlement", nfz_declarations_settlement); }
@@ -824,24 +747,18 @@ namespace GabinetDB
         public ObjectSet<nfz_declarations_settlement_position_stat> nfz_declarations_settlement_position_stat { get { return _nfz_declarations_settlement_position_stat ?? (_nfz_declarations_settlement_position_stat = CreateObjectSet<nfz_declarations_settlement_position_stat>("nfz_declarations_settlement_position_stat")); } }
         private ObjectSet<nfz_declarations_settlement_position_stat> _nfz_declarations_settlement_position_stat;
         public void AddTonfz_declarations_settlement_position_stat(nfz_declarations_settlement_position_stat nfz_declarations_settlement_position_stat) { base.AddObject("nfz_declarations_settlement_position_stat", nfz_declarations_settlement_position_stat); }
-        public ObjectSet<nfz_declarations_settlement_position_stat_category> nfz_declarations_settlement_position_stat_category { get { return _nfz_declarations_settlement_position_stat_category ?? (_nfz_declarations_settlement_position_stat_category = CreateObjectSet<nfz_declarations_settlement_position_stat_category>("nfz_declarations_settlement_position_stat_category")); } }
-        private ObjectSet<nfz_declarations_settlement_position_stat_category> _nfz_declarations_settlement_position_stat_category;
         public void AddTonfz_declarations_settlement_position_stat_category(nfz_declarations_settlement_position_stat_category nfz_declarations_settlement_position_stat_category) { base.AddObject("nfz_declarations_settlement_position_stat_category", nfz_declarations_settlement_position_stat_category); }
         public ObjectSet<nfz_delete_term_reason> nfz_delete_term_reason { get { return _nfz_delete_term_reason ?? (_nfz_delete_term_reason = CreateObjectSet<nfz_delete_term_reason>("nfz_delete_term_reason")); } }
         private ObjectSet<nfz_delete_term_reason> _nfz_delete_term_reason;
-        public void AddTonfz_delete_term_reason(nfz_delete_term_reason nfz_delete_term_reason) { base.AddObject("nfz_delete_term_reason", nfz_delete_term_reason); }
         public ObjectSet<nfz_exam_set> nfz_exam_set { get { return _nfz_exam_set ?? (_nfz_exam_set = CreateObjectSet<nfz_exam_set>("nfz_exam_set")); } }
         private ObjectSet<nfz_exam_set> _nfz_exam_set;
-        public void AddTonfz_exam_set(nfz_exam_set nfz_exam_set) { base.AddObject("nfz_exam_set", nfz_exam_set); }
         public ObjectSet<nfz_exam_set_visit_code> nfz_exam_set_visit_code { get { return _nfz_exam_set_visit_code ?? (_nfz_exam_set_visit_code = CreateObjectSet<nfz_exam_set_visit_code>("nfz_exam_set_visit_code")); } }
         private ObjectSet<nfz_exam_set_visit_code> _nfz_exam_set_visit_code;
-        public void AddTonfz_exam_set_visit_code(nfz_exam_set_visit_code nfz_exam_set_visit_code) { base.AddObject("nfz_exam_set_visit_code", nfz_exam_set_visit_code); }
         public ObjectSet<nfz_group_message> nfz_group_message { get { return _nfz_group_message ?? (_nfz_group_message = CreateObjectSet<nfz_group_message>("nfz_group_message")); } }
         private ObjectSet<nfz_group_message> _nfz_group_message;
         public void AddTonfz_group_message(nfz_group_message nfz_group_message) { base.AddObject("nfz_group_message", nfz_group_message); }
         public ObjectSet<nfz_group_message_exam> nfz_group_message_exam { get { return _nfz_group_message_exam ?? (_nfz_group_message_exam = CreateObjectSet<nfz_group_message_exam>("nfz_group_message_exam")); } }
         private ObjectSet<nfz_group_message_exam> _nfz_group_message_exam;
-        public void AddTonfz_group_message_exam(nfz_group_message_exam nfz_group_message_exam) { base.AddObject("nfz_group_message_exam", nfz_group_message_exam); }
         public ObjectSet<nfz_group_message_stat> nfz_group_message_stat { get { return _nfz_group_message_stat ?? (_nfz_group_message_stat = CreateObjectSet<nfz_group_message_stat>("nfz_group_message_stat")); } }
         private ObjectSet<nfz_group_message_stat> _nfz_group_message_stat;
         public void AddTonfz_group_message_stat(nfz_group_message_stat nfz_group_message_stat) { base.AddObject("nfz_group_message_stat", nfz_group_message_stat); }
@@ -850,9 +767,6 @@ namespace GabinetDB
         public void AddTonfz_institute(nfz_institute nfz_institute) { base.AddObject("nfz_institute", nfz_institute); }
         public ObjectSet<nfz_invoice> nfz_invoice { get { return _nfz_invoice ?? (_nfz_invoice = CreateObjectSet<nfz_invoice>("nfz_invoice")); } }
         private ObjectSet<nfz_invoice> _nfz_invoice;
-        public void AddTonfz_invoice(nfz_invoice nfz_invoice) { base.AddObject("nfz_invoice", nfz_invoice); }
-        public ObjectSet<nfz_invoice_position> nfz_invoice_position { get { return _nfz_invoice_position ?? (_nfz_invoice_position = CreateObjectSet<nfz_invoice_position>("nfz_invoice_position")); } }
-        private ObjectSet<nfz_invoice_position> _nfz_invoice_position;
         public void AddTonfz_invoice_position(nfz_invoice_position nfz_invoice_position) { base.AddObject("nfz_invoice_position", nfz_invoice_position); }
         public ObjectSet<nfz_invoice_template> nfz_invoice_template { get { return _nfz_invoice_template ?? (_nfz_invoice_template = CreateObjectSet<nfz_invoice_template>("nfz_invoice_template")); } }
         private ObjectSet<nfz_invoice_template> _nfz_invoice_template;
@@ -860,8 +774,6 @@ namespace GabinetDB
         public ObjectSet<nfz_invoice_template_contract_positions> nfz_invoice_template_contract_positions { get { return _nfz_invoice_template_contract_positions ?? (_nfz_invoice_template_contract_positions = CreateObjectSet<nfz_invoice_template_contract_positions>("nfz_invoice_template_contract_positions")); } }
         private ObjectSet<nfz_invoice_template_contract_positions> _nfz_invoice_template_contract_positions;
         public void AddTonfz_invoice_template_contract_positions(nfz_invoice_template_contract_positions nfz_invoice_template_contract_positions) { base.AddObject("nfz_invoice_template_contract_positions", nfz_invoice_template_contract_positions); }
-        public ObjectSet<nfz_invoice_template_contract_positions_corresponding_contract> nfz_invoice_template_contract_positions_corresponding_contract { get { return _nfz_invoice_template_contract_positions_corresponding_contract ?? (_nfz_invoice_template_contract_positions_corresponding_contract = CreateObjectSet<nfz_invoice_template_contract_positions_corresponding_contract>("nfz_invoice_template_contract_positions_corresponding_contract")); } }
-        private ObjectSet<nfz_invoice_template_contract_positions_corresponding_contract> _nfz_invoice_template_contract_positions_corresponding_contract;
         public void AddTonfz_invoice_template_contract_positions_corresponding_contract(nfz_invoice_template_contract_positions_corresponding_contract nfz_invoice_template_contract_positions_corresponding_contract) { base.AddObject("nfz_invoice_template_contract_positions_corresponding_contract", nfz_invoice_template_contract_positions_corresponding_contract); }
         public ObjectSet<nfz_invoice_template_contract_positions_corresponding_institute> nfz_invoice_template_contract_positions_corresponding_institute { get { return _nfz_invoice_template_contract_positions_corresponding_institute ?? (_nfz_invoice_template_contract_positions_corresponding_institute = CreateObjectSet<nfz_invoice_template_contract_positions_corresponding_institute>("nfz_invoice_template_contract_positions_corresponding_institute")); } }
         private ObjectSet<nfz_invoice_template_contract_positions_corresponding_institute> _nfz_invoice_template_contract_positions_corresponding_institute;
@@ -872,21 +784,13 @@ namespace GabinetDB
         public ObjectSet<nfz_invoice_template_message> nfz_invoice_template_message { get { return _nfz_invoice_template_message ?? (_nfz_invoice_template_message = CreateObjectSet<nfz_invoice_template_message>("nfz_invoice_template_message")); } }
         private ObjectSet<nfz_invoice_template_message> _nfz_invoice_template_message;
         public void AddTonfz_invoice_template_message(nfz_invoice_template_message nfz_invoice_template_message) { base.AddObject("nfz_invoice_template_message", nfz_invoice_template_message); }
-        public ObjectSet<nfz_invoice_template_settlement_positions> nfz_invoice_template_settlement_positions { get { return _nfz_invoice_template_settlement_positions ?? (_nfz_invoice_template_settlement_positions = CreateObjectSet<nfz_invoice_template_settlement_positions>("nfz_invoice_template_settlement_positions")); } }
-        private ObjectSet<nfz_invoice_template_settlement_positions> _nfz_invoice_template_settlement_positions;
         public void AddTonfz_invoice_template_settlement_positions(nfz_invoice_template_settlement_positions nfz_invoice_template_settlement_positions) { base.AddObject("nfz_invoice_template_settlement_positions", nfz_invoice_template_settlement_positions); }
         public ObjectSet<NFZ_jgp> NFZ_jgp { get { return _NFZ_jgp ?? (_NFZ_jgp = CreateObjectSet<NFZ_jgp>("NFZ_jgp")); } }
         private ObjectSet<NFZ_jgp> _NFZ_jgp;
-        public void AddToNFZ_jgp(NFZ_jgp NFZ_jgp) { base.AddObject("NFZ_jgp", NFZ_jgp); }
-        public ObjectSet<NFZ_jgp_icd9> NFZ_jgp_icd9 { get { return _NFZ_jgp_icd9 ?? (_NFZ_jgp_icd9 = CreateObjectSet<NFZ_jgp_icd9>("NFZ_jgp_icd9")); } }
-        private ObjectSet<NFZ_jgp_icd9> _NFZ_jgp_icd9;
-        public void AddToNFZ_jgp_icd9(NFZ_jgp_icd9 NFZ_jgp_icd9) { base.AddObject("NFZ_jgp_icd9", NFZ_jgp_icd9); }
         public ObjectSet<nfz_message> nfz_message { get { return _nfz_message ?? (_nfz_message = CreateObjectSet<nfz_message>("nfz_message")); } }
         private ObjectSet<nfz_message> _nfz_message;
-        public void AddTonfz_message(nfz_message nfz_message) { base.AddObject("nfz_message", nfz_message); }
         public ObjectSet<nfz_message_error> nfz_message_error { get { return _nfz_message_error ?? (_nfz_message_error = CreateObjectSet<nfz_message_error>("nfz_message_error")); } }
         private ObjectSet<nfz_message_error> _nfz_message_error;
-        public void AddTonfz_message_error(nfz_message_error nfz_message_error) { base.AddObject("nfz_message_error", nfz_message_error); }
         public ObjectSet<nfz_package_position> nfz_package_position { get { return _nfz_package_position ?? (_nfz_package_position = CreateObjectSet<nfz_package_position>("nfz_package_position")); } }
         private ObjectSet<nfz_package_position> _nfz_package_position;
         public void AddTonfz_package_position(nfz_package_position nfz_package_position) { base.AddObject("nfz_package_position", nfz_package_position); }
@@ -895,13 +799,10 @@ namespace GabinetDB
         public void AddTonfz_packages(nfz_packages nfz_packages) { base.AddObject("nfz_packages", nfz_packages); }
         public ObjectSet<nfz_patient> nfz_patient { get { return _nfz_patient ?? (_nfz_patient = CreateObjectSet<nfz_patient>("nfz_patient")); } }
         private ObjectSet<nfz_patient> _nfz_patient;
-        public void AddTonfz_patient(nfz_patient nfz_patient) { base.AddObject("nfz_patient", nfz_patient); }
         public ObjectSet<nfz_patient_entitlement> nfz_patient_entitlement { get { return _nfz_patient_entitlement ?? (_nfz_patient_entitlement = CreateObjectSet<nfz_patient_entitlement>("nfz_patient_entitlement")); } }
         private ObjectSet<nfz_patient_entitlement> _nfz_patient_entitlement;
-        public void AddTonfz_patient_entitlement(nfz_patient_entitlement nfz_patient_entitlement) { base.AddObject("nfz_patient_entitlement", nfz_patient_entitlement); }
         public ObjectSet<nfz_procedures_for_queues> nfz_procedures_for_queues { get { return _nfz_procedures_for_queues ?? (_nfz_procedures_for_queues = CreateObjectSet<nfz_procedures_for_queues>("nfz_procedures_for_queues")); } }
         private ObjectSet<nfz_procedures_for_queues> _nfz_procedures_for_queues;
-        public void AddTonfz_procedures_for_queues(nfz_procedures_for_queues nfz_procedures_for_queues) { base.AddObject("nfz_procedures_for_queues", nfz_procedures_for_queues); }
         public ObjectSet<nfz_product_unit> nfz_product_unit { get { return _nfz_product_unit ?? (_nfz_product_unit = CreateObjectSet<nfz_product_unit>("nfz_product_unit")); } }
         private ObjectSet<nfz_product_unit> _nfz_product_unit;
         public void AddTonfz_product_unit(nfz_product_unit nfz_product_unit) { base.AddObject("nfz_product_unit", nfz_product_unit); }
@@ -914,27 +815,17 @@ namespace GabinetDB
         public ObjectSet<nfz_queue_evaluation> nfz_queue_evaluation { get { return _nfz_queue_evaluation ?? (_nfz_queue_evaluation = CreateObjectSet<nfz_queue_evaluation>("nfz_queue_evaluation")); } }
         private ObjectSet<nfz_queue_evaluation> _nfz_queue_evaluation;
         public void AddTonfz_queue_evaluation(nfz_queue_evaluation nfz_queue_evaluation) { base.AddObject("nfz_queue_evaluation", nfz_queue_evaluation); }
-        public ObjectSet<nfz_queue_message> nfz_queue_message { get { return _nfz_queue_message ?? (_nfz_queue_message = CreateObjectSet<nfz_queue_message>("nfz_queue_message")); } }
-        private ObjectSet<nfz_queue_message> _nfz_queue_message;
         public void AddTonfz_queue_message(nfz_queue_message nfz_queue_message) { base.AddObject("nfz_queue_message", nfz_queue_message); }
-        public ObjectSet<nfz_queue_message_weekly> nfz_queue_message_weekly { get { return _nfz_queue_message_weekly ?? (_nfz_queue_message_weekly = CreateObjectSet<nfz_queue_message_weekly>("nfz_queue_message_weekly")); } }
-        private ObjectSet<nfz_queue_message_weekly> _nfz_queue_message_weekly;
-        public void AddTonfz_queue_message_weekly(nfz_queue_message_weekly nfz_queue_message_weekly) { base.AddObject("nfz_queue_message_weekly", nfz_queue_message_weekly); }
         public ObjectSet<nfz_queue_weekly> nfz_queue_weekly { get { return _nfz_queue_weekly ?? (_nfz_queue_weekly = CreateObjectSet<nfz_queue_weekly>("nfz_queue_weekly")); } }
         private ObjectSet<nfz_queue_weekly> _nfz_queue_weekly;
-        public void AddTonfz_queue_weekly(nfz_queue_weekly nfz_queue_weekly) { base.AddObject("nfz_queue_weekly", nfz_queue_weekly); }
         public ObjectSet<nfz_queues_reports> nfz_queues_reports { get { return _nfz_queues_reports ?? (_nfz_queues_reports = CreateObjectSet<nfz_queues_reports>("nfz_queues_reports")); } }
         private ObjectSet<nfz_queues_reports> _nfz_queues_reports;
-        public void AddTonfz_queues_reports(nfz_queues_reports nfz_queues_reports) { base.AddObject("nfz_queues_reports", nfz_queues_reports); }
         public ObjectSet<nfz_settlement_kind> nfz_settlement_kind { get { return _nfz_settlement_kind ?? (_nfz_settlement_kind = CreateObjectSet<nfz_settlement_kind>("nfz_settlement_kind")); } }
         private ObjectSet<nfz_settlement_kind> _nfz_settlement_kind;
         public void AddTonfz_settlement_kind(nfz_settlement_kind nfz_settlement_kind) { base.AddObject("nfz_settlement_kind", nfz_settlement_kind); }
         public ObjectSet<nfz_settlement_set> nfz_settlement_set { get { return _nfz_settlement_set ?? (_nfz_settlement_set = CreateObjectSet<nfz_settlement_set>("nfz_settlement_set")); } }
         private ObjectSet<nfz_settlement_set> _nfz_settlement_set;
         public void AddTonfz_settlement_set(nfz_settlement_set nfz_settlement_set) { base.AddObject("nfz_settlement_set", nfz_settlement_set); }
-        public ObjectSet<nfz_settlement_set_dict> nfz_settlement_set_dict { get { return _nfz_settlement_set_dict ?? (_nfz_settlement_set_dict = CreateObjectSet<nfz_settlement_set_dict>("nfz_settlement_set_dict")); } }
-        private ObjectSet<nfz_settlement_set_dict> _nfz_settlement_set_dict;
-        public void AddTonfz_settlement_set_dict(nfz_settlement_set_dict nfz_settlement_set_dict) { base.AddObject("nfz_settlement_set_dict", nfz_settlement_set_dict); }
         public ObjectSet<nfz_term_queue> nfz_term_queue { get { return _nfz_term_queue ?? (_nfz_term_queue = CreateObjectSet<nfz_term_queue>("nfz_term_queue")); } }
         private ObjectSet<nfz_term_queue> _nfz_term_queue;
         public void AddTonfz_term_queue(nfz_term_queue nfz_term_queue) { base.AddObject("nfz_term_queue", nfz_term_queue); }
@@ -946,22 +837,18 @@ namespace GabinetDB
         public void AddTonfz_unit_of_account(nfz_unit_of_account nfz_unit_of_account) { base.AddObject("nfz_unit_of_account", nfz_unit_of_account); }
         public ObjectSet<nfz_visit> nfz_visit { get { return _nfz_visit ?? (_nfz_visit = CreateObjectSet<nfz_visit>("nfz_visit")); } }
         private ObjectSet<nfz_visit> _nfz_visit;
-        public void AddTonfz_visit(nfz_visit nfz_visit) { base.AddObject("nfz_visit", nfz_visit); }
         public ObjectSet<nfz_visit_confirmation> nfz_visit_confirmation { get { return _nfz_visit_confirmation ?? (_nfz_visit_confirmation = CreateObjectSet<nfz_visit_confirmation>("nfz_visit_confirmation")); } }
         private ObjectSet<nfz_visit_confirmation> _nfz_visit_confirmation;
-        public void AddTonfz_visit_confirmation(nfz_visit_confirmation nfz_visit_confirmation) { base.AddObject("nfz_visit_confirmation", nfz_visit_confirmation); }
         public ObjectSet<nfz_visit_icd9> nfz_visit_icd9 { get { return _nfz_visit_icd9 ?? (_nfz_visit_icd9 = CreateObjectSet<nfz_visit_icd9>("nfz_visit_icd9")); } }
         private ObjectSet<nfz_visit_icd9> _nfz_visit_icd9;
         public void AddTonfz_visit_icd9(nfz_visit_icd9 nfz_visit_icd9) { base.AddObject("nfz_visit_icd9", nfz_visit_icd9); }
         public ObjectSet<nfz_visit_set_message> nfz_visit_set_message { get { return _nfz_visit_set_message ?? (_nfz_visit_set_message = CreateObjectSet<nfz_visit_set_message>("nfz_visit_set_message")); } }
         private ObjectSet<nfz_visit_set_message> _nfz_visit_set_message;
-        public void AddTonfz_visit_set_message(nfz_visit_set_message nfz_visit_set_message) { base.AddObject("nfz_visit_set_message", nfz_visit_set_message); }
         public ObjectSet<nfz_visit_settlement_position> nfz_visit_settlement_position { get { return _nfz_visit_settlement_position ?? (_nfz_visit_settlement_position = CreateObjectSet<nfz_visit_settlement_position>("nfz_visit_settlement_position")); } }
         private ObjectSet<nfz_visit_settlement_position> _nfz_visit_settlement_position;
         public void AddTonfz_visit_settlement_position(nfz_visit_settlement_position nfz_visit_settlement_position) { base.AddObject("nfz_visit_settlement_position", nfz_visit_settlement_position); }
         public ObjectSet<nfz_visit_settlement_position_confirmation> nfz_visit_settlement_position_confirmation { get { return _nfz_visit_settlement_position_confirmation ?? (_nfz_visit_settlement_position_confirmation = CreateObjectSet<nfz_visit_settlement_position_confirmation>("nfz_visit_settlement_position_confirmation")); } }
         private ObjectSet<nfz_visit_settlement_position_confirmation> _nfz_visit_settlement_position_confirmation;
-        public void AddTonfz_visit_settlement_position_confirmation(nfz_visit_settlement_position_confirmation nfz_visit_settlement_position_confirmation) { base.AddObject("nfz_visit_settlement_position_confirmation", nfz_visit_settlement_position_confirmation); }
         public ObjectSet<nfz_visit_settlement_position_survey> nfz_visit_settlement_position_survey { get { return _nfz_visit_settlement_position_survey ?? (_nfz_visit_settlement_position_survey = CreateObjectSet<nfz_visit_settlement_position_survey>("nfz_visit_settlement_position_survey")); } }
         private ObjectSet<nfz_visit_settlement_position_survey> _nfz_visit_settlement_position_survey;
         public void AddTonfz_visit_settlement_position_survey(nfz_visit_settlement_position_survey nfz_visit_settlement_position_survey) { base.AddObject("nfz_visit_settlement_position_survey", nfz_visit_settlement_position_survey); }
@@ -970,10 +857,8 @@ namespace GabinetDB
         public void AddTonfz_visits_set(nfz_visits_set nfz_visits_set) { base.AddObject("nfz_visits_set", nfz_visits_set); }
         public ObjectSet<nfz_visits_set_confirmation> nfz_visits_set_confirmation { get { return _nfz_visits_set_confirmation ?? (_nfz_visits_set_confirmation = CreateObjectSet<nfz_visits_set_confirmation>("nfz_visits_set_confirmation")); } }
         private ObjectSet<nfz_visits_set_confirmation> _nfz_visits_set_confirmation;
-        public void AddTonfz_visits_set_confirmation(nfz_visits_set_confirmation nfz_visits_set_confirmation) { base.AddObject("nfz_visits_set_confirmation", nfz_visits_set_confirmation); }
         public ObjectSet<notification> notification { get { return _notification ?? (_notification = CreateObjectSet<notification>("notification")); } }
         private ObjectSet<notification> _notification;
-        public void AddTonotification(notification notification) { base.AddObject("notification", notification); }
         public ObjectSet<notification_cell_settings_mail> notification_cell_settings_mail { get { return _notification_cell_settings_mail ?? (_notification_cell_settings_mail = CreateObjectSet<notification_cell_settings_mail>("notification_cell_settings_mail")); } }
         private ObjectSet<notification_cell_settings_mail> _notification_cell_settings_mail;
         public void AddTonotification_cell_settings_mail(notification_cell_settings_mail notification_cell_settings_mail) { base.AddObject("notification_cell_settings_mail", notification_cell_settings_mail); }
@@ -985,19 +870,14 @@ namespace GabinetDB
         public void AddToobject_right(object_right object_right) { base.AddObject("object_right", object_right); }
         public ObjectSet<online_admin_institute> online_admin_institute { get { return _online_admin_institute ?? (_online_admin_institute = CreateObjectSet<online_admin_institute>("online_admin_institute")); } }
         private ObjectSet<online_admin_institute> _online_admin_institute;
-        public void AddToonline_admin_institute(online_admin_institute online_admin_institute) { base.AddObject("online_admin_institute", online_admin_institute); }
         public ObjectSet<online_global_settings> online_global_settings { get { return _online_global_settings ?? (_online_global_settings = CreateObjectSet<online_global_settings>("online_global_settings")); } }
         private ObjectSet<online_global_settings> _online_global_settings;
         public void AddToonline_global_settings(online_global_settings online_global_settings) { base.AddObject("online_global_settings", online_global_settings); }
         public ObjectSet<online_plac_matching> online_plac_matching { get { return _online_plac_matching ?? (_online_plac_matching = CreateObjectSet<online_plac_matching>("online_plac_matching")); } }
         private ObjectSet<online_plac_matching> _online_plac_matching;
         public void AddToonline_plac_matching(online_plac_matching online_plac_matching) { base.AddObject("online_plac_matching", online_plac_matching); }
-        public ObjectSet<orders_dict> orders_dict { get { return _orders_dict ?? (_orders_dict = CreateObjectSet<orders_dict>("orders_dict")); } }
-        private ObjectSet<orders_dict> _orders_dict;
-        public void AddToorders_dict(orders_dict orders_dict) { base.AddObject("orders_dict", orders_dict); }
         public ObjectSet<organization_form> organization_form { get { return _organization_form ?? (_organization_form = CreateObjectSet<organization_form>("organization_form")); } }
         private ObjectSet<organization_form> _organization_form;
-        public void AddToorganization_form(organization_form organization_form) { base.AddObject("organization_form", organization_form); }
         public ObjectSet<other_cell> other_cell { get { return _other_cell ?? (_other_cell = CreateObjectSet<other_cell>("other_cell")); } }
         private ObjectSet<other_cell> _other_cell;
         public void AddToother_cell(other_cell other_cell) { base.AddObject("other_cell", other_cell); }
@@ -1019,21 +899,14 @@ namespace GabinetDB
         public ObjectSet<own_med_element> own_med_element { get { return _own_med_element ?? (_own_med_element = CreateObjectSet<own_med_element>("own_med_element")); } }
         private ObjectSet<own_med_element> _own_med_element;
         public void AddToown_med_element(own_med_element own_med_element) { base.AddObject("own_med_element", own_med_element); }
-        public ObjectSet<patient_additional_entitlements> patient_additional_entitlements { get { return _patient_additional_entitlements ?? (_patient_additional_entitlements = CreateObjectSet<patient_additional_entitlements>("patient_additional_entitlements")); } }
-        private ObjectSet<patient_additional_entitlements> _patient_additional_entitlements;
-        public void AddTopatient_additional_entitlements(patient_additional_entitlements patient_additional_entitlements) { base.AddObject("patient_additional_entitlements", patient_additional_entitlements); }
         public ObjectSet<patient_allergy> patient_allergy { get { return _patient_allergy ?? (_patient_allergy = CreateObjectSet<patient_allergy>("patient_allergy")); } }
         private ObjectSet<patient_allergy> _patient_allergy;
         public void AddTopatient_allergy(patient_allergy patient_allergy) { base.AddObject("patient_allergy", patient_allergy); }
         public ObjectSet<patient_archive> patient_archive { get { return _patient_archive ?? (_patient_archive = CreateObjectSet<patient_archive>("patient_archive")); } }
         private ObjectSet<patient_archive> _patient_archive;
         public void AddTopatient_archive(patient_archive patient_archive) { base.AddObject("patient_archive", patient_archive); }
-        public ObjectSet<patient_authority> patient_authority { get { return _patient_authority ?? (_patient_authority = CreateObjectSet<patient_authority>("patient_authority")); } }
-        private ObjectSet<patient_authority> _patient_authority;
-        public void AddTopatient_authority(patient_authority patient_authority) { base.AddObject("patient_authority", patient_authority); }
         public ObjectSet<patient_blood_grp> patient_blood_grp { get { return _patient_blood_grp ?? (_patient_blood_grp = CreateObjectSet<patient_blood_grp>("patient_blood_grp")); } }
         private ObjectSet<patient_blood_grp> _patient_blood_grp;
-        public void AddTopatient_blood_grp(patient_blood_grp patient_blood_grp) { base.AddObject("patient_blood_grp", patient_blood_grp); }
         public ObjectSet<patient_certifying_documents> patient_certifying_documents { get { return _patient_certifying_documents ?? (_patient_certifying_documents = CreateObjectSet<patient_certifying_documents>("patient_certifying_documents")); } }
         private ObjectSet<patient_certifying_documents> _patient_certifying_documents;
         public void AddTopatient_certifying_documents(patient_certifying_documents patient_certifying_documents) { base.AddObject("patient_certifying_documents", patient_certifying_documents); }
@@ -1046,9 +919,6 @@ namespace GabinetDB
         public ObjectSet<patient_consults_file> patient_consults_file { get { return _patient_consults_file ?? (_patient_consults_file = CreateObjectSet<patient_consults_file>("patient_consults_file")); } }
         private ObjectSet<patient_consults_file> _patient_consults_file;
         public void AddTopatient_consults_file(patient_consults_file patient_consults_file) { base.AddObject("patient_consults_file", patient_consults_file); }
-        public ObjectSet<patient_deathauth> patient_deathauth { get { return _patient_deathauth ?? (_patient_deathauth = CreateObjectSet<patient_deathauth>("patient_deathauth")); } }
-        private ObjectSet<patient_deathauth> _patient_deathauth;
-        public void AddTopatient_deathauth(patient_deathauth patient_deathauth) { base.AddObject("patient_deathauth", patient_deathauth); }
         public ObjectSet<patient_entitlements> patient_entitlements { get { return _patient_entitlements ?? (_patient_entitlements = CreateObjectSet<patient_entitlements>("patient_entitlements")); } }
         private ObjectSet<patient_entitlements> _patient_entitlements;
         public void AddTopatient_entitlements(patient_entitlements patient_entitlements) { base.AddObject("patient_entitlements", patient_entitlements); }
@@ -1082,15 +952,6 @@ namespace GabinetDB
         public ObjectSet<patient_online_permissions> patient_online_permissions { get { return _patient_online_permissions ?? (_patient_online_permissions = CreateObjectSet<patient_online_permissions>("patient_online_permissions")); } }
         private ObjectSet<patient_online_permissions> _patient_online_permissions;
         public void AddTopatient_online_permissions(patient_online_permissions patient_online_permissions) { base.AddObject("patient_online_permissions", patient_online_permissions); }
-        public ObjectSet<patient_prints> patient_prints { get { return _patient_prints ?? (_patient_prints = CreateObjectSet<patient_prints>("patient_prints")); } }
-        private ObjectSet<patient_prints> _patient_prints;
-        public void AddTopatient_prints(patient_prints patient_prints) { base.AddObject("patient_prints", patient_prints); }
-        public ObjectSet<patient_recomendation_card> patient_recomendation_card { get { return _patient_recomendation_card ?? (_patient_recomendation_card = CreateObjectSet<patient_recomendation_card>("patient_recomendation_card")); } }
-        private ObjectSet<patient_recomendation_card> _patient_recomendation_card;
-        public void AddTopatient_recomendation_card(patient_recomendation_card patient_recomendation_card) { base.AddObject("patient_recomendation_card", patient_recomendation_card); }
-        public ObjectSet<patient_vaccine> patient_vaccine { get { return _patient_vaccine ?? (_patient_vaccine = CreateObjectSet<patient_vaccine>("patient_vaccine")); } }
-        private ObjectSet<patient_vaccine> _patient_vaccine;
-        public void AddTopatient_vaccine(patient_vaccine patient_vaccine) { base.AddObject("patient_vaccine", patient_vaccine); }
         public ObjectSet<patient_work_place> patient_work_place { get { return _patient_work_place ?? (_patient_work_place = CreateObjectSet<patient_work_place>("patient_work_place")); } }
         private ObjectSet<patient_work_place> _patient_work_place;
         public void AddTopatient_work_place(patient_work_place patient_work_place) { base.AddObject("patient_work_place", patient_work_place); }
@@ -1105,19 +966,13 @@ namespace GabinetDB
         public void AddTopatients_icd10(patients_icd10 patients_icd10) { base.AddObject("patients_icd10", patients_icd10); }
         public ObjectSet<payer_kinds> payer_kinds { get { return _payer_kinds ?? (_payer_kinds = CreateObjectSet<payer_kinds>("payer_kinds")); } }
         private ObjectSet<payer_kinds> _payer_kinds;
-        public void AddTopayer_kinds(payer_kinds payer_kinds) { base.AddObject("payer_kinds", payer_kinds); }
         public ObjectSet<payers> payers { get { return _payers ?? (_payers = CreateObjectSet<payers>("payers")); } }
         private ObjectSet<payers> _payers;
-        public void AddTopayers(payers payers) { base.AddObject("payers", payers); }
         public ObjectSet<practice_kind> practice_kind { get { return _practice_kind ?? (_practice_kind = CreateObjectSet<practice_kind>("practice_kind")); } }
         private ObjectSet<practice_kind> _practice_kind;
-        public void AddTopractice_kind(practice_kind practice_kind) { base.AddObject("practice_kind", practice_kind); }
         public ObjectSet<prescription> prescription { get { return _prescription ?? (_prescription = CreateObjectSet<prescription>("prescription")); } }
         private ObjectSet<prescription> _prescription;
         public void AddToprescription(prescription prescription) { base.AddObject("prescription", prescription); }
-        public ObjectSet<prescription_contracts> prescription_contracts { get { return _prescription_contracts ?? (_prescription_contracts = CreateObjectSet<prescription_contracts>("prescription_contracts")); } }
-        private ObjectSet<prescription_contracts> _prescription_contracts;
-        public void AddToprescription_contracts(prescription_contracts prescription_contracts) { base.AddObject("prescription_contracts", prescription_contracts); }
         public ObjectSet<prescription_item> prescription_item { get { return _prescription_item ?? (_prescription_item = CreateObjectSet<prescription_item>("prescription_item")); } }
         private ObjectSet<prescription_item> _prescription_item;
         public void AddToprescription_item(prescription_item prescription_item) { base.AddObject("prescription_item", prescription_item); }
@@ -1132,7 +987,6 @@ namespace GabinetDB
         public void AddToprescription_serie(prescription_serie prescription_serie) { base.AddObject("prescription_serie", prescription_serie); }
         public ObjectSet<print> print { get { return _print ?? (_print = CreateObjectSet<print>("print")); } }
         private ObjectSet<print> _print;
-        public void AddToprint(print print) { base.AddObject("print", print); }
         public ObjectSet<print_commision> print_commision { get { return _print_commision ?? (_print_commision = CreateObjectSet<print_commision>("print_commision")); } }
         private ObjectSet<print_commision> _print_commision;
         public void AddToprint_commision(print_commision print_commision) { base.AddObject("print_commision", print_commision); }
@@ -1151,21 +1005,12 @@ namespace GabinetDB
         public ObjectSet<print_direction_transport> print_direction_transport { get { return _print_direction_transport ?? (_print_direction_transport = CreateObjectSet<print_direction_transport>("print_direction_transport")); } }
         private ObjectSet<print_direction_transport> _print_direction_transport;
         public void AddToprint_direction_transport(print_direction_transport print_direction_transport) { base.AddObject("print_direction_transport", print_direction_transport); }
-        public ObjectSet<print_education> print_education { get { return _print_education ?? (_print_education = CreateObjectSet<print_education>("print_education")); } }
-        private ObjectSet<print_education> _print_education;
-        public void AddToprint_education(print_education print_education) { base.AddObject("print_education", print_education); }
         public ObjectSet<print_extcert> print_extcert { get { return _print_extcert ?? (_print_extcert = CreateObjectSet<print_extcert>("print_extcert")); } }
         private ObjectSet<print_extcert> _print_extcert;
         public void AddToprint_extcert(print_extcert print_extcert) { base.AddObject("print_extcert", print_extcert); }
         public ObjectSet<print_far_transport> print_far_transport { get { return _print_far_transport ?? (_print_far_transport = CreateObjectSet<print_far_transport>("print_far_transport")); } }
         private ObjectSet<print_far_transport> _print_far_transport;
         public void AddToprint_far_transport(print_far_transport print_far_transport) { base.AddObject("print_far_transport", print_far_transport); }
-        public ObjectSet<print_fields> print_fields { get { return _print_fields ?? (_print_fields = CreateObjectSet<print_fields>("print_fields")); } }
-        private ObjectSet<print_fields> _print_fields;
-        public void AddToprint_fields(print_fields print_fields) { base.AddObject("print_fields", print_fields); }
-        public ObjectSet<print_group> print_group { get { return _print_group ?? (_print_group = CreateObjectSet<print_group>("print_group")); } }
-        private ObjectSet<print_group> _print_group;
-        public void AddToprint_group(print_group print_group) { base.AddObject("print_group", print_group); }
         public ObjectSet<print_information_doctor> print_information_doctor { get { return _print_information_doctor ?? (_print_information_doctor = CreateObjectSet<print_information_doctor>("print_information_doctor")); } }
         private ObjectSet<print_information_doctor> _print_information_doctor;
         public void AddToprint_information_doctor(print_information_doctor print_information_doctor) { base.AddObject("print_information_doctor", print_information_doctor); }
@@ -1223,108 +1068,71 @@ namespace GabinetDB
         public ObjectSet<print_zuszla_setting> print_zuszla_setting { get { return _print_zuszla_setting ?? (_print_zuszla_setting = CreateObjectSet<print_zuszla_setting>("print_zuszla_setting")); } }
         private ObjectSet<print_zuszla_setting> _print_zuszla_setting;
         public void AddToprint_zuszla_setting(print_zuszla_setting print_zuszla_setting) { base.AddObject("print_zuszla_setting", print_zuszla_setting); }
-        public ObjectSet<prints_visit> prints_visit { get { return _prints_visit ?? (_prints_visit = CreateObjectSet<prints_visit>("prints_visit")); } }
-        private ObjectSet<prints_visit> _prints_visit;
-        public void AddToprints_visit(prints_visit prints_visit) { base.AddObject("prints_visit", prints_visit); }
         public ObjectSet<recomendation_card> recomendation_card { get { return _recomendation_card ?? (_recomendation_card = CreateObjectSet<recomendation_card>("recomendation_card")); } }
         private ObjectSet<recomendation_card> _recomendation_card;
-        public void AddTorecomendation_card(recomendation_card recomendation_card) { base.AddObject("recomendation_card", recomendation_card); }
         public ObjectSet<recomendation_card_page> recomendation_card_page { get { return _recomendation_card_page ?? (_recomendation_card_page = CreateObjectSet<recomendation_card_page>("recomendation_card_page")); } }
         private ObjectSet<recomendation_card_page> _recomendation_card_page;
-        public void AddTorecomendation_card_page(recomendation_card_page recomendation_card_page) { base.AddObject("recomendation_card_page", recomendation_card_page); }
         public ObjectSet<referral> referral { get { return _referral ?? (_referral = CreateObjectSet<referral>("referral")); } }
         private ObjectSet<referral> _referral;
-        public void AddToreferral(referral referral) { base.AddObject("referral", referral); }
         public ObjectSet<referral_file> referral_file { get { return _referral_file ?? (_referral_file = CreateObjectSet<referral_file>("referral_file")); } }
         private ObjectSet<referral_file> _referral_file;
         public void AddToreferral_file(referral_file referral_file) { base.AddObject("referral_file", referral_file); }
         public ObjectSet<registry_office> registry_office { get { return _registry_office ?? (_registry_office = CreateObjectSet<registry_office>("registry_office")); } }
         private ObjectSet<registry_office> _registry_office;
-        public void AddToregistry_office(registry_office registry_office) { base.AddObject("registry_office", registry_office); }
         public ObjectSet<rights> rights { get { return _rights ?? (_rights = CreateObjectSet<rights>("rights")); } }
         private ObjectSet<rights> _rights;
-        public void AddTorights(rights rights) { base.AddObject("rights", rights); }
         public ObjectSet<schedule> schedule { get { return _schedule ?? (_schedule = CreateObjectSet<schedule>("schedule")); } }
         private ObjectSet<schedule> _schedule;
         public void AddToschedule(schedule schedule) { base.AddObject("schedule", schedule); }
         public ObjectSet<school> school { get { return _school ?? (_school = CreateObjectSet<school>("school")); } }
         private ObjectSet<school> _school;
-        public void AddToschool(school school) { base.AddObject("school", school); }
         public ObjectSet<school_type> school_type { get { return _school_type ?? (_school_type = CreateObjectSet<school_type>("school_type")); } }
         private ObjectSet<school_type> _school_type;
-        public void AddToschool_type(school_type school_type) { base.AddObject("school_type", school_type); }
         public ObjectSet<service> service { get { return _service ?? (_service = CreateObjectSet<service>("service")); } }
         private ObjectSet<service> _service;
         public void AddToservice(service service) { base.AddObject("service", service); }
-        public ObjectSet<services> services { get { return _services ?? (_services = CreateObjectSet<services>("services")); } }
-        private ObjectSet<services> _services;
-        public void AddToservices(services services) { base.AddObject("services", services); }
         public ObjectSet<setting> setting { get { return _setting ?? (_setting = CreateObjectSet<setting>("setting")); } }
         private ObjectSet<setting> _setting;
-        public void AddTosetting(setting setting) { base.AddObject("setting", setting); }
         public ObjectSet<settlement_type> settlement_type { get { return _settlement_type ?? (_settlement_type = CreateObjectSet<settlement_type>("settlement_type")); } }
         private ObjectSet<settlement_type> _settlement_type;
-        public void AddTosettlement_type(settlement_type settlement_type) { base.AddObject("settlement_type", settlement_type); }
         public ObjectSet<sexes> sexes { get { return _sexes ?? (_sexes = CreateObjectSet<sexes>("sexes")); } }
         private ObjectSet<sexes> _sexes;
-        public void AddTosexes(sexes sexes) { base.AddObject("sexes", sexes); }
         public ObjectSet<smtp_settings> smtp_settings { get { return _smtp_settings ?? (_smtp_settings = CreateObjectSet<smtp_settings>("smtp_settings")); } }
         private ObjectSet<smtp_settings> _smtp_settings;
-        public void AddTosmtp_settings(smtp_settings smtp_settings) { base.AddObject("smtp_settings", smtp_settings); }
         public ObjectSet<specs> specs { get { return _specs ?? (_specs = CreateObjectSet<specs>("specs")); } }
         private ObjectSet<specs> _specs;
-        public void AddTospecs(specs specs) { base.AddObject("specs", specs); }
         public ObjectSet<specs_levels> specs_levels { get { return _specs_levels ?? (_specs_levels = CreateObjectSet<specs_levels>("specs_levels")); } }
         private ObjectSet<specs_levels> _specs_levels;
-        public void AddTospecs_levels(specs_levels specs_levels) { base.AddObject("specs_levels", specs_levels); }
         public ObjectSet<ssn_type> ssn_type { get { return _ssn_type ?? (_ssn_type = CreateObjectSet<ssn_type>("ssn_type")); } }
         private ObjectSet<ssn_type> _ssn_type;
-        public void AddTossn_type(ssn_type ssn_type) { base.AddObject("ssn_type", ssn_type); }
         public ObjectSet<staff> staff { get { return _staff ?? (_staff = CreateObjectSet<staff>("staff")); } }
         private ObjectSet<staff> _staff;
         public void AddTostaff(staff staff) { base.AddObject("staff", staff); }
         public ObjectSet<staff_cells> staff_cells { get { return _staff_cells ?? (_staff_cells = CreateObjectSet<staff_cells>("staff_cells")); } }
         private ObjectSet<staff_cells> _staff_cells;
         public void AddTostaff_cells(staff_cells staff_cells) { base.AddObject("staff_cells", staff_cells); }
-        public ObjectSet<staff_ewus_account> staff_ewus_account { get { return _staff_ewus_account ?? (_staff_ewus_account = CreateObjectSet<staff_ewus_account>("staff_ewus_account")); } }
-        private ObjectSet<staff_ewus_account> _staff_ewus_account;
-        public void AddTostaff_ewus_account(staff_ewus_account staff_ewus_account) { base.AddObject("staff_ewus_account", staff_ewus_account); }
         public ObjectSet<staff_mail> staff_mail { get { return _staff_mail ?? (_staff_mail = CreateObjectSet<staff_mail>("staff_mail")); } }
         private ObjectSet<staff_mail> _staff_mail;
-        public void AddTostaff_mail(staff_mail staff_mail) { base.AddObject("staff_mail", staff_mail); }
         public ObjectSet<staff_med_contract> staff_med_contract { get { return _staff_med_contract ?? (_staff_med_contract = CreateObjectSet<staff_med_contract>("staff_med_contract")); } }
         private ObjectSet<staff_med_contract> _staff_med_contract;
         public void AddTostaff_med_contract(staff_med_contract staff_med_contract) { base.AddObject("staff_med_contract", staff_med_contract); }
         public ObjectSet<staff_prof_groups> staff_prof_groups { get { return _staff_prof_groups ?? (_staff_prof_groups = CreateObjectSet<staff_prof_groups>("staff_prof_groups")); } }
         private ObjectSet<staff_prof_groups> _staff_prof_groups;
-        public void AddTostaff_prof_groups(staff_prof_groups staff_prof_groups) { base.AddObject("staff_prof_groups", staff_prof_groups); }
-        public ObjectSet<staff_recomendation_data> staff_recomendation_data { get { return _staff_recomendation_data ?? (_staff_recomendation_data = CreateObjectSet<staff_recomendation_data>("staff_recomendation_data")); } }
-        private ObjectSet<staff_recomendation_data> _staff_recomendation_data;
-        public void AddTostaff_recomendation_data(staff_recomendation_data staff_recomendation_data) { base.AddObject("staff_recomendation_data", staff_recomendation_data); }
         public ObjectSet<staff_spec> staff_spec { get { return _staff_spec ?? (_staff_spec = CreateObjectSet<staff_spec>("staff_spec")); } }
         private ObjectSet<staff_spec> _staff_spec;
         public void AddTostaff_spec(staff_spec staff_spec) { base.AddObject("staff_spec", staff_spec); }
         public ObjectSet<staff_type> staff_type { get { return _staff_type ?? (_staff_type = CreateObjectSet<staff_type>("staff_type")); } }
         private ObjectSet<staff_type> _staff_type;
-        public void AddTostaff_type(staff_type staff_type) { base.AddObject("staff_type", staff_type); }
-        public ObjectSet<staffnumbers> staffnumbers { get { return _staffnumbers ?? (_staffnumbers = CreateObjectSet<staffnumbers>("staffnumbers")); } }
-        private ObjectSet<staffnumbers> _staffnumbers;
-        public void AddTostaffnumbers(staffnumbers staffnumbers) { base.AddObject("staffnumbers", staffnumbers); }
         public ObjectSet<states> states { get { return _states ?? (_states = CreateObjectSet<states>("states")); } }
         private ObjectSet<states> _states;
-        public void AddTostates(states states) { base.AddObject("states", states); }
         public ObjectSet<survey_result> survey_result { get { return _survey_result ?? (_survey_result = CreateObjectSet<survey_result>("survey_result")); } }
         private ObjectSet<survey_result> _survey_result;
-        public void AddTosurvey_result(survey_result survey_result) { base.AddObject("survey_result", survey_result); }
         public ObjectSet<template_tab_group> template_tab_group { get { return _template_tab_group ?? (_template_tab_group = CreateObjectSet<template_tab_group>("template_tab_group")); } }
         private ObjectSet<template_tab_group> _template_tab_group;
-        public void AddTotemplate_tab_group(template_tab_group template_tab_group) { base.AddObject("template_tab_group", template_tab_group); }
         public ObjectSet<template_tag> template_tag { get { return _template_tag ?? (_template_tag = CreateObjectSet<template_tag>("template_tag")); } }
         private ObjectSet<template_tag> _template_tag;
-        public void AddTotemplate_tag(template_tag template_tag) { base.AddObject("template_tag", template_tag); }
         public ObjectSet<template_types> template_types { get { return _template_types ?? (_template_types = CreateObjectSet<template_types>("template_types")); } }
         private ObjectSet<template_types> _template_types;
-        public void AddTotemplate_types(template_types template_types) { base.AddObject("template_types", template_types); }
         public ObjectSet<templates> templates { get { return _templates ?? (_templates = CreateObjectSet<templates>("templates")); } }
         private ObjectSet<templates> _templates;
         public void AddTotemplates(templates templates) { base.AddObject("templates", templates); }
@@ -1334,42 +1142,25 @@ namespace GabinetDB
         public ObjectSet<term_invoices> term_invoices { get { return _term_invoices ?? (_term_invoices = CreateObjectSet<term_invoices>("term_invoices")); } }
         private ObjectSet<term_invoices> _term_invoices;
         public void AddToterm_invoices(term_invoices term_invoices) { base.AddObject("term_invoices", term_invoices); }
-        public ObjectSet<timetable> timetable { get { return _timetable ?? (_timetable = CreateObjectSet<timetable>("timetable")); } }
-        private ObjectSet<timetable> _timetable;
-        public void AddTotimetable(timetable timetable) { base.AddObject("timetable", timetable); }
         public ObjectSet<transcodes> transcodes { get { return _transcodes ?? (_transcodes = CreateObjectSet<transcodes>("transcodes")); } }
         private ObjectSet<transcodes> _transcodes;
-        public void AddTotranscodes(transcodes transcodes) { base.AddObject("transcodes", transcodes); }
         public ObjectSet<unit_kind> unit_kind { get { return _unit_kind ?? (_unit_kind = CreateObjectSet<unit_kind>("unit_kind")); } }
         private ObjectSet<unit_kind> _unit_kind;
-        public void AddTounit_kind(unit_kind unit_kind) { base.AddObject("unit_kind", unit_kind); }
         public ObjectSet<unit_type> unit_type { get { return _unit_type ?? (_unit_type = CreateObjectSet<unit_type>("unit_type")); } }
         private ObjectSet<unit_type> _unit_type;
-        public void AddTounit_type(unit_type unit_type) { base.AddObject("unit_type", unit_type); }
         public ObjectSet<units> units { get { return _units ?? (_units = CreateObjectSet<units>("units")); } }
         private ObjectSet<units> _units;
         public void AddTounits(units units) { base.AddObject("units", units); }
-        public ObjectSet<unknown_patient> unknown_patient { get { return _unknown_patient ?? (_unknown_patient = CreateObjectSet<unknown_patient>("unknown_patient")); } }
-        private ObjectSet<unknown_patient> _unknown_patient;
-        public void AddTounknown_patient(unknown_patient unknown_patient) { base.AddObject("unknown_patient", unknown_patient); }
         public ObjectSet<version> version { get { return _version ?? (_version = CreateObjectSet<version>("version")); } }
         private ObjectSet<version> _version;
-        public void AddToversion(version version) { base.AddObject("version", version); }
         public ObjectSet<visit_code> visit_code { get { return _visit_code ?? (_visit_code = CreateObjectSet<visit_code>("visit_code")); } }
         private ObjectSet<visit_code> _visit_code;
-        public void AddTovisit_code(visit_code visit_code) { base.AddObject("visit_code", visit_code); }
         public ObjectSet<visit_code_exam> visit_code_exam { get { return _visit_code_exam ?? (_visit_code_exam = CreateObjectSet<visit_code_exam>("visit_code_exam")); } }
         private ObjectSet<visit_code_exam> _visit_code_exam;
-        public void AddTovisit_code_exam(visit_code_exam visit_code_exam) { base.AddObject("visit_code_exam", visit_code_exam); }
         public ObjectSet<visit_code_stat> visit_code_stat { get { return _visit_code_stat ?? (_visit_code_stat = CreateObjectSet<visit_code_stat>("visit_code_stat")); } }
         private ObjectSet<visit_code_stat> _visit_code_stat;
-        public void AddTovisit_code_stat(visit_code_stat visit_code_stat) { base.AddObject("visit_code_stat", visit_code_stat); }
-        public ObjectSet<visit_disease> visit_disease { get { return _visit_disease ?? (_visit_disease = CreateObjectSet<visit_disease>("visit_disease")); } }
-        private ObjectSet<visit_disease> _visit_disease;
-        public void AddTovisit_disease(visit_disease visit_disease) { base.AddObject("visit_disease", visit_disease); }
         public ObjectSet<visit_exam_code> visit_exam_code { get { return _visit_exam_code ?? (_visit_exam_code = CreateObjectSet<visit_exam_code>("visit_exam_code")); } }
         private ObjectSet<visit_exam_code> _visit_exam_code;
-        public void AddTovisit_exam_code(visit_exam_code visit_exam_code) { base.AddObject("visit_exam_code", visit_exam_code); }
         public ObjectSet<visit_file> visit_file { get { return _visit_file ?? (_visit_file = CreateObjectSet<visit_file>("visit_file")); } }
         private ObjectSet<visit_file> _visit_file;
         public void AddTovisit_file(visit_file visit_file) { base.AddObject("visit_file", visit_file); }
@@ -1393,12 +1184,8 @@ namespace GabinetDB
         public void AddTovisit_invoices(visit_invoices visit_invoices) { base.AddObject("visit_invoices", visit_invoices); }
         public ObjectSet<visit_lab_examination> visit_lab_examination { get { return _visit_lab_examination ?? (_visit_lab_examination = CreateObjectSet<visit_lab_examination>("visit_lab_examination")); } }
         private ObjectSet<visit_lab_examination> _visit_lab_examination;
-        public void AddTovisit_lab_examination(visit_lab_examination visit_lab_examination) { base.AddObject("visit_lab_examination", visit_lab_examination); }
         public ObjectSet<visit_medical_category> visit_medical_category { get { return _visit_medical_category ?? (_visit_medical_category = CreateObjectSet<visit_medical_category>("visit_medical_category")); } }
         private ObjectSet<visit_medical_category> _visit_medical_category;
-        public void AddTovisit_medical_category(visit_medical_category visit_medical_category) { base.AddObject("visit_medical_category", visit_medical_category); }
-        public ObjectSet<visit_note> visit_note { get { return _visit_note ?? (_visit_note = CreateObjectSet<visit_note>("visit_note")); } }
-        private ObjectSet<visit_note> _visit_note;
         public void AddTovisit_note(visit_note visit_note) { base.AddObject("visit_note", visit_note); }
         public ObjectSet<visit_patient_archive> visit_patient_archive { get { return _visit_patient_archive ?? (_visit_patient_archive = CreateObjectSet<visit_patient_archive>("visit_patient_archive")); } }
         private ObjectSet<visit_patient_archive> _visit_patient_archive;
@@ -1414,7 +1201,6 @@ namespace GabinetDB
         public void AddTovisit_schema(visit_schema visit_schema) { base.AddObject("visit_schema", visit_schema); }
         public ObjectSet<visit_schema_control> visit_schema_control { get { return _visit_schema_control ?? (_visit_schema_control = CreateObjectSet<visit_schema_control>("visit_schema_control")); } }
         private ObjectSet<visit_schema_control> _visit_schema_control;
-        public void AddTovisit_schema_control(visit_schema_control visit_schema_control) { base.AddObject("visit_schema_control", visit_schema_control); }
         public ObjectSet<visit_schema_tab> visit_schema_tab { get { return _visit_schema_tab ?? (_visit_schema_tab = CreateObjectSet<visit_schema_tab>("visit_schema_tab")); } }
         private ObjectSet<visit_schema_tab> _visit_schema_tab;
         public void AddTovisit_schema_tab(visit_schema_tab visit_schema_tab) { base.AddObject("visit_schema_tab", visit_schema_tab); }
@@ -1423,16 +1209,13 @@ namespace GabinetDB
         public void AddTovisit_schema_tab_controls(visit_schema_tab_controls visit_schema_tab_controls) { base.AddObject("visit_schema_tab_controls", visit_schema_tab_controls); }
         public ObjectSet<visit_service> visit_service { get { return _visit_service ?? (_visit_service = CreateObjectSet<visit_service>("visit_service")); } }
         private ObjectSet<visit_service> _visit_service;
-        public void AddTovisit_service(visit_service visit_service) { base.AddObject("visit_service", visit_service); }
         public ObjectSet<visit_surgery> visit_surgery { get { return _visit_surgery ?? (_visit_surgery = CreateObjectSet<visit_surgery>("visit_surgery")); } }
         private ObjectSet<visit_surgery> _visit_surgery;
         public void AddTovisit_surgery(visit_surgery visit_surgery) { base.AddObject("visit_surgery", visit_surgery); }
         public ObjectSet<visit_voice_message> visit_voice_message { get { return _visit_voice_message ?? (_visit_voice_message = CreateObjectSet<visit_voice_message>("visit_voice_message")); } }
         private ObjectSet<visit_voice_message> _visit_voice_message;
-        public void AddTovisit_voice_message(visit_voice_message visit_voice_message) { base.AddObject("visit_voice_message", visit_voice_message); }
         public ObjectSet<visitkinds> visitkinds { get { return _visitkinds ?? (_visitkinds = CreateObjectSet<visitkinds>("visitkinds")); } }
         private ObjectSet<visitkinds> _visitkinds;
-        public void AddTovisitkinds(visitkinds visitkinds) { base.AddObject("visitkinds", visitkinds); }
         public ObjectSet<visits> visits { get { return _visits ?? (_visits = CreateObjectSet<visits>("visits")); } }
         private ObjectSet<visits> _visits;
         public void AddTovisits(visits visits) { base.AddObject("visits", visits); }

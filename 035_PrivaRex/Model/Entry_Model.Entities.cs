@@ -9,18 +9,6 @@ namespace PrivaRex
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="gabonetModel", Name="NFZ_UmowaPlan")]
     public partial class NFZ_UmowaPlan : global::System.Data.Objects.DataClasses.EntityObject
     {
-        #region Metoda fabryczna
-        /// <summary>
-        /// Utwórz nowy obiekt NFZ_UmowaPlan.
-        /// </summary>
-        /// <param name="id">Wartość początkowa właściwości ID.</param>
-        public static NFZ_UmowaPlan CreateNFZ_UmowaPlan(global::System.Int32 id)
-        {
-            NFZ_UmowaPlan nFZ_UmowaPlan = new NFZ_UmowaPlan();
-            nFZ_UmowaPlan.ID = id;
-            return nFZ_UmowaPlan;
-        }
-        #endregion
         #region Proste właściwości
 
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
@@ -50,18 +38,6 @@ namespace PrivaRex
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="gabonetModel", Name="NFZ_Pakiet")]
     public partial class NFZ_Pakiet : global::System.Data.Objects.DataClasses.EntityObject
     {
-        #region Metoda fabryczna
-        /// <summary>
-        /// Utwórz nowy obiekt NFZ_Pakiet.
-        /// </summary>
-        /// <param name="id">Wartość początkowa właściwości id.</param>
-        public static NFZ_Pakiet CreateNFZ_Pakiet(global::System.Int32 id)
-        {
-            NFZ_Pakiet nFZ_Pakiet = new NFZ_Pakiet();
-            nFZ_Pakiet.id = id;
-            return nFZ_Pakiet;
-        }
-        #endregion
         #region Proste właściwości
 
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
@@ -91,18 +67,6 @@ namespace PrivaRex
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="gabonetModel", Name="NFZ_Swiadczeniodawca")]
     public partial class NFZ_Swiadczeniodawca : global::System.Data.Objects.DataClasses.EntityObject
     {
-        #region Metoda fabryczna
-        /// <summary>
-        /// Utwórz nowy obiekt NFZ_Swiadczeniodawca.
-        /// </summary>
-        /// <param name="id">Wartość początkowa właściwości ID.</param>
-        public static NFZ_Swiadczeniodawca CreateNFZ_Swiadczeniodawca(global::System.Int32 id)
-        {
-            NFZ_Swiadczeniodawca nFZ_Swiadczeniodawca = new NFZ_Swiadczeniodawca();
-            nFZ_Swiadczeniodawca.ID = id;
-            return nFZ_Swiadczeniodawca;
-        }
-        #endregion
         #region Proste właściwości
 
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
@@ -132,18 +96,6 @@ namespace PrivaRex
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="gabonetModel", Name="NFZ_UmowaPozListy")]
     public partial class NFZ_UmowaPozListy : global::System.Data.Objects.DataClasses.EntityObject
     {
-        #region Metoda fabryczna
-        /// <summary>
-        /// Utwórz nowy obiekt NFZ_UmowaPozListy.
-        /// </summary>
-        /// <param name="id">Wartość początkowa właściwości id.</param>
-        public static NFZ_UmowaPozListy CreateNFZ_UmowaPozListy(global::System.Int32 id)
-        {
-            NFZ_UmowaPozListy nFZ_UmowaPozListy = new NFZ_UmowaPozListy();
-            nFZ_UmowaPozListy.id = id;
-            return nFZ_UmowaPozListy;
-        }
-        #endregion
         #region Proste właściwości
 
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
@@ -173,18 +125,6 @@ namespace PrivaRex
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="gabonetModel", Name="file")]
     public partial class @file : global::System.Data.Objects.DataClasses.EntityObject
     {
-        #region Metoda fabryczna
-        /// <summary>
-        /// Utwórz nowy obiekt file.
-        /// </summary>
-        /// <param name="file_id">Wartość początkowa właściwości file_id.</param>
-        public static @file Createfile(global::System.Int32 file_id)
-        {
-            @file file = new @file();
-            file.file_id = file_id;
-            return file;
-        }
-        #endregion
         #region Proste właściwości
 
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]

@@ -1,7 +1,6 @@
-// Stand-in for the Stream object of the COM library ADODB (Microsoft ActiveX Data Objects, which no
-// registry serves), with only the members that 001_ArchiveData's CacheManager calls: the stream that a
-// CDO message's GetStream gives holds the message's bytes, SaveToFile writes them to a file and Close
-// releases them.
+// Stand-in for the Stream object of the COM library ADODB (which no registry serves), with only the
+// members that 001_ArchiveData's CacheManager calls: the stream that a CDO message's GetStream gives
+// holds the message's bytes, SaveToFile writes them to a file and Close releases them.
 using System;
 using System.IO;
 
@@ -9,7 +8,6 @@ namespace ADODB
 {
     public enum SaveOptionsEnum
     {
-        adSaveCreateNotExist = 1,
         adSaveCreateOverWrite = 2
     }
 
@@ -23,13 +21,11 @@ namespace ADODB
             _data = data;
         }
 
-        public void SaveToFile(string FileName, SaveOptionsEnum Options = SaveOptionsEnum.adSaveCreateNotExist)
+        public void SaveToFile(string FileName, SaveOptionsEnum Options)
         {
             if (_data == null)
                 throw new InvalidOperationException("The stream is closed.");
-            using (FileStream file = new FileStream(FileName,
-                Options == SaveOptionsEnum.adSaveCreateOverWrite ? FileMode.Create : FileMode.CreateNew))
-                file.Write(_data, 0, _data.Length);
+            File.WriteAllBytes(FileName, _data);
         }
 
         public void Close()

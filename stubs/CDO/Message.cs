@@ -28,7 +28,7 @@ namespace CDO
     {
         Configuration Configuration { get; }
         bool MimeFormatted { get; set; }
-        void CreateMHTMLBody(string URL, CdoMHTMLFlags Flags = CdoMHTMLFlags.cdoSuppressNone, string UserName = "", string Password = "");
+        void CreateMHTMLBody(string URL, CdoMHTMLFlags Flags, string UserName, string Password);
         ADODB.Stream GetStream();
     }
 
@@ -44,7 +44,7 @@ namespace CDO
         public Configuration Configuration { get; } = new Configuration();
         public bool MimeFormatted { get; set; }
 
-        public void CreateMHTMLBody(string URL, CdoMHTMLFlags Flags = CdoMHTMLFlags.cdoSuppressNone, string UserName = "", string Password = "")
+        public void CreateMHTMLBody(string URL, CdoMHTMLFlags Flags, string UserName, string Password)
         {
             Uri page = new Uri(URL);
             string type;

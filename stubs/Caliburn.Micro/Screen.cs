@@ -1,5 +1,5 @@
 // Stand-in for Caliburn.Micro's Screen (WPF Caliburn.Micro 3.x is not served): activation runs
-// OnInitialize once and OnActivate; deactivation runs OnDeactivate.
+// OnInitialize once; deactivation runs OnDeactivate.
 namespace Caliburn.Micro
 {
     public class Screen : PropertyChangedBase
@@ -31,7 +31,6 @@ namespace Caliburn.Micro
                 OnInitialize();
             }
             IsActive = true;
-            OnActivate();
         }
 
         public void Deactivate(bool close)
@@ -43,10 +42,6 @@ namespace Caliburn.Micro
         }
 
         protected virtual void OnInitialize()
-        {
-        }
-
-        protected virtual void OnActivate()
         {
         }
 

@@ -103,10 +103,10 @@ namespace ComponentFactory.Krypton.Ribbon
         /// <summary>Opens the button's menu below a control that shows the button.</summary>
         internal void PerformDropDown(Control view)
         {
-            var args = new ContextMenuArgs(KryptonContextMenu);
+            var args = new ContextMenuArgs();
             DropDown?.Invoke(this, args);
-            if (!args.Cancel && args.KryptonContextMenu != null)
-                args.KryptonContextMenu.Show(this, view.PointToScreen(new Point(0, view.Height)));
+            if (!args.Cancel && KryptonContextMenu != null)
+                KryptonContextMenu.Show(this, view.PointToScreen(new Point(0, view.Height)));
         }
     }
 

@@ -10,17 +10,14 @@ using System.Windows.Forms;
 
 namespace ComponentFactory.Krypton.Toolkit
 {
-    /// <summary>Raised before a menu drops down; the handler may change the menu or cancel.</summary>
+    /// <summary>Raised before a menu drops down; the handler may cancel.</summary>
     public class ContextMenuArgs : CancelEventArgs
     {
-        public ContextMenuArgs(KryptonContextMenu menu) { KryptonContextMenu = menu; }
-        public KryptonContextMenu KryptonContextMenu { get; set; }
     }
 
     /// <summary>Raised before a drop button's menu drops down.</summary>
     public class ContextPositionMenuArgs : ContextMenuArgs
     {
-        public ContextPositionMenuArgs(KryptonContextMenu menu) : base(menu) { }
     }
 
     public class KryptonContextMenuCollection : Collection<KryptonContextMenuItemBase>

@@ -145,9 +145,9 @@ namespace ComponentFactory.Krypton.Toolkit
                 base.OnClick(e);
                 return;
             }
-            var args = new ContextPositionMenuArgs(KryptonContextMenu);
+            var args = new ContextPositionMenuArgs();
             DropDown?.Invoke(this, args);
-            if (args.Cancel || args.KryptonContextMenu == null) return;
+            if (args.Cancel || KryptonContextMenu == null) return;
             Point corner;
             switch (DropDownPosition)
             {
@@ -156,7 +156,7 @@ namespace ComponentFactory.Krypton.Toolkit
                 case VisualOrientation.Right: corner = new Point(Width, 0); break;
                 default: corner = new Point(0, Height); break;
             }
-            args.KryptonContextMenu.Show(this, PointToScreen(corner));
+            KryptonContextMenu.Show(this, PointToScreen(corner));
         }
 
         protected override void OnPaint(PaintEventArgs e)

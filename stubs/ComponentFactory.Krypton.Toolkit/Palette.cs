@@ -117,8 +117,6 @@ namespace ComponentFactory.Krypton.Toolkit
     /// <summary>A palette: the colour scheme of one palette mode.</summary>
     public class KryptonPalette : Component, IPalette
     {
-        public KryptonPalette() : this(PaletteModeManager.Office2010Blue) { }
-
         public KryptonPalette(PaletteModeManager mode)
         {
             Mode = mode;

@@ -7,10 +7,8 @@ namespace OICFiscalPrinterLib
 {
     public class OICFPAmount
     {
-        public int Type { get; set; }
         public string Name { get; set; }
         public decimal Value { get; set; }
-        public string Description { get; set; }
     }
 
     public class OICFPAmounts
@@ -19,7 +17,7 @@ namespace OICFiscalPrinterLib
 
         public OICFPAmount Add(int type, string name, decimal value, string description)
         {
-            OICFPAmount amount = new OICFPAmount { Type = type, Name = name, Value = value, Description = description };
+            OICFPAmount amount = new OICFPAmount { Name = name, Value = value };
             _items.Add(amount);
             return amount;
         }

@@ -21,8 +21,6 @@ namespace OICFiscalPrinterLib
 
         /// <summary>Receipts the printer printed, oldest first (the stand-in's record of what it was sent).</summary>
         public static List<PrintedReceipt> PrintedReceipts { get; } = new List<PrintedReceipt>();
-        public static string Nip { get; private set; }
-        public static string Header { get; private set; }
 
         bool _open;
 
@@ -89,16 +87,12 @@ namespace OICFiscalPrinterLib
         /// <summary>mode: 0 in training mode, 1 otherwise (as the manager sends it).</summary>
         public bool ProgramIDNo(string nip, int reserved, int mode, string extra)
         {
-            if (!Start()) return false;
-            Nip = nip;
-            return true;
+            return Start();
         }
 
         public bool ProgramHeader(string header, int reserved1, int reserved2)
         {
-            if (!Start()) return false;
-            Header = header;
-            return true;
+            return Start();
         }
 
         /// <summary>Rates A to G in percent (-2 exempt, -1 not in use); the manager sends the last three as -1.</summary>
@@ -152,7 +146,7 @@ namespace OICFiscalPrinterLib
             {
                 int letter = Array.IndexOf(Letters, taxLetter);
                 if (_openReceipt == null || letter < 0 || Rates[letter] == -1) return Refuse();
-                _openReceipt.Add(new PrintedLine { Name = name, TaxLetter = taxLetter, Price = price, Quantity = quantity, Unit = unit, Value = value });
+                _openReceipt.Add(new PrintedLine { Name = name, TaxLetter = taxLetter, Value = value });
             }
             return true;
         }
@@ -194,9 +188,6 @@ namespace OICFiscalPrinterLib
     {
         public string Name { get; set; }
         public string TaxLetter { get; set; }
-        public decimal Price { get; set; }
-        public double Quantity { get; set; }
-        public string Unit { get; set; }
         public decimal Value { get; set; }
     }
 }

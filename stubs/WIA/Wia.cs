@@ -1,9 +1,8 @@
 // Stand-in for Windows Image Acquisition (the WIA automation COM library, used through its interop
 // assembly Interop.WIA), which exists only on Windows and which no registry serves. It has only what
 // 021's ScannersManager calls: picking a scanner through CommonDialog, the scanner's items and their
-// properties, and the transfer of a scanned image. No scanner is attached here: DeviceManager's device
-// list is empty, so ShowSelectDevice fails with WIA's "no device available" error (0x80210015), as WIA
-// does on a computer without a scanner.
+// properties, and the transfer of a scanned image. No scanner is attached here, so ShowSelectDevice
+// fails with WIA's "no device available" error (0x80210015), as WIA does on a computer without a scanner.
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -22,16 +21,8 @@ namespace WIA
         ListSubType = 2
     }
 
-    // The imaging devices connected to the computer.
-    public class DeviceManager
-    {
-        internal readonly List<Device> Devices = new List<Device>();
-    }
-
     public class Device
     {
-        internal WiaDeviceType Type;
-
         public Items Items { get; internal set; }
     }
 
@@ -51,7 +42,7 @@ namespace WIA
         public Properties Properties { get; } = new Properties();
     }
 
-    // An item's properties, found by name or by property ID written as a string.
+    // An item's properties, found by property ID written as a string.
     public class Properties
     {
         internal readonly List<Property> List = new List<Property>();
@@ -62,15 +53,14 @@ namespace WIA
             Find(index) ?? throw new COMException("Exception from HRESULT: 0x80210008", unchecked((int)0x80210008));
 
         private Property Find(object index) =>
-            List.FirstOrDefault(p => p.Name == index.ToString() || p.PropertyID.ToString() == index.ToString());
+            List.FirstOrDefault(p => p.PropertyID.ToString() == index.ToString());
     }
 
     public class Property
     {
         private object _value;
 
-        public int PropertyID { get; internal set; }
-        public string Name { get; internal set; }
+        internal int PropertyID;
         public bool IsReadOnly { get; internal set; }
         public WiaSubType SubType { get; internal set; }
         public int SubTypeMin { get; internal set; }
@@ -131,14 +121,10 @@ namespace WIA
 
     public class CommonDialogClass : CommonDialog
     {
-        // Without a device of the type WIA fails with WIA_S_NO_DEVICE_AVAILABLE. There is no picker
-        // window here: the first device of the type is taken.
+        // With no device attached WIA fails with WIA_S_NO_DEVICE_AVAILABLE.
         public Device ShowSelectDevice(WiaDeviceType DeviceType, bool AlwaysSelectDevice, bool CancelError)
         {
-            Device device = new DeviceManager().Devices.FirstOrDefault(d => d.Type == DeviceType);
-            if (device == null)
-                throw new COMException("Exception from HRESULT: 0x80210015", unchecked((int)0x80210015));
-            return device;
+            throw new COMException("Exception from HRESULT: 0x80210015", unchecked((int)0x80210015));
         }
 
         // Hands over the page the item holds as the device gave it; an empty feeder or glass fails

@@ -7,7 +7,6 @@ namespace Microsoft.XmlDiffPatch
     [Flags]
     public enum XmlDiffOptions
     {
-        None = 0,
         /// <summary>Children of an element match whatever their order.</summary>
         IgnoreChildOrder = 1,
         IgnoreComments = 2,

@@ -1,7 +1,7 @@
 /*
  * Stand-in for server_dll, the books engine (the native library that serves the reference books'
- * contents, search index and pages), which can't be had. It exports the entry points that the
- * [DllImport("server_dll")] declarations name (003 CommonBooksManager and NativeMethods,
+ * contents, search index and pages), which can't be had. It exports the entry points that the program
+ * calls through its [DllImport("server_dll")] declarations (003 CommonBooksManager and NativeMethods,
  * 004 InternaBooksManager, 011 NativeCommonMethods). Mono finds it as libserver_dll.so beside the
  * assemblies.
  *
@@ -27,17 +27,12 @@ int GetNextPicture() { return 0; }
 int GetNextMovie() { return 0; }
 int GetNextChapterHistory() { return 0; }
 
-/* The engine lays its pages out for the browser's size; it has no pages. */
-void SetBrowserWidth(int width) { }
-void SetBrowserHeight(int height) { }
-
 /* No book to search, so no results either. */
 int BookSearch() { return 0; }
 int GetNextBookSearchResult() { return 0; }
 void DeleteBookSearchResults(void) { }
 
 void RebuildIndexEx(int bookid, callback_t callback) { if (callback) callback(UR_ERROR, 0, 0); }
-void RebuildIndex(void) { }
 void BreakIndexing(void) { }
 
 int GetIndexingProgress(int *type, int *position, int *maxPosition)

@@ -8,7 +8,7 @@ using System.Reflection;
 [assembly: AssemblyVersion("4.0.0.0")]
 namespace System.Globalization
 {
-    public enum CultureAndRegionModifiers { None = 0, Neutral = 1, Replacement = 2 }
+    public enum CultureAndRegionModifiers { Replacement = 2 }
     public sealed class CultureAndRegionInfoBuilder
     {
         public CultureAndRegionInfoBuilder(string cultureName, CultureAndRegionModifiers flags) { }

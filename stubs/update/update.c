@@ -1,7 +1,7 @@
 /*
  * Stand-in for update.dll, the maker's native licence, activation and update library, which
- * can't be had. It exports the entry points that the program's [DllImport("update.dll")]
- * declarations name (011 NativeCommonMethods, 010 Step5, 003 CommonBooksManager,
+ * can't be had. It exports the entry points that the program calls through its
+ * [DllImport("update.dll")] declarations (011 NativeCommonMethods, 010 Step5, 003 CommonBooksManager,
  * 004 InternaBooksManager, 013 NativeMethods) with the struct layouts those declarations
  * marshal. Mono finds it as libupdate.so beside the assemblies.
  *
@@ -87,9 +87,6 @@ void RebuildIndexEx(int bookid, callback_t callback) { if (callback) callback(UR
 /* Book revisions and validity: none known. */
 int GetBookInitRev(int bookid, int *revdate) { if (revdate) *revdate = 0; return 0; }
 int GetBookRev(int bookid, SCryptoDate *rev, SCryptoDate *valid) { no_date(rev); no_date(valid); return 0; }
-void GetBookUpdate(int bookid, SCryptoDate *update) { no_date(update); }
-void GetbooksUpdate(SCryptoDate *update) { no_date(update); }
-void GetInternaRev(SCryptoDate *rev, SCryptoDate *validTo) { no_date(rev); no_date(validTo); }
 
 /* Seconds since 1970 kept as they are; a licence's encoded date string reads as none (0). */
 void SetCDate(int date, SCryptoDate *sdate) { if (sdate) sdate->date = date; }

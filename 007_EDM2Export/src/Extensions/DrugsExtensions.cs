@@ -10,7 +10,7 @@ namespace EDM2Export.Extensions
         /// Returns null when lag is blank or matches neither pattern. The pack text is removed
         /// first so that the remainder can match.
         /// </summary>
-        public static DrugQuantity TryParseDrugQuantity(string lag, string pack)
+        public static DrugQuantity TryParseDrugQuantity(this string lag, string pack)
         {
             lag = lag.NullIfWhiteSpace();
             pack = pack.NullIfWhiteSpace();

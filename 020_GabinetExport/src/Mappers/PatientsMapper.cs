@@ -273,7 +273,7 @@ namespace GabinetExport.Mappers
         {
             // When no quantity can be parsed from Lag and Pack, the drug is exported with quantity
             // 0 and unit Lag (package).
-            var drugQuantity = DrugsExtensions.TryParseDrugQuantity(d.Lag, d.Pack);
+            var drugQuantity = d.Lag.TryParseDrugQuantity(d.Pack);
             return new ChronicallyTakenRegularDrug()
             {
                 ActiveSubstancesQuantity = drugQuantity?.ActiveSubstanceQuantity,

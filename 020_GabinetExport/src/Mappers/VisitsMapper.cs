@@ -329,7 +329,7 @@ namespace GabinetExport.Mappers
         private PrescribedRegularDrug MapRegularDrug(PrescriptionItem r, DateTime prescriptionDate)
         {
             // When TryParseDrugQuantity returns null, the defaults below give one package.
-            var quantity = DrugsExtensions.TryParseDrugQuantity(r.Lag, r.Pack);
+            var quantity = r.Lag.TryParseDrugQuantity(r.Pack);
             return new PrescribedRegularDrug
             {
                 ActiveSubstancesQuantity = quantity?.ActiveSubstanceQuantity,

@@ -10,7 +10,6 @@ using renneMex.Controls.Controls;
 using SelteTix;
 using renneMex.Controls;
 using renneMex.Controls.Dialogs;
-using GabinetDAO.DataManagers.StafDataManagers;
 using renneMex.Icons;
 using renneMex.Resources.Properties;
 using GabinetDAO.Common;

@@ -9,7 +9,6 @@ using ComponentFactory.Krypton.Toolkit;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.StafDataManagers;
-using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects.Schedule;
 using GabinetModule.Events;
 using GabinetModule.Events.Delegates;

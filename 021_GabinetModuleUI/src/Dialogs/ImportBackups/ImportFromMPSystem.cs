@@ -341,6 +341,7 @@ namespace GabinetModule.UI.Dialogs.ImportBackups
                     // and for the legacy-system password check.
                     ObsoleteEncodeService.Login = loginBox.Text;
                     ObsoleteEncodeService.Password = passwordBox.Text;
+                    ModernEncodeService.CryptKey = GabinetDAO.Common.CommonGabinetSettings.CryptKey;
                     if (!ObsoleteEncodeService.IsCorrectPassword)
                     {
                         WaitCursorsManager.ResetTasks();
@@ -416,6 +417,7 @@ namespace GabinetModule.UI.Dialogs.ImportBackups
                     // for the restore.
                     ObsoleteEncodeService.Login = step1LoginTextBox.Text;
                     ObsoleteEncodeService.Password = step1PasswordTextBox.Text;
+                    ModernEncodeService.CryptKey = GabinetDAO.Common.CommonGabinetSettings.CryptKey;
                     if (!ObsoleteEncodeService.IsCorrectPassword)
                     {
                         if (!String.IsNullOrEmpty(mpsystemInstance))

@@ -119,6 +119,7 @@ namespace GabinetModule.UI.Dialogs.ImportBackups
                     Migration.ObsoleteDatabaseConfig = new DynamicDatabaseConfiguration(obsoleteDatabaseConnection, DatabaseMode.SQL);
                     ObsoleteEncodeService.Login = loginBox.Text;
                     ObsoleteEncodeService.Password = passwordBox.Text;
+                    ModernEncodeService.CryptKey = GabinetDAO.Common.CommonGabinetSettings.CryptKey;
 
                     if (new StaffObsoleteRepositoryFactory().GetStaffRepository().FindByLogin(loginBox.Text) == null)
                     {
@@ -175,6 +176,7 @@ namespace GabinetModule.UI.Dialogs.ImportBackups
                     // nazwa lub haslo operatora z MPSystem
                     ObsoleteEncodeService.Login = step1LoginTextBox.Text;
                     ObsoleteEncodeService.Password = step1PasswordTextBox.Text;
+                    ModernEncodeService.CryptKey = GabinetDAO.Common.CommonGabinetSettings.CryptKey;
 
                     WaitCursorsManager.RaiseFinishedTask();
 

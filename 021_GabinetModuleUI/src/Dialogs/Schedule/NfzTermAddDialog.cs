@@ -10,7 +10,6 @@ using renneMex.Controls.Dialogs;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.StafDataManagers;
-using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.DataManagers.UnitDataManager;
 using GabinetDAO.DataManagers.UnitDataManagers;
 using GabinetDAO.VisitsDataManager;

@@ -9,7 +9,6 @@ using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.DataManagers.UnitDataManager;
 using GabinetDAO.DataManagers.UnitDataManagers;
 using GabinetDAO.DataManagers.Nfz;
-using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects.Nfz;
 using GabinetDAO.UIObjects.Schedule;
 using GabinetDAO.UIObjects.Staff;

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects.Staff;
-using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects;
 using GabinetDAO.DataManagers.UnitDataManagers;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
-using GabinetDAO.DataManagers.StafDataManagers;
 using renneMex.Icons;
 using renneMex.Resources.Properties;
 using renneMex.Resources;

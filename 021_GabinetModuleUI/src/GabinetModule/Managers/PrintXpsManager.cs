@@ -8,10 +8,9 @@ namespace GabinetModule.Managers
     /// </summary>
     public static class PrintXpsManager
     {
-        /// <summary>A printer's queue together with the print server that holds it.</summary>
+        /// <summary>A printer's queue.</summary>
         public class PrintServerQueue
         {
-            public PrintServer PrintServer { get; set; }
             public PrintQueue PrintQueue { get; set; }
         }
 
@@ -32,7 +31,7 @@ namespace GabinetModule.Managers
                 {
                     server = new LocalPrintServer();
                 }
-                return new PrintServerQueue { PrintServer = server, PrintQueue = server.GetPrintQueue(queueName) };
+                return new PrintServerQueue { PrintQueue = server.GetPrintQueue(queueName) };
             }
             catch (Exception ex)
             {

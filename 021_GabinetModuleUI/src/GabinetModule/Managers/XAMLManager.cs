@@ -4,7 +4,6 @@ using GabinetDAO;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.StafDataManagers;
-using GabinetDAO.DataManagers.StafDataManagers;
 using GabinetDAO.DataManagers.UnitDataManagers;
 using GabinetDAO.DataManagers.UnitDataManager;
 using GabinetDAO.UIObjects;

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using MigrationTool.Systems.Model.Infrastructure;
 using MigrationTool.Systems.Model.ModernSystem.Domain.LabsAssociation;
 
@@ -7,8 +6,5 @@ namespace MigrationTool.Systems.Model.ModernSystem.Repositories.LabsRepository
     public interface ILabsRepository : IBaseRepository<LabsModern, int> { }
     public interface ILabsSetsRepository : IBaseRepository<LabSetsModern, int> { }
 
-    public interface ILabSetsAssociation : IBaseRepository<LabSetAssociationModern, int>
-    {
-        void SaveLabSets(IList<LabSetAssociationModern> labSets);
-    }
+    public interface ILabSetsAssociation : IBaseRepository<LabSetAssociationModern, int> { }
 }

@@ -25,10 +25,7 @@ namespace MigrationTool.Systems.Model.ModernSystem.Repositories.PatientsReposito
         void SavePatientHospitalizations(IList<PatientModernHospitalization> patientHospitalizations);
     }
 
-    public interface IPatientLabsRepository : IBaseRepository<PatientModernLab, int>
-    {
-        void SavePatientLabs(IList<PatientModernLab> patientLabs);
-    }
+    public interface IPatientLabsRepository : IBaseRepository<PatientModernLab, int> { }
 
     public interface IPatientDeclarationsRepository : IBaseRepository<PatientDeclarationsModern, int> { }
     public interface IPatientServicesRepository : IBaseRepository<PatientModernServices, int> { }
