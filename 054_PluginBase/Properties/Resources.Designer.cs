@@ -15,9 +15,7 @@ namespace PluginBase.Properties
             }
         }
 
-        public static global::System.Globalization.CultureInfo Culture { get; set; }
-
-        static global::System.Drawing.Bitmap bmp(string name) { return (global::System.Drawing.Bitmap)ResourceManager.GetObject(name, Culture); }
+        static global::System.Drawing.Bitmap bmp(string name) { return (global::System.Drawing.Bitmap)ResourceManager.GetObject(name); }
 
         public static global::System.Drawing.Bitmap Interna_16x16 { get { return bmp("Interna_16x16"); } }
         public static global::System.Drawing.Bitmap kardio_16 { get { return bmp("kardio_16"); } }
