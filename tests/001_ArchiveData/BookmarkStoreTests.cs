@@ -9,15 +9,13 @@ namespace LorveZo.Tests.Archive
 {
     // The bookmark store is one embedded Firebird file per process: a new file in the temp folder.
     // The program ships its embedded engine beside itself (fbembed); here Debian's client library
-    // stands in for it, put where Mono looks for "fbembed" (the working folder).
+    // stands in for it, placed beside the tests by Tests.csproj.
     internal static class TestBookmarks
     {
         public static BookmarkStore Store()
         {
             if (ProfilesStoreSettings.BookmarksPath == null)
             {
-                if (!File.Exists("libfbembed.so"))
-                    File.Copy("/usr/lib/x86_64-linux-gnu/libfbclient.so.2", "libfbembed.so");
                 ProfilesStoreSettings.BookmarksPath = Path.Combine(Path.GetTempPath(), "bookmarks-" + Guid.NewGuid().ToString("N") + ".fdb");
             }
             return BookmarkStore.GetMessageStore();

@@ -14,12 +14,9 @@ namespace LorveZo.Tests.PluginBase
         // The store keeps its Firebird database (embedded, usersettings.fdb) and each profile's
         // settings.xml under ProfilesStoreSettings.SettingsPath; the tests give it a folder of their
         // own before it is first made. The Firebird client loads the embedded engine as "fbembed":
-        // Debian's client library is put under that name where Mono looks for it.
+        // Debian's client library is placed under that name beside the tests by Tests.csproj.
         static ProfilesStore OpenStore()
         {
-            string lib = Path.Combine(Environment.CurrentDirectory, "libfbembed.so");
-            if (!File.Exists(lib))
-                File.Copy("/usr/lib/x86_64-linux-gnu/libfbclient.so.2", lib);
             string dir = Path.Combine(Path.GetTempPath(), "PluginBaseTests");
             if (Directory.Exists(dir))
                 Directory.Delete(dir, true);
