@@ -18,6 +18,8 @@ namespace LorveZo.Tests.GabinetModuleUI
         [Fact]
         public void ModuleCreatedAsTheLoaderDoes_OpensItsFirstScreen()
         {
+            // The profile store is the one the profile tests make (one per process).
+            RuntimeHelpers.RunClassConstructor(typeof(LorveZo.Tests.PluginBase.ProfilesStoreTests).TypeHandle);
             string source = SourceFile();
             // As LorveZo's loader: the module's DLL beside the program, its type named after the file.
             var file = new FileInfo(Path.Combine(Path.GetDirectoryName(source), "..", "..", "Out", "GabinetModule.dll"));
