@@ -2,12 +2,14 @@
 // service (login, logout) and the ServiceBroker's executeService/checkCWU, v2 and v3, as SOAP 1.1 over
 // http://localhost:<port>/ (the paths in 036's app.config). Any credentials log in, except an empty
 // password (authenticationError); the broker needs a session and token that login gave (sessionError,
-// authTokenError). The patient check answers from the PESEL it is sent, in the request's namespace
-// (status_cwu v2 or v3): a number that is not 11 digits with a valid checksum is not in the register
-// (status_cwu 0); a valid one is insured when its check digit is even, uninsured when it is odd.
-// Run on its own: mono Out/EwusServer.exe [port] (default 8091); Enter stops it.
+// authTokenError). The patient check answers, in the request's namespace (status_cwu v2 or v3), from a
+// register file that the stand-in is given: a line "PESEL;first name;surname;1 insured or 0 not" a person.
+// A PESEL that is not in it is not in the register (status_cwu 0).
+// Run on its own: mono Out/EwusServer.exe [port] [register file] (default 8091, no register); Enter stops it.
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -25,9 +27,17 @@ namespace EwusServer
         private readonly HttpListener _listener = new HttpListener();
         // session id -> token id of each logged-in session
         private readonly ConcurrentDictionary<string, string> _sessions = new ConcurrentDictionary<string, string>();
+        // PESEL -> first name, surname, insurance status of each person in the register
+        private readonly Dictionary<string, string[]> _register = new Dictionary<string, string[]>();
 
-        public Server(int port)
+        public Server(int port, string register)
         {
+            if (register != null)
+                foreach (var line in File.ReadAllLines(register).Where(l => l.Trim().Length > 0))
+                {
+                    var fields = line.Split(';');
+                    _register[fields[0].Trim()] = fields.Skip(1).Select(f => f.Trim()).ToArray();
+                }
             _listener.Prefixes.Add("http://localhost:" + port + "/");
             _listener.Start();
             _listener.BeginGetContext(next, null);
@@ -131,7 +141,8 @@ namespace EwusServer
             var ns = question.Name.Namespace;
             var pesel = question.Element(ns + "numer_pesel").Value.Trim();
             var now = DateTime.Now;
-            var valid = pesel.Length == 11 && pesel.All(char.IsDigit) && checksum(pesel) == pesel[10] - '0';
+            string[] person;
+            var valid = _register.TryGetValue(pesel, out person);
             var status = new XElement(ns + "status_cwu_odp",
                 new XAttribute("id_operacji", Guid.NewGuid().ToString("N")),
                 new XAttribute("data_czas_operacji", now.ToString("yyyy-MM-ddTHH:mm:ss.fff")),
@@ -140,31 +151,20 @@ namespace EwusServer
                 new XElement(ns + "system_nfz", new XAttribute("nazwa", "eWUŚ"),
                     new XAttribute("wersja", (string)location.Element(broker + "version"))));
             if (valid)
-            {
-                var male = (pesel[9] - '0') % 2 == 1;
                 status.Add(new XElement(ns + "pacjent",
                     new XElement(ns + "data_waznosci_potwierdzenia", now.ToString("yyyy-MM-dd")),
-                    new XElement(ns + "status_ubezp", (pesel[10] - '0') % 2 == 0 ? "1" : "0"),
-                    new XElement(ns + "imie", male ? "JAN" : "ANNA"),
-                    new XElement(ns + "nazwisko", male ? "KOWALSKI" : "KOWALSKA")));
-            }
+                    new XElement(ns + "status_ubezp", person[2]),
+                    new XElement(ns + "imie", person[0]),
+                    new XElement(ns + "nazwisko", person[1])));
             return reply(new XElement(broker + "executeServiceReturn", location,
                 new XElement(broker + "date", now.ToString("yyyy-MM-dd")),
                 new XElement(broker + "payload", new XElement(broker + "textload", status))));
         }
 
-        private static int checksum(string pesel)
-        {
-            int[] weights = { 1, 3, 7, 9, 1, 3, 7, 9, 1, 3 };
-            var sum = 0;
-            for (var i = 0; i < 10; i++) sum += weights[i] * (pesel[i] - '0');
-            return (10 - sum % 10) % 10;
-        }
-
         public static void Main(string[] args)
         {
             var port = args.Length > 0 ? int.Parse(args[0]) : 8091;
-            using (new Server(port))
+            using (new Server(port, args.Length > 1 ? args[1] : null))
             {
                 Console.WriteLine("eWUŚ stand-in on http://localhost:" + port + "/ (Enter stops it)");
                 Console.ReadLine();

@@ -73,7 +73,7 @@ namespace LorveZo.Tests.GabinetModuleUI
             AppDomain domain = AppDomain.CreateDomain("ewus-login", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
             try
             {
-                using (new EwusServer.Server(port))
+                using (new EwusServer.Server(port, null))
                 {
                     var runner = (Runner)domain.CreateInstanceAndUnwrap(typeof(Runner).Assembly.FullName, typeof(Runner).FullName);
                     Assert.Equal(new[] { "Dla podanego typu konta i oddziału NFZ konieczne jest podanie identyfikatora świadczeniodawcy",

@@ -19,7 +19,7 @@ namespace LorveZo.Tests.Ewus
         private readonly EwusServer.Server _server;
         private readonly AppDomain _domain;
         private readonly Client _client;
-        private readonly string _config;
+        private readonly string _config, _register;
 
         public EwusTests()
         {
@@ -27,7 +27,10 @@ namespace LorveZo.Tests.Ewus
             listener.Start();
             var port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            _server = new EwusServer.Server(port);
+            // The register the stand-in answers from: one insured person and one not.
+            _register = Path.Combine(Path.GetTempPath(), "ewus-" + port + ".txt");
+            File.WriteAllLines(_register, new[] { "02070803628;ANNA;KOWALSKA;1", "44051401359;JAN;NOWAK;0" });
+            _server = new EwusServer.Server(port, _register);
 
             _config = Path.Combine(Path.GetTempPath(), "ewus-" + port + ".config");
             File.WriteAllText(_config, File.ReadAllText(typeof(EWusManager).Assembly.Location + ".config")
@@ -45,6 +48,7 @@ namespace LorveZo.Tests.Ewus
             AppDomain.Unload(_domain);
             _server.Dispose();
             File.Delete(_config);
+            File.Delete(_register);
         }
 
         [Serializable]
