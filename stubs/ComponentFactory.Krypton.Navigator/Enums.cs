@@ -2,11 +2,14 @@
 // the enumerations that the program's screens set on a navigator, with the members they use.
 namespace ComponentFactory.Krypton.Navigator
 {
-    /// <summary>How a navigator shows its pages: every mode but Panel and Group shows a bar of page buttons.</summary>
+    /// <summary>
+    /// How a navigator shows its pages: every mode but Panel and Group shows a bar of page buttons. Designers that
+    /// switch their pages in code set these two by number (17, 18).
+    /// </summary>
     public enum NavigatorMode
     {
         BarTabGroup, BarRibbonTabGroup, BarCheckButtonGroupOutside, HeaderBarCheckButtonGroup,
-        StackCheckButtonHeaderGroup, Group, Panel
+        StackCheckButtonHeaderGroup, Group = 17, Panel = 18
     }
 
     public enum ButtonDisplay { Logic, Hide }

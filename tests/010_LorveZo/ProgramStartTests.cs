@@ -75,7 +75,7 @@ namespace ProbeModule
 
             // As the README's start command: the embedded Firebird engine under the name the
             // client loads, and no update check (there is no update server here).
-            File.Copy("/usr/lib/x86_64-linux-gnu/libfbclient.so.2", Path.Combine(dir, "libfbembed.so"));
+            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(ProgramStartTests).Assembly.Location), "libfbembed.so"), Path.Combine(dir, "libfbembed.so"));
             File.WriteAllText(Path.Combine(dir, "no_update"), "");
 
             var parameters = new CompilerParameters { OutputAssembly = Path.Combine(dir, "ProbeModule.dll") };
