@@ -12,9 +12,9 @@ namespace MedsModule.MedsManagers
     /// <summary>
     /// Base of the medicines managers: the connection to the medicines database, the lists that the
     /// search panels show and the refund levels of prescriptions. A subclass creates the connection
-    /// and opens it in CreateContext. Of the database, the first commit shows only the substances
-    /// (substs) and the trade names of the products (tradenames, items), so only those lists are read;
-    /// the other lists, descriptions, banners and per-product data stay empty.
+    /// and opens it in CreateContext. Of the database, only the substances (substs) and the trade
+    /// names of the products (tradenames, items) are read; the other lists, descriptions, banners and
+    /// per-product data stay empty.
     /// </summary>
     public abstract class AbstractMedsManager : IMedsManager
     {

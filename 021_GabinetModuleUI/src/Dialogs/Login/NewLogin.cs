@@ -164,7 +164,7 @@ namespace GabinetModule.UI.Dialogs.Login
                             // Both are rebuilt here so later calls use the new one.
                             passwordBox.Text = changePasswdDlg.NewPassword;
                             ReadInitDataFromDB();
-                            ContextManager.CreateContext(loginBox.Text, passwordBox.Text, serverBox.Text);
+                            createContext(loginBox.Text, passwordBox.Text, serverBox.Text);
                         }
                     }
                 }
@@ -1446,12 +1446,23 @@ namespace GabinetModule.UI.Dialogs.Login
 
 
 
-            ContextManager.CreateContext(login, password, server);
+            createContext(login, password, server);
 
             CheckBackups();
             enforcePasswordPolicy();
 
             return true;
+        }
+
+        /// <summary>
+        /// Builds the session's connection and points the medicines module's manager, when that
+        /// module is loaded, at the medicines catalog on the same server and login.
+        /// </summary>
+        private static void createContext(string login, string password, string server)
+        {
+            ContextManager.CreateContext(login, password, server);
+            if (AssemblySettings.MedsAssembly != null)
+                ((MedsModule.ModuleConfiguration)AssemblySettings.MedsAssembly).Manager.ConnectionString = ContextManager.ConnectionStringToGambinet;
         }
 
         /// <summary>
