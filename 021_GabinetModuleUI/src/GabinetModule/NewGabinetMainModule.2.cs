@@ -212,10 +212,12 @@ namespace GabinetModule
         {
             GlobalEvents.OnPanelActivated += new Delegates.PanelActivated(GlobalEvents_OnPanelActivated);
             GlobalEvents.OnSetRibbonButtonVisibility += GlobalEvents_OnSetRibbonButtonVisibility;
+            GlobalEvents.OnSetRibbonGroupVisibility += GlobalEvents_OnSetRibbonGroupVisibility;
             GlobalEvents.OnEditRoleAccess += new Delegates.EditRoleAccess(GlobalEvents_OnEditRoleAccess);
             GlobalEvents.OnEditRolesAccess += new Delegates.EditRolesAccess(GlobalEvents_OnEditRolesAccess);
             GlobalEvents.OnEditTemplates += new Delegates.EditTemplates(GlobalEvents_OnEditTemplates);
             GlobalEvents.OnVisitSchemeAdded += LoadVisitSchemes;
+            GlobalEvents.OnVisitTemplatesChanged += LoadVisitSchemes;
             GlobalEvents.OnReccCardShow += new Delegates.ReccomendationCardNeedToBeShown(this.GlobalEvents_OnReccCardShown);
         }
 
@@ -349,6 +351,23 @@ namespace GabinetModule
             }
         }
 
+        /// <summary>
+        /// Of the groups raised, only PatientEdit and VisitEdit are groups of this ribbon; the
+        /// visit sections' values (interview, recipes, ...) name none here and change nothing.
+        /// </summary>
+        private void GlobalEvents_OnSetRibbonGroupVisibility(Delegates.RibbonGroup group, bool active)
+        {
+            if (group == Delegates.RibbonGroup.PatientEdit)
+            {
+                patientEditRibbonGroup.Visible = active;
+            }
+
+            if (group == Delegates.RibbonGroup.VisitEdit)
+            {
+                visitEditRibbonGroup.Visible = active;
+            }
+        }
+
         /// <summary> Unsubscribe events. </summary>
         public void UnSubscribeEvents()
         {
@@ -357,6 +376,8 @@ namespace GabinetModule
             GlobalEvents.OnEditRolesAccess -= new Delegates.EditRolesAccess(GlobalEvents_OnEditRolesAccess);
             GlobalEvents.OnEditTemplates -= new Delegates.EditTemplates(GlobalEvents_OnEditTemplates);
             GlobalEvents.OnVisitSchemeAdded -= LoadVisitSchemes;
+            GlobalEvents.OnVisitTemplatesChanged -= LoadVisitSchemes;
+            GlobalEvents.OnSetRibbonGroupVisibility -= GlobalEvents_OnSetRibbonGroupVisibility;
         }
 
         /// <summary> Glaba event OnPanelActivated. </summary>

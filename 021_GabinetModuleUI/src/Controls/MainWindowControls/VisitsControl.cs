@@ -54,6 +54,7 @@ namespace GabinetModule.UI.Controls.MainWindowControls
             // selection.
             GlobalEvents.OnCloseVisitClicked += new GabinetModule.Events.Delegates.Delegates.RibbonButtonClicked(GlobalEvents_OnCloseVisitClicked);
             GlobalEvents.OnOpenVisitClicked += new GabinetModule.Events.Delegates.Delegates.RibbonButtonClicked(GlobalEvents_OnOpenVisitClicked);
+            GlobalEvents.OnUnlockVisitNoteClicked += new GabinetModule.Events.Delegates.Delegates.RibbonButtonClicked(GlobalEvents_OnOpenVisitClicked);
             GlobalEvents.OnEditVisitClicked += new GabinetModule.Events.Delegates.Delegates.RibbonButtonClicked(GlobalEvents_OnEditVisitClicked);
             GlobalEvents.OnPrintVisitClicked += new GabinetModule.Events.Delegates.Delegates.RibbonButtonClicked(GlobalEvents_OnPrintVisitClicked);
             GlobalEvents.OnShowVisitPrintsClicked += new GabinetModule.Events.Delegates.Delegates.RibbonButtonClicked(GlobalEvents_OnShowVisitPrintsClicked);

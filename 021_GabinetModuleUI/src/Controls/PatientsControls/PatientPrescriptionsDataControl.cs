@@ -4,7 +4,9 @@ using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.UIObjects.Dictionaries;
+using GabinetModule.Events;
 using GabinetModule.Events.Delegates;
+using GabinetModule.UI.Dialogs.Visits;
 
 namespace GabinetModule.UI.Controls.PatientsControls
 {
@@ -32,9 +34,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
             _loading = true;
             _rights.DataSource = RightsManager.GetAllWithNull();
             selectRight(PatientEditObject.PatientRight);
-            _diseases.Items.Clear();
-            if (PatientEditObject.PatientDiseasesList != null)
-                _diseases.Items.AddRange(PatientEditObject.PatientDiseasesList.CurrentList.Select(d => (object)d.DiseaseName).ToArray());
+            showDiseases();
             _loading = false;
             // A right chosen for a prescription is shown here, and saved with the patient.
             Delegates.SetPatientRight = r =>
@@ -42,12 +42,33 @@ namespace GabinetModule.UI.Controls.PatientsControls
                 selectRight(r);
                 ReadPatient();
             };
+            // Hooked again for each patient: opening a patient clears the patient events.
+            GlobalEvents.OnAddPatientDiseaseClicked -= addDisease;
+            GlobalEvents.OnAddPatientDiseaseClicked += addDisease;
         }
 
         public override void ReadPatient()
         {
             var right = _rights.SelectedItem as PatientRight;
             PatientEditObject.PatientRight = right == null || right.RightID <= 0 ? null : right;
+        }
+
+        private void showDiseases()
+        {
+            _diseases.Items.Clear();
+            if (PatientEditObject.PatientDiseasesList != null)
+                _diseases.Items.AddRange(PatientEditObject.PatientDiseasesList.CurrentList.Select(d => (object)d.DiseaseName).ToArray());
+        }
+
+        /// <summary>
+        /// The chosen disease is stored with the patient (Patient handles the dialog's
+        /// AddPatientDisease), and the list shows the patient's diseases read again.
+        /// </summary>
+        private void addDisease()
+        {
+            using (var dialog = new AddDiseasesToPresc())
+                if (dialog.ShowAddDialog(PatientEditObject.PatientD, DiseasesManager.GetAllChronic()) == DialogResult.OK)
+                    showDiseases();
         }
 
         private void selectRight(PatientRight right)
@@ -59,7 +80,10 @@ namespace GabinetModule.UI.Controls.PatientsControls
         protected override void Dispose(bool disposing)
         {
             if (disposing)
+            {
                 Delegates.SetPatientRight = null;
+                GlobalEvents.OnAddPatientDiseaseClicked -= addDisease;
+            }
             base.Dispose(disposing);
         }
     }

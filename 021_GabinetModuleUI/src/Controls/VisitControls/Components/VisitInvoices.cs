@@ -50,6 +50,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
             Controls.Add(kryptonGroup1);
 
             GlobalEvents.OnVisitInvoiceAddClicked += addInvoice;
+            GlobalEvents.OnVisitReceiptAddClicked += addReceipt;
         }
 
         public override void SetVisitObject(VisitEdit vEdit)
@@ -68,6 +69,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
         public override void UnSubscribeEvents()
         {
             GlobalEvents.OnVisitInvoiceAddClicked -= addInvoice;
+            GlobalEvents.OnVisitReceiptAddClicked -= addReceipt;
         }
 
         public override void SetActionPanelDock(bool onRight)
@@ -77,9 +79,20 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
 
         private void addInvoice()
         {
+            addInvoice(false);
+        }
+
+        private void addReceipt()
+        {
+            addInvoice(true);
+        }
+
+        private void addInvoice(bool isReceipt)
+        {
             try
             {
                 var invoice = InvoiceObject.GetNewInvoice(EditVisitObject.PatientID, EditVisitObject.InvoicesList.AddedList.Count);
+                invoice.IsReceipt = isReceipt;
                 using (var dialog = new AddInvoice())
                 {
                     // No patient, cell or institute is passed, so the dialog hides its visit

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GabinetDAO.DataManagers.DictionaresDataManagers;
+using GabinetDAO.UIObjects;
+using GabinetDAO.UIObjects.Dictionaries;
+using GabinetModule.Events;
+using GabinetModule.UI.Controls.PatientsControls;
+using GabinetModule.UI.Dialogs.Visits;
+using renneMex.Controls.Dialogs;
+using Xunit;
+
+namespace LorveZo.Tests.GabinetModuleUI
+{
+    /// <summary>
+    /// The ribbon's "add chronic disease" on the patient's prescription data. The chronic diseases come from
+    /// DiseasesManager's cache, as no database answers here; Patient, which stores the chosen disease
+    /// (AddPatientDisease), needs SQL Server, so the test takes that event itself.
+    /// </summary>
+    [Collection("Meds panel")]
+    public class PatientDiseaseTests
+    {
+        [Fact]
+        public void AddPatientDiseaseClicked_AsksForAChronicDisease_AndHandsItToThePatientsStore()
+        {
+            var diseases = new List<Disease> { new Disease { DiseaseID = 3, Name = "Astma", PersistentType = 1 }, new Disease { DiseaseID = 8, Name = "Cukrzyca", PersistentType = 1 } };
+            FieldInfo cache = typeof(DiseasesManager).GetField("_diseases", BindingFlags.NonPublic | BindingFlags.Static);
+            cache.SetValue(null, diseases);
+            var added = new List<string>();
+            GabinetModule.Events.Delegates.Delegates.ChangeAddPatientDisease store = (p, d) => added.Add(p + " " + d.Name);
+            GlobalEvents.OnAddPatientDesease += store;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                AddDiseasesToPresc dialog = Application.OpenForms.OfType<AddDiseasesToPresc>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                var grid = (DataGridView)dialog.Controls.Find("diseasesDataGridView", true)[0];
+                grid.CurrentCell = grid.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                ((Button)typeof(BaseDialog).GetField("okButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+            };
+            try
+            {
+                using (var section = new PatientPrescriptionsDataControl())
+                {
+                    section.SetPatient(new PatientToEdit { PatientD = 12 });
+                    timer.Start();
+                    GlobalEvents.RaiseAddPatientDiseaseClicked();
+                    timer.Stop();
+                }
+                Assert.Equal(new[] { "12 Cukrzyca" }, added);
+            }
+            finally
+            {
+                timer.Stop();
+                GlobalEvents.OnAddPatientDesease -= store;
+                cache.SetValue(null, null);
+            }
+        }
+    }
+}
