@@ -37,7 +37,7 @@ namespace LorveZo.Tests.GabinetModuleUI
             }
 
             var receipt = new InvoiceObject { IsReceipt = true, InvoiceItems = new AddRemoveList<InvoiceObject.InvoiceItem>(new List<InvoiceObject.InvoiceItem>
-                { new InvoiceObject.InvoiceItem { Name = "Porada lekarska", NetPrice = 100m, NetValue = 100m, Quantity = 1, Vat = 23 } }) };
+                { new InvoiceObject.InvoiceItem { Name = "Porada lekarska", NetPrice = 100m, NetValue = 200m, Quantity = 2, Vat = 23 } }) };
             visit.InvoicesList.AddObject(receipt);
 
             int before = OICFiscalPrinterClass.PrintedReceipts.Count;
@@ -45,7 +45,7 @@ namespace LorveZo.Tests.GabinetModuleUI
             PrintedReceipt printed = OICFiscalPrinterClass.PrintedReceipts.Skip(before).Single();
             Assert.Equal("Porada lekarska", printed.Items.Single().Name);
             Assert.Equal("A", printed.Items.Single().TaxLetter);
-            Assert.Equal(123m, printed.Summary.Amounts.FindByName("Razem").Value);
+            Assert.Equal(246m, printed.Summary.Amounts.FindByName("Razem").Value);
         }
     }
 }

@@ -27,9 +27,10 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                     receiptItem.Unit = string.Empty;
                     // The receipt model takes quantity as a double.
                     receiptItem.Quantity = (double)item.Quantity;
-                    receiptItem.Price = item.GrossPrice;
+                    // GrossPrice is the whole line's; the printer takes the unit's and multiplies it by the quantity.
+                    receiptItem.Price = Math.Round(item.GrossPrice / item.Quantity, 2);
                     receiptItem.Name = item.Name;
-                    receiptItem.ItemValue = item.GrossPrice;
+                    receiptItem.ItemValue = receiptItem.Price;
                     receipt.Items.Add(receiptItem);
                 }
                 if (!FiskalPrinterManager.PrintReceipt(receipt))
