@@ -1,4 +1,4 @@
-using System.Text.RegularExpressions;
+using EHR.Import.Api.Validation;
 
 namespace Validators_MP
 {
@@ -9,7 +9,7 @@ namespace Validators_MP
     {
         public static bool IsCorrectEmailAddress(string address)
         {
-            return !string.IsNullOrEmpty(address) && Regex.IsMatch(address.Trim(), @"^[^@\s]+@[^@\s]+\.[^@\s]+$");
+            return !string.IsNullOrEmpty(address) && new EmailAttribute().Validate(address.Trim()) == null;
         }
     }
 }

@@ -1,6 +1,5 @@
-using System;
 using System.Linq;
-using System.Text.RegularExpressions;
+using EHR.Import.Api.Validation;
 
 namespace Validators_MP
 {
@@ -50,14 +49,14 @@ namespace Validators_MP
         {
             if (string.IsNullOrEmpty(number))
                 return allowEmpty;
-            return hasCheckDigit(number, new[] { 8, 9, 2, 3, 4, 5, 6, 7 }, sum => sum % 11 % 10);
+            return new Regon9Attribute().Validate(number) == null;
         }
 
         public static bool IsCorrectRegon14Number(string number, bool allowEmpty)
         {
             if (string.IsNullOrEmpty(number))
                 return allowEmpty;
-            return hasCheckDigit(number, new[] { 2, 4, 8, 5, 0, 9, 7, 3, 6, 1, 2, 4, 8 }, sum => sum % 11 % 10);
+            return new Regon14Attribute().Validate(number) == null;
         }
 
         /// <summary>
@@ -68,7 +67,7 @@ namespace Validators_MP
         {
             if (string.IsNullOrEmpty(number))
                 return allowEmpty;
-            return hasCheckDigit(number.Replace("-", string.Empty).Replace(" ", string.Empty), new[] { 6, 5, 7, 2, 3, 4, 5, 6, 7 }, sum => sum % 11);
+            return new NipAttribute().Validate(number.Replace("-", string.Empty).Replace(" ", string.Empty)) == null;
         }
 
         /// <summary>
@@ -78,26 +77,7 @@ namespace Validators_MP
         {
             if (string.IsNullOrEmpty(number))
                 return allowEmpty;
-            var iban = number.Replace(" ", string.Empty).Replace("-", string.Empty).ToUpperInvariant();
-            if (iban.Length == 26 && iban.All(char.IsDigit))
-                iban = "PL" + iban;
-            if (!Regex.IsMatch(iban, "^[A-Z]{2}[0-9]{2}[A-Z0-9]{11,30}$"))
-                return false;
-            var rest = 0;
-            foreach (var c in iban.Substring(4) + iban.Substring(0, 4))
-            {
-                foreach (var d in char.IsDigit(c) ? (c - '0').ToString() : (c - 'A' + 10).ToString())
-                    rest = (rest * 10 + (d - '0')) % 97;
-            }
-            return rest == 1;
-        }
-
-        private static bool hasCheckDigit(string text, int[] weights, Func<int, int> checkDigitOfSum)
-        {
-            if (text.Length != weights.Length + 1 || !text.All(c => c >= '0' && c <= '9'))
-                return false;
-            var sum = weights.Select((w, i) => w * (text[i] - '0')).Sum();
-            return checkDigitOfSum(sum) == text[weights.Length] - '0';
+            return new BankAccountNumberAttribute().Validate(number.Replace("-", string.Empty)) == null;
         }
 
         public static int GetLastPrescNumberDigit(string digits)
