@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Text;
 using System.Xml.Linq;
 using System.Xml.Serialization;
-using AlneLin.Data;
 using GabinetDB;
+using Nfz.Managers;
 using NfzMessages;
 using NfzMessages.Contracts;
 using NfzMessages.Patients;
@@ -88,18 +86,7 @@ namespace NfzSwiad_8_8_3
         /// </summary>
         public Dictionary<int, Patient> GetPatientsToPozExam(List<int> patientIds)
         {
-            Dictionary<int, NfzPatient> patients;
-            using (var conn = NfzContextManager.GetConnection())
-            using (var cmd = new SqlCommand("usp_getPatientsToSettlements", conn))
-            {
-                cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.Add(patientIds.GetIdListParameter("patients"));
-                using (var r = cmd.ExecuteReader())
-                {
-                    patients = DataReaders.ReadNfzGetNfzPatient(r);
-                }
-            }
-            return patients.ToDictionary(p => p.Key, p => ToPatient(p.Value));
+            return StructureManager.GetNfzPatients(patientIds).ToDictionary(p => p.Key, p => ToPatient(p.Value));
         }
 
         /// <summary>
