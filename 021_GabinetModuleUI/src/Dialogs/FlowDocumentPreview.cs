@@ -4,7 +4,7 @@ using System.Windows.Forms.Integration;
 
 namespace GabinetModule.UI.Dialogs
 {
-    /// <summary>Shows a print's document, page by page, in a modal window.</summary>
+    /// <summary>Shows a print's document, page by page, in the module's preview control (FlowDocumentReader) in a modal window.</summary>
     public static class FlowDocumentPreview
     {
         public static void ShowPreviewDialog(FlowDocument document)
@@ -16,10 +16,8 @@ namespace GabinetModule.UI.Dialogs
         {
             using (var form = new Form { Text = title, Size = new System.Drawing.Size(900, 700), StartPosition = FormStartPosition.CenterParent })
             {
-                var reader = new System.Windows.Controls.FlowDocumentReader { Document = document, ViewingMode = System.Windows.Controls.FlowDocumentReaderViewingMode.Page };
-                form.Controls.Add(new ElementHost { Dock = DockStyle.Fill, Child = reader });
+                form.Controls.Add(new ElementHost { Dock = DockStyle.Fill, Child = new GabinetModule.UI.Controls.PreviewControls.FlowDocumentReader { Document = document } });
                 form.ShowDialog();
-                reader.Document = null;
             }
         }
     }

@@ -11,7 +11,6 @@ namespace GabinetModule.UI.Dialogs.Visits
     public class DeleteVisitICD10 : SimpleFieldsDialog
     {
         private readonly RadioButton _delete;
-        private readonly RadioButton _end;
         private readonly DateTimePicker _date;
         private PatientIcd10Preview _item;
 
@@ -19,7 +18,7 @@ namespace GabinetModule.UI.Dialogs.Visits
         {
             Text = "Usunięcie rozpoznania";
             _delete = AddField("Usuń rozpoznanie:", new RadioButton { Checked = true });
-            _end = AddField("Zakończ z dniem:", new RadioButton());
+            AddField("Zakończ z dniem:", new RadioButton());
             _date = AddField(string.Empty, new DateTimePicker { Format = DateTimePickerFormat.Short, Value = DateTime.Today });
         }
 
