@@ -28,26 +28,30 @@ namespace GabinetDAO.PatientDataManagers
         {
             var dbdec = declarations.Createdeclarations(-1, decl.DeclBegin, decl.DeclNumber, true, string.Empty, decl.Fluor, 0,
                 decl.OutOfUse, ContextManager.EncryptString(decl.StaffText), ContextManager.EmptyTimeStamp, decl.IsSoldier2, decl.IsSoldier1);
+            dbdec.patients = patient;
+            setDeclarationData(dbdec, decl, entity);
+            entity.AddTodeclarations(dbdec);
+            return dbdec;
+        }
+
+        /// <summary>
+        /// The columns and links that a new and an edited declaration take alike; the school's
+        /// ones only for a school declaration (its REGON column holds no null: empty otherwise).
+        /// </summary>
+        private static void setDeclarationData(declarations dbdec, Declaration decl, gabonetEntities entity)
+        {
             dbdec.end = decl.DeclEnd;
             dbdec.reason_id = decl.ReasonID;
             dbdec.reason_text = decl.ReasonText;
-            dbdec.patients = patient;
             dbdec.patients1 = decl.PersonID <= 0 ? null : PatientsManager.GetPatientById(decl.PersonID, entity);
             dbdec.declarationtypes = decl.DeclarationTypeObject == null ? null : DeclarationTypesManager.GetByID(decl.DeclarationTypeObject.DeclarationTypeID, entity);
             dbdec.declaration_accurance_title = decl.DeclAssuranceTitleObject == null ? null : DeclarationAssuranceTitleManager.GetByID(decl.DeclAssuranceTitleObject.DeclTitleID, entity);
             dbdec.declaration_charge_category = decl.DeclChargeCategoryObject == null ? null : DeclarationChargeCategoryManager.GetByID((int)decl.DeclChargeCategoryObject.DeclartionChargeCategoryID, entity);
-            if (decl.IsSchool)
-            {
-                dbdec.declaration_school_kind = decl.DeclSchoolKind == null ? null : DeclarationSchoolKindManager.GetByID((int)decl.DeclSchoolKind.DeclarationSchoolKindID, entity);
-                dbdec.school_regon = ContextManager.EncryptString(decl.SchoolRegon);
-                dbdec.school_type = decl.DeclSchoolType == null ? null : SchoolsManager.GetSchoolTypeByID(decl.DeclSchoolType.SchoolTypeID, entity);
-            }
-            if (decl.StaffID > 0)
-                dbdec.staff = StaffManager.GetStaffByID(decl.StaffID, entity);
-            if (decl.CellId > 0)
-                dbdec.cells = CellsManager.GetCellFromDB(decl.CellId, entity);
-            entity.AddTodeclarations(dbdec);
-            return dbdec;
+            dbdec.declaration_school_kind = decl.IsSchool && decl.DeclSchoolKind != null ? DeclarationSchoolKindManager.GetByID((int)decl.DeclSchoolKind.DeclarationSchoolKindID, entity) : null;
+            dbdec.school_regon = decl.IsSchool ? ContextManager.EncryptString(decl.SchoolRegon) : string.Empty;
+            dbdec.school_type = decl.IsSchool && decl.DeclSchoolType != null ? SchoolsManager.GetSchoolTypeByID(decl.DeclSchoolType.SchoolTypeID, entity) : null;
+            dbdec.staff = decl.StaffID > 0 ? StaffManager.GetStaffByID(decl.StaffID, entity) : null;
+            dbdec.cells = decl.CellId > 0 ? CellsManager.GetCellFromDB(decl.CellId, entity) : null;
         }
 
         /// <summary>
@@ -285,24 +289,13 @@ namespace GabinetDAO.PatientDataManagers
                     if (d == null)
                         return false;
                     d.begin = decl.DeclBegin;
-                    d.end = decl.DeclEnd;
                     d.no = decl.DeclNumber;
                     d.out_of_use = decl.OutOfUse;
                     d.staff_name = ContextManager.EncryptString(decl.StaffText);
                     d.fluor = decl.Fluor;
                     d.is_soldier1 = decl.IsSoldier1;
                     d.is_soldier2 = decl.IsSoldier2;
-                    d.reason_id = decl.ReasonID;
-                    d.reason_text = decl.ReasonText;
-                    d.patients1 = decl.PersonID <= 0 ? null : PatientsManager.GetPatientById(decl.PersonID, entity);
-                    d.declarationtypes = decl.DeclarationTypeObject == null ? null : DeclarationTypesManager.GetByID(decl.DeclarationTypeObject.DeclarationTypeID, entity);
-                    d.declaration_accurance_title = decl.DeclAssuranceTitleObject == null ? null : DeclarationAssuranceTitleManager.GetByID(decl.DeclAssuranceTitleObject.DeclTitleID, entity);
-                    d.declaration_charge_category = decl.DeclChargeCategoryObject == null ? null : DeclarationChargeCategoryManager.GetByID((int)decl.DeclChargeCategoryObject.DeclartionChargeCategoryID, entity);
-                    d.declaration_school_kind = decl.IsSchool && decl.DeclSchoolKind != null ? DeclarationSchoolKindManager.GetByID((int)decl.DeclSchoolKind.DeclarationSchoolKindID, entity) : null;
-                    d.school_regon = decl.IsSchool ? ContextManager.EncryptString(decl.SchoolRegon) : null;
-                    d.school_type = decl.IsSchool && decl.DeclSchoolType != null ? SchoolsManager.GetSchoolTypeByID(decl.DeclSchoolType.SchoolTypeID, entity) : null;
-                    d.staff = decl.StaffID > 0 ? StaffManager.GetStaffByID(decl.StaffID, entity) : null;
-                    d.cells = decl.CellId > 0 ? CellsManager.GetCellFromDB(decl.CellId, entity) : null;
+                    setDeclarationData(d, decl, entity);
                     entity.SaveChanges();
                     return true;
                 }
