@@ -423,15 +423,13 @@ namespace GabinetDAO.DataManagers.StafDataManagers
         }
 
         /// <summary>
-        /// The ID of the staff cell's default prescription number series, -1 when it has none.
+        /// The ID of the staff cell's default prescription number series, -1 when it has none (or
+        /// it is not active).
         /// </summary>
         public static int GetDefaultPrescriptionSerie(long staffCellID)
         {
-            using (var entity = ContextManager.GetContext())
-            {
-                var id = entity.staff_cells.Where(sc => sc.staff_units_idx == staffCellID).Select(sc => (int?)sc.prescription_serie1.prescription_serie_idx).FirstOrDefault();
-                return id ?? -1;
-            }
+            var serie = PrescriptionNumberSeriesManager.GetDefaultPrescriptionSerie(staffCellID);
+            return serie == null ? -1 : serie.PrescSerieID;
         }
 
         /// <summary>

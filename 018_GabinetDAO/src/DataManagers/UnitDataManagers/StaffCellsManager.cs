@@ -80,10 +80,8 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
 
         public static int GetStaffIdBySCId(long staffCellID)
         {
-            using (var entity = ContextManager.GetContext())
-            {
-                return entity.staff_cells.Where(sc => sc.staff_units_idx == staffCellID).Select(sc => sc.staff.person_id).FirstOrDefault();
-            }
+            var staffCell = GetByID(staffCellID);
+            return staffCell == null ? 0 : staffCell.StaffIDX;
         }
 
         /// <summary>
