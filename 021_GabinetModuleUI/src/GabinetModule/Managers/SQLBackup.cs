@@ -206,7 +206,7 @@ namespace GabinetModule.Managers
                 if (dlg.ShowDialog() != DialogResult.OK) return false;
                 try
                 {
-                    using (var con = new SqlConnection(MasterConnection(server, login, password)))
+                    using (var con = new SqlConnection(MasterConnection(server, login, EncryptData.Encrypt(password))))
                     {
                         con.Open();
                         var backup = new SQLBackup(con);
@@ -234,7 +234,7 @@ namespace GabinetModule.Managers
                 if (dlg.ShowDialog() != DialogResult.OK) return UI.Dialogs.Login.NewLogin.InitValue.CANCEL;
                 try
                 {
-                    using (var con = new SqlConnection(MasterConnection(server, login, password)))
+                    using (var con = new SqlConnection(MasterConnection(server, login, EncryptData.Encrypt(password))))
                     {
                         con.Open();
                         Restore(con, CommonGabinetSettings.InitialCatalog, dlg.FileName, false);
