@@ -49,5 +49,12 @@ namespace LorveZo.Tests.GabinetModuleUI
             Assert.Null(panel);
             Assert.Equal(new[] { "MpTwoTasksDialog: Pierwsze uruchomienie", "NewLogin: Gabinet" }, shown);
         }
+
+        [Fact]
+        public void CommandSearch_GivesAList_NotNothing()
+        {
+            // The main window's search box counts and binds what it gets; no action is registered yet.
+            Assert.Empty(GabinetModule.Managers.SearchActionsManager.SearchItems("wizyt"));
+        }
     }
 }

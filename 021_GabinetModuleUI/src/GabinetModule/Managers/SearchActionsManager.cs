@@ -14,8 +14,8 @@ namespace GabinetModule.Managers
         private static List<SearchResult> _allActions;
 
         /// <summary>
-        /// Loads the action list the first time it is called. In its current form it always returns
-        /// null.
+        /// Loads the action list the first time it is called; returns the actions whose text holds
+        /// the searched text, case aside.
         /// </summary>
         public static List<SearchResult> SearchItems(string text)
         {
@@ -24,7 +24,7 @@ namespace GabinetModule.Managers
                 initializeResults();
             }
 
-            return null;
+            return _allActions.FindAll(a => a.Text.IndexOf(text, System.StringComparison.CurrentCultureIgnoreCase) >= 0);
         }
     }
 }
