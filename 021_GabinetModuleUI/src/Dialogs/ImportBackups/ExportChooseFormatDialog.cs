@@ -15,12 +15,14 @@ namespace GabinetModule.UI.Dialogs.ImportBackups
             FormBorderStyle = FormBorderStyle.FixedDialog;
             var own = new RadioButton { Text = "Plik programu (*.empp)", Checked = true, Dock = DockStyle.Top };
             var edm = new RadioButton { Text = "Elektroniczna dokumentacja medyczna (*.zip)", Dock = DockStyle.Top, AutoSize = true };
+            var xls = new RadioButton { Text = "Arkusz Excel 97-2003 (*.xls)", Dock = DockStyle.Top };
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 35 };
             var cancel = new Button { Text = "Anuluj", DialogResult = DialogResult.Cancel };
             var ok = new Button { Text = "Dalej", DialogResult = DialogResult.OK };
-            ok.Click += (s, e) => TypeSelected = own.Checked ? ImportXlsDlg.EMPENDIUM_IMPORT_TYPE : ImportXlsDlg.EDM2_EXPORT_TYPE;
+            ok.Click += (s, e) => TypeSelected = own.Checked ? ImportXlsDlg.EMPENDIUM_IMPORT_TYPE : edm.Checked ? ImportXlsDlg.EDM2_EXPORT_TYPE : ImportXlsDlg.EXCELL_IMPORT_TYPE;
             buttons.Controls.Add(cancel);
             buttons.Controls.Add(ok);
+            Controls.Add(xls);
             Controls.Add(edm);
             Controls.Add(own);
             Controls.Add(buttons);
