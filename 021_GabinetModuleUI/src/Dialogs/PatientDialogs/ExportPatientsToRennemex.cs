@@ -35,7 +35,7 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs
             var choose = new Button { Text = "Wybierz...", Location = new Point(400, 28), Width = 85 };
             choose.Click += (s, e) =>
             {
-                using (var save = new SaveFileDialog { Filter = "Pliki empendium|*.empp" })
+                using (var save = new SaveFileDialog { Filter = "Plik programu (*.empp)|*.empp" })
                 {
                     if (save.ShowDialog() == DialogResult.OK)
                         _file.Text = save.FileName;
