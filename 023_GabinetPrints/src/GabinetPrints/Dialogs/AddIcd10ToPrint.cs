@@ -1,38 +1,43 @@
 using System.Windows.Forms;
 using AlneLin.Data;
 using GabinetDAO.UIObjects;
+using renneMex.Controls.Dialogs;
 
 namespace GabinetModule.UI.Dialogs
 {
     /// <summary>
     /// Lets the user pick one of the visit's diagnoses to put on a print.
     /// </summary>
-    public class AddIcd10ToPrint : Form
+    public partial class AddIcd10ToPrint : BaseDialog
     {
-        private readonly ListBox _list = new ListBox { Dock = DockStyle.Fill };
-
         public PatientIcd10Preview SelectedIcd10 { get; private set; }
 
         public AddIcd10ToPrint()
         {
-            Text = "Wybierz rozpoznanie";
-            StartPosition = FormStartPosition.CenterParent;
-            var ok = new Button { Text = "OK", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
-            Controls.Add(_list);
-            Controls.Add(ok);
-            AcceptButton = ok;
-            _list.DoubleClick += (s, e) => { if (_list.SelectedItem != null) DialogResult = DialogResult.OK; };
+            InitializeComponent();
+            OnOKButtonClicked += new OKButtonClicked(AddIcd10ToPrint_OnOKButtonClicked);
         }
 
         public DialogResult ShowAddIcd10Dialog(AdvancedList<PatientIcd10Preview> icds)
         {
             foreach (var icd in icds)
-                _list.Items.Add(icd);
-            if (_list.Items.Count > 0)
-                _list.SelectedIndex = 0;
+                icdListBox.Items.Add(icd);
+            if (icdListBox.Items.Count > 0)
+                icdListBox.SelectedIndex = 0;
             DialogResult result = ShowDialog();
-            SelectedIcd10 = _list.SelectedItem as PatientIcd10Preview;
+            SelectedIcd10 = icdListBox.SelectedItem as PatientIcd10Preview;
             return SelectedIcd10 == null ? DialogResult.Cancel : result;
+        }
+
+        private void AddIcd10ToPrint_OnOKButtonClicked()
+        {
+            DialogResult = DialogResult.OK;
+        }
+
+        private void icdListBox_DoubleClick(object sender, System.EventArgs e)
+        {
+            if (icdListBox.SelectedItem != null)
+                DialogResult = DialogResult.OK;
         }
     }
 }

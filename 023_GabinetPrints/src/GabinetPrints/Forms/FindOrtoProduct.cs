@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.UIObjects.Dictionaries;
+using renneMex.Controls.Dialogs;
 
 namespace GabinetPrints.Forms
 {
@@ -10,28 +11,16 @@ namespace GabinetPrints.Forms
     /// Picks a product from the orthopaedic catalogue: products with their repairs, or the other
     /// aids. Typing narrows the list by code or name; SelectedCode is the chosen code and name.
     /// </summary>
-    public class FindOrtoProduct : Form
+    public partial class FindOrtoProduct : BaseDialog
     {
-        private readonly TextBox _filter = new TextBox { Dock = DockStyle.Top };
-        private readonly ListBox _list = new ListBox { Dock = DockStyle.Fill, HorizontalScrollbar = true };
         private List<OrthopedicProduct> _products = new List<OrthopedicProduct>();
 
         public KeyValuePair<string, string> SelectedCode { get; private set; }
 
         public FindOrtoProduct()
         {
-            Text = "Wyszukaj wyrób medyczny";
-            StartPosition = FormStartPosition.CenterParent;
-            Width = 600;
-            Height = 450;
-            var ok = new Button { Text = "OK", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
-            Controls.Add(_list);
-            Controls.Add(_filter);
-            Controls.Add(ok);
-            AcceptButton = ok;
-            _list.DisplayMember = "Name";
-            _filter.TextChanged += (s, e) => Fill();
-            _list.DoubleClick += (s, e) => { if (_list.SelectedItem != null) DialogResult = DialogResult.OK; };
+            InitializeComponent();
+            OnOKButtonClicked += new OKButtonClicked(FindOrtoProduct_OnOKButtonClicked);
         }
 
         public DialogResult ShowBothDialog()
@@ -50,7 +39,7 @@ namespace GabinetPrints.Forms
             _products = products.ToList();
             Fill();
             DialogResult result = ShowDialog();
-            var product = _list.SelectedItem as OrthopedicProduct;
+            var product = productsListBox.SelectedItem as OrthopedicProduct;
             if (result != DialogResult.OK || product == null)
                 return DialogResult.Cancel;
             SelectedCode = new KeyValuePair<string, string>(product.Code, product.Name);
@@ -59,12 +48,28 @@ namespace GabinetPrints.Forms
 
         private void Fill()
         {
-            string filter = _filter.Text.ToLower();
-            _list.Items.Clear();
+            string filter = filterTextBox.Text.ToLower();
+            productsListBox.Items.Clear();
             foreach (var product in _products.Where(p => (p.Code ?? "").ToLower().Contains(filter) || (p.Name ?? "").ToLower().Contains(filter)))
-                _list.Items.Add(product);
-            if (_list.Items.Count > 0)
-                _list.SelectedIndex = 0;
+                productsListBox.Items.Add(product);
+            if (productsListBox.Items.Count > 0)
+                productsListBox.SelectedIndex = 0;
+        }
+
+        private void FindOrtoProduct_OnOKButtonClicked()
+        {
+            DialogResult = DialogResult.OK;
+        }
+
+        private void filterTextBox_TextChanged(object sender, System.EventArgs e)
+        {
+            Fill();
+        }
+
+        private void productsListBox_DoubleClick(object sender, System.EventArgs e)
+        {
+            if (productsListBox.SelectedItem != null)
+                DialogResult = DialogResult.OK;
         }
     }
 }
