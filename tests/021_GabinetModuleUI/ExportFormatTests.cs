@@ -17,7 +17,7 @@ namespace LorveZo.Tests.GabinetModuleUI
             using (var dialog = new ExportChooseFormatDialog())
             {
                 dialog.Show();
-                dialog.Controls.OfType<RadioButton>().Single(r => r.Text.Contains("*.xls")).Checked = true;
+                dialog.Controls.Find("xlsRadioButton", true).OfType<RadioButton>().Single(r => r.Text.Contains("*.xls")).Checked = true;
                 ((Button)dialog.AcceptButton).PerformClick();
                 Assert.Same(ImportXlsDlg.EXCELL_IMPORT_TYPE, dialog.TypeSelected);
             }

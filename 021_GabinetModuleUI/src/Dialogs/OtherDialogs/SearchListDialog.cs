@@ -8,34 +8,46 @@ using GabinetDAO.UIObjects.Dictionaries;
 namespace GabinetModule.UI.Dialogs.OtherDialogs
 {
     /// <summary>A modal search: a text, the items found for it, one to choose (null when cancelled).</summary>
-    internal static class SearchListDialog
+    internal partial class SearchListDialog : UIBaseDialog
     {
+        private Func<string, object> _search;
+        private Func<object, string> _display;
+
+        private SearchListDialog()
+        {
+            InitializeComponent();
+            OnOKButtonClicked += new OKButtonClicked(SearchListDialog_OnOKButtonClicked);
+        }
+
         public static T Choose<T>(string title, Func<string, IEnumerable<T>> search, Func<T, string> display) where T : class
         {
-            using (var form = new Form { Text = title, Size = new System.Drawing.Size(520, 450), StartPosition = FormStartPosition.CenterParent })
+            using (var form = new SearchListDialog())
             {
-                var text = new TextBox { Dock = DockStyle.Fill };
-                var find = new Button { Text = "Szukaj", Dock = DockStyle.Right };
-                var top = new Panel { Dock = DockStyle.Top, Height = 26 };
-                top.Controls.Add(text);
-                top.Controls.Add(find);
-                var list = new ListBox { Dock = DockStyle.Fill, FormattingEnabled = true };
-                list.Format += (s, e) => e.Value = display((T)e.ListItem);
-                var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 35 };
-                var cancel = new Button { Text = "Anuluj", DialogResult = DialogResult.Cancel };
-                var ok = new Button { Text = "Wybierz", DialogResult = DialogResult.OK };
-                buttons.Controls.Add(cancel);
-                buttons.Controls.Add(ok);
-                form.Controls.Add(list);
-                form.Controls.Add(top);
-                form.Controls.Add(buttons);
-                form.AcceptButton = find;
-                form.CancelButton = cancel;
-                find.Click += (s, e) => { list.DataSource = search(text.Text.Trim()).ToList(); };
-                list.DoubleClick += (s, e) => { if (list.SelectedItem != null) form.DialogResult = DialogResult.OK; };
-                ok.Click += (s, e) => { if (list.SelectedItem == null) form.DialogResult = DialogResult.None; };
-                return form.ShowDialog() == DialogResult.OK ? list.SelectedItem as T : null;
+                form.Title = title;
+                form._search = text => search(text).ToList();
+                form._display = item => display((T)item);
+                return form.ShowDialog() == DialogResult.OK ? form.resultsListBox.SelectedItem as T : null;
             }
+        }
+
+        private void findButton_Click(object sender, EventArgs e)
+        {
+            resultsListBox.DataSource = _search(searchTextBox.Text.Trim());
+        }
+
+        private void resultsListBox_Format(object sender, ListControlConvertEventArgs e)
+        {
+            e.Value = _display(e.ListItem);
+        }
+
+        private void resultsListBox_DoubleClick(object sender, EventArgs e)
+        {
+            if (resultsListBox.SelectedItem != null) DialogResult = DialogResult.OK;
+        }
+
+        void SearchListDialog_OnOKButtonClicked()
+        {
+            if (resultsListBox.SelectedItem != null) DialogResult = DialogResult.OK;
         }
 
         public static bool Matches(string name, string text)

@@ -5,54 +5,54 @@ using renneMex.Controls.Dialogs;
 namespace GabinetModule.UI.Dialogs.PatientDialogs
 {
     /// <summary>Adds a patient's work place or edits one in place.</summary>
-    public class AddPatientWorkPlace : SimpleFieldsDialog
+    public partial class AddPatientWorkPlace : UIBaseDialog
     {
-        private readonly TextBox _name;
-        private readonly TextBox _address;
-        private readonly TextBox _nip;
-        private readonly TextBox _pesel;
-
         public AddPatientWorkPlace()
         {
-            _name = AddField("Nazwa pracodawcy:", new TextBox());
-            _address = AddField("Adres:", new TextBox());
-            _nip = AddField("NIP:", new TextBox());
-            _pesel = AddField("PESEL pracodawcy:", new TextBox());
+            InitializeComponent();
+            OnOKButtonClicked += new OKButtonClicked(AddPatientWorkPlace_OnOKButtonClicked);
         }
 
         public PatientWorkPlace WorkPlace { get; private set; }
 
         public DialogResult ShowAddDialog()
         {
-            Text = "Nowe miejsce pracy";
+            Title = "Nowe miejsce pracy";
             WorkPlace = new PatientWorkPlace();
             return ShowDialog();
         }
 
         public DialogResult ShowEditDialog(PatientWorkPlace workPlace)
         {
-            Text = "Edycja miejsca pracy";
+            Title = "Edycja miejsca pracy";
             WorkPlace = workPlace;
-            _name.Text = workPlace.WorkPlace;
-            _address.Text = workPlace.WorkAddress;
-            _nip.Text = workPlace.WorkNip;
-            _pesel.Text = workPlace.EmployerPesel;
+            nameTextBox.Text = workPlace.WorkPlace;
+            addressTextBox.Text = workPlace.WorkAddress;
+            nipTextBox.Text = workPlace.WorkNip;
+            peselTextBox.Text = workPlace.EmployerPesel;
             return ShowDialog();
         }
 
-        protected override bool IsValid()
+        void AddPatientWorkPlace_OnOKButtonClicked()
         {
-            if (_name.Text.Trim().Length > 0) return true;
+            if (!IsValid()) return;
+            Accept();
+            DialogResult = DialogResult.OK;
+        }
+
+        private bool IsValid()
+        {
+            if (nameTextBox.Text.Trim().Length > 0) return true;
             MpMessageBox.Show("Wpisz nazwę pracodawcy");
             return false;
         }
 
-        protected override void Accept()
+        private void Accept()
         {
-            WorkPlace.WorkPlace = _name.Text.Trim();
-            WorkPlace.WorkAddress = _address.Text.Trim();
-            WorkPlace.WorkNip = _nip.Text.Trim();
-            WorkPlace.EmployerPesel = _pesel.Text.Trim();
+            WorkPlace.WorkPlace = nameTextBox.Text.Trim();
+            WorkPlace.WorkAddress = addressTextBox.Text.Trim();
+            WorkPlace.WorkNip = nipTextBox.Text.Trim();
+            WorkPlace.EmployerPesel = peselTextBox.Text.Trim();
         }
     }
 }

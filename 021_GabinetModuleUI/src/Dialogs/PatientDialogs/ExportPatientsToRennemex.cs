@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -22,29 +21,13 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs
     /// Exports the listed patients' data to the program's exchange file (*.empp: a zip archive
     /// holding the XML document "dane"), which the import of that format reads back.
     /// </summary>
-    public class ExportPatientsToRennemex : UIBaseDialog
+    public partial class ExportPatientsToRennemex : UIBaseDialog
     {
-        private readonly TextBox _file = new TextBox { Location = new Point(10, 30), Width = 380 };
         private List<PatientSearchResult> _patients = new List<PatientSearchResult>();
 
         public ExportPatientsToRennemex()
         {
-            Title = "Eksport danych pacjentów";
-            OKButtonText = "Eksportuj";
-            ClientSize = new Size(500, 220);
-            var choose = new Button { Text = "Wybierz...", Location = new Point(400, 28), Width = 85 };
-            choose.Click += (s, e) =>
-            {
-                using (var save = new SaveFileDialog { Filter = "Plik programu (*.empp)|*.empp" })
-                {
-                    if (save.ShowDialog() == DialogResult.OK)
-                        _file.Text = save.FileName;
-                }
-            };
-            kryptonSplitContainer2.Panel1.Controls.AddRange(new Control[]
-            {
-                new Label { Text = "Plik zapisu", Location = new Point(10, 10), AutoSize = true }, _file, choose
-            });
+            InitializeComponent();
             OnOKButtonClicked += export;
         }
 
@@ -54,6 +37,15 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs
             AdditionalInformations = "Liczba pacjentów do eksportu: " + _patients.Count;
         }
 
+        private void chooseButton_Click(object sender, EventArgs e)
+        {
+            using (var save = new SaveFileDialog { Filter = "Plik programu (*.empp)|*.empp" })
+            {
+                if (save.ShowDialog() == DialogResult.OK)
+                    fileTextBox.Text = save.FileName;
+            }
+        }
+
         private void export()
         {
             if (_patients.Count == 0)
@@ -61,7 +53,7 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs
                 MpMessageBox.ShowError("Brak pacjentów do eksportu");
                 return;
             }
-            if (string.IsNullOrEmpty(_file.Text))
+            if (string.IsNullOrEmpty(fileTextBox.Text))
             {
                 MpMessageBox.ShowError("Wybierz plik zapisu");
                 return;
@@ -79,7 +71,7 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs
                     using (var zip = new ZipFile())
                     {
                         zip.AddEntry("dane.xml", xml.ToArray());
-                        zip.Save(_file.Text);
+                        zip.Save(fileTextBox.Text);
                     }
                 }
                 DialogResult = DialogResult.OK;

@@ -1,19 +1,17 @@
 using System.Windows.Forms;
 using GabinetDAO.DataManagers.UnitDataManagers;
 using GabinetDAO.UIObjects.Staff;
+using renneMex.Controls.Dialogs;
 
 namespace GabinetModule.UI.Dialogs.PatientDialogs
 {
     /// <summary>Asks which staff cell of the institute a patient's newsletter sign-up is made by.</summary>
-    public class NewsletterAddedByChooser : SimpleFieldsDialog
+    public partial class NewsletterAddedByChooser : UIBaseDialog
     {
-        private readonly ComboBox _cells;
-
         public NewsletterAddedByChooser()
         {
-            Text = "Zapis do newslettera";
-            Info = "Wybierz stanowisko, z którego pacjent zostaje zapisany:";
-            _cells = AddField("Stanowisko:", new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList });
+            InitializeComponent();
+            OnOKButtonClicked += new OKButtonClicked(NewsletterAddedByChooser_OnOKButtonClicked);
         }
 
         public int SelectedStaffCellId { get; private set; } = -1;
@@ -22,19 +20,26 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs
         public DialogResult ShowChooseDialog(int instituteId)
         {
             foreach (var cell in StaffCellsManager.GetAllStaff_CellsByInstitute(instituteId))
-                _cells.Items.Add(new Item(cell));
-            if (_cells.Items.Count > 0) _cells.SelectedIndex = 0;
+                cellsComboBox.Items.Add(new Item(cell));
+            if (cellsComboBox.Items.Count > 0) cellsComboBox.SelectedIndex = 0;
             return ShowDialog();
         }
 
-        protected override bool IsValid()
+        void NewsletterAddedByChooser_OnOKButtonClicked()
         {
-            return _cells.SelectedItem != null;
+            if (!IsValid()) return;
+            Accept();
+            DialogResult = DialogResult.OK;
         }
 
-        protected override void Accept()
+        private bool IsValid()
         {
-            var cell = ((Item)_cells.SelectedItem).Cell;
+            return cellsComboBox.SelectedItem != null;
+        }
+
+        private void Accept()
+        {
+            var cell = ((Item)cellsComboBox.SelectedItem).Cell;
             SelectedStaffCellId = (int)cell.StaffCellID;
             SelectedCellId = cell.CellID;
         }

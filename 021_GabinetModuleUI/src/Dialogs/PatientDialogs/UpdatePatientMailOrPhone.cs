@@ -4,30 +4,32 @@ using renneMex.Controls.Dialogs;
 namespace GabinetModule.UI.Dialogs.PatientDialogs
 {
     /// <summary>Asks for a patient's e-mail address and mobile phone (to be saved by the caller).</summary>
-    public class UpdatePatientMailOrPhone : SimpleFieldsDialog
+    public partial class UpdatePatientMailOrPhone : UIBaseDialog
     {
-        private readonly TextBox _phone;
-        private readonly TextBox _mail;
-
         public UpdatePatientMailOrPhone()
         {
-            Text = "Dane kontaktowe pacjenta";
-            _mail = AddField("E-mail:", new TextBox());
-            _phone = AddField("Telefon komórkowy:", new TextBox());
+            InitializeComponent();
+            OnOKButtonClicked += new OKButtonClicked(UpdatePatientMailOrPhone_OnOKButtonClicked);
         }
 
-        public string PatientMail { get { return _mail.Text.Trim(); } }
-        public string PatientPhone { get { return _phone.Text.Trim(); } }
+        public string PatientMail { get { return mailTextBox.Text.Trim(); } }
+        public string PatientPhone { get { return phoneTextBox.Text.Trim(); } }
 
         public DialogResult ShowAddDialog(string patientName, string phone, string mail, string info)
         {
-            Info = string.IsNullOrEmpty(info) ? patientName : patientName + "\n" + info;
-            _phone.Text = phone;
-            _mail.Text = mail;
+            AdditionalInformations = string.IsNullOrEmpty(info) ? patientName : patientName + "\n" + info;
+            phoneTextBox.Text = phone;
+            mailTextBox.Text = mail;
             return ShowDialog();
         }
 
-        protected override bool IsValid()
+        void UpdatePatientMailOrPhone_OnOKButtonClicked()
+        {
+            if (!IsValid()) return;
+            DialogResult = DialogResult.OK;
+        }
+
+        private bool IsValid()
         {
             if (PatientMail.Length > 0 || PatientPhone.Length > 0) return true;
             MpMessageBox.Show("Podaj adres e-mail lub numer telefonu");

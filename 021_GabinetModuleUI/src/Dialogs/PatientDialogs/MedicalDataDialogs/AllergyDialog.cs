@@ -5,11 +5,10 @@ using System.Windows.Forms;
 namespace GabinetModule.UI.Dialogs.PatientDialogs.MedicalDataDialogs
 {
     /// <summary>Adds a patient's allergy or edits one (an edit marks it changed).</summary>
-    public class AllergyDialog : SimpleFieldsDialog
+    public partial class AllergyDialog : UIBaseDialog
     {
         private readonly PatientAllergy _allergy;
         private readonly bool _isForEdit;
-        private readonly TextBox _text;
 
         public AllergyDialog() : this(new PatientAllergy(), false)
         {
@@ -21,10 +20,12 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs.MedicalDataDialogs
 
         private AllergyDialog(PatientAllergy allergy, bool isForEdit)
         {
+            InitializeComponent();
             _allergy = allergy;
             _isForEdit = isForEdit;
-            Text = isForEdit ? "Edycja alergii" : "Nowa alergia";
-            _text = AddField("Alergia:", new TextBox { Multiline = true, Height = 100, Text = allergy.Allergy });
+            Title = isForEdit ? "Edycja alergii" : "Nowa alergia";
+            allergyTextBox.Text = allergy.Allergy;
+            OnOKButtonClicked += new OKButtonClicked(AllergyDialog_OnOKButtonClicked);
         }
 
         public PatientAllergy Allergy
@@ -32,18 +33,25 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs.MedicalDataDialogs
             get { return _allergy; }
         }
 
-        protected override bool IsValid()
+        void AllergyDialog_OnOKButtonClicked()
         {
-            if (_text.Text.Trim().Length > 0) return true;
+            if (!IsValid()) return;
+            Accept();
+            DialogResult = DialogResult.OK;
+        }
+
+        private bool IsValid()
+        {
+            if (allergyTextBox.Text.Trim().Length > 0) return true;
             MpMessageBox.Show("Wpisz alergię");
             return false;
         }
 
-        protected override void Accept()
+        private void Accept()
         {
-            if (_isForEdit && _allergy.Allergy != _text.Text)
+            if (_isForEdit && _allergy.Allergy != allergyTextBox.Text)
                 _allergy.IsChanged = true;
-            _allergy.Allergy = _text.Text;
+            _allergy.Allergy = allergyTextBox.Text;
         }
     }
 }
