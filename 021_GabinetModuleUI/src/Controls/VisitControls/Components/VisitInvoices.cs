@@ -4,9 +4,7 @@ using GabinetDAO.UIObjects;
 using GabinetModule.Events;
 using GabinetModule.UI.Dialogs.Visits;
 using renneMex.Controls;
-using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
-using ComponentFactory.Krypton.Toolkit;
 
 namespace GabinetModule.UI.Controls.VisitControls.Components
 {
@@ -14,41 +12,11 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
     /// The visit's invoices: lists them and adds (through AddInvoice) or removes them on the
     /// visit's invoice list, which the visit save then stores.
     /// </summary>
-    public class VisitInvoices : VisitComponentBase
+    public partial class VisitInvoices : VisitComponentBase
     {
-        private readonly DefaultDataGridView invoicesDataGridView;
-        private readonly KryptonGroup kryptonGroup1;
-
         public VisitInvoices()
         {
-            invoicesDataGridView = new DefaultDataGridView
-            {
-                Dock = DockStyle.Fill,
-                AutoGenerateColumns = false,
-                ReadOnly = true,
-                AllowUserToAddRows = false,
-                AllowUserToDeleteRows = false,
-                MultiSelect = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-                AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-            };
-            invoicesDataGridView.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Numer", DataPropertyName = "InvNumberToDisplay" });
-            invoicesDataGridView.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Data wystawienia", DataPropertyName = "InvDate" });
-            invoicesDataGridView.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Nabywca", DataPropertyName = "Customer", FillWeight = 200 });
-            invoicesDataGridView.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Kwota brutto", DataPropertyName = "GrossPrice", DefaultCellStyle = { Format = "0.00" } });
-
-            var addButton = new DefaultButton { Text = "Dodaj fakturę", Location = new System.Drawing.Point(5, 5), Size = new System.Drawing.Size(110, 30) };
-            var deleteButton = new DefaultButton { Text = "Usuń", Location = new System.Drawing.Point(5, 40), Size = new System.Drawing.Size(110, 30) };
-            addButton.Click += (s, e) => addInvoice();
-            deleteButton.Click += (s, e) => deleteInvoice();
-
-            kryptonGroup1 = new KryptonGroup { Dock = DockStyle.Right, Width = 120 };
-            kryptonGroup1.Panel.Controls.Add(addButton);
-            kryptonGroup1.Panel.Controls.Add(deleteButton);
-
-            Controls.Add(invoicesDataGridView);
-            Controls.Add(kryptonGroup1);
-
+            InitializeComponent();
             GlobalEvents.OnVisitInvoiceAddClicked += addInvoice;
             GlobalEvents.OnVisitReceiptAddClicked += addReceipt;
         }
@@ -75,6 +43,16 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
         public override void SetActionPanelDock(bool onRight)
         {
             kryptonGroup1.Dock = onRight ? DockStyle.Right : DockStyle.Left;
+        }
+
+        private void addButton_Click(object sender, EventArgs e)
+        {
+            addInvoice();
+        }
+
+        private void deleteButton_Click(object sender, EventArgs e)
+        {
+            deleteInvoice();
         }
 
         private void addInvoice()
