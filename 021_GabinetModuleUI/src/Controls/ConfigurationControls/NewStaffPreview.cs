@@ -4,13 +4,11 @@ using GabinetDAO.DataManagers.StafDataManagers;
 namespace GabinetModule.UI.Controls.ConfigurationControls
 {
     /// <summary>The chosen staff member's data beside the staff list: name, type, work number.</summary>
-    public class NewStaffPreview : UserControl
+    public partial class NewStaffPreview : UserControl
     {
-        private readonly Label _text = new Label { Dock = DockStyle.Fill, Padding = new Padding(8) };
-
         public NewStaffPreview()
         {
-            Controls.Add(_text);
+            InitializeComponent();
         }
 
         public void SetStaff(int staffId)
@@ -18,10 +16,10 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
             var staff = StaffManager.GetStaffByID(staffId);
             if (staff == null)
             {
-                _text.Text = string.Empty;
+                staffLabel.Values.Text = string.Empty;
                 return;
             }
-            _text.Text = string.Format("{0}\n{1}\nNPWZ: {2}", staff.FirstLastName,
+            staffLabel.Values.Text = string.Format("{0}\n{1}\nNPWZ: {2}", staff.FirstLastName,
                 staff.StaffType == null ? string.Empty : staff.StaffType.ToString(), StaffManager.GetStaffWorkNumber(staffId));
         }
     }

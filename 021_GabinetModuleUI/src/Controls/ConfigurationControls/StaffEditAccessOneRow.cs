@@ -6,18 +6,14 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
     /// <summary>
     /// One right of a staff member: its default value, or (when the staff member has own rights) its own value to tick.
     /// </summary>
-    public class StaffEditAccessOneRow : UserControl
+    public partial class StaffEditAccessOneRow : UserControl
     {
-        private readonly CheckBox _value = new CheckBox { Dock = DockStyle.Fill, AutoSize = false };
         private AccessSettings _settings;
         private bool _defaultValue;
 
         public StaffEditAccessOneRow()
         {
-            Height = 30;
-            Width = 400;
-            Controls.Add(_value);
-            _value.CheckedChanged += (s, e) => { if (_settings != null && !_defaultValue) _settings.OwnValue = _value.Checked; };
+            InitializeComponent();
         }
 
         /// <summary>True: the row shows the default right and cannot be changed.</summary>
@@ -36,9 +32,14 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
         private new void Show()
         {
             if (_settings == null) return;
-            _value.Text = _settings.AccessCode;
-            _value.Enabled = !_defaultValue;
-            _value.Checked = _defaultValue ? _settings.DefaultValue : _settings.OwnValue;
+            valueCheckBox.Values.Text = _settings.AccessCode;
+            valueCheckBox.Enabled = !_defaultValue;
+            valueCheckBox.Checked = _defaultValue ? _settings.DefaultValue : _settings.OwnValue;
+        }
+
+        private void valueCheckBox_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (_settings != null && !_defaultValue) _settings.OwnValue = valueCheckBox.Checked;
         }
     }
 }

@@ -20,16 +20,11 @@ namespace GabinetModule.UI.Controls.MigrationControls
     /// <summary>
     /// One row of an import wizard's mapping page: what is imported (a label) and what it becomes here (a list).
     /// </summary>
-    public abstract class MigrationMappingRow : UserControl
+    public abstract partial class MigrationMappingRow : UserControl
     {
-        protected readonly Label ImportedLabel = new Label { Dock = DockStyle.Left, Width = 300, TextAlign = System.Drawing.ContentAlignment.MiddleLeft };
-        protected readonly ComboBox Choice = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
-
         protected MigrationMappingRow()
         {
-            Height = 28;
-            Controls.Add(Choice);
-            Controls.Add(ImportedLabel);
+            InitializeComponent();
         }
 
         /// <summary>Fills the list; a null first entry, when given a text, stands for "add as new".</summary>
@@ -65,14 +60,14 @@ namespace GabinetModule.UI.Controls.MigrationControls
         public void SetUnit(Units unit)
         {
             MigrationUnitObject = unit;
-            ImportedLabel.Text = unit.Name;
+            ImportedLabel.Values.Text = unit.Name;
             Fill("(wybierz typ)", OrganizationFormsManager.GetAll(), null, (OrganizationForm)null);
         }
 
         public void SetInstitute(InstituteStructure institute)
         {
             Institute = institute;
-            ImportedLabel.Text = institute.NameFull;
+            ImportedLabel.Values.Text = institute.NameFull;
             Fill("(wybierz typ)", OrganizationFormsManager.GetAll(), null, institute.OrganizationForm);
         }
     }
@@ -91,14 +86,14 @@ namespace GabinetModule.UI.Controls.MigrationControls
         public void SetStaff(ObsoleteStaff staff)
         {
             MigrationStaffObject = staff;
-            ImportedLabel.Text = string.Format("{0} {1} {2}", staff.SurnameDecode, staff.NameDecode, staff.WorknumberDecode);
+            ImportedLabel.Values.Text = string.Format("{0} {1} {2}", staff.SurnameDecode, staff.NameDecode, staff.WorknumberDecode);
             Fill("(dodaj jako nowego)", StaffManager.GetStaffsByText(string.Empty), "FirstLastName", (NewStaff)null);
         }
 
         public void SetStaff(UserStructure user)
         {
             User = user;
-            ImportedLabel.Text = string.Format("{0} {1} {2}", user.Surname, user.Name, user.WorkNumber);
+            ImportedLabel.Values.Text = string.Format("{0} {1} {2}", user.Surname, user.Name, user.WorkNumber);
             Fill("(dodaj jako nowego)", StaffManager.GetStaffsByText(string.Empty), "FirstLastName", user.MappingStaff);
         }
     }
@@ -116,7 +111,7 @@ namespace GabinetModule.UI.Controls.MigrationControls
         public void SetPatient(Patient patient)
         {
             MigrationPatientObject = patient;
-            ImportedLabel.Text = string.Format("{0} {1} {2}", patient.Surname, patient.NameDecode, patient.Pesel);
+            ImportedLabel.Values.Text = string.Format("{0} {1} {2}", patient.Surname, patient.NameDecode, patient.Pesel);
             var candidates = PatientsManager.SearchPatientsByText(patient.Surname ?? string.Empty, false);
             Fill("(dodaj jako nowego)", candidates, "FirstLastName",
                 candidates.FirstOrDefault(p => !string.IsNullOrEmpty(p.Pesel) && p.Pesel == patient.Pesel));
@@ -136,7 +131,7 @@ namespace GabinetModule.UI.Controls.MigrationControls
         public void SetStaffCell(ObsoleteStaff staff, StaffCell conflicted)
         {
             MigrationStaffObject = staff;
-            ImportedLabel.Text = string.Format("{0} {1} {2}", staff.SurnameDecode, staff.NameDecode, staff.WorknumberDecode);
+            ImportedLabel.Values.Text = string.Format("{0} {1} {2}", staff.SurnameDecode, staff.NameDecode, staff.WorknumberDecode);
             var cells = StaffCellsManager.GetAllStaff_CellsByInstitute((int)GabinetCurrent.CurrentInstitute.InstituteID);
             Fill("(wybierz)", cells, null, cells.FirstOrDefault(c => conflicted != null && c.StaffCellID == conflicted.StaffCellID));
         }

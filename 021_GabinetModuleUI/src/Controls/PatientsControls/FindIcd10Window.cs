@@ -1,7 +1,5 @@
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ComponentFactory.Krypton.Toolkit;
 using GabinetDAO.PatientDataManagers;
 using GabinetModule.UI.Dialogs;
 using GabinetObjects.Dictionaries;
@@ -12,23 +10,14 @@ namespace GabinetModule.UI.Controls.PatientsControls
     /// Finds ICD-10 codes in the dictionary by the typed text and adds the chosen ones to the
     /// advanced patient search (a double click adds a code, OK adds the selected one and closes).
     /// </summary>
-    public class FindIcd10Window : UIBaseDialog
+    public partial class FindIcd10Window : UIBaseDialog
     {
         private readonly SearchAdvancedControl _search;
-        private readonly KryptonTextBox _text = new KryptonTextBox { Location = new Point(10, 10), Width = 380 };
-        private readonly ListBox _codes = new ListBox { Location = new Point(10, 40), Size = new Size(460, 260) };
 
         public FindIcd10Window(SearchAdvancedControl search)
         {
+            InitializeComponent();
             _search = search;
-            Title = "Wyszukaj rozpoznanie ICD-10";
-            AdditionalInformations = "Wpisz kod (lub jego początek) albo nazwę";
-            ClientSize = new Size(490, 460);
-            var find = new KryptonButton { Text = "Szukaj", Location = new Point(395, 8), Width = 75 };
-            find.Click += (s, e) => findCodes();
-            _text.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) findCodes(); };
-            _codes.DoubleClick += (s, e) => addSelected();
-            kryptonSplitContainer2.Panel1.Controls.AddRange(new Control[] { _text, find, _codes });
             OnOKButtonClicked += () =>
             {
                 addSelected();
@@ -36,19 +25,34 @@ namespace GabinetModule.UI.Controls.PatientsControls
             };
         }
 
+        private void findButton_Click(object sender, System.EventArgs e)
+        {
+            findCodes();
+        }
+
+        private void textBox_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter) findCodes();
+        }
+
+        private void codesListBox_DoubleClick(object sender, System.EventArgs e)
+        {
+            addSelected();
+        }
+
         private void findCodes()
         {
-            _codes.Items.Clear();
-            if (string.IsNullOrEmpty(_text.Text.Trim()))
+            codesListBox.Items.Clear();
+            if (string.IsNullOrEmpty(textBox.Text.Trim()))
                 return;
             // The main classes found by code or name, then the sub classes under the typed code.
-            foreach (Icd10 icd in Icd10Manager.GetMainIcdClasses(_text.Text).Concat(Icd10Manager.GetIcdSubClasses(_text.Text)))
-                _codes.Items.Add(new Item(icd));
+            foreach (Icd10 icd in Icd10Manager.GetMainIcdClasses(textBox.Text).Concat(Icd10Manager.GetIcdSubClasses(textBox.Text)))
+                codesListBox.Items.Add(new Item(icd));
         }
 
         private void addSelected()
         {
-            var item = _codes.SelectedItem as Item;
+            var item = codesListBox.SelectedItem as Item;
             if (item != null)
                 _search.UpdateIcd10Search(item.Icd.Code);
         }

@@ -1,7 +1,5 @@
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ComponentFactory.Krypton.Toolkit;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetModule.Events;
@@ -14,25 +12,24 @@ namespace GabinetModule.UI.Controls.PatientsControls
     /// The patient's data for prescriptions ("Dane do recepty"): the additional entitlement
     /// (uprawnienie dodatkowe) to edit, and the chronic diseases that prescriptions refund by.
     /// </summary>
-    public class PatientPrescriptionsDataControl : PatientBaseControl
+    public partial class PatientPrescriptionsDataControl : PatientBaseControl
     {
-        private readonly KryptonComboBox _rights = new KryptonComboBox { Location = new Point(10, 28), Width = 320, DropDownStyle = ComboBoxStyle.DropDownList };
-        private readonly ListBox _diseases = new ListBox { Location = new Point(10, 84), Size = new Size(500, 150) };
         private bool _loading;
 
         public PatientPrescriptionsDataControl()
         {
-            Controls.Add(new Label { Text = "Uprawnienie dodatkowe", Location = new Point(10, 10), AutoSize = true });
-            Controls.Add(_rights);
-            Controls.Add(new Label { Text = "Choroby przewlekłe (refundacja)", Location = new Point(10, 66), AutoSize = true });
-            Controls.Add(_diseases);
-            _rights.SelectedIndexChanged += (s, e) => { if (!_loading) raiseDataChanged(); };
+            InitializeComponent();
+        }
+
+        private void rightsComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            if (!_loading) raiseDataChanged();
         }
 
         public override void InitializePatient()
         {
             _loading = true;
-            _rights.DataSource = RightsManager.GetAllWithNull();
+            rightsComboBox.DataSource = RightsManager.GetAllWithNull();
             selectRight(PatientEditObject.PatientRight);
             showDiseases();
             _loading = false;
@@ -49,15 +46,15 @@ namespace GabinetModule.UI.Controls.PatientsControls
 
         public override void ReadPatient()
         {
-            var right = _rights.SelectedItem as PatientRight;
+            var right = rightsComboBox.SelectedItem as PatientRight;
             PatientEditObject.PatientRight = right == null || right.RightID <= 0 ? null : right;
         }
 
         private void showDiseases()
         {
-            _diseases.Items.Clear();
+            diseasesListBox.Items.Clear();
             if (PatientEditObject.PatientDiseasesList != null)
-                _diseases.Items.AddRange(PatientEditObject.PatientDiseasesList.CurrentList.Select(d => (object)d.DiseaseName).ToArray());
+                diseasesListBox.Items.AddRange(PatientEditObject.PatientDiseasesList.CurrentList.Select(d => (object)d.DiseaseName).ToArray());
         }
 
         /// <summary>
@@ -74,13 +71,15 @@ namespace GabinetModule.UI.Controls.PatientsControls
         private void selectRight(PatientRight right)
         {
             int id = right == null ? -1 : right.RightID;
-            _rights.SelectedItem = _rights.Items.Cast<PatientRight>().FirstOrDefault(r => r.RightID == id);
+            rightsComboBox.SelectedItem = rightsComboBox.Items.Cast<PatientRight>().FirstOrDefault(r => r.RightID == id);
         }
 
         protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
+                if (components != null)
+                    components.Dispose();
                 Delegates.SetPatientRight = null;
                 GlobalEvents.OnAddPatientDiseaseClicked -= addDisease;
             }

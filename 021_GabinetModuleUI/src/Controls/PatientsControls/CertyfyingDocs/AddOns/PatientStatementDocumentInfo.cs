@@ -1,4 +1,3 @@
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using GabinetDAO.UIObjects.Visits;
@@ -9,18 +8,12 @@ namespace GabinetModule.UI.Controls.PatientsControls.CertyfyingDocs.AddOns
     /// <summary>
     /// Asks for the patient's identity document (kind and number) that the printed statement shows.
     /// </summary>
-    public class PatientStatementDocumentInfo : UIBaseDialog
+    public partial class PatientStatementDocumentInfo : UIBaseDialog
     {
-        private readonly DocumentInput _patientDocument = new DocumentInput { Location = new Point(10, 30) };
-
         public PatientStatementDocumentInfo()
         {
-            Title = "Dokument tożsamości";
-            AdditionalInformations = "Wybierz dokument i wpisz jego numer";
-            ClientSize = new Size(520, 220);
-            _patientDocument.setDocs(documents());
-            kryptonSplitContainer2.Panel1.Controls.Add(new Label { Text = "Dokument pacjenta", Location = new Point(10, 10), AutoSize = true });
-            kryptonSplitContainer2.Panel1.Controls.Add(_patientDocument);
+            InitializeComponent();
+            patientDocumentInput.setDocs(documents());
             OnOKButtonClicked += () => DialogResult = DialogResult.OK;
         }
 
@@ -29,7 +22,7 @@ namespace GabinetModule.UI.Controls.PatientsControls.CertyfyingDocs.AddOns
         /// </summary>
         public Document getDocument()
         {
-            return DialogResult == DialogResult.OK ? _patientDocument.getDocument() : null;
+            return DialogResult == DialogResult.OK ? patientDocumentInput.getDocument() : null;
         }
 
         /// <summary>
