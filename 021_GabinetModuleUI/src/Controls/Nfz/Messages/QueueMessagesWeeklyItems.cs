@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Data;
 using GabinetModule.Managers;
 using GabinetModule.UI.Dialogs;
 using GabinetModule.UI.Dialogs.NFZ.Messages;
@@ -15,28 +14,15 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
     /// The weekly messages of the first free terms (LIOCZ, weekly): their list, generation of the selected one
     /// (<see cref="NfzGenerateQueueMessageWeeklyDialog"/>), preview and saving of a generated file.
     /// </summary>
-    public class QueueMessagesWeeklyItems : UserControl
+    public partial class QueueMessagesWeeklyItems : UserControl
     {
         public delegate void ListChanged();
         /// <summary>Invoked after a generation that ended with OK.</summary>
         public ListChanged OnListChanged;
 
-        internal readonly DataGrid itemsGrid = new DataGrid { AutoGenerateColumns = false, IsReadOnly = true, CanUserAddRows = false, SelectionMode = DataGridSelectionMode.Single };
-
         public QueueMessagesWeeklyItems()
         {
-            var bar = new StackPanel { Orientation = Orientation.Horizontal, Margin = new Thickness(2) };
-            AddButton(bar, "Generuj", genButton_Click);
-            AddButton(bar, "Podgląd", previewXml_Click);
-            AddButton(bar, "Zapisz", save_Click);
-            AddColumn("Data", "CreatedDate");
-            AddColumn("Wersja", "Version");
-            AddColumn("Status", "StatusText");
-            var panel = new DockPanel();
-            DockPanel.SetDock(bar, Dock.Top);
-            panel.Children.Add(bar);
-            panel.Children.Add(itemsGrid);
-            Content = panel;
+            InitializeComponent();
         }
 
         /// <summary>Contract of the listed messages; saving reads its communication settings.</summary>
@@ -95,18 +81,6 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
             {
                 ControlsManager.CatchException(exc, "Wystąpił błąd podczas zapisywania pliku");
             }
-        }
-
-        private static void AddButton(Panel bar, string text, RoutedEventHandler click)
-        {
-            var button = new Button { Content = text, Margin = new Thickness(2), Padding = new Thickness(6, 1, 6, 1) };
-            button.Click += click;
-            bar.Children.Add(button);
-        }
-
-        private void AddColumn(string header, string path)
-        {
-            itemsGrid.Columns.Add(new DataGridTextColumn { Header = header, Binding = new Binding(path) });
         }
     }
 }
