@@ -19,22 +19,11 @@ namespace GabinetModule.UI.Dialogs.Settings
         {
             this.backupControl = new GabinetModule.UI.Controls.Settings.BackupControl();
             this.kryptonSplitContainer2.Panel1.SuspendLayout();
-            this.kryptonSplitContainer2.SuspendLayout();
-            this.kryptonSplitContainer1.SuspendLayout();
             this.SuspendLayout();
             // 
             // kryptonSplitContainer2.Panel1
             // 
             this.kryptonSplitContainer2.Panel1.Controls.Add(this.backupControl);
-            // 
-            // kryptonSplitContainer2
-            // 
-            this.kryptonSplitContainer2.Size = new System.Drawing.Size(560, 452);
-            this.kryptonSplitContainer2.SplitterDistance = 400;
-            // 
-            // kryptonSplitContainer1
-            // 
-            this.kryptonSplitContainer1.Size = new System.Drawing.Size(560, 520);
             // 
             // backupControl
             // 
@@ -53,8 +42,6 @@ namespace GabinetModule.UI.Dialogs.Settings
             this.Text = "Narzędzia administratora";
             this.Title = "Narzędzia administratora";
             this.kryptonSplitContainer2.Panel1.ResumeLayout(false);
-            this.kryptonSplitContainer2.ResumeLayout(false);
-            this.kryptonSplitContainer1.ResumeLayout(false);
             this.ResumeLayout(false);
         }
 

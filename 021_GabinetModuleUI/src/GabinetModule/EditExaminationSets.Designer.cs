@@ -31,8 +31,6 @@ namespace GabinetModule.UI.Dialogs.Settings
             this.removeSetButton = new renneMex.Controls.Controls.DefaultButton();
             this.kryptonSplitContainer2.Panel1.SuspendLayout();
             this.kryptonSplitContainer2.Panel2.SuspendLayout();
-            this.kryptonSplitContainer2.SuspendLayout();
-            this.kryptonSplitContainer1.SuspendLayout();
             this.SuspendLayout();
             // 
             // kryptonSplitContainer2.Panel1
@@ -52,15 +50,6 @@ namespace GabinetModule.UI.Dialogs.Settings
             // kryptonSplitContainer2.Panel2
             // 
             this.kryptonSplitContainer2.Panel2.Controls.Add(this.removeSetButton);
-            // 
-            // kryptonSplitContainer2
-            // 
-            this.kryptonSplitContainer2.Size = new System.Drawing.Size(760, 452);
-            this.kryptonSplitContainer2.SplitterDistance = 400;
-            // 
-            // kryptonSplitContainer1
-            // 
-            this.kryptonSplitContainer1.Size = new System.Drawing.Size(760, 520);
             // 
             // setsListBox
             // 
@@ -171,8 +160,6 @@ namespace GabinetModule.UI.Dialogs.Settings
             this.kryptonSplitContainer2.Panel1.ResumeLayout(false);
             this.kryptonSplitContainer2.Panel1.PerformLayout();
             this.kryptonSplitContainer2.Panel2.ResumeLayout(false);
-            this.kryptonSplitContainer2.ResumeLayout(false);
-            this.kryptonSplitContainer1.ResumeLayout(false);
             this.ResumeLayout(false);
         }
 

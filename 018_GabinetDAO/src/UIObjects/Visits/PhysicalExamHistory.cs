@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Windows.Forms;
 using GabinetDAO.DataManagers.VisitsDataManager;
 
 namespace GabinetDAO.UIObjects.Visits
@@ -165,7 +164,7 @@ namespace GabinetDAO.UIObjects.Visits
        public event CopyNotesHandler OnCopyNotes;
        public event CopyParametersHandler OnCopyParameters;
 
-       private Form _reportDialog;
+       private PhysicalExamHistoryDialog _reportDialog;
 
        /// <summary>
        /// Shows the patient's physical exams of earlier visits, the latest first; the buttons hand
@@ -174,23 +173,12 @@ namespace GabinetDAO.UIObjects.Visits
        public void ShowReportDialog(int patientID)
        {
            var history = (VisitManager.GetPhysExamHistory(patientID) ?? new List<PhysicalExamHistory>()).OrderByDescending(h => h.VisitDate).ToList();
-           _reportDialog = new Form { Text = "Historia badań fizykalnych", Width = 760, Height = 420, StartPosition = FormStartPosition.CenterParent };
-           var grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoGenerateColumns = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false };
-           foreach (var column in new[] { new[] { "VisitDate", "Data wizyty" }, new[] { "Height", "Wzrost" }, new[] { "Weight", "Waga" }, new[] { "BMI", "BMI" },
-                                          new[] { "BPText", "Ciśnienie" }, new[] { "Pulse", "Tętno" }, new[] { "Temp", "Temperatura" }, new[] { "Text", "Opis" } })
-               grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = column[0], HeaderText = column[1] });
+           _reportDialog = new PhysicalExamHistoryDialog();
+           var grid = _reportDialog.historyGrid;
            grid.DataSource = history;
-           var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
-           var close = new Button { Text = "Zamknij", Width = 110, DialogResult = DialogResult.Cancel };
-           var copyNotes = new Button { Text = "Kopiuj opis", Width = 110 };
-           var copyParameters = new Button { Text = "Kopiuj parametry", Width = 110 };
            Func<PhysicalExamHistory> chosen = () => grid.CurrentRow == null ? null : grid.CurrentRow.DataBoundItem as PhysicalExamHistory;
-           copyNotes.Click += (s, e) => { var h = chosen(); if (h != null && OnCopyNotes != null) OnCopyNotes(h.Text); };
-           copyParameters.Click += (s, e) => { var h = chosen(); if (h != null && OnCopyParameters != null) OnCopyParameters(h.Height, h.Weight, h.Temp, h.BP1, h.BP2, h.Pulse); };
-           buttons.Controls.AddRange(new Control[] { close, copyNotes, copyParameters });
-           _reportDialog.Controls.Add(grid);
-           _reportDialog.Controls.Add(buttons);
-           _reportDialog.CancelButton = close;
+           _reportDialog.copyNotesButton.Click += (s, e) => { var h = chosen(); if (h != null && OnCopyNotes != null) OnCopyNotes(h.Text); };
+           _reportDialog.copyParametersButton.Click += (s, e) => { var h = chosen(); if (h != null && OnCopyParameters != null) OnCopyParameters(h.Height, h.Weight, h.Temp, h.BP1, h.BP2, h.Pulse); };
            _reportDialog.ShowDialog();
        }
 
