@@ -1,10 +1,7 @@
 using System;
-using System.Drawing;
-using System.Windows.Forms;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Calculators;
 using GabinetDAO.UIObjects.Visits;
-using renneMex.Controls.Controls;
 
 namespace GabinetModule.UI.Dialogs.Visits.Calculators.Diabetes
 {
@@ -12,42 +9,11 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Diabetes
     /// The physical examination step: height, weight and blood pressure, with the BMI worked out
     /// from the first two. The visit's own measurements are filled in.
     /// </summary>
-    public class Dstep10 : CustomCalculatorsControl
+    public partial class Dstep10 : CustomCalculatorsControl
     {
-        private readonly DefaultDigitsTextBox heightTextBox;
-        private readonly DefaultTextBox weightTextBox;
-        private readonly DefaultDigitsTextBox pressure1TextBox;
-        private readonly DefaultDigitsTextBox pressure2TextBox;
-        private readonly DefaultLabel bmiLabel;
-
         public Dstep10(VisitEdit ve)
         {
-            var elementHeader1 = new ElementHeader
-            {
-                Dock = DockStyle.Top,
-                Header = "Badania fizykalne",
-                Description = "Podaj wzrost, wagę i ciśnienie tętnicze pacjenta.",
-                Notes = " "
-            };
-            var defaultPanel1 = new DefaultPanel { Dock = DockStyle.Top, Height = 140 };
-            heightTextBox = new DefaultDigitsTextBox { Location = new Point(180, 6), Width = 80 };
-            weightTextBox = new DefaultTextBox { Location = new Point(180, 34), Width = 80 };
-            pressure1TextBox = new DefaultDigitsTextBox { Location = new Point(180, 62), Width = 50 };
-            pressure2TextBox = new DefaultDigitsTextBox { Location = new Point(245, 62), Width = 50 };
-            bmiLabel = new DefaultLabel { Location = new Point(13, 92), AutoSize = true };
-            defaultPanel1.Controls.AddRange(new Control[]
-            {
-                new DefaultLabel { Text = "Wzrost [cm]:", Location = new Point(13, 8), AutoSize = true }, heightTextBox,
-                new DefaultLabel { Text = "Waga [kg]:", Location = new Point(13, 36), AutoSize = true }, weightTextBox,
-                new DefaultLabel { Text = "Ciśnienie tętnicze [mmHg]:", Location = new Point(13, 64), AutoSize = true },
-                pressure1TextBox, new DefaultLabel { Text = "/", Location = new Point(233, 64), AutoSize = true }, pressure2TextBox,
-                bmiLabel
-            });
-            Controls.Add(defaultPanel1);
-            Controls.Add(elementHeader1);
-
-            heightTextBox.TextChanged += measures_TextChanged;
-            weightTextBox.TextChanged += measures_TextChanged;
+            InitializeComponent();
 
             if (ve != null)
             {
