@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.UIObjects.Calculators;
@@ -5,11 +6,11 @@ using GabinetDAO.UIObjects.Calculators;
 namespace GabinetModule.UI.Dialogs.Visits.Calculators
 {
     /// <summary>A calculator step's single-choice list: holds its <see cref="SingleChoiceControl"/>s, one checked at a time.</summary>
-    public class SingleChoiceListControl : UserControl
+    public partial class SingleChoiceListControl : UserControl
     {
         public SingleChoiceListControl()
         {
-            AutoSize = true;
+            InitializeComponent();
         }
 
         internal void Checked(SingleChoiceControl chosen)
@@ -24,18 +25,13 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators
     }
 
     /// <summary>One value of a single-choice list; checking it saves the value as the list's result of the step.</summary>
-    public class SingleChoiceControl : UserControl
+    public partial class SingleChoiceControl : UserControl
     {
-        private readonly RadioButton _radio = new RadioButton { Dock = DockStyle.Top, AutoCheck = false, Font = new System.Drawing.Font(Control.DefaultFont, System.Drawing.FontStyle.Bold) };
-        private readonly Label _description = new Label { Dock = DockStyle.Top, AutoSize = true, Padding = new Padding(18, 0, 0, 4) };
         private SingleChoiceListControl _parent;
 
         public SingleChoiceControl()
         {
-            AutoSize = true;
-            Controls.Add(_description);
-            Controls.Add(_radio);
-            _radio.Click += (s, e) => IsChecked = true;
+            InitializeComponent();
         }
 
         public CalculatorResultsCollection Results { get; set; }
@@ -45,14 +41,14 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators
 
         public string Title
         {
-            get { return _radio.Text; }
-            set { _radio.Text = value; }
+            get { return choiceRadioButton.Text; }
+            set { choiceRadioButton.Text = value; }
         }
 
         public string Description
         {
-            get { return _description.Text; }
-            set { _description.Text = value; }
+            get { return descriptionLabel.Text; }
+            set { descriptionLabel.Text = value; }
         }
 
         public void SetParent(SingleChoiceListControl parent)
@@ -62,14 +58,19 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators
 
         public bool IsChecked
         {
-            get { return _radio.Checked; }
+            get { return choiceRadioButton.Checked; }
             set
             {
-                _radio.Checked = value;
+                choiceRadioButton.Checked = value;
                 if (!value) return;
                 if (_parent != null) _parent.Checked(this);
                 CalculatorsManager.SaveStepResult(ParentList.Id, SingleValue.Id, Step, Results);
             }
+        }
+
+        private void choiceRadioButton_Click(object sender, EventArgs e)
+        {
+            IsChecked = true;
         }
     }
 }
