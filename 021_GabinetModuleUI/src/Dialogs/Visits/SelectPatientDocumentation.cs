@@ -11,32 +11,25 @@ using renneMex.Controls.Dialogs;
 namespace GabinetModule.UI.Dialogs.Visits
 {
     /// <summary>The patient's visits to tick and print as medical documentation, each visit its own document.</summary>
-    public class SelectPatientDocumentation : Form
+    public partial class SelectPatientDocumentation : UIBaseDialog
     {
-        private readonly CheckedListBox _visits = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
+        public SelectPatientDocumentation()
+        {
+            InitializeComponent();
+            OnOKButtonClicked += Print;
+        }
 
         public DialogResult ShowSelectDialog(PatientSearchResult patient, bool closedOnly)
         {
-            Text = "Dokumentacja medyczna - " + patient.FirstLastName;
-            Size = new System.Drawing.Size(450, 450);
-            StartPosition = FormStartPosition.CenterParent;
-            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 35 };
-            var close = new Button { Text = "Zamknij", DialogResult = DialogResult.Cancel };
-            var print = new Button { Text = "Drukuj" };
-            print.Click += (s, e) => Print();
-            buttons.Controls.Add(close);
-            buttons.Controls.Add(print);
-            Controls.Add(_visits);
-            Controls.Add(buttons);
-            CancelButton = close;
+            Title = "Dokumentacja medyczna - " + patient.FirstLastName;
             foreach (var visit in PatientsManager.GetVisitsEditByPatient(patient.PatientID, closedOnly))
-                _visits.Items.Add(new Item(visit));
+                visitsCheckedListBox.Items.Add(new Item(visit));
             return ShowDialog();
         }
 
         private void Print()
         {
-            if (_visits.CheckedItems.Count == 0)
+            if (visitsCheckedListBox.CheckedItems.Count == 0)
             {
                 MpMessageBox.Show("Brak wybranych wizyt", "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -47,7 +40,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                 if (settings.Setting == null)
                     return;
                 var previews = new List<CloseVisit.PrintPreview>();
-                foreach (Item item in _visits.CheckedItems)
+                foreach (Item item in visitsCheckedListBox.CheckedItems)
                 {
                     var documentation = new VisitDocumentation();
                     documentation.LoadVisit(item.Visit.VisitID);
