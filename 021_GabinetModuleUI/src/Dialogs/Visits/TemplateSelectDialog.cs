@@ -1,4 +1,4 @@
-using System.Drawing;
+using System;
 using System.Windows.Forms;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
@@ -9,15 +9,11 @@ namespace GabinetModule.UI.Dialogs.Visits
     /// <summary>
     /// Lists the current user's templates of one type; the one chosen with OK is SelectedTemplate.
     /// </summary>
-    public class TemplateSelectDialog : UIBaseDialog
+    public partial class TemplateSelectDialog : UIBaseDialog
     {
-        private readonly ListBox _templatesListBox = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
-
         public TemplateSelectDialog()
         {
-            Size = new Size(480, 420);
-            kryptonSplitContainer2.Panel1.Controls.Add(_templatesListBox);
-            _templatesListBox.DoubleClick += (s, e) => Choose();
+            InitializeComponent();
             OnOKButtonClicked += Choose;
         }
 
@@ -25,15 +21,19 @@ namespace GabinetModule.UI.Dialogs.Visits
 
         public DialogResult ShowSelectDialog(TemplateType type)
         {
-            Title = "Wybór szablonu";
             AdditionalInformations = type == null ? string.Empty : type.Name;
-            _templatesListBox.DataSource = type == null ? null : TemplatesManager.GetAll(GabinetCurrent.CurrentStaffID, type.Code);
+            templatesListBox.DataSource = type == null ? null : TemplatesManager.GetAll(GabinetCurrent.CurrentStaffID, type.Code);
             return ShowDialog();
+        }
+
+        private void templatesListBox_DoubleClick(object sender, EventArgs e)
+        {
+            Choose();
         }
 
         private void Choose()
         {
-            SelectedTemplate = _templatesListBox.SelectedItem as Template;
+            SelectedTemplate = templatesListBox.SelectedItem as Template;
             if (SelectedTemplate == null)
                 return;
             DialogResult = DialogResult.OK;
