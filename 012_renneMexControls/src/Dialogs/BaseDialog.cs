@@ -42,12 +42,26 @@ namespace renneMex.Controls.Dialogs
             kryptonSplitContainer1.SplitterDistance = mainPicture.Height;
             mainPicture.Left = kryptonSplitContainer1.Panel1.Width - mainPicture.Width;
             okButton.Location = new Point(kryptonSplitContainer2.Panel2.Width - okButton.Width - 10, 8);
+            // A derived dialog's designer sets the buttons' places for its own row; one that falls outside the row here
+            // goes back to its side of the row.
+            kryptonSplitContainer2.Panel2.Layout += (s, e) =>
+            {
+                KeepInButtonRow(okButton, true);
+                KeepInButtonRow(cancelButton, false);
+            };
 
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = false;
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterParent;
             CancelButton = cancelButton;
+        }
+
+        private void KeepInButtonRow(KryptonButton button, bool right)
+        {
+            Control row = kryptonSplitContainer2.Panel2;
+            if (row.ClientRectangle.Contains(button.Bounds)) return;
+            button.Location = new Point(right ? row.Width - button.Width - 10 : 10, System.Math.Max(0, (row.Height - button.Height) / 2));
         }
 
         public string Title
