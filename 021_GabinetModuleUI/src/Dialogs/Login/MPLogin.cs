@@ -4,26 +4,22 @@ using renneMex.Controls.Dialogs;
 namespace GabinetModule.UI.Dialogs.Login
 {
     /// <summary>Asks for the e-mail and password of the user's account on the publisher's portal.</summary>
-    public class MPLogin : SimpleFieldsDialog
+    public partial class MPLogin : UIBaseDialog
     {
-        private readonly TextBox _email;
-        private readonly TextBox _password;
-
         public MPLogin()
         {
-            Text = "Logowanie do konta";
-            _email = AddField("E-mail:", new TextBox());
-            _password = AddField("Hasło:", new TextBox { UseSystemPasswordChar = true });
+            InitializeComponent();
+            OnOKButtonClicked += MPLogin_OnOKButtonClicked;
         }
 
         public string Email
         {
-            get { return _email.Text.Trim(); }
+            get { return emailTextBox.Text.Trim(); }
         }
 
         public string Password
         {
-            get { return _password.Text; }
+            get { return passwordTextBox.Text; }
         }
 
         public DialogResult ShowLoginDialog()
@@ -31,11 +27,15 @@ namespace GabinetModule.UI.Dialogs.Login
             return ShowDialog();
         }
 
-        protected override bool IsValid()
+        private void MPLogin_OnOKButtonClicked()
         {
-            if (Email.Length > 0 && Password.Length > 0) return true;
-            MpMessageBox.Show("Podaj adres e-mail i hasło");
-            return false;
+            if (Email.Length == 0 || Password.Length == 0)
+            {
+                MpMessageBox.Show("Podaj adres e-mail i hasło");
+                return;
+            }
+            DialogResult = DialogResult.OK;
+            Close();
         }
     }
 }

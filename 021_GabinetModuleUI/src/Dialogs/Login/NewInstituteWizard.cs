@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using GabinetDAO.DictionaresDataManagers;
@@ -19,30 +18,14 @@ namespace GabinetModule.UI.Dialogs.Login
     /// gets a step 3 where its cells, and a facility's units, are added. Finishing saves it all
     /// with <see cref="InstituteManager.AddIns"/>.
     /// </summary>
-    public class NewInstituteWizard : UIBaseDialog
+    public partial class NewInstituteWizard : UIBaseDialog
     {
-        private readonly ComboBox _forms = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "Name", Location = new Point(20, 40), Width = 500 };
-        private readonly Panel _step1 = new Panel { Dock = DockStyle.Fill };
-        private readonly NewInstituteWizardStep2 _step2 = new NewInstituteWizardStep2 { Dock = DockStyle.Fill, Visible = false };
-        private readonly Panel _step3 = new Panel { Dock = DockStyle.Fill, Visible = false };
-        private readonly ListBox _units = new ListBox { DisplayMember = "NameShort", Location = new Point(20, 40), Size = new Size(320, 400) };
-        private readonly ListBox _cells = new ListBox { DisplayMember = "NameShort", Location = new Point(360, 40), Size = new Size(320, 400) };
-        private readonly Button _addUnit = new Button { Text = "Dodaj jednostkę", Location = new Point(20, 450), AutoSize = true };
-        private readonly Button _addCell = new Button { Text = "Dodaj komórkę", Location = new Point(360, 450), AutoSize = true };
         private int _step = 1;
         private InstituteToAdd _institute;
 
         public NewInstituteWizard()
         {
-            Size = new Size(760, 800);
-            DialogTitle = "Kreator świadczeniodawcy";
-            _step1.Controls.Add(new Label { Text = "Forma organizacyjna świadczeniodawcy:", Location = new Point(20, 15), AutoSize = true });
-            _step1.Controls.Add(_forms);
-            _step3.Controls.AddRange(new Control[] { _units, _cells, _addUnit, _addCell });
-            kryptonSplitContainer2.Panel1.Controls.AddRange(new Control[] { _step1, _step2, _step3 });
-            _addUnit.Click += addUnit_Click;
-            _addCell.Click += addCell_Click;
-            _units.SelectedIndexChanged += (s, e) => showCells();
+            InitializeComponent();
             OnOKButtonClicked += NewInstituteWizard_OnOKButtonClicked;
         }
 
@@ -59,10 +42,10 @@ namespace GabinetModule.UI.Dialogs.Login
             try
             {
                 var forms = OrganizationFormsManager.GetAll().Where(f => new[] { "1", "2", "3", "9" }.Contains(f.Type)).ToList();
-                _forms.DataSource = forms;
+                formsComboBox.DataSource = forms;
                 var form = forms.FirstOrDefault(f => f.Code == orgFormCode);
                 if (form != null)
-                    _forms.SelectedItem = form;
+                    formsComboBox.SelectedItem = form;
                 showStep(1);
                 return ShowDialog();
             }
@@ -75,7 +58,7 @@ namespace GabinetModule.UI.Dialogs.Login
 
         private OrganizationForm SelectedForm
         {
-            get { return (OrganizationForm)_forms.SelectedItem; }
+            get { return (OrganizationForm)formsComboBox.SelectedItem; }
         }
 
         private void NewInstituteWizard_OnOKButtonClicked()
@@ -90,15 +73,15 @@ namespace GabinetModule.UI.Dialogs.Login
                         return;
                     }
                     OrganizationType = int.Parse(SelectedForm.Type);
-                    _step2.SetView(SelectedForm.Code);
+                    step2Control.SetView(SelectedForm.Code);
                     showStep(2);
                     return;
                 }
                 if (_step == 2)
                 {
-                    if (!_step2.ValidateData())
+                    if (!step2Control.ValidateData())
                         return;
-                    _institute = _step2.GetInstitute();
+                    _institute = step2Control.GetInstitute();
                     if (_institute == null)
                     {
                         MpMessageBox.ShowError("Błąd podczas odczytu danych świadczeniodawcy");
@@ -132,10 +115,10 @@ namespace GabinetModule.UI.Dialogs.Login
         private void showStep(int step)
         {
             _step = step;
-            _step1.Visible = step == 1;
-            _step2.Visible = step == 2;
-            _step3.Visible = step == 3;
-            _units.Visible = _addUnit.Visible = OrganizationType == 3;
+            step1Panel.Visible = step == 1;
+            step2Control.Visible = step == 2;
+            step3Panel.Visible = step == 3;
+            unitsListBox.Visible = addUnitButton.Visible = OrganizationType == 3;
             Title = step == 1 ? "Krok 1: Forma organizacyjna" : step == 2 ? "Krok 2: Dane świadczeniodawcy" : "Krok 3: Struktura organizacyjna";
             OKButtonText = step == 1 || (step == 2 && (OrganizationType == 2 || OrganizationType == 3)) ? "Dalej" : "Zakończ";
         }
@@ -148,14 +131,14 @@ namespace GabinetModule.UI.Dialogs.Login
                     return;
                 _institute.UnitsList.AddObject(dialog.UnitToAdd);
             }
-            _units.DataSource = null;
-            _units.DataSource = _institute.UnitsList.CurrentList.ToList();
-            _units.SelectedIndex = _units.Items.Count - 1;
+            unitsListBox.DataSource = null;
+            unitsListBox.DataSource = _institute.UnitsList.CurrentList.ToList();
+            unitsListBox.SelectedIndex = unitsListBox.Items.Count - 1;
         }
 
         private void addCell_Click(object sender, EventArgs e)
         {
-            var unit = _units.SelectedItem as UnitToAdd;
+            var unit = unitsListBox.SelectedItem as UnitToAdd;
             if (OrganizationType == 3 && unit == null)
             {
                 MpMessageBox.Show("Najpierw dodaj jednostkę");
@@ -171,12 +154,17 @@ namespace GabinetModule.UI.Dialogs.Login
             showCells();
         }
 
+        private void unitsListBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            showCells();
+        }
+
         private void showCells()
         {
-            var unit = _units.SelectedItem as UnitToAdd;
+            var unit = unitsListBox.SelectedItem as UnitToAdd;
             var cells = OrganizationType == 3 ? unit?.CellsList : _institute.CellsList;
-            _cells.DataSource = null;
-            _cells.DataSource = cells == null ? null : cells.CurrentList.ToList();
+            cellsListBox.DataSource = null;
+            cellsListBox.DataSource = cells == null ? null : cells.CurrentList.ToList();
         }
     }
 }
