@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
@@ -7,40 +8,45 @@ namespace GabinetModule.UI.Dialogs
     /// The full texts of a combo box's items, each on its own lines, to read and choose from; an optional link
     /// (e.g. a drug's characteristics) opens in the browser.
     /// </summary>
-    public class MpComboBoxExtender : Form
+    public partial class MpComboBoxExtender : UIBaseDialog
     {
-        private readonly ListBox _items = new ListBox { Dock = DockStyle.Fill, HorizontalScrollbar = true };
+        private string _link;
+
+        public MpComboBoxExtender()
+        {
+            InitializeComponent();
+            OnOKButtonClicked += MpComboBoxExtender_OnOKButtonClicked;
+        }
 
         public int? SelectedElementIndex
         {
-            get { return _items.SelectedIndex < 0 ? (int?)null : _items.SelectedIndex; }
+            get { return itemsListBox.SelectedIndex < 0 ? (int?)null : itemsListBox.SelectedIndex; }
         }
 
         public DialogResult ShowCustomDialog(List<string> items, string description, string title, string link)
         {
-            Text = string.IsNullOrEmpty(title) ? "Gabinet" : title;
-            Size = new System.Drawing.Size(700, 450);
-            StartPosition = FormStartPosition.CenterParent;
-            foreach (var item in items) _items.Items.Add(item);
-            _items.DoubleClick += (s, e) => { if (SelectedElementIndex != null) DialogResult = DialogResult.OK; };
-            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 35 };
-            var cancel = new Button { Text = "Anuluj", DialogResult = DialogResult.Cancel };
-            var ok = new Button { Text = "Wybierz", DialogResult = DialogResult.OK };
-            buttons.Controls.Add(cancel);
-            buttons.Controls.Add(ok);
-            if (!string.IsNullOrEmpty(link))
-            {
-                var chpl = new LinkLabel { Text = "Charakterystyka produktu leczniczego", AutoSize = true };
-                chpl.LinkClicked += (s, e) => System.Diagnostics.Process.Start(link);
-                buttons.Controls.Add(chpl);
-            }
-            Controls.Add(_items);
-            if (!string.IsNullOrEmpty(description))
-                Controls.Add(new Label { Dock = DockStyle.Top, Height = 36, Text = description });
-            Controls.Add(buttons);
-            AcceptButton = ok;
-            CancelButton = cancel;
+            Title = string.IsNullOrEmpty(title) ? "Gabinet" : title;
+            AdditionalInformations = description;
+            foreach (var item in items) itemsListBox.Items.Add(item);
+            _link = link;
+            chplLinkLabel.Visible = !string.IsNullOrEmpty(link);
             return ShowDialog();
+        }
+
+        private void MpComboBoxExtender_OnOKButtonClicked()
+        {
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        private void itemsListBox_DoubleClick(object sender, EventArgs e)
+        {
+            if (SelectedElementIndex != null) DialogResult = DialogResult.OK;
+        }
+
+        private void chplLinkLabel_LinkClicked(object sender, EventArgs e)
+        {
+            System.Diagnostics.Process.Start(_link);
         }
     }
 }
