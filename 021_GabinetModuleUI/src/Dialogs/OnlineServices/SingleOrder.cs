@@ -8,30 +8,17 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
     /// One basket line of <see cref="BuySmsForm"/>: a pack, its quantity (starting at one) and a remove button;
     /// each change makes the form recount its total.
     /// </summary>
-    public class SingleOrder : UserControl
+    public partial class SingleOrder : UserControl
     {
         private readonly BuySmsForm _form;
         private readonly SmsPackOrder _order;
-        private readonly NumericUpDown _quantity = new NumericUpDown { Minimum = 1, Maximum = 1000, Value = 1, Width = 60, Dock = DockStyle.Right };
-        private readonly Label _price = new Label { Width = 90, Dock = DockStyle.Right, TextAlign = System.Drawing.ContentAlignment.MiddleRight };
 
         public SingleOrder(BuySmsForm form, SingleSmsPack pack)
         {
+            InitializeComponent();
             _form = form;
             _order = new SmsPackOrder { Pack = pack, Amount = 1 };
-            Height = 28;
-            var remove = new Button { Text = "Usuń", Width = 60, Dock = DockStyle.Right };
-            remove.Click += (s, e) => _form.DeleteItem(Id);
-            _quantity.ValueChanged += (s, e) =>
-            {
-                _order.Amount = (int)_quantity.Value;
-                ShowPrice();
-                _form.UpdateTotalPrice();
-            };
-            Controls.Add(new Label { Text = pack.Name, Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleLeft });
-            Controls.Add(_quantity);
-            Controls.Add(_price);
-            Controls.Add(remove);
+            nameLabel.Values.Text = pack.Name;
             ShowPrice();
         }
 
@@ -52,13 +39,25 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
 
         public void AddQuantity()
         {
-            if (_quantity.Value < _quantity.Maximum)
-                _quantity.Value++;
+            if (quantityNumericUpDown.Value < quantityNumericUpDown.Maximum)
+                quantityNumericUpDown.Value++;
+        }
+
+        private void removeButton_Click(object sender, EventArgs e)
+        {
+            _form.DeleteItem(Id);
+        }
+
+        private void quantityNumericUpDown_ValueChanged(object sender, EventArgs e)
+        {
+            _order.Amount = (int)quantityNumericUpDown.Value;
+            ShowPrice();
+            _form.UpdateTotalPrice();
         }
 
         private void ShowPrice()
         {
-            _price.Text = TotalPrice.ToString("0.00") + " zł";
+            priceLabel.Values.Text = TotalPrice.ToString("0.00") + " zł";
         }
     }
 }
