@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using GabinetDAO.DataManagers.OnlineServicesManagers;
 using GabinetDAO.UIObjects.OnlineServices;
 using GabinetModule.Managers;
+using GabinetModule.UI.Dialogs;
 using GabinetModule.UI.Dialogs.OnlineServices;
 using GabonetOnlineServices.SynchronizationServiceHttps;
 using renneMex.Controls.Dialogs;
@@ -14,23 +15,12 @@ namespace GabinetModule.Common
     /// Pairs the online facilities an administrator manages with the institute, its units and cells
     /// (one <see cref="SingleMatch"/> per facility) and sends the pairs to the online server.
     /// </summary>
-    public class StructureMatchingWindow : Form
+    public partial class StructureMatchingWindow : UIBaseDialog
     {
-        private readonly Panel _matches = new Panel { Dock = DockStyle.Fill, AutoScroll = true };
-
         public StructureMatchingWindow()
         {
-            Text = "Połączenie struktury z placówkami on-line";
-            Size = new System.Drawing.Size(700, 500);
-            StartPosition = FormStartPosition.CenterParent;
-            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 35 };
-            var cancel = new Button { Text = "Anuluj", DialogResult = DialogResult.Cancel };
-            var ok = new Button { Text = "Zapisz", DialogResult = DialogResult.OK };
-            buttons.Controls.Add(cancel);
-            buttons.Controls.Add(ok);
-            Controls.Add(_matches);
-            Controls.Add(buttons);
-            CancelButton = cancel;
+            InitializeComponent();
+            OnOKButtonClicked += StructureMatchingWindow_OnOKButtonClicked;
         }
 
         public DialogResult ShowChooseDialog(int instituteId, string adminName, string adminPass)
@@ -58,14 +48,14 @@ namespace GabinetModule.Common
                     entities.Add(new EmpendiumEntity { Id = c.CellID, Name = c.FullName, Type = SingleMatch.EntityType.Cell });
             }
             foreach (var unit in list)
-                _matches.Controls.Add(new SingleMatch(unit, entities) { Dock = DockStyle.Top });
+                matchesPanel.Controls.Add(new SingleMatch(unit, entities) { Dock = DockStyle.Top });
 
             var result = ShowDialog();
             if (result != DialogResult.OK)
                 return result;
 
             var matching = new List<PlacMatching>();
-            foreach (var control in _matches.Controls)
+            foreach (var control in matchesPanel.Controls)
             {
                 var single = control as SingleMatch;
                 if (single != null && single.Matching != null && single.MatchedEntity != null)
@@ -79,6 +69,12 @@ namespace GabinetModule.Common
             }
             PlacMatchingManager.MatchStructure(matching);
             return result;
+        }
+
+        private void StructureMatchingWindow_OnOKButtonClicked()
+        {
+            DialogResult = DialogResult.OK;
+            Close();
         }
     }
 }
