@@ -58,7 +58,7 @@ namespace GabinetModule.UI.Dialogs.Login
             }
             catch (Exception ex)
             {
-                SelteTix.SelteTix.LogError(ex, "Exception in SearchInstances.Search");
+                SelteTix.SelteTix.LogError(ex, "Exception in SearchInstances.SearchInstances_Shown");
             }
             finally
             {
