@@ -5,28 +5,34 @@ using renneMex.Controls.Dialogs;
 namespace GabinetModule.UI.Dialogs.Settings
 {
     /// <summary>The name of a visit schema's step (tab): a new one, or a given one's.</summary>
-    public class EditVisitSchemaTab : SimpleFieldsDialog
+    public partial class EditVisitSchemaTab : UIBaseDialog
     {
-        private readonly TextBox _name;
-
         public EditVisitSchemaTab()
         {
-            _name = AddField("Nazwa kroku:", new TextBox());
+            InitializeComponent();
+            OnOKButtonClicked += new OKButtonClicked(EditVisitSchemaTab_OnOKButtonClicked);
         }
 
         public string TabName
         {
-            get { return _name.Text.Trim(); }
+            get { return nameTextBox.Text.Trim(); }
         }
 
         public DialogResult ShowEditDialog(VisitSchema.VisitSchemaTab tab)
         {
-            Text = tab == null ? "Nowy krok schematu wizyty" : "Edycja kroku schematu wizyty";
-            if (tab != null) _name.Text = tab.Name;
+            Text = Title = tab == null ? "Nowy krok schematu wizyty" : "Edycja kroku schematu wizyty";
+            if (tab != null) nameTextBox.Text = tab.Name;
             return ShowDialog();
         }
 
-        protected override bool IsValid()
+        void EditVisitSchemaTab_OnOKButtonClicked()
+        {
+            if (!IsValid()) return;
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        private bool IsValid()
         {
             if (TabName.Length > 0) return true;
             MpMessageBox.Show("Wpisz nazwę kroku");
