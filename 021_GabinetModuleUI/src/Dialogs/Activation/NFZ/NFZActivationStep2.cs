@@ -4,7 +4,6 @@ using System.Xml.Linq;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.LicenseManagers;
 using GabinetDAO.UIObjects.License;
-using GabinetModule.UI.Controls.Activation.NFZ;
 using renneMex.Controls.Dialogs;
 
 namespace GabinetModule.UI.Dialogs.Activation.NFZ
@@ -15,37 +14,29 @@ namespace GabinetModule.UI.Dialogs.Activation.NFZ
     /// stored through LicenseManagerGabinet, which checks them on every read, and the confirmation
     /// shows the counts the answer carries. OK on the confirmation closes the dialog with OK.
     /// </summary>
-    public class NFZActivationStep2 : UIBaseDialog
+    public partial class NFZActivationStep2 : UIBaseDialog
     {
-        private readonly NFZActivationStep2SendCode _sendCode = new NFZActivationStep2SendCode { Dock = DockStyle.Fill };
-        private readonly NFZActivationStep3Conf _conf = new NFZActivationStep3Conf { Dock = DockStyle.Fill, Visible = false };
-
         public NFZActivationStep2()
         {
-            ClientSize = new System.Drawing.Size(547, 559);
-            DialogTitle = "Aktywacja modułu NFZ";
-            Text = "Aktywacja modułu NFZ";
-            OKButtonText = "Dalej";
-            kryptonSplitContainer2.Panel1.Controls.Add(_sendCode);
-            kryptonSplitContainer2.Panel1.Controls.Add(_conf);
+            InitializeComponent();
             OnOKButtonClicked += NFZActivationStep2_OnOKButtonClicked;
         }
 
         private void NFZActivationStep2_OnOKButtonClicked()
         {
-            if (_conf.Visible)
+            if (nfzActivationStep3Conf1.Visible)
             {
                 DialogResult = DialogResult.OK;
                 Close();
                 return;
             }
-            if (!_sendCode.ValidateData())
+            if (!nfzActivationStep2SendCode1.ValidateData())
                 return;
             try
             {
                 okButton.Enabled = false;
                 WaitCursorsManager.RaiseAddTask();
-                var lrm = _sendCode.Lrm;
+                var lrm = nfzActivationStep2SendCode1.Lrm;
                 lrm.SendHW = true;
                 var output = lrm.sendRequest();
                 if (lrm.getErrCode() != 0)
@@ -61,9 +52,9 @@ namespace GabinetModule.UI.Dialogs.Activation.NFZ
                 LicenseManagerGabinet.updateLicenseList(licenses);
                 CommonGabinetSettings.LoadLicenses();
 
-                _conf.setLicenseCounts(count(root, "totalCount"), count(root, "availCount"), count(root, "totalIDCount"), count(root, "availIDCount"));
-                _sendCode.Visible = false;
-                _conf.Visible = true;
+                nfzActivationStep3Conf1.setLicenseCounts(count(root, "totalCount"), count(root, "availCount"), count(root, "totalIDCount"), count(root, "availIDCount"));
+                nfzActivationStep2SendCode1.Visible = false;
+                nfzActivationStep3Conf1.Visible = true;
                 OKButtonText = "Zakończ";
             }
             finally
