@@ -5,7 +5,6 @@ using AlneLin.Data;
 using GabinetDAO.Common;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.UIObjects.Dictionaries;
-using renneMex.Controls.Controls;
 
 namespace GabinetModule.UI.Controls.Settings
 {
@@ -13,32 +12,13 @@ namespace GabinetModule.UI.Controls.Settings
     /// The templates the user may use, grouped by template type, with the editor of the selected
     /// one. Templates are added, edited and removed in memory; SaveData stores all of them.
     /// </summary>
-    public class TemplatesControl : UIControlBase
+    public partial class TemplatesControl : UIControlBase
     {
-        private readonly TreeView templatesTreeView;
-        private readonly TemplateEditControl templateEditControl1;
         private AddRemoveList<Template> _templates;
 
         public TemplatesControl()
         {
-            templatesTreeView = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
-            templatesTreeView.BeforeSelect += templatesTreeView_BeforeSelect;
-            templatesTreeView.AfterSelect += templatesTreeView_AfterSelect;
-
-            var addButton = new DefaultButton { Text = "Nowy szablon", Dock = DockStyle.Bottom, Height = 28 };
-            var deleteButton = new DefaultButton { Text = "Usuń szablon", Dock = DockStyle.Bottom, Height = 28 };
-            addButton.Click += addButton_Click;
-            deleteButton.Click += deleteButton_Click;
-
-            var listPanel = new Panel { Dock = DockStyle.Left, Width = 220 };
-            listPanel.Controls.Add(templatesTreeView);
-            listPanel.Controls.Add(addButton);
-            listPanel.Controls.Add(deleteButton);
-
-            templateEditControl1 = new TemplateEditControl { Dock = DockStyle.Fill, Enabled = false };
-
-            Controls.Add(templateEditControl1);
-            Controls.Add(listPanel);
+            InitializeComponent();
         }
 
         /// <summary>
