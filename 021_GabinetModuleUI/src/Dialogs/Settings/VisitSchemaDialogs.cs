@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -8,20 +9,17 @@ using renneMex.Controls.Dialogs;
 namespace GabinetModule.UI.Dialogs.Settings
 {
     /// <summary>Picks an element (visit control) for a schema's step, of those not yet in the schema.</summary>
-    public class AddVisitSchema : SimpleFieldsDialog
+    public partial class AddVisitSchema : UIBaseDialog
     {
-        private readonly ListBox _controls;
-
         public AddVisitSchema()
         {
-            Text = "Dodaj element do kroku";
-            Size = new System.Drawing.Size(460, 400);
-            _controls = AddField("Element:", new ListBox { DisplayMember = "Name", Height = 260 });
+            InitializeComponent();
+            OnOKButtonClicked += new OKButtonClicked(AddVisitSchema_OnOKButtonClicked);
         }
 
         private VisitSchemaControl Selected
         {
-            get { return _controls.SelectedItem as VisitSchemaControl; }
+            get { return controlsListBox.SelectedItem as VisitSchemaControl; }
         }
 
         public string SelectedSchemaControlCode { get { return Selected.Code; } }
@@ -31,48 +29,59 @@ namespace GabinetModule.UI.Dialogs.Settings
 
         public DialogResult ShowAddDialog(List<string> usedCodes)
         {
-            _controls.DataSource = VisitSchemaManager.GetAllControls().Where(c => !usedCodes.Contains(c.Code)).ToList();
+            controlsListBox.DataSource = VisitSchemaManager.GetAllControls().Where(c => !usedCodes.Contains(c.Code)).ToList();
             return ShowDialog();
         }
 
-        protected override bool IsValid()
+        void AddVisitSchema_OnOKButtonClicked()
+        {
+            if (!IsValid()) return;
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        private bool IsValid()
         {
             return Selected != null;
         }
     }
 
     /// <summary>Saves the running visit's layout as a schema under a name (public or the user's own).</summary>
-    public class SaveVisitSchema : SimpleFieldsDialog
+    public partial class SaveVisitSchema : UIBaseDialog
     {
-        private readonly TextBox _name;
-        private readonly CheckBox _public;
         private VisitSchema _schema;
 
         public SaveVisitSchema()
         {
-            Text = "Zapisz szablon wizyty";
-            _name = AddField("Nazwa szablonu:", new TextBox());
-            _public = AddField("Publiczny:", new CheckBox());
+            InitializeComponent();
+            OnOKButtonClicked += new OKButtonClicked(SaveVisitSchema_OnOKButtonClicked);
         }
 
         public DialogResult ShowSaveDialog(VisitSchema schema)
         {
             if (schema == null) return DialogResult.Cancel;
             _schema = schema;
-            _name.Text = schema.SchemaName;
-            _public.Checked = schema.IsPublic;
+            nameTextBox.Text = schema.SchemaName;
+            publicCheckBox.Checked = schema.IsPublic;
             return ShowDialog();
         }
 
-        protected override bool IsValid()
+        void SaveVisitSchema_OnOKButtonClicked()
         {
-            if (_name.Text.Trim().Length == 0)
+            if (!IsValid()) return;
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        private bool IsValid()
+        {
+            if (nameTextBox.Text.Trim().Length == 0)
             {
                 MpMessageBox.Show("Wpisz nazwę szablonu");
                 return false;
             }
-            _schema.SchemaName = _name.Text.Trim();
-            _schema.IsPublic = _public.Checked;
+            _schema.SchemaName = nameTextBox.Text.Trim();
+            _schema.IsPublic = publicCheckBox.Checked;
             if (VisitSchemaManager.SaveSchema(_schema)) return true;
             MpMessageBox.ShowError("Błąd podczas zapisywania szablonu wizyty");
             return false;
@@ -80,37 +89,39 @@ namespace GabinetModule.UI.Dialogs.Settings
     }
 
     /// <summary>The visit schemas a staff member sees: add, edit (<see cref="EditVisitSchema"/>) and delete them.</summary>
-    public class ShowVisitSchemas : Form
+    public partial class ShowVisitSchemas : UIBaseDialogOneButton
     {
-        private readonly ListBox _schemas = new ListBox { Dock = DockStyle.Fill, DisplayMember = "SchemaName" };
         private int _staffId;
+
+        public ShowVisitSchemas()
+        {
+            InitializeComponent();
+        }
 
         public DialogResult ShowVisitSchemasDialog(int staffId)
         {
             _staffId = staffId;
-            Text = "Szablony wizyt";
-            Size = new System.Drawing.Size(450, 450);
-            StartPosition = FormStartPosition.CenterParent;
-            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 35 };
-            var close = new Button { Text = "Zamknij", DialogResult = DialogResult.Cancel };
-            var delete = new Button { Text = "Usuń" };
-            var edit = new Button { Text = "Edytuj" };
-            var add = new Button { Text = "Dodaj" };
-            add.Click += (s, e) => Edit(VisitSchemaManager.GetNewEditSchema());
-            edit.Click += (s, e) => { var p = _schemas.SelectedItem as VisitSchemaPreview; if (p != null) Edit(VisitSchemaManager.GetToEditByID(p.VisitSchemaID)); };
-            delete.Click += (s, e) =>
-            {
-                var p = _schemas.SelectedItem as VisitSchemaPreview;
-                if (p == null || MpMessageBox.Show("Czy na pewno usunąć szablon?", "Gabinet", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
-                if (!VisitSchemaManager.DeleteSchema(p.VisitSchemaID)) MpMessageBox.ShowError("Błąd podczas usuwania szablonu");
-                Reload();
-            };
-            foreach (var b in new[] { close, delete, edit, add }) buttons.Controls.Add(b);
-            Controls.Add(_schemas);
-            Controls.Add(buttons);
-            CancelButton = close;
             Reload();
             return ShowDialog();
+        }
+
+        private void addButton_Click(object sender, EventArgs e)
+        {
+            Edit(VisitSchemaManager.GetNewEditSchema());
+        }
+
+        private void editButton_Click(object sender, EventArgs e)
+        {
+            var p = schemasListBox.SelectedItem as VisitSchemaPreview;
+            if (p != null) Edit(VisitSchemaManager.GetToEditByID(p.VisitSchemaID));
+        }
+
+        private void deleteButton_Click(object sender, EventArgs e)
+        {
+            var p = schemasListBox.SelectedItem as VisitSchemaPreview;
+            if (p == null || MpMessageBox.Show("Czy na pewno usunąć szablon?", "Gabinet", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+            if (!VisitSchemaManager.DeleteSchema(p.VisitSchemaID)) MpMessageBox.ShowError("Błąd podczas usuwania szablonu");
+            Reload();
         }
 
         private void Edit(VisitSchema schema)
@@ -121,33 +132,32 @@ namespace GabinetModule.UI.Dialogs.Settings
 
         private void Reload()
         {
-            _schemas.DataSource = VisitSchemaManager.GetAll(_staffId);
+            schemasListBox.DataSource = VisitSchemaManager.GetAll(_staffId);
         }
     }
 
     /// <summary>Picks one of the current staff member's visit schemas; its id, or -1 when none is chosen.</summary>
-    public static class SelectVisitSchema
+    public partial class SelectVisitSchema : UIBaseDialog
     {
+        private SelectVisitSchema()
+        {
+            InitializeComponent();
+        }
+
         public static int ShowSelectDialog()
         {
-            using (var form = new Form { Text = "Wybierz szablon wizyty", Size = new System.Drawing.Size(400, 400), StartPosition = FormStartPosition.CenterParent })
+            using (var dialog = new SelectVisitSchema())
             {
-                var list = new ListBox { Dock = DockStyle.Fill, DisplayMember = "SchemaName" };
-                list.DataSource = VisitSchemaManager.GetAll(GabinetDAO.Common.GabinetCurrent.CurrentStaff.StaffID);
-                var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 35 };
-                var cancel = new Button { Text = "Anuluj", DialogResult = DialogResult.Cancel };
-                var ok = new Button { Text = "Wybierz", DialogResult = DialogResult.OK };
-                buttons.Controls.Add(cancel);
-                buttons.Controls.Add(ok);
-                form.Controls.Add(list);
-                form.Controls.Add(buttons);
-                form.AcceptButton = ok;
-                form.CancelButton = cancel;
-                list.DoubleClick += (s, e) => form.DialogResult = DialogResult.OK;
-                if (form.ShowDialog() != DialogResult.OK) return -1;
-                var chosen = list.SelectedItem as VisitSchemaPreview;
+                dialog.schemasListBox.DataSource = VisitSchemaManager.GetAll(GabinetDAO.Common.GabinetCurrent.CurrentStaff.StaffID);
+                if (dialog.ShowDialog() != DialogResult.OK) return -1;
+                var chosen = dialog.schemasListBox.SelectedItem as VisitSchemaPreview;
                 return chosen == null ? -1 : chosen.VisitSchemaID;
             }
+        }
+
+        private void schemasListBox_DoubleClick(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.OK;
         }
     }
 }
