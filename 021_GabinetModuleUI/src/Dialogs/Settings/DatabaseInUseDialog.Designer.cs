@@ -50,10 +50,10 @@ namespace GabinetModule.UI.Dialogs.Settings
             // 
             // infoWrapLabel
             // 
+            this.infoWrapLabel.AutoSize = false;
             this.infoWrapLabel.Location = new System.Drawing.Point(10, 10);
-            this.infoWrapLabel.MaximumSize = new System.Drawing.Size(344, 0);
             this.infoWrapLabel.Name = "infoWrapLabel";
-            this.infoWrapLabel.Size = new System.Drawing.Size(344, 30);
+            this.infoWrapLabel.Size = new System.Drawing.Size(344, 34);
             this.infoWrapLabel.TabIndex = 0;
             this.infoWrapLabel.Text = "Z bazy danych korzystają inni użytkownicy. Czy rozłączyć ich i kontynuować?";
             // 

@@ -38,10 +38,10 @@ namespace GabinetModule.UI.Dialogs.TaskDialogs
             // 
             // infoWrapLabel
             // 
+            this.infoWrapLabel.AutoSize = false;
             this.infoWrapLabel.Location = new System.Drawing.Point(10, 10);
-            this.infoWrapLabel.MaximumSize = new System.Drawing.Size(480, 0);
             this.infoWrapLabel.Name = "infoWrapLabel";
-            this.infoWrapLabel.Size = new System.Drawing.Size(480, 135);
+            this.infoWrapLabel.Size = new System.Drawing.Size(480, 160);
             this.infoWrapLabel.TabIndex = 0;
             this.infoWrapLabel.Text = "Dane modułu Gabinet są w bazie danych zaszyfrowane kluczem szyfrującym. Klucz jest zapisany w bazie zaszyfrowany hasłem użytkownika, dlatego w przypadku utraty hasła dostęp do danych modułu Gabinet będzie niemożliwy.\r\n\r\nPrzechowywana kopia klucza pozwala w takim przypadku odzyskać dostęp do danych. Opcję wysłania klucza znajdziesz pod przyciskiem Konfiguracja w menu Narzędzia Administratora.";
             // 
