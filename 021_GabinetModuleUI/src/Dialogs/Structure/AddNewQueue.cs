@@ -8,18 +8,15 @@ using renneMex.Controls.Dialogs;
 namespace GabinetModule.UI.Dialogs.Structure
 {
     /// <summary>Picks an NFZ procedure for a new waiting queue of the cell, out of those the cell does not queue yet.</summary>
-    public class AddNewQueue : SimpleFieldsDialog
+    public partial class AddNewQueue : UIBaseDialog
     {
-        private readonly ComboBox _procedures;
-
         private AddNewQueue(List<NfzQueueProcedure> addedProcedures)
         {
-            Text = "Nowa kolejka";
-            Info = "Wybierz świadczenie, dla którego prowadzona będzie kolejka oczekujących";
-            _procedures = AddField("Świadczenie:", new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "CodeName" });
+            InitializeComponent();
             var added = new HashSet<string>(addedProcedures.Where(p => p != null).Select(p => p.Code));
-            _procedures.DataSource = (NfzProceduresForQueuesManager.GetAll() ?? new List<NfzQueueProcedure>())
+            proceduresComboBox.DataSource = (NfzProceduresForQueuesManager.GetAll() ?? new List<NfzQueueProcedure>())
                 .Where(p => !added.Contains(p.Code)).ToList();
+            OnOKButtonClicked += AddNewQueue_OnOKButtonClicked;
         }
 
         /// <summary>The chosen procedure, or null when the dialog was cancelled.</summary>
@@ -27,15 +24,19 @@ namespace GabinetModule.UI.Dialogs.Structure
         {
             using (var dialog = new AddNewQueue(addedProcedures))
             {
-                return dialog.ShowDialog() == DialogResult.OK ? (NfzQueueProcedure)dialog._procedures.SelectedItem : null;
+                return dialog.ShowDialog() == DialogResult.OK ? (NfzQueueProcedure)dialog.proceduresComboBox.SelectedItem : null;
             }
         }
 
-        protected override bool IsValid()
+        private void AddNewQueue_OnOKButtonClicked()
         {
-            if (_procedures.SelectedItem != null) return true;
-            MpMessageBox.Show("Wybierz świadczenie");
-            return false;
+            if (proceduresComboBox.SelectedItem == null)
+            {
+                MpMessageBox.Show("Wybierz świadczenie");
+                return;
+            }
+            DialogResult = DialogResult.OK;
+            Close();
         }
     }
 }

@@ -9,22 +9,14 @@ namespace GabinetModule.UI.Dialogs.Structure
     /// Edits the quantities and net prices of copies of an invoice's items; the copies are the
     /// items of the correcting invoice, the invoice's own items stay as they were.
     /// </summary>
-    public class CorrectInvoice : SimpleFieldsDialog
+    public partial class CorrectInvoice : UIBaseDialog
     {
-        private readonly DataGridView _items;
         private List<InvoiceObject.InvoiceItem> _corrected;
 
         public CorrectInvoice()
         {
-            Text = "Korekta faktury";
-            Info = "Wpisz ilości i ceny netto po korekcie";
-            Size = new System.Drawing.Size(760, 400);
-            _items = AddField("Pozycje:", new DataGridView { AutoGenerateColumns = false, AllowUserToAddRows = false, AllowUserToDeleteRows = false });
-            addColumn("Name", "Nazwa", true);
-            addColumn("Quantity", "Ilość", false);
-            addColumn("QuantityChange", "Zmiana ilości", true);
-            addColumn("NetPrice", "Cena netto", false);
-            addColumn("NetChange", "Zmiana ceny", true);
+            InitializeComponent();
+            OnOKButtonClicked += CorrectInvoice_OnOKButtonClicked;
         }
 
         public List<InvoiceObject.InvoiceItem> CorrectedItems
@@ -35,18 +27,15 @@ namespace GabinetModule.UI.Dialogs.Structure
         public DialogResult ShowEditDialog(IEnumerable<InvoiceObject.InvoiceItem> items)
         {
             _corrected = items.Select(i => (InvoiceObject.InvoiceItem)i.Clone()).ToList();
-            _items.DataSource = new BindingSource { DataSource = _corrected };
+            itemsDataGridView.DataSource = new BindingSource { DataSource = _corrected };
             return ShowDialog();
         }
 
-        protected override void Accept()
+        private void CorrectInvoice_OnOKButtonClicked()
         {
-            _items.EndEdit();
-        }
-
-        private void addColumn(string property, string header, bool readOnly)
-        {
-            _items.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = property, HeaderText = header, ReadOnly = readOnly, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill });
+            itemsDataGridView.EndEdit();
+            DialogResult = DialogResult.OK;
+            Close();
         }
     }
 }

@@ -3,22 +3,19 @@ using System.Windows.Forms;
 namespace GabinetModule.UI.Dialogs.Structure
 {
     /// <summary>A small "please wait" window shown while a long operation (e.g. a test mail) runs.</summary>
-    public static class LoadingInfo
+    public partial class LoadingInfo : Form
     {
-        private static Form _splash;
+        private static LoadingInfo _splash;
+
+        private LoadingInfo()
+        {
+            InitializeComponent();
+        }
 
         public static void ShowSplash()
         {
             Fadeout();
-            _splash = new Form
-            {
-                FormBorderStyle = FormBorderStyle.None,
-                StartPosition = FormStartPosition.CenterScreen,
-                Size = new System.Drawing.Size(260, 70),
-                ShowInTaskbar = false,
-                TopMost = true
-            };
-            _splash.Controls.Add(new Label { Text = "Proszę czekać...", Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleCenter, BorderStyle = BorderStyle.FixedSingle });
+            _splash = new LoadingInfo();
             _splash.Show();
             _splash.Refresh();
         }

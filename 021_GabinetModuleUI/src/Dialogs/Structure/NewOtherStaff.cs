@@ -13,16 +13,14 @@ namespace GabinetModule.UI.Dialogs.Structure
     /// A staff member of another institution's cell (for referrals), added to a cell or edited, in the
     /// <see cref="OtherStaffData"/> control; OK once saved.
     /// </summary>
-    public class NewOtherStaff : UIBaseDialog
+    public partial class NewOtherStaff : UIBaseDialog
     {
-        private readonly OtherStaffData _data = new OtherStaffData { Location = new System.Drawing.Point(14, 6) };
         private OtherCell _cell;
         private OtherStaff _staff;
 
         public NewOtherStaff()
         {
-            kryptonSplitContainer2.Panel1.Controls.Add(_data);
-            ClientSize = new System.Drawing.Size(Math.Max(ClientSize.Width, _data.Width + 28), Math.Max(ClientSize.Height, _data.Height + 120));
+            InitializeComponent();
             OnOKButtonClicked += Save;
         }
 
@@ -31,7 +29,7 @@ namespace GabinetModule.UI.Dialogs.Structure
             using (var dialog = new NewOtherStaff())
             {
                 dialog._cell = cell;
-                dialog._data.Initialize(cell.InsType);
+                dialog.otherStaffData.Initialize(cell.InsType);
                 return dialog.ShowDialog();
             }
         }
@@ -41,7 +39,7 @@ namespace GabinetModule.UI.Dialogs.Structure
             using (var dialog = new NewOtherStaff())
             {
                 dialog._staff = staff;
-                dialog._data.Initialize(staff.InsType, staff);
+                dialog.otherStaffData.Initialize(staff.InsType, staff);
                 return dialog.ShowDialog();
             }
         }
@@ -56,7 +54,7 @@ namespace GabinetModule.UI.Dialogs.Structure
         {
             try
             {
-                var messages = _data.Validate();
+                var messages = otherStaffData.Validate();
                 if (messages.Count > 0)
                 {
                     MpValidationDialog.ShowValidationDialog(messages);
@@ -64,12 +62,12 @@ namespace GabinetModule.UI.Dialogs.Structure
                 }
                 if (_staff == null)
                     _staff = new OtherStaff();
-                _staff.Name = _data.FirstName;
-                _staff.Surname = _data.Surname;
-                _staff.Pesel = _data.Pesel;
-                _staff.WorkNumber = _data.WorkNumber;
-                _staff.StaffType = _data.StaffMedType;
-                _staff.StaffProfGroup = _data.StaffProfGroup;
+                _staff.Name = otherStaffData.FirstName;
+                _staff.Surname = otherStaffData.Surname;
+                _staff.Pesel = otherStaffData.Pesel;
+                _staff.WorkNumber = otherStaffData.WorkNumber;
+                _staff.StaffType = otherStaffData.StaffMedType;
+                _staff.StaffProfGroup = otherStaffData.StaffProfGroup;
                 if (!OtherStructureManager.SaveStaff(_staff, _cell == null ? -1 : _cell.ID))
                 {
                     MpMessageBox.ShowError("Błąd podczas zapisu danych");

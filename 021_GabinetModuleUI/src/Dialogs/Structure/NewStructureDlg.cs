@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using GabinetDAO.Common;
 
@@ -7,49 +8,51 @@ namespace GabinetModule.UI.Dialogs.Structure
     /// The current institute's structure as a tree (institute, units, cells); the institute, a unit or a cell is
     /// edited, and units and cells added, in their own dialogs.
     /// </summary>
-    public class NewStructureDlg : Form
+    public partial class NewStructureDlg : UIBaseDialogOneButton
     {
-        private readonly TreeView _tree = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
         private int _instituteId;
 
         private enum Level { Institute, Unit, Cell }
 
+        public NewStructureDlg()
+        {
+            InitializeComponent();
+        }
+
         public DialogResult ShowEditDialog()
         {
             _instituteId = (int)GabinetCurrent.CurrentInstitute.InstituteID;
-            Text = "Struktura placówki";
-            Size = new System.Drawing.Size(500, 550);
-            StartPosition = FormStartPosition.CenterParent;
-            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 35 };
-            var close = new Button { Text = "Zamknij", DialogResult = DialogResult.Cancel };
-            var edit = new Button { Text = "Edytuj" };
-            var addCell = new Button { Text = "Dodaj komórkę", AutoSize = true };
-            var addUnit = new Button { Text = "Dodaj jednostkę", AutoSize = true };
-            edit.Click += (s, e) => Edit();
-            _tree.NodeMouseDoubleClick += (s, e) => Edit();
-            addUnit.Click += (s, e) =>
-            {
-                using (var dlg = new NewUnit())
-                    if (dlg.ShowAddUnitDialog(_instituteId) == DialogResult.OK) Reload();
-            };
-            addCell.Click += (s, e) =>
-            {
-                var node = _tree.SelectedNode;
-                if (node == null || (Level)node.Level != Level.Unit) { renneMex.Controls.Dialogs.MpMessageBox.Show("Wybierz jednostkę"); return; }
-                using (var dlg = new NewCell())
-                    if (dlg.ShowAddCellDialog((int)node.Tag) == DialogResult.OK) Reload();
-            };
-            foreach (var b in new[] { close, edit, addCell, addUnit }) buttons.Controls.Add(b);
-            Controls.Add(_tree);
-            Controls.Add(buttons);
-            CancelButton = close;
             Reload();
             return ShowDialog();
         }
 
+        private void editButton_Click(object sender, EventArgs e)
+        {
+            Edit();
+        }
+
+        private void structureTreeView_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            Edit();
+        }
+
+        private void addUnitButton_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new NewUnit())
+                if (dlg.ShowAddUnitDialog(_instituteId) == DialogResult.OK) Reload();
+        }
+
+        private void addCellButton_Click(object sender, EventArgs e)
+        {
+            var node = structureTreeView.SelectedNode;
+            if (node == null || (Level)node.Level != Level.Unit) { renneMex.Controls.Dialogs.MpMessageBox.Show("Wybierz jednostkę"); return; }
+            using (var dlg = new NewCell())
+                if (dlg.ShowAddCellDialog((int)node.Tag) == DialogResult.OK) Reload();
+        }
+
         private void Edit()
         {
-            var node = _tree.SelectedNode;
+            var node = structureTreeView.SelectedNode;
             if (node == null) return;
             DialogResult result;
             switch ((Level)node.Level)
@@ -69,10 +72,10 @@ namespace GabinetModule.UI.Dialogs.Structure
 
         private void Reload()
         {
-            _tree.BeginUpdate();
-            _tree.Nodes.Clear();
+            structureTreeView.BeginUpdate();
+            structureTreeView.Nodes.Clear();
             var institute = GabinetDAO.UnitDataManagers.InstituteManager.GetBaseByID(_instituteId);
-            var root = _tree.Nodes.Add(institute.NameFull);
+            var root = structureTreeView.Nodes.Add(institute.NameFull);
             root.Tag = _instituteId;
             foreach (var unit in GabinetDAO.UnitDataManagers.UnitsManager.GetUnitsBase(_instituteId))
             {
@@ -81,8 +84,8 @@ namespace GabinetModule.UI.Dialogs.Structure
                 foreach (var cell in GabinetDAO.DataManagers.UnitDataManager.CellsManager.GetAllByUnit(unit.UnitID))
                     unitNode.Nodes.Add(cell.FullName).Tag = cell.CellID;
             }
-            _tree.ExpandAll();
-            _tree.EndUpdate();
+            structureTreeView.ExpandAll();
+            structureTreeView.EndUpdate();
         }
     }
 }

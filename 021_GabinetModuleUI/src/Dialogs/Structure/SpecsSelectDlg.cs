@@ -6,35 +6,35 @@ using renneMex.Controls.Dialogs;
 namespace GabinetModule.UI.Dialogs.Structure
 {
     /// <summary>Picks a specialisation of the dictionary and its level.</summary>
-    public class SpecsSelectDlg : SimpleFieldsDialog
+    public partial class SpecsSelectDlg : UIBaseDialog
     {
-        private readonly ComboBox _specs;
-        private readonly ComboBox _levels;
-
         public SpecsSelectDlg()
         {
-            Text = "Wybierz specjalizację";
-            _specs = AddField("Specjalizacja:", new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList });
-            _levels = AddField("Stopień:", new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList });
-            _specs.DataSource = SpecsManager.GetAll();
-            _levels.DataSource = SpecsManager.GetAllSpecsLevels();
+            InitializeComponent();
+            specsComboBox.DataSource = SpecsManager.GetAll();
+            levelsComboBox.DataSource = SpecsManager.GetAllSpecsLevels();
+            OnOKButtonClicked += SpecsSelectDlg_OnOKButtonClicked;
         }
 
         public Specialisation SelectedSpec
         {
-            get { return _specs.SelectedItem as Specialisation; }
+            get { return specsComboBox.SelectedItem as Specialisation; }
         }
 
         public SpecLevel SelectedSpecLevel
         {
-            get { return _levels.SelectedItem as SpecLevel; }
+            get { return levelsComboBox.SelectedItem as SpecLevel; }
         }
 
-        protected override bool IsValid()
+        private void SpecsSelectDlg_OnOKButtonClicked()
         {
-            if (SelectedSpec != null && SelectedSpecLevel != null) return true;
-            MpMessageBox.Show("Wybierz specjalizację i jej stopień");
-            return false;
+            if (SelectedSpec == null || SelectedSpecLevel == null)
+            {
+                MpMessageBox.Show("Wybierz specjalizację i jej stopień");
+                return;
+            }
+            DialogResult = DialogResult.OK;
+            Close();
         }
     }
 }
