@@ -56,10 +56,6 @@ namespace GabinetModule.UI.Dialogs.Schedule
             // 
             this.titleLabel.Values.Text = "Wizyta umówiona przez internet";
             // 
-            // mainPicture
-            // 
-            this.mainPicture.Location = new System.Drawing.Point(396, 0);
-            // 
             // cancelButton
             // 
             this.cancelButton.Location = new System.Drawing.Point(10, 8);
@@ -67,8 +63,6 @@ namespace GabinetModule.UI.Dialogs.Schedule
             // 
             // okButton
             // 
-            this.okButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
-            this.okButton.Location = new System.Drawing.Point(360, 8);
             this.okButton.Values.Text = "Akceptuj";
             // 
             // kryptonSplitContainer2.Panel1
@@ -93,10 +87,10 @@ namespace GabinetModule.UI.Dialogs.Schedule
             // 
             // dataLabel
             // 
+            this.dataLabel.AutoSize = false;
             this.dataLabel.Location = new System.Drawing.Point(9, 10);
-            this.dataLabel.MaximumSize = new System.Drawing.Size(440, 0);
             this.dataLabel.Name = "dataLabel";
-            this.dataLabel.Size = new System.Drawing.Size(0, 13);
+            this.dataLabel.Size = new System.Drawing.Size(440, 105);
             this.dataLabel.TabIndex = 0;
             // 
             // patientsLabel
@@ -119,7 +113,7 @@ namespace GabinetModule.UI.Dialogs.Schedule
             // 
             this.rejectButton.ControlCode = null;
             this.rejectButton.DialogResult = System.Windows.Forms.DialogResult.Abort;
-            this.rejectButton.Location = new System.Drawing.Point(264, 8);
+            this.rejectButton.Location = new System.Drawing.Point(106, 8);
             this.rejectButton.Name = "rejectButton";
             this.rejectButton.Size = new System.Drawing.Size(90, 30);
             this.rejectButton.TabIndex = 3;

@@ -52,10 +52,6 @@ namespace GabinetModule.UI.Dialogs.Schedule
             // 
             this.titleLabel.Values.Text = "Powiadomienie o terminie";
             // 
-            // mainPicture
-            // 
-            this.mainPicture.Location = new System.Drawing.Point(356, 0);
-            // 
             // cancelButton
             // 
             this.cancelButton.Location = new System.Drawing.Point(10, 8);
@@ -84,10 +80,10 @@ namespace GabinetModule.UI.Dialogs.Schedule
             // 
             // messageLabel
             // 
+            this.messageLabel.AutoSize = false;
             this.messageLabel.Location = new System.Drawing.Point(9, 10);
-            this.messageLabel.MaximumSize = new System.Drawing.Size(400, 0);
             this.messageLabel.Name = "messageLabel";
-            this.messageLabel.Size = new System.Drawing.Size(0, 13);
+            this.messageLabel.Size = new System.Drawing.Size(400, 50);
             this.messageLabel.TabIndex = 0;
             // 
             // ManuallyAcceptTerm

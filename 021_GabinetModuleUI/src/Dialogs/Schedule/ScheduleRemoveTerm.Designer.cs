@@ -56,10 +56,6 @@ namespace GabinetModule.UI.Dialogs.Schedule
             // 
             this.titleLabel.Values.Text = "Usunięcie terminu z kolejki NFZ";
             // 
-            // mainPicture
-            // 
-            this.mainPicture.Location = new System.Drawing.Point(356, 0);
-            // 
             // cancelButton
             // 
             this.cancelButton.Location = new System.Drawing.Point(10, 8);
@@ -67,8 +63,6 @@ namespace GabinetModule.UI.Dialogs.Schedule
             // 
             // okButton
             // 
-            this.okButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
-            this.okButton.Location = new System.Drawing.Point(320, 8);
             this.okButton.Values.Text = "Usuń";
             // 
             // kryptonSplitContainer2.Panel1

@@ -54,10 +54,6 @@ namespace GabinetModule.UI.Dialogs.Structure
             // 
             this.titleLabel.Values.Text = "Nowa kolejka";
             // 
-            // mainPicture
-            // 
-            this.mainPicture.Location = new System.Drawing.Point(396, 0);
-            // 
             // cancelButton
             // 
             this.cancelButton.Location = new System.Drawing.Point(10, 8);
@@ -65,8 +61,6 @@ namespace GabinetModule.UI.Dialogs.Structure
             // 
             // okButton
             // 
-            this.okButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
-            this.okButton.Location = new System.Drawing.Point(360, 8);
             this.okButton.Values.Text = "OK";
             // 
             // kryptonSplitContainer2.Panel1

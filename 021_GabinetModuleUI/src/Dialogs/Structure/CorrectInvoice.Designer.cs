@@ -59,10 +59,6 @@ namespace GabinetModule.UI.Dialogs.Structure
             // 
             this.titleLabel.Values.Text = "Korekta faktury";
             // 
-            // mainPicture
-            // 
-            this.mainPicture.Location = new System.Drawing.Point(696, 0);
-            // 
             // cancelButton
             // 
             this.cancelButton.Location = new System.Drawing.Point(10, 8);
@@ -70,8 +66,6 @@ namespace GabinetModule.UI.Dialogs.Structure
             // 
             // okButton
             // 
-            this.okButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
-            this.okButton.Location = new System.Drawing.Point(660, 8);
             this.okButton.Values.Text = "OK";
             // 
             // kryptonSplitContainer2.Panel1

@@ -52,10 +52,6 @@ namespace GabinetModule.UI.Dialogs.Structure
             // 
             this.titleLabel.Values.Text = "";
             // 
-            // mainPicture
-            // 
-            this.mainPicture.Location = new System.Drawing.Point(539, 0);
-            // 
             // cancelButton
             // 
             this.cancelButton.Location = new System.Drawing.Point(10, 8);
@@ -63,8 +59,6 @@ namespace GabinetModule.UI.Dialogs.Structure
             // 
             // okButton
             // 
-            this.okButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
-            this.okButton.Location = new System.Drawing.Point(503, 8);
             this.okButton.Values.Text = "OK";
             // 
             // kryptonSplitContainer2.Panel1

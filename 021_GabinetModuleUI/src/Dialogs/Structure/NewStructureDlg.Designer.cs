@@ -55,10 +55,6 @@ namespace GabinetModule.UI.Dialogs.Structure
             // 
             this.titleLabel.Values.Text = "Struktura placówki";
             // 
-            // mainPicture
-            // 
-            this.mainPicture.Location = new System.Drawing.Point(436, 0);
-            // 
             // cancelButton
             // 
             this.cancelButton.Location = new System.Drawing.Point(10, 8);
@@ -97,7 +93,7 @@ namespace GabinetModule.UI.Dialogs.Structure
             // addUnitButton
             // 
             this.addUnitButton.ControlCode = null;
-            this.addUnitButton.Location = new System.Drawing.Point(148, 8);
+            this.addUnitButton.Location = new System.Drawing.Point(106, 8);
             this.addUnitButton.Name = "addUnitButton";
             this.addUnitButton.Size = new System.Drawing.Size(120, 30);
             this.addUnitButton.TabIndex = 1;
@@ -107,7 +103,7 @@ namespace GabinetModule.UI.Dialogs.Structure
             // addCellButton
             // 
             this.addCellButton.ControlCode = null;
-            this.addCellButton.Location = new System.Drawing.Point(274, 8);
+            this.addCellButton.Location = new System.Drawing.Point(232, 8);
             this.addCellButton.Name = "addCellButton";
             this.addCellButton.Size = new System.Drawing.Size(120, 30);
             this.addCellButton.TabIndex = 2;
@@ -117,7 +113,7 @@ namespace GabinetModule.UI.Dialogs.Structure
             // editButton
             // 
             this.editButton.ControlCode = null;
-            this.editButton.Location = new System.Drawing.Point(400, 8);
+            this.editButton.Location = new System.Drawing.Point(358, 8);
             this.editButton.Name = "editButton";
             this.editButton.Size = new System.Drawing.Size(90, 30);
             this.editButton.TabIndex = 3;

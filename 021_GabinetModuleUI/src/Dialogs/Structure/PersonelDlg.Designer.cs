@@ -52,10 +52,6 @@ namespace GabinetModule.UI.Dialogs.Structure
             // 
             this.titleLabel.Values.Text = "Personel";
             // 
-            // mainPicture
-            // 
-            this.mainPicture.Location = new System.Drawing.Point(776, 0);
-            // 
             // cancelButton
             // 
             this.cancelButton.Location = new System.Drawing.Point(10, 8);
