@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using GabinetDAO.UIObjects.Schedule;
-using GabinetModule.UI.Controls.PatientsControls;
 
 namespace GabinetModule.UI.Dialogs.Schedule
 {
