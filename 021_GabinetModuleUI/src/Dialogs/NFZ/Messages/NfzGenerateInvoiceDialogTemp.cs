@@ -16,42 +16,29 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
     /// The invoice (REF) of a settlement of declarations or of an invoice template: its number, dates and remarks,
     /// then, on OK, generated, converted to XML and saved; in print mode the invoice is printed instead.
     /// </summary>
-    public class NfzGenerateInvoiceDialogTemp : UIBaseDialog
+    public partial class NfzGenerateInvoiceDialogTemp : UIBaseDialog
     {
         private readonly NfzTemplateBase _data;
         private readonly NfzContractInDB _contract;
         private readonly bool _print;
-        private readonly TextBox _number = new TextBox { Dock = DockStyle.Fill };
-        private readonly DateTimePicker _documentDate = new DateTimePicker { Format = DateTimePickerFormat.Short, Dock = DockStyle.Fill };
-        private readonly DateTimePicker _paymentDate = new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = true, Dock = DockStyle.Fill };
-        private readonly TextBox _remarks = new TextBox { Multiline = true, Dock = DockStyle.Fill };
 
         private NfzGenerateInvoiceDialogTemp(NfzTemplateBase data, NfzContractInDB contract, bool print)
         {
+            InitializeComponent();
             _data = data;
             _contract = contract;
             _print = print;
-            Size = new Size(480, 360);
             Title = print ? "Wydruk faktury" : "Generowanie faktury";
             AdditionalInformations = string.Format("Umowa {0}, okres {1:00}/{2}", contract.Code, data.Month, data.Year);
             OKButtonText = print ? "Drukuj" : "Generuj";
-            var fields = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, Padding = new Padding(8) };
-            fields.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 130));
-            fields.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
-            AddField(fields, "Numer faktury:", _number);
-            AddField(fields, "Data wystawienia:", _documentDate);
-            AddField(fields, "Termin płatności:", _paymentDate);
-            AddField(fields, "Uwagi:", _remarks);
-            fields.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
-            kryptonSplitContainer2.Panel1.Controls.Add(fields);
-            _number.Text = data.InvoiceNumber;
-            _documentDate.Value = data.DocumentDate == DateTime.MinValue ? DateTime.Today : data.DocumentDate;
+            numberTextBox.Text = data.InvoiceNumber;
+            documentDateTimePicker.Value = data.DocumentDate == DateTime.MinValue ? DateTime.Today : data.DocumentDate;
             // Unchecked: the payment term is the one of the contract (no date in the message).
-            _paymentDate.Checked = data.PaymentDate.HasValue;
+            paymentDateTimePicker.Checked = data.PaymentDate.HasValue;
             if (data.PaymentDate.HasValue)
-                _paymentDate.Value = data.PaymentDate.Value;
-            _remarks.Text = data.Remarks;
-            fields.Enabled = !print;
+                paymentDateTimePicker.Value = data.PaymentDate.Value;
+            remarksTextBox.Text = data.Remarks;
+            fieldsPanel.Enabled = !print;
             OnOKButtonClicked += accept;
         }
 
@@ -63,27 +50,21 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
                 return dialog.ShowDialog();
         }
 
-        private static void AddField(TableLayoutPanel fields, string label, Control control)
-        {
-            fields.Controls.Add(new Label { Text = label, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft });
-            fields.Controls.Add(control);
-        }
-
         private void accept()
         {
             try
             {
-                if (!_print && string.IsNullOrEmpty(_number.Text.Trim()))
+                if (!_print && string.IsNullOrEmpty(numberTextBox.Text.Trim()))
                 {
                     MpMessageBox.Show("Podaj numer faktury");
                     return;
                 }
                 if (!_print)
                 {
-                    _data.InvoiceNumber = _number.Text.Trim();
-                    _data.DocumentDate = _documentDate.Value.Date;
-                    _data.PaymentDate = _paymentDate.Checked ? _paymentDate.Value.Date : (DateTime?)null;
-                    _data.Remarks = _remarks.Text;
+                    _data.InvoiceNumber = numberTextBox.Text.Trim();
+                    _data.DocumentDate = documentDateTimePicker.Value.Date;
+                    _data.PaymentDate = paymentDateTimePicker.Checked ? paymentDateTimePicker.Value.Date : (DateTime?)null;
+                    _data.Remarks = remarksTextBox.Text;
                 }
                 IInvoices invoices = global::Nfz.Managers.MessageVersionsManager.GetRefInterface(_data.DocumentDate);
                 if (invoices == null)
