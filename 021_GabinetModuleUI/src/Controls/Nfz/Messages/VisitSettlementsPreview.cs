@@ -1,26 +1,19 @@
-using System.Windows.Forms;
-using System.Windows.Forms.Integration;
-using GabinetModule.UI.Controls.Prints.Nfz;
+using GabinetModule.UI.Dialogs;
 using NfzMessages.Commons;
 
 namespace GabinetModule.UI.Controls.Nfz.Messages
 {
     /// <summary>Preview window of the settlements (SWIAD) of a batch of visits, one visit per page.</summary>
-    public class VisitSettlementsPreview : Form
+    public partial class VisitSettlementsPreview : UIBaseDialogOneButton
     {
-        private readonly SettlementsPreview _preview = new SettlementsPreview();
-
         public VisitSettlementsPreview()
         {
-            Text = "Podgląd rozliczeń wizyt";
-            Size = new System.Drawing.Size(900, 700);
-            StartPosition = FormStartPosition.CenterParent;
-            Controls.Add(new ElementHost { Dock = DockStyle.Fill, Child = _preview });
+            InitializeComponent();
         }
 
         public void LoadData(VisitsToSettlementByAssembly visits)
         {
-            _preview.LoadData(visits);
+            settlementsPreview1.LoadData(visits);
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NfzMessages.Settlements;
@@ -13,29 +12,14 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
     /// the report were done. OK writes the non-zero quantities to the settlement's NfzVisitExamList
     /// (existing entries keep their ids, codes set to 0 are dropped).
     /// </summary>
-    public class NfzAddPozReportData : UIBaseDialog
+    public partial class NfzAddPozReportData : UIBaseDialog
     {
-        private readonly DataGridView _grid = new DataGridView
-        {
-            Dock = DockStyle.Fill,
-            AllowUserToAddRows = false,
-            AllowUserToDeleteRows = false,
-            RowHeadersVisible = false,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
-        };
         private VisitSettlement _settlement;
         private List<NfzVisitCodeExam> _codes;
 
         public NfzAddPozReportData()
         {
-            Title = "Dane do raportu POZ";
-            AdditionalInformations = "Wpisz liczbę badań wykonanych w ramach wizyty";
-            ClientSize = new Size(560, 420);
-            _grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Kod", ReadOnly = true, FillWeight = 20 });
-            _grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Nazwa", ReadOnly = true, FillWeight = 60 });
-            _grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Ilość", ValueType = typeof(int), FillWeight = 20 });
-            _grid.DataError += (s, e) => e.Cancel = true;
-            kryptonSplitContainer2.Panel1.Controls.Add(_grid);
+            InitializeComponent();
             OnOKButtonClicked += save;
         }
 
@@ -65,15 +49,20 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
             foreach (var code in _codes)
             {
                 var done = _settlement.NfzVisitExamList.FirstOrDefault(d => d.VisitCode != null && d.VisitCode.ID == code.ID);
-                _grid.Rows.Add(code.Code, code.Name, done == null ? 0 : done.Quantity);
+                examsDataGridView.Rows.Add(code.Code, code.Name, done == null ? 0 : done.Quantity);
             }
+        }
+
+        private void examsDataGridView_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            e.Cancel = true;
         }
 
         private void save()
         {
             for (int i = 0; i < _codes.Count; i++)
             {
-                int quantity = _grid.Rows[i].Cells[2].Value is int ? (int)_grid.Rows[i].Cells[2].Value : 0;
+                int quantity = examsDataGridView.Rows[i].Cells[2].Value is int ? (int)examsDataGridView.Rows[i].Cells[2].Value : 0;
                 var done = _settlement.NfzVisitExamList.FirstOrDefault(d => d.VisitCode != null && d.VisitCode.ID == _codes[i].ID);
                 if (quantity <= 0)
                 {

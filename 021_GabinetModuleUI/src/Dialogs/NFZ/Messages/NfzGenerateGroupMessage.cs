@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NfzMessages.Commons;
@@ -15,7 +14,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
     /// Generation of a group report (ZBPOZ) of a month: its data in the message version's own editor
     /// (<see cref="IPozGroupUI"/>), then, on OK, validated, converted to XML and saved as the next version.
     /// </summary>
-    public class NfzGenerateGroupMessage : UIBaseDialog
+    public partial class NfzGenerateGroupMessage : UIBaseDialog
     {
         private IZbpoz _zbpoz;
         private IPozGroupUI _ui;
@@ -23,9 +22,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
 
         private NfzGenerateGroupMessage()
         {
-            Size = new Size(800, 600);
-            Title = "Generowanie sprawozdania grupowego";
-            OKButtonText = "Generuj";
+            InitializeComponent();
             OnOKButtonClicked += generate;
         }
 

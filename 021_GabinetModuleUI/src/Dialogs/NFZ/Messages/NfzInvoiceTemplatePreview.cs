@@ -1,8 +1,5 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
-using System.Windows.Forms.Integration;
-using GabinetModule.UI.Controls.Nfz.Messages;
 using NfzMessages.Contracts;
 using NfzMessages.Interfaces;
 using NfzMessages.Invoices;
@@ -13,7 +10,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
     /// <summary>
     /// The invoice templates of an imported R_UMX message; on OK they are saved for the contract.
     /// </summary>
-    public class NfzInvoiceTemplatePreview : UIBaseDialog
+    public partial class NfzInvoiceTemplatePreview : UIBaseDialog
     {
         private readonly NfzTemplateMessage _message;
         private readonly NfzContractInDB _contract;
@@ -21,16 +18,12 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
 
         private NfzInvoiceTemplatePreview(NfzTemplateMessage message, NfzContractInDB contract, IInvoices invoices)
         {
+            InitializeComponent();
             _message = message;
             _contract = contract;
             _invoices = invoices;
-            Size = new Size(800, 500);
-            Title = "Import szablonów faktur";
             AdditionalInformations = "Umowa: " + contract.Code;
-            OKButtonText = "Importuj";
-            var preview = new ImportInvoiceTemplatesPreview();
-            preview.itemsGrid.ItemsSource = message.Templates;
-            kryptonSplitContainer2.Panel1.Controls.Add(new ElementHost { Dock = DockStyle.Fill, Child = preview });
+            importInvoiceTemplatesPreview1.itemsGrid.ItemsSource = message.Templates;
             OnOKButtonClicked += import;
         }
 
