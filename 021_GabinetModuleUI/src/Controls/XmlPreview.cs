@@ -4,23 +4,21 @@ using System.Xml.Linq;
 namespace GabinetModule.UI.Controls
 {
     /// <summary>Shows an XML message as an expandable tree of its elements and attributes.</summary>
-    public class XmlPreview : UserControl
+    public partial class XmlPreview : UserControl
     {
-        private readonly TreeView _tree = new TreeView { Dock = DockStyle.Fill };
-
         public XmlPreview()
         {
-            Controls.Add(_tree);
+            InitializeComponent();
         }
 
         public void loadXml(XElement xml)
         {
-            _tree.BeginUpdate();
-            _tree.Nodes.Clear();
+            xmlTreeView.BeginUpdate();
+            xmlTreeView.Nodes.Clear();
             if (xml != null)
-                _tree.Nodes.Add(ToNode(xml));
-            _tree.ExpandAll();
-            _tree.EndUpdate();
+                xmlTreeView.Nodes.Add(ToNode(xml));
+            xmlTreeView.ExpandAll();
+            xmlTreeView.EndUpdate();
         }
 
         private static TreeNode ToNode(XElement element)

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Windows.Forms.Integration;
 using GabinetDAO.Common;
 using NfzMessages.Contracts;
 using renneMex.Controls.Dialogs;
@@ -11,15 +10,14 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
     /// The page of declaration messages (DEKL) of a contract: their list (<see cref="DeclMessagesItems"/>), reloaded
     /// after each generation.
     /// </summary>
-    public class DeclarationMessages : UIControlBase, IMessagesControl
+    public partial class DeclarationMessages : UIControlBase, IMessagesControl
     {
-        private readonly DeclMessagesItems _items = new DeclMessagesItems();
         private NfzContractInDB _contract;
 
         public DeclarationMessages()
         {
-            Controls.Add(new ElementHost { Dock = DockStyle.Fill, Child = _items });
-            _items.OnListChanged = loadData;
+            InitializeComponent();
+            declMessagesItems1.OnListChanged = loadData;
         }
 
         public void LoadData(NfzContractInDB contract)
@@ -41,8 +39,8 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
                 MpMessageBox.ShowError("Wystąpił błąd podczas pobierania danych");
                 return;
             }
-            _items.itemsGrid.ItemsSource = current.Messages;
-            _items.Contract = _contract;
+            declMessagesItems1.itemsGrid.ItemsSource = current.Messages;
+            declMessagesItems1.Contract = _contract;
         }
     }
 }
