@@ -31,6 +31,7 @@ namespace LorveZo.Tests.GabinetModuleUI
             var added = new List<string>();
             GabinetModule.Events.Delegates.Delegates.ChangeAddPatientDisease store = (p, d) => added.Add(p + " " + d.Name);
             GlobalEvents.OnAddPatientDesease += store;
+            bool okShown = false;
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
@@ -38,7 +39,9 @@ namespace LorveZo.Tests.GabinetModuleUI
                 if (dialog == null) return;
                 var grid = (DataGridView)dialog.Controls.Find("diseasesDataGridView", true)[0];
                 grid.CurrentCell = grid.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-                ((Button)typeof(BaseDialog).GetField("okButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+                var ok = (Button)typeof(BaseDialog).GetField("okButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                okShown = ok.Parent.ClientRectangle.Contains(ok.Bounds);
+                ok.PerformClick();
             };
             try
             {
@@ -50,6 +53,8 @@ namespace LorveZo.Tests.GabinetModuleUI
                     timer.Stop();
                 }
                 Assert.Equal(new[] { "12 Cukrzyca" }, added);
+                // The first commit's designer placed the dialog's buttons for another row; they stay inside this one.
+                Assert.True(okShown);
             }
             finally
             {
