@@ -1,6 +1,6 @@
-using System.Drawing;
 using System.Windows.Forms;
 using MedsModule.MedsManagers;
+using renneMex.Controls.Dialogs;
 
 namespace MedsModule
 {
@@ -8,10 +8,11 @@ namespace MedsModule
     /// Shows a description from the medicines manager: of the substance, or the full or short one
     /// of the product.
     /// </summary>
-    public class DescriptionsForm : Form
+    public partial class DescriptionsForm : OsDependantForm
     {
         public DescriptionsForm(SubstAndItemInfo item, IMedsManager manager, MedsListItem substItem, DescriptionType type, bool fullScreen)
         {
+            InitializeComponent();
             string html;
             switch (type)
             {
@@ -28,9 +29,7 @@ namespace MedsModule
                     html = manager.GetItemDescription(item.ItemId, item.NamePl, item.ItemShortDescIdx);
                     break;
             }
-            Controls.Add(new WebBrowser { Dock = DockStyle.Fill, DocumentText = html });
-            StartPosition = FormStartPosition.CenterParent;
-            Size = new Size(800, 600);
+            descriptionBrowser.DocumentText = html;
             if (fullScreen)
                 WindowState = FormWindowState.Maximized;
         }
