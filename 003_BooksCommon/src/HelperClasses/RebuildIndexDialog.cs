@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using System.Windows.Forms;
+using renneMex.Controls.Dialogs;
 
 namespace Books.Common.HelperClasses
 {
@@ -9,40 +10,40 @@ namespace Books.Common.HelperClasses
     /// indexing. Closes with OK when the engine reports the end, Abort on its error, Cancel when
     /// broken off.
     /// </summary>
-    public class RebuildIndexDialog : Form
+    public partial class RebuildIndexDialog : OsDependantForm
     {
         private readonly CommonBooksManager _manager;
         // Held in a field for as long as the engine may call it.
         private readonly NativeMethods.IndexCallBackDelegate _callback;
-        private readonly ProgressBar _progress = new ProgressBar();
         private volatile bool _cancelled;
         private volatile bool _running;
         private DialogResult _result = DialogResult.Abort;
 
         public RebuildIndexDialog(CommonBooksManager manager)
         {
+            InitializeComponent();
             _manager = manager;
             _callback = indexCallBack;
-            Text = "Przebudowa indeksu";
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
-            MinimizeBox = MaximizeBox = false;
-            ClientSize = new System.Drawing.Size(360, 90);
-            Controls.Add(new Label { Text = manager.AssemblyName, Left = 10, Top = 10, Width = 340 });
-            _progress.SetBounds(10, 32, 340, 18);
-            Controls.Add(_progress);
-            var cancel = new Button { Text = "Anuluj", Left = 275, Top = 58 };
-            cancel.Click += (s, e) => breakIndexing();
-            Controls.Add(cancel);
-            Shown += (s, e) => start();
-            FormClosing += (s, e) =>
+            bookLabel.Values.Text = manager.AssemblyName;
+        }
+
+        private void RebuildIndexDialog_Shown(object sender, EventArgs e)
+        {
+            start();
+        }
+
+        private void RebuildIndexDialog_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (_running)
             {
-                if (_running)
-                {
-                    e.Cancel = true;
-                    breakIndexing();
-                }
-            };
+                e.Cancel = true;
+                breakIndexing();
+            }
+        }
+
+        private void cancelButton_Click(object sender, EventArgs e)
+        {
+            breakIndexing();
         }
 
         private void start()
@@ -76,8 +77,8 @@ namespace Books.Common.HelperClasses
             else
                 BeginInvoke(new MethodInvoker(() =>
                 {
-                    _progress.Maximum = Math.Max(max, 1);
-                    _progress.Value = Math.Max(0, Math.Min(cur, _progress.Maximum));
+                    indexProgressBar.Maximum = Math.Max(max, 1);
+                    indexProgressBar.Value = Math.Max(0, Math.Min(cur, indexProgressBar.Maximum));
                 }));
             return (int)(_cancelled ? RebiuldCallbackAnswer.UA_CANCEL : RebiuldCallbackAnswer.UA_YES);
         }
