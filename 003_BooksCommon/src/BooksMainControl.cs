@@ -20,7 +20,7 @@ namespace Books.Common
     /// history panels on the left and the page browser on the right. Pages are addressed as
     /// "empbook://type/?link", where type is the chapter, table, figure or film word of the resources.
     /// </summary>
-    public class BooksMainControl : BookMainControl
+    public partial class BooksMainControl : BookMainControl
     {
         delegate bool NextItem(ref int pos, ref MultimediaInfo info);
 
@@ -37,32 +37,16 @@ namespace Books.Common
         private int _zoom = 100;
         private Control _panelParent;
 
-        private readonly SplitContainer _split = new SplitContainer();
-        private readonly TabControl _tabs = new TabControl();
-        private readonly TabPage _searchPage = new TabPage("Szukaj");
-        private readonly TreeView _tree = new TreeView();
-        private readonly SearchControl _search = new SearchControl();
-        private readonly HistoryControl _history = new HistoryControl();
-        private readonly WebBrowser _browser = new WebBrowser();
-
         public BooksMainControl()
         {
-            var treePage = new TabPage("Spis treści");
-            var historyPage = new TabPage("Historia");
-            _tree.Dock = _search.Dock = _history.Dock = _tabs.Dock = _browser.Dock = _split.Dock = DockStyle.Fill;
-            _tree.HideSelection = false;
-            treePage.Controls.Add(_tree);
-            _searchPage.Controls.Add(_search);
-            historyPage.Controls.Add(_history);
-            _tabs.TabPages.AddRange(new[] { treePage, _searchPage, historyPage });
-            _split.Panel1.Controls.Add(_tabs);
-            _split.Panel2.Controls.Add(_browser);
-            Controls.Add(_split);
-
-            _tree.AfterSelect += tree_AfterSelect;
-            _browser.DocumentCompleted += (s, e) => applyPageSettings();
+            InitializeComponent();
             _search.SetbooksControl(this);
             _history.SetbooksControl(this);
+        }
+
+        private void browser_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+        {
+            applyPageSettings();
         }
 
         public List<SingleBooksManager> CommonBooksManagers
@@ -319,7 +303,7 @@ namespace Books.Common
         public void SwitchFastSearchPanel()
         {
             _split.Panel1Collapsed = false;
-            _tabs.SelectedTab = _searchPage;
+            _tabs.SelectedPage = _searchPage;
             _search.Focus();
         }
 
