@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 using ArchiveData;
 using CommonModule.commonevents;
@@ -14,48 +13,12 @@ namespace ArchiveModule {
     /// (or of a search) on the right. A double click opens a bookmark in the program; the user's
     /// description can be edited in place.
     /// </summary>
-    public class ArchiveDialog : PositionedForm {
+    public partial class ArchiveDialog : PositionedForm {
 
-        private readonly TreeView _tree = new TreeView();
-        private readonly DataGridView _grid = new DataGridView();
-        private readonly ToolStripTextBox _searchBox = new ToolStripTextBox();
         private BookmarkStore _store;
 
         public ArchiveDialog() {
-            this.Text = "Zakładki i historia";
-            this.ClientSize = new Size(800, 500);
-
-            ToolStrip toolStrip = new ToolStrip();
-            toolStrip.Items.Add("Nowa kategoria", null, newCategory_Click);
-            toolStrip.Items.Add("Zmień nazwę", null, renameCategory_Click);
-            toolStrip.Items.Add("Usuń kategorię", null, deleteCategory_Click);
-            toolStrip.Items.Add("Usuń zakładkę", null, deleteBookmark_Click);
-            toolStrip.Items.Add(new ToolStripLabel("Szukaj:"));
-            toolStrip.Items.Add(_searchBox);
-            _searchBox.KeyDown += searchBox_KeyDown;
-
-            _tree.Dock = DockStyle.Left;
-            _tree.Width = 220;
-            _tree.HideSelection = false;
-            _tree.AfterSelect += (sender, e) => showCategory((BookmarkCategory)e.Node);
-
-            _grid.Dock = DockStyle.Fill;
-            _grid.AutoGenerateColumns = false;
-            _grid.AllowUserToAddRows = false;
-            _grid.AllowUserToDeleteRows = false;
-            _grid.RowHeadersVisible = false;
-            _grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            _grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            _grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Title", HeaderText = "Tytuł", ReadOnly = true });
-            _grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "UserDescription", HeaderText = "Twój opis" });
-            _grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Date", HeaderText = "Data", ReadOnly = true });
-            _grid.CellDoubleClick += grid_CellDoubleClick;
-            _grid.CellEndEdit += (sender, e) => _store.UpdateBookmark((BookmarkItem)_grid.Rows[e.RowIndex].DataBoundItem);
-
-            this.Controls.Add(_grid);
-            this.Controls.Add(new Splitter { Dock = DockStyle.Left });
-            this.Controls.Add(_tree);
-            this.Controls.Add(toolStrip);
+            InitializeComponent();
         }
 
         /// <summary>
@@ -84,6 +47,14 @@ namespace ArchiveModule {
         private void showCategory(BookmarkCategory category) {
             _store.SelectedCategory = category;
             _grid.DataSource = _store.BookmarksForSelectedCategory();
+        }
+
+        private void tree_AfterSelect(object sender, TreeViewEventArgs e) {
+            showCategory((BookmarkCategory)e.Node);
+        }
+
+        private void grid_CellEndEdit(object sender, DataGridViewCellEventArgs e) {
+            _store.UpdateBookmark((BookmarkItem)_grid.Rows[e.RowIndex].DataBoundItem);
         }
 
         private void searchBox_KeyDown(object sender, KeyEventArgs e) {
@@ -165,6 +136,7 @@ namespace ArchiveModule {
         protected override void Dispose(bool disposing) {
             if (disposing) {
                 _tree.Nodes.Clear();
+                components?.Dispose();
             }
             base.Dispose(disposing);
         }
