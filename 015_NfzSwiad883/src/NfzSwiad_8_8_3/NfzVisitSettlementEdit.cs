@@ -13,14 +13,13 @@ namespace NfzSwiad_8_8_3
     /// The settlement panel of a visit for this version: it keeps the settlement in step with the visit
     /// (ICD-10, procedures, date, patient) and lists its validation results.
     /// </summary>
-    public class NfzVisitSettlementEdit : UserControl, ISwiadUI
+    public partial class NfzVisitSettlementEdit : UserControl, ISwiadUI
     {
         private VisitSettlement _settlement;
-        private readonly ListBox _results = new ListBox { Dock = DockStyle.Fill };
 
         public NfzVisitSettlementEdit()
         {
-            Controls.Add(_results);
+            InitializeComponent();
         }
 
         public event DelegatesList.ValidationChanged OnValidationChanged;
@@ -99,7 +98,7 @@ namespace NfzSwiad_8_8_3
         private void revalidate()
         {
             var results = GetValidationResults();
-            _results.DataSource = results.Select(r => r.LevelResult + ": " + r.Message).ToList();
+            resultsListBox.DataSource = results.Select(r => r.LevelResult + ": " + r.Message).ToList();
             if (OnValidationChanged != null)
                 OnValidationChanged(results, _settlement.ValidationDataResult, _settlement.ValidationImage);
         }
