@@ -11,23 +11,22 @@ namespace NfzSwiad_Common.Controls
     /// <summary>
     /// Picks a result of a preventive programme for a POZ position from the dictionary cached at start-up.
     /// </summary>
-    public class AddSurveyResult : BaseDialog
+    public partial class AddSurveyResult : BaseDialog
     {
-        private readonly ComboBox resultsComboBox = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Dock = DockStyle.Top, DisplayMember = "CodeName" };
-
         public AddSurveyResult()
         {
-            Title = "Wynik efektu programu profilaktycznego";
-            kryptonSplitContainer2.Panel1.Controls.Add(resultsComboBox);
-            OnOKButtonClicked += () =>
+            InitializeComponent();
+            OnOKButtonClicked += AddSurveyResult_OnOKButtonClicked;
+        }
+
+        private void AddSurveyResult_OnOKButtonClicked()
+        {
+            if (resultsComboBox.SelectedItem == null)
             {
-                if (resultsComboBox.SelectedItem == null)
-                {
-                    MpMessageBox.Show("Wybierz wynik");
-                    return;
-                }
-                DialogResult = DialogResult.OK;
-            };
+                MpMessageBox.Show("Wybierz wynik");
+                return;
+            }
+            DialogResult = DialogResult.OK;
         }
 
         /// <summary>
