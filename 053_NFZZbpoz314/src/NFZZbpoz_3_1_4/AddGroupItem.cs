@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NfzMessages.Group;
 using NfzMessages.Settlements;
 using renneMex.Controls;
-using renneMex.Controls.Controls;
 using renneMex.Controls.Dialogs;
 
 namespace NFZZbpoz_3_1_4
@@ -15,22 +13,14 @@ namespace NFZZbpoz_3_1_4
     /// Dialog that makes a new NfzGroupVisit from a visit code of NfzGroupData.Codes, one of the
     /// exams of NfzGroupData.Exams tied to that code, and the quantity the user enters.
     /// </summary>
-    public class AddGroupItem : BaseDialog
+    public partial class AddGroupItem : BaseDialog
     {
-        private readonly DefaultComboBox codeComboBox = new DefaultComboBox { Location = new Point(107, 16), Size = new Size(190, 24), DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "CodeName" };
-        private readonly DefaultComboBox examComboBox = new DefaultComboBox { Location = new Point(107, 44), Size = new Size(190, 24), DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "CodeName" };
-        private readonly DefaultNumericUpDown userQuantityNumericUpDown = new DefaultNumericUpDown { Location = new Point(107, 72), Size = new Size(101, 24), Maximum = 10000 };
         private List<NfzVisitCodeExam> _exams;
         private NfzGroupVisit _visit;
 
         public AddGroupItem()
         {
-            ClientSize = new Size(317, 261);
-            kryptonSplitContainer2.Panel1.Controls.Add(new DefaultLabel { Location = new Point(11, 20), AutoSize = true, Text = "Kod:" });
-            kryptonSplitContainer2.Panel1.Controls.Add(new DefaultLabel { Location = new Point(11, 48), AutoSize = true, Text = "Podtyp:" });
-            kryptonSplitContainer2.Panel1.Controls.Add(new DefaultLabel { Location = new Point(11, 76), AutoSize = true, Text = "Ilosc:" });
-            kryptonSplitContainer2.Panel1.Controls.AddRange(new Control[] { codeComboBox, examComboBox, userQuantityNumericUpDown });
-            codeComboBox.SelectedIndexChanged += (s, e) => examComboBox.DataSource = ExamsOf(codeComboBox.SelectedItem as NfzVisitCode);
+            InitializeComponent();
             OnOKButtonClicked += AddGroupItem_OnOKButtonClicked;
         }
 
@@ -53,6 +43,11 @@ namespace NFZZbpoz_3_1_4
                 ControlsManager.CatchException(ex, "Wystąpił błąd podczas dodawania elementu");
                 return null;
             }
+        }
+
+        private void codeComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            examComboBox.DataSource = ExamsOf(codeComboBox.SelectedItem as NfzVisitCode);
         }
 
         private List<NfzVisitCodeExam> ExamsOf(NfzVisitCode code)
