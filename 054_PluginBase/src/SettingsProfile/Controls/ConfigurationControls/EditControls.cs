@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using ComponentFactory.Krypton.Toolkit;
 
 namespace PluginBase.SettingsProfile.Controls.ConfigurationControls
 {
@@ -10,31 +9,20 @@ namespace PluginBase.SettingsProfile.Controls.ConfigurationControls
     // setting. Each shows its value beside the title, tells whether it changed since it was set,
     // and gives it back in the form in which the profile's settings.xml keeps it.
 
-    /// <summary>Base of the editors below: their own control sits at the right of the row.</summary>
-    public class ValueEditControl : BaseEditControl
+    public partial class EditColorControl : BaseEditControl
     {
-        protected void AddEditor(Control editor)
-        {
-            editor.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            editor.Location = new Point(kryptonPanel1.Width - editor.Width - 3, 3);
-            kryptonPanel1.Controls.Add(editor);
-        }
-    }
-
-    public class EditColorControl : ValueEditControl
-    {
-        private readonly KryptonButton _button = new KryptonButton { Width = 60, Height = 23 };
         private Color _oldValue;
 
         public EditColorControl()
         {
-            _button.Click += (s, e) =>
-            {
-                using (ColorDialog dialog = new ColorDialog { Color = _button.BackColor })
-                    if (dialog.ShowDialog() == DialogResult.OK)
-                        _button.BackColor = dialog.Color;
-            };
-            AddEditor(_button);
+            InitializeComponent();
+        }
+
+        private void _button_Click(object sender, EventArgs e)
+        {
+            using (ColorDialog dialog = new ColorDialog { Color = _button.BackColor })
+                if (dialog.ShowDialog() == DialogResult.OK)
+                    _button.BackColor = dialog.Color;
         }
 
         public Color SelectedColor
@@ -48,20 +36,20 @@ namespace PluginBase.SettingsProfile.Controls.ConfigurationControls
         public override string GetValue() { return Serializers.SerializeToString(SelectedColor); }
     }
 
-    public class EditFontControl : ValueEditControl
+    public partial class EditFontControl : BaseEditControl
     {
-        private readonly KryptonButton _button = new KryptonButton { Width = 160, Height = 23 };
         private Font _font, _oldValue;
 
         public EditFontControl()
         {
-            _button.Click += (s, e) =>
-            {
-                using (FontDialog dialog = new FontDialog { Font = _font })
-                    if (dialog.ShowDialog() == DialogResult.OK)
-                        SetFont(dialog.Font);
-            };
-            AddEditor(_button);
+            InitializeComponent();
+        }
+
+        private void _button_Click(object sender, EventArgs e)
+        {
+            using (FontDialog dialog = new FontDialog { Font = _font })
+                if (dialog.ShowDialog() == DialogResult.OK)
+                    SetFont(dialog.Font);
         }
 
         private void SetFont(Font font)
@@ -81,12 +69,11 @@ namespace PluginBase.SettingsProfile.Controls.ConfigurationControls
         public override string GetValue() { return Serializers.SerializeToString(_font); }
     }
 
-    public class EditIntControl : ValueEditControl
+    public partial class EditIntControl : BaseEditControl
     {
-        private readonly KryptonNumericUpDown _number = new KryptonNumericUpDown { Width = 80 };
         private int _oldValue;
 
-        public EditIntControl() { AddEditor(_number); }
+        public EditIntControl() { InitializeComponent(); }
 
         public int Min { set { _number.Minimum = value; } }
 
@@ -103,12 +90,11 @@ namespace PluginBase.SettingsProfile.Controls.ConfigurationControls
         public override string GetValue() { return SelectedValue.ToString(); }
     }
 
-    public class EditDecimalControl : ValueEditControl
+    public partial class EditDecimalControl : BaseEditControl
     {
-        private readonly KryptonNumericUpDown _number = new KryptonNumericUpDown { Width = 80 };
         private decimal _oldValue;
 
-        public EditDecimalControl() { AddEditor(_number); }
+        public EditDecimalControl() { InitializeComponent(); }
 
         public decimal Min { set { _number.Minimum = value; } }
 
@@ -129,12 +115,11 @@ namespace PluginBase.SettingsProfile.Controls.ConfigurationControls
         public override string GetValue() { return SelectedValue.ToString(); }
     }
 
-    public class EditEnumControl : ValueEditControl
+    public partial class EditEnumControl : BaseEditControl
     {
-        private readonly KryptonComboBox _combo = new KryptonComboBox { Width = 160, DropDownStyle = ComboBoxStyle.DropDownList };
         private int _oldValue;
 
-        public EditEnumControl() { AddEditor(_combo); }
+        public EditEnumControl() { InitializeComponent(); }
 
         /// <summary>
         /// The choices are the item's Option elements: the value stored for each, and its name shown.
@@ -170,12 +155,11 @@ namespace PluginBase.SettingsProfile.Controls.ConfigurationControls
         }
     }
 
-    public class EditStringControl : ValueEditControl
+    public partial class EditStringControl : BaseEditControl
     {
-        private readonly KryptonTextBox _text = new KryptonTextBox { Width = 160 };
         private string _oldValue;
 
-        public EditStringControl() { AddEditor(_text); }
+        public EditStringControl() { InitializeComponent(); }
 
         public int MaxLength { set { _text.MaxLength = value; } }
 
@@ -190,12 +174,11 @@ namespace PluginBase.SettingsProfile.Controls.ConfigurationControls
         public override string GetValue() { return SelectedText; }
     }
 
-    public class EditBoolControl : ValueEditControl
+    public partial class EditBoolControl : BaseEditControl
     {
-        private readonly KryptonCheckBox _check = new KryptonCheckBox { Width = 19, Height = 19 };
         private bool _oldValue;
 
-        public EditBoolControl() { AddEditor(_check); }
+        public EditBoolControl() { InitializeComponent(); }
 
         public bool SelectedValue
         {
@@ -211,18 +194,17 @@ namespace PluginBase.SettingsProfile.Controls.ConfigurationControls
     /// <summary>
     /// Opens the form that moves the books' movies; like EditOfflineDataControl it stores nothing itself.
     /// </summary>
-    public class EditFilesLocationControl : ValueEditControl
+    public partial class EditFilesLocationControl : BaseEditControl
     {
         public EditFilesLocationControl()
         {
-            KryptonButton button = new KryptonButton { Width = 160, Height = 25 };
-            button.Values.Text = "Pliki filmów";
-            button.Click += (s, e) =>
-            {
-                using (FilesLocationForm form = new FilesLocationForm())
-                    form.ShowDialog();
-            };
-            AddEditor(button);
+            InitializeComponent();
+        }
+
+        private void _button_Click(object sender, EventArgs e)
+        {
+            using (FilesLocationForm form = new FilesLocationForm())
+                form.ShowDialog();
         }
 
         public bool SelectedValue { get; set; }
@@ -235,17 +217,13 @@ namespace PluginBase.SettingsProfile.Controls.ConfigurationControls
     /// <summary>
     /// The shortcut keys in a property grid; ShortCutKeys refuses a key that another action has.
     /// </summary>
-    public class EditShortcutsControl : ValueEditControl
+    public partial class EditShortcutsControl : BaseEditControl
     {
-        private readonly PropertyGrid _grid = new PropertyGrid { Dock = DockStyle.Fill, ToolbarVisible = false };
         private string _oldValue;
 
         public EditShortcutsControl()
         {
-            Height = 260;
-            titleLabel.Dock = DockStyle.Top;
-            kryptonPanel1.Controls.Add(_grid);
-            _grid.BringToFront();
+            InitializeComponent();
         }
 
         public ShortCutKeys SelectedShortcuts
