@@ -9,29 +9,17 @@ namespace renneMex.Controls.Dialogs
     /// A patient at a glance: name, birth date, phone and address, the last visit, and the chronic
     /// diseases and medicines; the picture shows a man, a woman, or (sex unknown) a group.
     /// </summary>
-    public class ChronicPreview : OsDependantForm
+    public partial class ChronicPreview : OsDependantForm
     {
-        private readonly TableLayoutPanel _table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true, Padding = new Padding(8) };
-
         public ChronicPreview()
         {
-            Text = "Pacjent";
-            ClientSize = new Size(520, 460);
-            StartPosition = FormStartPosition.CenterParent;
-            MinimizeBox = false;
-            ShowInTaskbar = false;
-            _table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 130));
-            _table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
-            var close = new KryptonButton { Text = "Zamknij", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom, Height = 32 };
-            Controls.Add(_table);
-            Controls.Add(close);
-            AcceptButton = CancelButton = close;
+            InitializeComponent();
         }
 
         private void addRow(string caption, Control value)
         {
-            _table.Controls.Add(new KryptonLabel { Text = caption, LabelStyle = LabelStyle.BoldControl });
-            _table.Controls.Add(value);
+            tableLayoutPanel.Controls.Add(new KryptonLabel { Text = caption, LabelStyle = LabelStyle.BoldControl });
+            tableLayoutPanel.Controls.Add(value);
         }
 
         private void addRow(string caption, string value)
