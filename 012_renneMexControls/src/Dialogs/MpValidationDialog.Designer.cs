@@ -91,7 +91,7 @@ namespace renneMex.Controls.Dialogs
             this.cancelButton.Location = new System.Drawing.Point(442, 3);
             this.cancelButton.Name = "cancelButton";
             this.cancelButton.Size = new System.Drawing.Size(75, 23);
-            this.cancelButton.TabIndex = 1;
+            this.cancelButton.TabIndex = 0;
             this.cancelButton.Values.Text = "Anuluj";
             // 
             // okButton
@@ -101,7 +101,7 @@ namespace renneMex.Controls.Dialogs
             this.okButton.Location = new System.Drawing.Point(361, 3);
             this.okButton.Name = "okButton";
             this.okButton.Size = new System.Drawing.Size(75, 23);
-            this.okButton.TabIndex = 0;
+            this.okButton.TabIndex = 1;
             this.okButton.Values.Text = "OK";
             // 
             // MpValidationDialog
