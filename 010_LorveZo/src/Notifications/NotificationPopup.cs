@@ -10,21 +10,19 @@ namespace MPendium.Notifications
     /// A small window in the lower right corner of the main window: a title, a message and one
     /// or two actions (links); an action runs its method with its parameter and closes it.
     /// </summary>
-    public class NotificationPopup : KryptonForm
+    public partial class NotificationPopup : KryptonForm
     {
+        private readonly NotificationPopupEventArgs _args;
+
         public NotificationPopup(NotificationPopupEventArgs args)
         {
-            FormBorderStyle = FormBorderStyle.FixedToolWindow;
-            ShowInTaskbar = false;
-            StartPosition = FormStartPosition.Manual;
+            InitializeComponent();
+            _args = args;
             Text = args.Title;
-            ClientSize = new Size(300, 110);
-
-            var message = new KryptonLabel { Text = args.Name, Location = new Point(8, 8), Size = new Size(284, 50) };
-            Controls.Add(message);
-            Controls.Add(actionLink(args.ActionText, args.Method, args.Param, 62));
-            if (args.SecondMethod != null)
-                Controls.Add(actionLink(args.SecondActionText, args.SecondMethod, args.SecondParam, 84));
+            messageLabel.Values.Text = args.Name;
+            actionLink.Values.Text = args.ActionText;
+            secondActionLink.Values.Text = args.SecondActionText;
+            secondActionLink.Visible = args.SecondMethod != null;
         }
 
         public void ShowPopup(Form owner)
@@ -34,16 +32,21 @@ namespace MPendium.Notifications
             Show(owner);
         }
 
-        private LinkLabel actionLink(string text, Action<object> method, object param, int top)
+        private void actionLink_LinkClicked(object sender, EventArgs e)
         {
-            var link = new LinkLabel { Text = text, Location = new Point(8, top), AutoSize = true };
-            link.LinkClicked += (s, e) =>
-            {
-                Close();
-                if (method != null)
-                    method(param);
-            };
-            return link;
+            runAction(_args.Method, _args.Param);
+        }
+
+        private void secondActionLink_LinkClicked(object sender, EventArgs e)
+        {
+            runAction(_args.SecondMethod, _args.SecondParam);
+        }
+
+        private void runAction(Action<object> method, object param)
+        {
+            Close();
+            if (method != null)
+                method(param);
         }
     }
 }
