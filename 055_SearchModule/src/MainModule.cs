@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using PluginBase;
 
 namespace SearchModule
@@ -7,28 +6,31 @@ namespace SearchModule
     /// The search module's window as the program takes it: its main panel, which the program puts on the
     /// module's page, holds the results panel (SearchControl).
     /// </summary>
-    public class MainModule : BookMainPanel
+    public partial class MainModule : BookMainPanel
     {
-        private readonly BookMainControl _mainPanel = new BookMainControl();
-
         public MainModule()
         {
-            SearchControl = new SearchControl { Dock = DockStyle.Fill };
-            _mainPanel.Dock = DockStyle.Fill;
-            _mainPanel.Controls.Add(SearchControl);
+            InitializeComponent();
         }
 
-        public SearchControl SearchControl { get; private set; }
+        public SearchControl SearchControl
+        {
+            get { return searchControl; }
+        }
 
         public override BookMainControl GetMainPanel()
         {
-            return _mainPanel;
+            return mainPanel;
         }
 
         protected override void Dispose(bool disposing)
         {
             if (disposing)
-                _mainPanel.Dispose();
+            {
+                if (components != null)
+                    components.Dispose();
+                mainPanel.Dispose();
+            }
             base.Dispose(disposing);
         }
     }

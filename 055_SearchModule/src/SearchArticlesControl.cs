@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Drawing;
-using System.Windows.Forms;
-using ComponentFactory.Krypton.Toolkit;
 using PluginBase;
 
 namespace SearchModule
@@ -11,7 +9,7 @@ namespace SearchModule
     /// publisher's articles by layout group, or a book searched online. The service's reply brings its
     /// group headers, paging and error hits.
     /// </summary>
-    public class SearchArticlesControl : SearchEngineControl
+    public partial class SearchArticlesControl : SearchEngineControl
     {
         private readonly SearchOnlineEngine _onlineEngine;
         private readonly List<LayoutEnum> _layouts;
@@ -30,9 +28,10 @@ namespace SearchModule
         public SearchArticlesControl(string title, string text, LayoutEnum layout)
             : base(title, layout, null, 0)
         {
-            var label = new KryptonLabel { Text = text, AutoSize = false, Padding = new Padding(5) };
-            label.Height = label.GetPreferredSize(Size.Empty).Height;
-            addRow(label);
+            InitializeComponent();
+            helpLabel.Values.Text = text;
+            helpLabel.Height = helpLabel.GetPreferredSize(Size.Empty).Height;
+            addRow(helpLabel);
         }
 
         protected override List<SearchHit> getResults()

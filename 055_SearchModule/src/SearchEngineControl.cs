@@ -15,7 +15,7 @@ namespace SearchModule
     /// thread. This one searches a module on this computer (SearchLocalAssemblyEngine);
     /// SearchArticlesControl asks the online service.
     /// </summary>
-    public class SearchEngineControl : UserControl, ISearchEngineControl
+    public partial class SearchEngineControl : UserControl, ISearchEngineControl
     {
         private const string NoResults = "Nie znaleziono pasujących wyników";
 
@@ -25,10 +25,6 @@ namespace SearchModule
         protected readonly string _phrase;
         protected readonly int _limit;
         protected int _offset;
-
-        private readonly KryptonHeader _header = new KryptonHeader();
-        private readonly WaitControl _waitControl = new WaitControl();
-        private readonly BackgroundWorker _worker = new BackgroundWorker();
 
         public SearchEngineControl(AssemblyConfiguration assembly, string phrase, int limit, LayoutEnum layout)
             : this(EnumTools.GetDescription(layout), layout, phrase, limit)
@@ -40,15 +36,12 @@ namespace SearchModule
 
         protected SearchEngineControl(string title, LayoutEnum layout, string phrase, int limit)
         {
+            InitializeComponent();
             _layout = layout;
             _phrase = phrase;
             _limit = limit;
-            _header.Values.Heading = title;
-            _header.Values.Image = EnumTools.GetBitmapForLayout(layout);
-            _waitControl.Dock = DockStyle.Top;
-            _worker.DoWork += (s, e) => e.Result = getResults();
-            _worker.RunWorkerCompleted += worker_RunWorkerCompleted;
-            addRow(_header);
+            header.Values.Heading = title;
+            header.Values.Image = EnumTools.GetBitmapForLayout(layout);
         }
 
         /// <summary>
@@ -71,16 +64,21 @@ namespace SearchModule
         /// </summary>
         protected void search(int offset)
         {
-            if (_worker.IsBusy) return;
+            if (worker.IsBusy) return;
             _offset = offset;
-            _waitControl.ShowWaiting();
-            if (_waitControl.Parent == null)
+            waitControl.ShowWaiting();
+            if (waitControl.Parent == null)
             {
-                Controls.Add(_waitControl);
-                Controls.SetChildIndex(_waitControl, Controls.Count - 2);
+                Controls.Add(waitControl);
+                Controls.SetChildIndex(waitControl, Controls.Count - 2);
                 updateHeight();
             }
-            _worker.RunWorkerAsync();
+            worker.RunWorkerAsync();
+        }
+
+        private void worker_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = getResults();
         }
 
         private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -101,9 +99,9 @@ namespace SearchModule
             Controls.CopyTo(oldRows, 0);
             foreach (Control control in oldRows)
             {
-                if (control == _header) continue;
+                if (control == header) continue;
                 Controls.Remove(control);
-                if (control != _waitControl) control.Dispose();
+                if (control != waitControl) control.Dispose();
             }
 
             bool found = false;
@@ -111,14 +109,14 @@ namespace SearchModule
             {
                 if (hit.IsError)
                 {
-                    _waitControl.ShowErrorResult(hit.Title);
-                    addRow(_waitControl);
+                    waitControl.ShowErrorResult(hit.Title);
+                    addRow(waitControl);
                 }
                 // A book whose index needs rebuilding says so with this header before its hits.
                 else if (hit.IsHeader && hit.Title == "$reindex$")
                 {
-                    _waitControl.ShowIndexingMessage(_assembly);
-                    addRow(_waitControl);
+                    waitControl.ShowIndexingMessage(_assembly);
+                    addRow(waitControl);
                 }
                 else if (hit.IsHeader)
                     addRow(createGroupHeader(hit));
@@ -130,10 +128,10 @@ namespace SearchModule
                     found = true;
                 }
             }
-            if (!found && _waitControl.Parent == null)
+            if (!found && waitControl.Parent == null)
             {
-                _waitControl.ShowErrorResult(NoResults);
-                addRow(_waitControl);
+                waitControl.ShowErrorResult(NoResults);
+                addRow(waitControl);
             }
             ResumeLayout(true);
         }
