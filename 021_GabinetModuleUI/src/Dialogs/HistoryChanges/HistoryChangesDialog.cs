@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using System.Windows.Controls;
-using System.Windows.Forms.Integration;
 using GabinetDAO.DataManagers.History;
 using GabinetDAO.UIObjects.History;
 using GabinetModule.UI.Controls.HistoryChanges;
-using Form = System.Windows.Forms.Form;
 
 namespace GabinetModule.UI.Dialogs.HistoryChanges
 {
@@ -27,13 +25,8 @@ namespace GabinetModule.UI.Dialogs.HistoryChanges
 
         public void ShowChanges(List<UserControl> t)
         {
-            var view = new Controls.HistoryChanges.HistoryChanges();
-            view.Load(t);
-            using (var form = new Form { Text = "Historia zmian", Size = new System.Drawing.Size(800, 600), StartPosition = System.Windows.Forms.FormStartPosition.CenterParent })
-            {
-                form.Controls.Add(new ElementHost { Dock = System.Windows.Forms.DockStyle.Fill, Child = new ScrollViewer { Content = view } });
-                form.ShowDialog();
-            }
+            using (var window = new HistoryChangesWindow())
+                window.ShowChanges(t);
         }
 
         public UserControl getControlItem<T>(PresenterKind kind, FieldChange<T> fc, bool showBase)

@@ -6,30 +6,31 @@ using renneMex.Controls.Dialogs;
 namespace GabinetModule.UI.Dialogs.PatientDialogs
 {
     /// <summary>Asks the date a declaration goes out of use (not before it began); null when cancelled.</summary>
-    public class DeclarationOutOfUse : SimpleFieldsDialog
+    public partial class DeclarationOutOfUse : UIBaseDialog
     {
-        private readonly DateTimePicker _date;
         private readonly DeclarationBase _declaration;
 
         private DeclarationOutOfUse(DeclarationBase declaration)
         {
+            InitializeComponent();
             _declaration = declaration;
-            Text = "Wycofanie deklaracji";
-            Info = "Podaj datę wycofania deklaracji:";
-            _date = AddField("Data wycofania:", new DateTimePicker { Format = DateTimePickerFormat.Short, Value = DateTime.Today });
+            OnOKButtonClicked += DeclarationOutOfUse_OnOKButtonClicked;
         }
 
         public static DateTime? ShowOutOfUseDialog(DeclarationBase declaration)
         {
             using (var dialog = new DeclarationOutOfUse(declaration))
-                return dialog.ShowDialog() == DialogResult.OK ? dialog._date.Value.Date : (DateTime?)null;
+                return dialog.ShowDialog() == DialogResult.OK ? dialog.dateTimePicker.Value.Date : (DateTime?)null;
         }
 
-        protected override bool IsValid()
+        private void DeclarationOutOfUse_OnOKButtonClicked()
         {
-            if (_date.Value.Date >= _declaration.DeclBegin.Date) return true;
-            MpMessageBox.Show("Data wycofania nie może być wcześniejsza niż data złożenia deklaracji");
-            return false;
+            if (dateTimePicker.Value.Date < _declaration.DeclBegin.Date)
+            {
+                MpMessageBox.Show("Data wycofania nie może być wcześniejsza niż data złożenia deklaracji");
+                return;
+            }
+            DialogResult = DialogResult.OK;
         }
     }
 }

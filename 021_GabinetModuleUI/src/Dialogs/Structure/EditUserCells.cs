@@ -15,17 +15,14 @@ namespace GabinetModule.UI.Dialogs.Structure
     /// current cells ticked. <see cref="Cells"/> gives one staff cell per listed cell, active when
     /// ticked, keeping the staff cell already stored for the cell.
     /// </summary>
-    public class EditUserCells : SimpleFieldsDialog
+    public partial class EditUserCells : UIBaseDialog
     {
-        private readonly CheckedListBox _cells;
         private List<StaffCell> _staffCells;
 
         public EditUserCells()
         {
-            Text = "Komórki organizacyjne";
-            Info = "Zaznacz komórki, w których pracuje użytkownik";
-            Size = new System.Drawing.Size(460, 400);
-            _cells = AddField("Komórki:", new CheckedListBox { CheckOnClick = true, DisplayMember = "CellName" });
+            InitializeComponent();
+            OnOKButtonClicked += EditUserCells_OnOKButtonClicked;
         }
 
         public List<StaffCell> Cells
@@ -41,21 +38,20 @@ namespace GabinetModule.UI.Dialogs.Structure
                              ?? new StaffCell { CellID = c.CellID, CellName = c.Name, StaffIDX = staffID })
                 .ToList();
             foreach (var staffCell in _staffCells)
-                _cells.Items.Add(staffCell, staffCell.StaffCellID > 0 && staffCell.Active);
+                cellsCheckedListBox.Items.Add(staffCell, staffCell.StaffCellID > 0 && staffCell.Active);
             return ShowDialog();
         }
 
-        protected override bool IsValid()
+        private void EditUserCells_OnOKButtonClicked()
         {
-            if (_cells.CheckedItems.Count > 0) return true;
-            MpMessageBox.Show("Zaznacz co najmniej jedną komórkę");
-            return false;
-        }
-
-        protected override void Accept()
-        {
-            for (int i = 0; i < _cells.Items.Count; i++)
-                ((StaffCell)_cells.Items[i]).Active = _cells.GetItemChecked(i);
+            if (cellsCheckedListBox.CheckedItems.Count == 0)
+            {
+                MpMessageBox.Show("Zaznacz co najmniej jedną komórkę");
+                return;
+            }
+            for (int i = 0; i < cellsCheckedListBox.Items.Count; i++)
+                ((StaffCell)cellsCheckedListBox.Items[i]).Active = cellsCheckedListBox.GetItemChecked(i);
+            DialogResult = DialogResult.OK;
         }
     }
 }

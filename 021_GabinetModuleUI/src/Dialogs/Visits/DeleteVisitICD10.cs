@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 using GabinetDAO.UIObjects;
 
@@ -8,18 +7,14 @@ namespace GabinetModule.UI.Dialogs.Visits
     /// Removing a current diagnosis: delete it (<see cref="Delete"/>), or end it on a date (its DateTo), keeping it
     /// in the patient's history.
     /// </summary>
-    public class DeleteVisitICD10 : SimpleFieldsDialog
+    public partial class DeleteVisitICD10 : UIBaseDialog
     {
-        private readonly RadioButton _delete;
-        private readonly DateTimePicker _date;
         private PatientIcd10Preview _item;
 
         public DeleteVisitICD10()
         {
-            Text = "Usunięcie rozpoznania";
-            _delete = AddField("Usuń rozpoznanie:", new RadioButton { Checked = true });
-            AddField("Zakończ z dniem:", new RadioButton());
-            _date = AddField(string.Empty, new DateTimePicker { Format = DateTimePickerFormat.Short, Value = DateTime.Today });
+            InitializeComponent();
+            OnOKButtonClicked += DeleteVisitICD10_OnOKButtonClicked;
         }
 
         /// <summary>True: the diagnosis is deleted; false: it was ended (changed).</summary>
@@ -28,15 +23,16 @@ namespace GabinetModule.UI.Dialogs.Visits
         public DialogResult ShowDeleteDialog(PatientIcd10Preview item)
         {
             _item = item;
-            Info = item.ToString();
+            AdditionalInformations = item.ToString();
             return ShowDialog();
         }
 
-        protected override void Accept()
+        private void DeleteVisitICD10_OnOKButtonClicked()
         {
-            Delete = _delete.Checked;
+            Delete = deleteRadioButton.Checked;
             if (!Delete)
-                _item.DateTo = _date.Value.Date;
+                _item.DateTo = dateTimePicker.Value.Date;
+            DialogResult = DialogResult.OK;
         }
     }
 }
