@@ -1,10 +1,8 @@
 using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Windows.Forms;
-using ComponentFactory.Krypton.Toolkit;
 using renneMex.Controls.Dialogs;
 
 namespace LorveZo.Activation
@@ -14,33 +12,34 @@ namespace LorveZo.Activation
     /// takes it, showing the progress. OK once the file is there; Cancel when the user stops it or
     /// the download fails.
     /// </summary>
-    public class DownloadDialog : OsDependantForm
+    public partial class DownloadDialog : OsDependantForm
     {
         private readonly WebClient _client = new WebClient();
-        private readonly ProgressBar _progress = new ProgressBar { Dock = DockStyle.Top, Height = 24 };
         private readonly string _url;
         private readonly string _filePath;
 
         public DownloadDialog(string fileName, string url)
         {
+            InitializeComponent();
             _url = url + fileName;
             string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "eMPendium");
             Directory.CreateDirectory(folder);
             _filePath = Path.Combine(folder, fileName);
 
             Text = "Pobieranie pliku " + fileName;
-            StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new Size(400, 90);
-            MinimizeBox = false;
-            MaximizeBox = false;
-            var cancel = new KryptonButton { Text = "Anuluj", Location = new Point(310, 50) };
-            cancel.Click += (s, e) => _client.CancelAsync();
-            Controls.Add(cancel);
-            Controls.Add(_progress);
 
-            _client.DownloadProgressChanged += (s, e) => _progress.Value = e.ProgressPercentage;
+            _client.DownloadProgressChanged += (s, e) => progressBar.Value = e.ProgressPercentage;
             _client.DownloadFileCompleted += client_DownloadFileCompleted;
-            Shown += (s, e) => _client.DownloadFileAsync(new Uri(_url), _filePath);
+        }
+
+        private void cancelButton_Click(object sender, EventArgs e)
+        {
+            _client.CancelAsync();
+        }
+
+        private void DownloadDialog_Shown(object sender, EventArgs e)
+        {
+            _client.DownloadFileAsync(new Uri(_url), _filePath);
         }
 
         private void client_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
@@ -63,7 +62,10 @@ namespace LorveZo.Activation
         protected override void Dispose(bool disposing)
         {
             if (disposing)
+            {
                 _client.Dispose();
+                components?.Dispose();
+            }
             base.Dispose(disposing);
         }
     }
