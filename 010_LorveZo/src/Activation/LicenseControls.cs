@@ -1,6 +1,6 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ComponentFactory.Krypton.Toolkit;
 using LorveZo.Properties;
 using PluginBase;
 
@@ -10,35 +10,31 @@ namespace LorveZo.Activation
     /// One licence that the server offers for the key (Step2a): a check box with its name and
     /// the number of free installations, or the reason why it can't be chosen.
     /// </summary>
-    public class LicenceControlBase : UserControl, ILicenceKeeper
+    public partial class LicenceControlBase : UserControl, ILicenceKeeper
     {
         private readonly ActivationLicence _licence;
-        private readonly KryptonCheckBox _checkBox = new KryptonCheckBox();
 
         public event LicenceCheckedChanged LicenceChanged;
 
         protected LicenceControlBase(ActivationLicence licence, Image image)
         {
             _licence = licence;
-            Size = new Size(500, 48);
-            var picture = new PictureBox { Image = image, SizeMode = PictureBoxSizeMode.Zoom, Size = new Size(40, 40), Location = new Point(2, 4) };
-            _checkBox.Location = new Point(50, 4);
-            _checkBox.AutoSize = true;
-            _checkBox.Text = licence.Name;
-            _checkBox.Enabled = licence.IsChoosable;
-            _checkBox.Checked = licence.IsChoosable && licence.IsChecked;
-            licence.IsChecked = _checkBox.Checked;
-            _checkBox.CheckedChanged += (s, e) =>
-            {
-                _licence.IsChecked = _checkBox.Checked;
-                if (LicenceChanged != null)
-                    LicenceChanged(this, _checkBox.Checked);
-            };
-            var info = new KryptonLabel { Location = new Point(68, 26), AutoSize = true };
-            info.Text = licence.IsChoosable
+            InitializeComponent();
+            licencePicture.Image = image;
+            licenceCheckBox.Text = licence.Name;
+            licenceCheckBox.Enabled = licence.IsChoosable;
+            licenceCheckBox.Checked = licence.IsChoosable && licence.IsChecked;
+            licence.IsChecked = licenceCheckBox.Checked;
+            infoLabel.Text = licence.IsChoosable
                 ? "Dostępnych instalacji: " + licence.AvailableAmount + " z " + licence.InstallationsAmount
                 : reasonText(licence.InvalidReason);
-            Controls.AddRange(new Control[] { picture, _checkBox, info });
+        }
+
+        private void licenceCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            _licence.IsChecked = licenceCheckBox.Checked;
+            if (LicenceChanged != null)
+                LicenceChanged(this, licenceCheckBox.Checked);
         }
 
         public bool IsChoosable
@@ -53,7 +49,7 @@ namespace LorveZo.Activation
 
         public void SetCheckedState(bool checkedState)
         {
-            _checkBox.Checked = checkedState;
+            licenceCheckBox.Checked = checkedState;
         }
 
         private static string reasonText(InvalidReasonEnum reason)
@@ -97,17 +93,12 @@ namespace LorveZo.Activation
     }
 
     /// <summary>The notice above the licences that some of them are for modules not installed.</summary>
-    public class InstallNewModulesControl : UserControl
+    public partial class InstallNewModulesControl : UserControl
     {
         public InstallNewModulesControl(int count)
         {
-            Size = new Size(500, 40);
-            Controls.Add(new KryptonLabel
-            {
-                AutoSize = true,
-                Location = new Point(4, 4),
-                Text = "Liczba licencji na moduły, które nie są zainstalowane: " + count + ".\nZainstaluj je z płyty instalacyjnej programu, aby móc je aktywować."
-            });
+            InitializeComponent();
+            infoLabel.Text = "Liczba licencji na moduły, które nie są zainstalowane: " + count + ".\nZainstaluj je z płyty instalacyjnej programu, aby móc je aktywować.";
         }
     }
 }
