@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
-using ComponentFactory.Krypton.Toolkit;
 using LorveZo.Activation;
 using PluginBase;
 using renneMex.Controls.Dialogs;
@@ -15,21 +13,17 @@ namespace LorveZo
     /// and the download of the licensed data (Step5). The entered data is kept in the profiles
     /// store for the next activation.
     /// </summary>
-    public class ActivationForm : OsDependantForm
+    public partial class ActivationForm : OsDependantForm
     {
         private readonly ActivationInfo _activationInfo = new ActivationInfo();
         private readonly List<StepBase> _steps = new List<StepBase>();
         private readonly Step5 _downloadStep;
-        private readonly KryptonLabel _titleLabel = new KryptonLabel();
-        private readonly Panel _stepPanel = new Panel();
-        private readonly KryptonButton _backButton = new KryptonButton();
-        private readonly KryptonButton _nextButton = new KryptonButton();
-        private readonly KryptonButton _cancelButton = new KryptonButton();
         private int _current = -1;
         private bool _updateRunning;
 
         public ActivationForm()
         {
+            InitializeComponent();
             try
             {
                 ProfilesStore.GetProfilesStore().PopulateActivationInfo(_activationInfo);
@@ -45,40 +39,26 @@ namespace LorveZo
             _steps.Add(new Step2(_activationInfo));
             _steps.Add(new Step2a(_activationInfo));
             _steps.Add(_downloadStep);
+        }
 
-            Text = "Aktywacja programu";
-            StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new Size(560, 560);
-            MinimizeBox = false;
-            MaximizeBox = false;
+        private void ActivationForm_Shown(object sender, EventArgs e)
+        {
+            showStep(0);
+        }
 
-            _titleLabel.Dock = DockStyle.Top;
-            _titleLabel.Height = 30;
-            _stepPanel.Dock = DockStyle.Fill;
-
-            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 40, FlowDirection = FlowDirection.RightToLeft };
-            _cancelButton.Text = "Anuluj";
-            _nextButton.Text = "Dalej >";
-            _backButton.Text = "< Wstecz";
-            buttons.Controls.AddRange(new Control[] { _cancelButton, _nextButton, _backButton });
-            _cancelButton.Click += cancelButton_Click;
-            _nextButton.Click += nextButton_Click;
-            _backButton.Click += (s, e) => showStep(_current - 1);
-
-            Controls.Add(_stepPanel);
-            Controls.Add(_titleLabel);
-            Controls.Add(buttons);
-            Shown += (s, e) => showStep(0);
+        private void backButton_Click(object sender, EventArgs e)
+        {
+            showStep(_current - 1);
         }
 
         private void showStep(int index)
         {
             _current = index;
             StepBase step = _steps[index];
-            _stepPanel.Controls.Clear();
+            stepPanel.Controls.Clear();
             step.Dock = DockStyle.Fill;
-            _stepPanel.Controls.Add(step);
-            _titleLabel.Text = "Krok " + (index + 1) + " z " + _steps.Count + " - " + step.Title;
+            stepPanel.Controls.Add(step);
+            titleLabel.Text = "Krok " + (index + 1) + " z " + _steps.Count + " - " + step.Title;
             setButtons();
             step.Enter();
         }
@@ -86,9 +66,9 @@ namespace LorveZo
         private void setButtons()
         {
             bool last = _current == _steps.Count - 1;
-            _backButton.Enabled = _current > 0 && !last;
-            _nextButton.Text = last ? "Zakończ" : "Dalej >";
-            _nextButton.Enabled = !_updateRunning;
+            backButton.Enabled = _current > 0 && !last;
+            nextButton.Text = last ? "Zakończ" : "Dalej >";
+            nextButton.Enabled = !_updateRunning;
         }
 
         private void nextButton_Click(object sender, EventArgs e)
