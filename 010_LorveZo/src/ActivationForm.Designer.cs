@@ -31,7 +31,7 @@ namespace LorveZo
             this.stepPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.stepPanel.Location = new System.Drawing.Point(0, 30);
             this.stepPanel.Name = "stepPanel";
-            this.stepPanel.Size = new System.Drawing.Size(560, 490);
+            this.stepPanel.Size = new System.Drawing.Size(650, 490);
             this.stepPanel.TabIndex = 0;
             // 
             // titleLabel
@@ -40,7 +40,7 @@ namespace LorveZo
             this.titleLabel.Dock = System.Windows.Forms.DockStyle.Top;
             this.titleLabel.Location = new System.Drawing.Point(0, 0);
             this.titleLabel.Name = "titleLabel";
-            this.titleLabel.Size = new System.Drawing.Size(560, 30);
+            this.titleLabel.Size = new System.Drawing.Size(650, 30);
             this.titleLabel.TabIndex = 1;
             this.titleLabel.Values.Text = "";
             // 
@@ -52,13 +52,13 @@ namespace LorveZo
             this.buttonsPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.buttonsPanel.Location = new System.Drawing.Point(0, 520);
             this.buttonsPanel.Name = "buttonsPanel";
-            this.buttonsPanel.Size = new System.Drawing.Size(560, 40);
+            this.buttonsPanel.Size = new System.Drawing.Size(650, 40);
             this.buttonsPanel.TabIndex = 2;
             // 
             // backButton
             // 
             this.backButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.backButton.Location = new System.Drawing.Point(266, 8);
+            this.backButton.Location = new System.Drawing.Point(356, 8);
             this.backButton.Name = "backButton";
             this.backButton.Size = new System.Drawing.Size(90, 25);
             this.backButton.TabIndex = 2;
@@ -68,7 +68,7 @@ namespace LorveZo
             // nextButton
             // 
             this.nextButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.nextButton.Location = new System.Drawing.Point(362, 8);
+            this.nextButton.Location = new System.Drawing.Point(452, 8);
             this.nextButton.Name = "nextButton";
             this.nextButton.Size = new System.Drawing.Size(90, 25);
             this.nextButton.TabIndex = 1;
@@ -78,7 +78,7 @@ namespace LorveZo
             // cancelButton
             // 
             this.cancelButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.cancelButton.Location = new System.Drawing.Point(458, 8);
+            this.cancelButton.Location = new System.Drawing.Point(548, 8);
             this.cancelButton.Name = "cancelButton";
             this.cancelButton.Size = new System.Drawing.Size(90, 25);
             this.cancelButton.TabIndex = 0;
@@ -89,7 +89,7 @@ namespace LorveZo
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
-            this.ClientSize = new System.Drawing.Size(560, 560);
+            this.ClientSize = new System.Drawing.Size(650, 560);
             this.Controls.Add(this.stepPanel);
             this.Controls.Add(this.titleLabel);
             this.Controls.Add(this.buttonsPanel);

@@ -75,6 +75,7 @@ namespace LorveZo.Activation
             this.Controls.Add(this.kryptonDropButton1);
             this.Controls.Add(this.kryptonRichTextBox1);
             this.Name = "Step1";
+            this.Size = new System.Drawing.Size(535, 454);
             this.ResumeLayout(false);
         }
 

@@ -28,13 +28,14 @@ namespace MPendium.Notifications
         /// </summary>
         private void InitializeComponent()
         {
-            this.messageLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.messageLabel = new renneMex.Controls.Controls.DefaultWrapLabel();
             this.actionLink = new ComponentFactory.Krypton.Toolkit.KryptonLinkLabel();
             this.secondActionLink = new ComponentFactory.Krypton.Toolkit.KryptonLinkLabel();
             this.SuspendLayout();
             // 
             // messageLabel
             // 
+            this.messageLabel.AutoSize = false;
             this.messageLabel.Location = new System.Drawing.Point(8, 8);
             this.messageLabel.Name = "messageLabel";
             this.messageLabel.Size = new System.Drawing.Size(284, 50);
@@ -75,7 +76,7 @@ namespace MPendium.Notifications
 
         #endregion
 
-        private ComponentFactory.Krypton.Toolkit.KryptonLabel messageLabel;
+        private renneMex.Controls.Controls.DefaultWrapLabel messageLabel;
         private ComponentFactory.Krypton.Toolkit.KryptonLinkLabel actionLink;
         private ComponentFactory.Krypton.Toolkit.KryptonLinkLabel secondActionLink;
     }

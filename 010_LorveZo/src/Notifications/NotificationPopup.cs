@@ -19,7 +19,7 @@ namespace MPendium.Notifications
             InitializeComponent();
             _args = args;
             Text = args.Title;
-            messageLabel.Values.Text = args.Name;
+            messageLabel.Text = args.Name;
             actionLink.Values.Text = args.ActionText;
             secondActionLink.Values.Text = args.SecondActionText;
             secondActionLink.Visible = args.SecondMethod != null;
