@@ -189,17 +189,17 @@ namespace ComponentFactory.Krypton.Navigator
                     _toolTip.SetToolTip(button, (page.ToolTipTitle + Environment.NewLine + page.ToolTipBody).Trim());
                 _bar.Controls.Add(button);
             }
-            AddStrip(Button.ButtonSpecs.Strip, Button.ButtonSpecs.Count);
-            if (_selected != null) AddStrip(_selected.ButtonSpecs.Strip, _selected.ButtonSpecs.Count);
+            AddStrip(Button.ButtonSpecs.Strip, Button.ButtonSpecs.GetWidth(22));
+            if (_selected != null) AddStrip(_selected.ButtonSpecs.Strip, _selected.ButtonSpecs.GetWidth(22));
             if (Button.CloseButtonDisplay != ButtonDisplay.Hide && Button.CloseButtonAction == CloseButtonAction.RemovePage)
                 _bar.Controls.Add(_close);
             _bar.ResumeLayout();
         }
 
-        private void AddStrip(Control strip, int count)
+        private void AddStrip(Control strip, int width)
         {
-            if (count == 0) return;
-            strip.Size = new Size(22 * count, 22);
+            if (width == 0) return;
+            strip.Size = new Size(width, 22);
             _bar.Controls.Add(strip);
         }
 

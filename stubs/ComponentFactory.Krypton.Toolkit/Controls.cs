@@ -102,6 +102,21 @@ namespace ComponentFactory.Krypton.Toolkit
         {
             TextImageRelation = TextImageRelation.ImageBeforeText;
             Values = new ContentValues(this, () => Image, v => Image = v);
+            StateCommon.Content.ShortText.Changed += (s, e) => PlaceText();
+            StateCommon.Content.Image.Changed += (s, e) => PlaceText();
+        }
+
+        /// <summary>
+        /// The caption stands under the image when it is aligned to the bottom (then at the button's bottom edge)
+        /// or the image to the top but not to the left.
+        /// </summary>
+        private void PlaceText()
+        {
+            PaletteContentImage image = StateCommon.Content.Image;
+            bool bottom = StateCommon.Content.ShortText.TextV == PaletteRelativeAlign.Far;
+            TextImageRelation = bottom || image.ImageV == PaletteRelativeAlign.Near && image.ImageH != PaletteRelativeAlign.Near
+                ? TextImageRelation.ImageAboveText : TextImageRelation.ImageBeforeText;
+            TextAlign = bottom ? ContentAlignment.BottomCenter : ContentAlignment.MiddleCenter;
         }
 
         public ContentValues Values { get; }
@@ -176,6 +191,21 @@ namespace ComponentFactory.Krypton.Toolkit
             TextAlign = ContentAlignment.MiddleCenter;
             TextImageRelation = TextImageRelation.ImageBeforeText;
             Values = new ContentValues(this, () => Image, v => Image = v);
+            StateCommon.Content.ShortText.Changed += (s, e) => PlaceText();
+            StateCommon.Content.Image.Changed += (s, e) => PlaceText();
+        }
+
+        /// <summary>
+        /// The caption stands under the image when it is aligned to the bottom (then at the button's bottom edge)
+        /// or the image to the top but not to the left.
+        /// </summary>
+        private void PlaceText()
+        {
+            PaletteContentImage image = StateCommon.Content.Image;
+            bool bottom = StateCommon.Content.ShortText.TextV == PaletteRelativeAlign.Far;
+            TextImageRelation = bottom || image.ImageV == PaletteRelativeAlign.Near && image.ImageH != PaletteRelativeAlign.Near
+                ? TextImageRelation.ImageAboveText : TextImageRelation.ImageBeforeText;
+            TextAlign = bottom ? ContentAlignment.BottomCenter : ContentAlignment.MiddleCenter;
         }
 
         public ContentValues Values { get; }
@@ -418,6 +448,7 @@ namespace ComponentFactory.Krypton.Toolkit
         {
             AutoSize = true;
             Values = new ContentValues(this, () => Image, v => Image = v);
+            StateCommon.ShortText.Changed += (s, e) => { if (StateCommon.ShortText.Font != null) Font = StateCommon.ShortText.Font; };
         }
 
         /// <summary>The side of the text where the check box is.</summary>

@@ -29,23 +29,32 @@ namespace ComponentFactory.Krypton.Toolkit
         public int Rounding { get; set; }
     }
 
-    /// <summary>Short or long text of an element's content.</summary>
+    /// <summary>Short or long text of an element's content; Changed tells when its font or TextV changes.</summary>
     public class PaletteContentText
     {
-        public Font Font { get; set; }
+        private Font _font;
+        private PaletteRelativeAlign _textV;
+
+        internal event EventHandler Changed;
+
+        public Font Font { get { return _font; } set { _font = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public Color Color1 { get; set; }
         public PaletteColorStyle ColorStyle { get; set; }
         public PaletteRelativeAlign TextH { get; set; }
-        public PaletteRelativeAlign TextV { get; set; }
+        public PaletteRelativeAlign TextV { get { return _textV; } set { _textV = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public InheritBool MultiLine { get; set; }
         public PaletteRelativeAlign MultiLineH { get; set; }
     }
 
-    /// <summary>Image of an element's content.</summary>
+    /// <summary>Image of an element's content; Changed tells when its alignment changes.</summary>
     public class PaletteContentImage
     {
-        public PaletteRelativeAlign ImageH { get; set; }
-        public PaletteRelativeAlign ImageV { get; set; }
+        private PaletteRelativeAlign _imageH, _imageV;
+
+        internal event EventHandler Changed;
+
+        public PaletteRelativeAlign ImageH { get { return _imageH; } set { _imageH = value; Changed?.Invoke(this, EventArgs.Empty); } }
+        public PaletteRelativeAlign ImageV { get { return _imageV; } set { _imageV = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public PaletteImageEffect Effect { get; set; }
     }
 

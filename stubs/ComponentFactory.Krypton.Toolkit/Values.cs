@@ -246,6 +246,23 @@ namespace ComponentFactory.Krypton.Toolkit
             Arrange();
         }
 
+        /// <summary>The width of the specs side by side, on a strip <paramref name="height"/> high.</summary>
+        public int GetWidth(int height)
+        {
+            int width = 0;
+            foreach (T spec in this) width += SpecWidth(spec, height);
+            return width;
+        }
+
+        /// <summary>A spec is a square of at most 22 px; one that shows text and no image is as wide as its text.</summary>
+        private int SpecWidth(T spec, int height)
+        {
+            int width = Math.Min(height, 22);
+            if (spec.Image == null && !string.IsNullOrEmpty(spec.Text))
+                width = Math.Max(width, TextRenderer.MeasureText(spec.Text, _owner.Font).Width + 6);
+            return width;
+        }
+
         private void Arrange()
         {
             int size = Math.Max(16, _owner.ClientSize.Height);
@@ -256,7 +273,7 @@ namespace ComponentFactory.Krypton.Toolkit
                 foreach (Control c in _owner.Controls)
                 {
                     if (!(c is ButtonSpecView v) || v.Spec != spec || !spec.Visible) continue;
-                    int width = Math.Min(size, 22);
+                    int width = SpecWidth(spec, size);
                     if (spec.Edge == PaletteRelativeEdgeAlign.Near)
                     {
                         v.SetBounds(left, 0, width, size);
