@@ -191,21 +191,6 @@ namespace ComponentFactory.Krypton.Toolkit
             TextAlign = ContentAlignment.MiddleCenter;
             TextImageRelation = TextImageRelation.ImageBeforeText;
             Values = new ContentValues(this, () => Image, v => Image = v);
-            StateCommon.Content.ShortText.Changed += (s, e) => PlaceText();
-            StateCommon.Content.Image.Changed += (s, e) => PlaceText();
-        }
-
-        /// <summary>
-        /// The caption stands under the image when it is aligned to the bottom (then at the button's bottom edge)
-        /// or the image to the top but not to the left.
-        /// </summary>
-        private void PlaceText()
-        {
-            PaletteContentImage image = StateCommon.Content.Image;
-            bool bottom = StateCommon.Content.ShortText.TextV == PaletteRelativeAlign.Far;
-            TextImageRelation = bottom || image.ImageV == PaletteRelativeAlign.Near && image.ImageH != PaletteRelativeAlign.Near
-                ? TextImageRelation.ImageAboveText : TextImageRelation.ImageBeforeText;
-            TextAlign = bottom ? ContentAlignment.BottomCenter : ContentAlignment.MiddleCenter;
         }
 
         public ContentValues Values { get; }
