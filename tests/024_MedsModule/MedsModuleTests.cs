@@ -6,9 +6,12 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Windows.Forms;
 using System.Xml.Linq;
+using ComponentFactory.Krypton.Toolkit;
 using MedsModule.MedsManagers;
 using PluginBase;
+using PluginBase.commonevents;
 using Xunit;
 
 namespace LorveZo.Tests.Meds
@@ -72,24 +75,29 @@ namespace LorveZo.Tests.Meds
             }
         }
 
-        [Fact]
-        public void Module_LoadsAsTheProgramLoadsIt_WithItsNameAndItsMedicinesPanel()
+        // As the program does: the module is loaded and registered (once per process), and the
+        // profile takes the defaults of the module's settings.
+        static AssemblyConfiguration OpenModule()
         {
             // The profile store is the one the profile tests make (one per process).
             RuntimeHelpers.RunClassConstructor(typeof(LorveZo.Tests.PluginBase.ProfilesStoreTests).TypeHandle);
             PlaceUpdateLibrary();
             AssemblyConfiguration module = LoadModule();
-
-            Assert.Equal("Leki", module.AssemblyName);
-            Assert.Equal(2, module.GetModuleId);
-            Assert.True(module.showInMainMenu);
-
-            // As the program does: the loaded modules are registered (once per process), and the
-            // profile takes the defaults of the module's settings.
             if (AssemblySettings.AssemblyConfigs == null)
                 AssemblySettings.SetAssemblyConfigs(new List<AssemblyConfiguration> { module });
             foreach (XElement item in module.GetTemplateSchema().Descendants("Item"))
                 ProfilesStore.GetProfilesStore().CurrentProfile.ProfileSettins[item.Attribute("code").Value] = item.Value;
+            return module;
+        }
+
+        [Fact]
+        public void Module_LoadsAsTheProgramLoadsIt_WithItsNameAndItsMedicinesPanel()
+        {
+            AssemblyConfiguration module = OpenModule();
+
+            Assert.Equal("Leki", module.AssemblyName);
+            Assert.Equal(2, module.GetModuleId);
+            Assert.True(module.showInMainMenu);
 
             BookMainPanel window = module.GetMainModule();
             Assert.True(module.isLoaded);
@@ -98,6 +106,45 @@ namespace LorveZo.Tests.Meds
 
             module.DestroyModule();
             Assert.False(module.isLoaded);
+        }
+
+        // The user ticks a choice of the search box's menu, types a phrase and presses Enter.
+        static void Search(Control box, string choice, string phrase)
+        {
+            foreach (string radio in new[] { "globalKindMenuRadio", "moduleKindMenuRadio", "pageKindMenuRadio" })
+                ((KryptonContextMenuRadioButton)Private(box, radio)).Checked = radio == choice;
+            var text = (Control)Private(box, "searchTextBox");
+            text.Text = phrase;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(text, new object[] { new KeyEventArgs(Keys.Return) });
+        }
+
+        static object Private(object owner, string field) =>
+            owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+
+        [Fact]
+        public void SearchBox_InEMPendium_RunsTheProgramsSearchOverTheDefaultLayouts_OnTheList_OnlyFilters()
+        {
+            AssemblyConfiguration module = OpenModule();
+            Control panel = module.GetMainModule().GetMainPanel();
+            Control box = (Control)Private(panel, "menuRightElement1");
+            var runs = new List<SearchQueryWasRunnedArgs>();
+            SearchQueryWasRunnedHandler handler = (sender, args) => runs.Add(args);
+            EventDispatcher.SearchQueryWasRunnedEvent(handler);
+            try
+            {
+                Search(box, "globalKindMenuRadio", "paracetamol");
+                Search(box, "pageKindMenuRadio", "apap");
+            }
+            finally
+            {
+                EventDispatcher.UnSubscribeSearchQueryWasRunnedEvent(handler);
+                module.DestroyModule();
+            }
+
+            SearchQueryWasRunnedArgs run = Assert.Single(runs);
+            Assert.Equal("paracetamol", run.Phrase);
+            Assert.Equal(SearchSettings.DefaultLayouts, run.Layouts);
         }
 
         [Fact]

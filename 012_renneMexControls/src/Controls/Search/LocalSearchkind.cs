@@ -1,15 +1,15 @@
 namespace renneMex.Controls.Controls.Search
 {
     /// <summary>
-    /// Where a search runs: in the whole program, in the current module, or on the current page;
-    /// Patient and Commodity ask a module for a search of patients or of goods in stock.
+    /// Where a search runs: in the whole program, in the current module, or on the current page.
+    /// A module's handler may name the first two after what it searches (Patient, Commodity).
     /// </summary>
     public enum LocalSearchkind
     {
         GLOBAL,
         MODULE,
         LOCAL,
-        Patient,
-        Commodity,
+        Patient = GLOBAL,
+        Commodity = MODULE,
     }
 }
