@@ -123,7 +123,7 @@ namespace LorveZo.Tests.Meds
             owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
 
         [Fact]
-        public void SearchBox_InEMPendium_RunsTheProgramsSearchOverTheDefaultLayouts_OnTheList_OnlyFilters()
+        public void SearchBox_InTheWholeProgram_RunsTheProgramsSearchOverTheDefaultLayouts_OnTheList_OnlyFilters()
         {
             AssemblyConfiguration module = OpenModule();
             Control panel = module.GetMainModule().GetMainPanel();
