@@ -70,12 +70,13 @@ namespace ProbeModule
             if (Directory.Exists(dir))
                 Directory.Delete(dir, true);
             Directory.CreateDirectory(dir);
-            foreach (string file in Directory.GetFiles(outDir))
+            // The build's files: not the argument pipe's socket, which a started program leaves in Out/.
+            foreach (string file in Directory.GetFiles(outDir).Where(path => !path.EndsWith("eLorveZoArgsPipe")))
                 File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
 
             // As the README's start command: the embedded Firebird engine under the name the
             // client loads, and no update check (there is no update server here).
-            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(ProgramStartTests).Assembly.Location), "libfbembed.so"), Path.Combine(dir, "libfbembed.so"));
+            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(ProgramStartTests).Assembly.Location), "libfbembed.so"), Path.Combine(dir, "libfbembed.so"), true);
             File.WriteAllText(Path.Combine(dir, "no_update"), "");
 
             var parameters = new CompilerParameters { OutputAssembly = Path.Combine(dir, "ProbeModule.dll") };
