@@ -86,11 +86,12 @@ namespace ArchiveData
                 // Gives up after 350 ms. Only a 200 response counts as online; a WebException
                 // returns false.
                 _request.Timeout = 350;
-                HttpWebResponse response = (HttpWebResponse)_request.GetResponse();
-                if(response.StatusCode == HttpStatusCode.OK) {
-                    return true;
-                } else {
-                    return false;
+                using(HttpWebResponse response = (HttpWebResponse)_request.GetResponse()) {
+                    if(response.StatusCode == HttpStatusCode.OK) {
+                        return true;
+                    } else {
+                        return false;
+                    }
                 }
             } catch(WebException) {
                 return false;
@@ -106,7 +107,7 @@ namespace ArchiveData
         public static string GetKurierPath(DateTime date) {
             // The file name uses the current culture's short date format, so saving and finding a
             // bulletin need the same culture.
-            return _cachePath + "kurier" + date.ToShortDateString() + ".mht";
+            return _cachePath + "kurier" + date.ToShortDateString().Replace('/', '-').Replace('\\', '-') + ".mht";
         }
 
         public static void DeleteKurierCacheEntry(DateTime date) {
