@@ -26,6 +26,7 @@ namespace ArchiveData {
                 PropertyComparer<T> propertyComparer = new PropertyComparer<T>(property, direction == ListSortDirection.Descending);
                 items.Sort(propertyComparer);
                 _isSorted = true;
+                this.OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
             } else {
                 _isSorted = false;
             }
