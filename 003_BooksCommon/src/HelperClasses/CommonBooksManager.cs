@@ -74,13 +74,13 @@ namespace Books.Common.HelperClasses
         static private extern IntPtr FindFirstUrlCacheEntry(string lpszUrlSearchPattern, IntPtr lpFirstCacheEntryInfo, out UInt32 lpdwFirstCacheEntryInfoBufferSize);
 
         [DllImport("wininet.dll", SetLastError = true)]
-        static private extern long FindNextUrlCacheEntry(IntPtr hEnumHandle, IntPtr lpNextCacheEntryInfo, out UInt32 lpdwNextCacheEntryInfoBufferSize);
+        static private extern Int32 FindNextUrlCacheEntry(IntPtr hEnumHandle, IntPtr lpNextCacheEntryInfo, out UInt32 lpdwNextCacheEntryInfoBufferSize);
 
         [DllImport("wininet.dll", SetLastError = true)]
-        static private extern long FindCloseUrlCache(IntPtr hEnumHandle);
+        static private extern Int32 FindCloseUrlCache(IntPtr hEnumHandle);
 
         [DllImport("wininet.dll", SetLastError = true)]
-        static private extern long DeleteUrlCacheEntry(string lpszUrlName);
+        static private extern Int32 DeleteUrlCacheEntry(string lpszUrlName);
 
         #region BooksManager functionality
 
