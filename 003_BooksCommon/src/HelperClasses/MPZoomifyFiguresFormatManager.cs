@@ -176,6 +176,10 @@ namespace Books.Common.HelperClasses
             // The result keeps both the opening div and the closing tag, so it can be inserted
             // into the page as markup.
             int endPos = textToSearch.IndexOf(end) + end.Length;
+            if (startPos < 0 || endPos < startPos)
+            {
+                return null;
+            }
             var extractedDescription = textToSearch.Substring(startPos, endPos - startPos);
             return extractedDescription;
         }
