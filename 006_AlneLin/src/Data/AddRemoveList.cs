@@ -39,7 +39,14 @@ namespace AlneLin.Data
         throw new Exception("Item has been already added to current list");
       }
 
-      _addedList.Add(obj);
+      if(_deletedList.Contains(obj))
+      {
+        _deletedList.Remove(obj);
+      }
+      else
+      {
+        _addedList.Add(obj);
+      }
       _currentList.Add(obj);
       _isListChanged = true;
     }
