@@ -11,7 +11,7 @@ namespace AlneLin.Dates
     public static int DiffSeconds(DateTime date1, DateTime date2)
     {
       TimeSpan ts = date2.Subtract(date1);
-      return ts.Seconds;
+      return (int)ts.TotalSeconds;
     }
 
     /// <summary>
@@ -21,7 +21,7 @@ namespace AlneLin.Dates
     public static int DiffMilliSeconds(DateTime date1, DateTime date2)
     {
       TimeSpan ts = date2.Subtract(date1);
-      return ts.Milliseconds;
+      return (int)ts.TotalMilliseconds;
     }
 
     /// <summary>
@@ -31,7 +31,7 @@ namespace AlneLin.Dates
     public static int DiffMinutes(DateTime date1, DateTime date2)
     {
       TimeSpan ts = date2.Subtract(date1);
-      return ts.Minutes;
+      return (int)ts.TotalMinutes;
     }
 
     /// <summary>
@@ -41,7 +41,7 @@ namespace AlneLin.Dates
     public static int DiffHours(DateTime date1, DateTime date2)
     {
       TimeSpan ts = date2.Subtract(date1);
-      return ts.Hours;
+      return (int)ts.TotalHours;
     }
 
     /// <summary>
