@@ -31,6 +31,7 @@ namespace AlneLin.Email
         msg.From = from;
         msg.Subject = subject;
         msg.Body = text;
+        msg.BodyFormat = isHtml ? MailFormat.Html : MailFormat.Text;
 
         msg.Fields.Add("http://schemas.microsoft.com/cdo/configuration/smtsperver", host);
         // The value 1 selects basic authentication with the login and password fields below.
