@@ -13,9 +13,9 @@ namespace EDM2Export.Common
         public DelayedExecution(Action callback, int latency = 500)
         {
             _action = callback;
-            // AutoReset is true, so once started the callback repeats every latency milliseconds
-            // on a thread-pool thread rather than firing once.
-            _timer = new Timer(latency) { AutoReset = true };
+            // AutoReset is false, so once started the callback fires once after latency milliseconds
+            // on a thread-pool thread.
+            _timer = new Timer(latency) { AutoReset = false };
             _timer.Elapsed += Execute;
         }
 
