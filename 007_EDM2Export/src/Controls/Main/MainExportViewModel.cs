@@ -689,9 +689,11 @@ namespace EDM2Export.Controls.Main
                     break;
                 case System.Windows.Input.Key.N:
                     current = QuanotroSequenceLetters.N;
-                    // Sets VerifiedOnce whenever N is pressed, independent of the tracked
-                    // sequence.
-                    VerifiedOnce = true;
+                    // Sets VerifiedOnce only when N completes the tracked sequence.
+                    if (_currentLetter == QuanotroSequenceLetters.E)
+                    {
+                        VerifiedOnce = true;
+                    }
                     break;
                 default:
                     _currentLetter = null;
