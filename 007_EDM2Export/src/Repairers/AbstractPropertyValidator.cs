@@ -54,9 +54,8 @@ namespace EDM2Export.Repairers
         {
             var stack = new Stack<Property>();
             stack.Push(new Property(body.Member.Name));
-            // If no member on the chain is declared on TFrom, body becomes null after the root and
-            // the next Push throws.
-            while (body != null && body.Member.DeclaringType != typeof(TFrom))
+            // If no member on the chain is declared on TFrom, the walk stops at the root member.
+            while (body.Expression is MemberExpression && body.Member.DeclaringType != typeof(TFrom))
             {
                 body = body.Expression as MemberExpression;
                 stack.Push(new Property(body.Member.Name));
