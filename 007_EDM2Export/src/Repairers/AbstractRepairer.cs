@@ -44,10 +44,10 @@ namespace EDM2Export.Repairers
                 }                
             }
 
-            // AfterRepair runs every round, in simulation too, before the revalidation.
+            // AfterRepair runs every round, in simulation too, before any revalidation.
             this.AfterRepair(element, exportUser, simulateOnly);
             // if after repair we applied any changes check again
-            if (anyFixed)
+            if (anyFixed && !simulateOnly)
                 return errors.Concat(this.ValidateAndRepair(element, exportUser, simulateOnly, --maxAttemptsCount)).ToArray();
 
             return errors;
