@@ -72,13 +72,13 @@ namespace EDM2Export.Repairers
             if(badElement != null)
             {
                 var scans = badElement.ScanFiles;
-                // Scans are appended only when the patient already has an attachments array; a
-                // null array is left as it is and the scans are dropped.
-                if(scans != null && patient.Element != null && patient.Element.Attachments != null)
+                // Scans are appended to the patient's attachments array; a null array is replaced
+                // by a copy of the scans.
+                if(scans != null && patient.Element != null)
                 {
                     if(scans.Length > 0)
                     {
-                        patient.Element.Attachments = patient.Element.Attachments.Concat(badElement.ScanFiles).ToArray();
+                        patient.Element.Attachments = patient.Element.Attachments == null ? scans.ToArray() : patient.Element.Attachments.Concat(badElement.ScanFiles).ToArray();
                     }
                 }
             }
