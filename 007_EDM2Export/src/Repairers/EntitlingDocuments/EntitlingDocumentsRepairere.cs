@@ -31,12 +31,17 @@ namespace EDM2Export.Repairers.EntitlingDocuments
 
         protected override void DoSomethingBeforeDelete(TArr badElement, ExportPatient patient)
         {
-            // Files are added only when the patient already has an attachments array. If that
-            // array is null, the files are dropped.
-            if (badElement != null && badElement.Files != null && patient.Element != null && patient.Element.Attachments != null)
+            // Files are added to the patient's attachments. If that array is null, it is
+            // created from the files.
+            if (badElement != null && badElement.Files != null && patient.Element != null)
             {
                 if(badElement.Files.Length > 0)
-                    patient.Element.Attachments = patient.Element.Attachments.Concat(badElement.Files).ToArray();
+                {
+                    if (patient.Element.Attachments == null)
+                        patient.Element.Attachments = badElement.Files.ToArray();
+                    else
+                        patient.Element.Attachments = patient.Element.Attachments.Concat(badElement.Files).ToArray();
+                }
             }
         }
 
