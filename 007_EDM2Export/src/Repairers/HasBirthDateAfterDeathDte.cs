@@ -24,8 +24,9 @@ namespace EDM2Export.Repairers
             // With a PESEL present, returns null and leaves the birth date unchanged.
             if(element == null || element.Element == null || element.Element.Identifiers != null && element.Element.Identifiers.Pesel != null)
                 return null;
+            var description = GetDescription(element.Element);
             element.Element.BirthDate = null;
-            return new ExportWarning(HowWasFixed.ChangedValue, _repairDescription, false, GetDescription(element.Element));
+            return new ExportWarning(HowWasFixed.ChangedValue, _repairDescription, false, description);
         }
 
         private string GetDescription(Patient p)
