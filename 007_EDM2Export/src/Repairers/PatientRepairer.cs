@@ -101,10 +101,11 @@ namespace EDM2Export.Repairers
         public override void AfterRepair(ExportPatient element, ExportUser exportUser, bool simulateOnly)
         {
             // Runs after the per-property repairers, so nulls they leave in arrays are stripped
-            // here. The whole block is skipped when EntitlingDocuments is null, which also skips
-            // the address, drug and diagnosis steps below even though they do not depend on it.
-            if (element != null && element.Element != null && element.Element.EntitlingDocuments != null)
+            // here. Only the entitling-document steps are skipped when EntitlingDocuments is null.
+            if (element != null && element.Element != null)
             {
+                if (element.Element.EntitlingDocuments != null)
+                {
                 // Each entitling-document array is dereferenced without a null check, so these
                 // arrays must be non-null whenever EntitlingDocuments is set, or this throws. An
                 // empty array is left as it is.
@@ -190,6 +191,7 @@ namespace EDM2Export.Repairers
                 {
                     element.Element.EntitlingDocuments.Rmuas =
                         element.Element.EntitlingDocuments.Rmuas.Where(r => r != null).ToArray();
+                }
                 }
 
                 // Unlike the entitling-document arrays, Authorizations and
