@@ -64,9 +64,14 @@ namespace EDM2Export.Repairers
         private IEnumerable<ValidatedWorkhours> RecursiveRepairWorkhours(ValidatedWorkhours[] sameDateWorkhoursArray)
         {
             var groupedWorkhours = new List<ValidatedWorkhours>();
+            var orderedWorkhours = sameDateWorkhoursArray
+                .OrderByDescending<ValidatedWorkhours, TimeSpan>(wh => wh.Workhours.Element.To - wh.Workhours.Element.From)
+                .ToArray();
+            var visitedCount = 0;
             foreach (var sameDay 
-                     in sameDateWorkhoursArray.OrderByDescending<ValidatedWorkhours, TimeSpan>(sameDay => sameDay.Workhours.Element.To - sameDay.Workhours.Element.From))
+                     in orderedWorkhours)
             {
+                visitedCount++;
                 // Exactly the same span: its appointments are appended to the kept block.
                 var proc = groupedWorkhours.FirstOrDefault(
                     proc => 
@@ -96,14 +101,15 @@ namespace EDM2Export.Repairers
                     continue;
                 }
 
-                // Starts later and ends later than a kept block. The kept block's end is
-                // stretched, for example 08:00-10:00 plus 09:00-11:00 gives 08:00-11:00. The
-                // grouping then restarts from the blocks kept so far, because the wider block may
-                // now overlap others.
+                // Starts later and ends later than a kept block it overlaps or adjoins. The kept
+                // block's end is stretched, for example 08:00-10:00 plus 09:00-11:00 gives
+                // 08:00-11:00. The grouping then restarts from the blocks kept so far and the
+                // entries not yet visited, because the wider block may now overlap others.
                 var procWithBeforeFrom = groupedWorkhours.FirstOrDefault(
                     proc => 
                         proc.Workhours.Element.From < sameDay.Workhours.Element.From 
-                        && proc.Workhours.Element.To < sameDay.Workhours.Element.To );
+                        && proc.Workhours.Element.To < sameDay.Workhours.Element.To 
+                        && sameDay.Workhours.Element.From <= proc.Workhours.Element.To);
                 
                 if (procWithBeforeFrom != null)
                 {
@@ -113,7 +119,7 @@ namespace EDM2Export.Repairers
                         procWithBeforeFrom.Workhours.Element.Appointments.Concat(sameDay.Workhours.Element.Appointments).ToArray();
                     
                     sameDay.Workhours.Dispose();
-                    return RecursiveRepairWorkhours(groupedWorkhours.ToArray());
+                    return RecursiveRepairWorkhours(groupedWorkhours.Concat(orderedWorkhours.Skip(visitedCount)).ToArray());
                 }
 
                 // The mirror case: the kept block's start is moved earlier, then the grouping
@@ -121,7 +127,8 @@ namespace EDM2Export.Repairers
                 var procWithAfterFrom = groupedWorkhours.FirstOrDefault(
                     proc => 
                         proc.Workhours.Element.From > sameDay.Workhours.Element.From 
-                        && proc.Workhours.Element.To > sameDay.Workhours.Element.To);
+                        && proc.Workhours.Element.To > sameDay.Workhours.Element.To
+                        && sameDay.Workhours.Element.To >= proc.Workhours.Element.From);
                 
                 if (procWithAfterFrom != null)
                 {
@@ -132,7 +139,7 @@ namespace EDM2Export.Repairers
                         .ToArray();
                     
                     sameDay.Workhours.Dispose();
-                    return RecursiveRepairWorkhours(groupedWorkhours.ToArray());
+                    return RecursiveRepairWorkhours(groupedWorkhours.Concat(orderedWorkhours.Skip(visitedCount)).ToArray());
                 }
                 
                 groupedWorkhours.Add(sameDay);
