@@ -31,9 +31,10 @@ namespace EDM2Export.Validators
                 return false;
             }
             
-            // Letters count as A=10, B=11, and so on. The sum modulo 10 must equal the first
-            // digit, at position 2.
-            var checkSum = CountSeriesCheckSum(match.Groups[1]) + CountNumbersCheckSum(match.Groups[2]);
+            // Letters count as A=10, B=11, and so on. The sum of the other positions modulo 10
+            // must equal the first digit, at position 2.
+            var checkSum = CountSeriesCheckSum(match.Groups[1]) + CountNumbersCheckSum(match.Groups[2])
+                - (passport[2] - '0') * _multipliers[2];
             return checkSum % 10 == passport[2] - '0';
         }
 
