@@ -13,7 +13,7 @@ namespace EHR.Import.Api.Commons
         {
             // Null parts yield empty segments rather than throwing, e.g. "/" when both are
             // missing.
-            return $"{PatientId?.GetId()}/{GuardianId?.Map(x => x?.GetId(), x => x?.GetId())}";
+            return $"{PatientId?.GetId()}/{(GuardianId != null && (GuardianId.IsFirst() || GuardianId.IsSecond()) ? GuardianId.Map(x => x?.GetId(), x => x?.GetId()) : null)}";
         }
     }
 }
