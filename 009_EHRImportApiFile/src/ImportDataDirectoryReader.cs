@@ -28,7 +28,7 @@ namespace EHR.Import.Api.File
         {
             string path = Path.Combine(_directoryPath, filePath);
             // Returns null for a missing file.
-            return !File.Exists(path) ? null : new FileStream(path, FileMode.Open);
+            return !File.Exists(path) ? null : new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
         }
     }
 }
