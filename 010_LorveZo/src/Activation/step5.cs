@@ -850,7 +850,7 @@ namespace LorveZo.Activation
         {
             if (_interna2010Update)
             {
-                var url = "http://downloads.example/setup/";
+                var url = "https://downloads.example/setup/";
                 var installerFilename = "eMPendiumSetupOnline.exe";
                 var downloadDialog = new DownloadDialog(installerFilename, url);
                 if (downloadDialog.ShowDialog() == DialogResult.OK)
