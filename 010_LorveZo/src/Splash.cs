@@ -22,6 +22,7 @@ namespace LorveZo
         /// </summary>
         private const int CS_DROPSHADOW = 0x00020000;
         private Timer _fadeTimer;
+        private DialogResult _closeResult = DialogResult.None;
         private int _fadeInTime;
         private int _fadeStep;
         internal static Splash _instance;
@@ -147,6 +148,10 @@ namespace LorveZo
 
         private void fadeoutTick(object sender, EventArgs e)
         {
+            if (_closeResult != DialogResult.None)
+            {
+                DialogResult = _closeResult;
+            }
             Close();
         }
 
@@ -167,6 +172,10 @@ namespace LorveZo
                 {
                     if (Opacity > 0d)
                     {
+                        if (DialogResult != DialogResult.None)
+                        {
+                            _closeResult = DialogResult;
+                        }
                         e.Cancel = true;
                         Opacity -= 0.05;
                         // Unsubscribing first keeps fadeoutTick attached only once, however many
