@@ -121,6 +121,8 @@ namespace LorveZo
             if (!string.IsNullOrEmpty(msgs))
             {
                 this._mpText = msgs;
+                _fullPasses = 0;
+                _position = Width;
                 Parent.Visible = true;
                 if (!tmrScroll.Enabled)
                 {
