@@ -192,9 +192,11 @@ namespace CommonModule.CustomControls
 
             }
             Color selectedColor = _textBox.SelectionColor;
-            // This raises SelectedColorChanged, which writes the same colour back to the
+            // A mixed-colour selection reports Color.Empty and leaves the button as it is. Any
+            // other colour raises SelectedColorChanged, which writes the same colour back to the
             // selection.
-            colorColorButton.SelectedColor = _textBox.SelectionColor;
+            if (!selectedColor.IsEmpty)
+                colorColorButton.SelectedColor = selectedColor;
             switch (_textBox.SelectionAlignment)
             {
                 case HorizontalAlignment.Center:
