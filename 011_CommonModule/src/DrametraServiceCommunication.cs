@@ -252,6 +252,8 @@ namespace CommonModule
                       XElement xansw = XElement.Parse(answer);
                       if (xansw.Element("type") == null || (xansw.Element("type") != null && xansw.Element("type").Value.ToString() != "4"))
                         return new GBSAnswer(answer, GBSAnswer.AnswerType.ProperAnswer);
+                      Thread.Sleep(500);
+                      timeCounter += 500;
                       continue;
                     }
                   }
