@@ -193,7 +193,7 @@ namespace CommonModule
     public int FindAndHightAllInPage(IHTMLDocument2 pDoc2, string sFind, bool MatchWholeWord, bool MatchCase, Color cbackColor, Color cForeColor)
     {
       // 0 means no colour, so both Color.Empty and black, which also packs to 0, apply no
-      // background.
+      // colour.
       int backColor = 0, foreColor = 0;
 
       if (cbackColor != Color.Empty)
@@ -263,6 +263,11 @@ namespace CommonModule
         if (cbackColor != 0)
         {
           tmpTxtRange.execCommand("BackColor", false, cbackColor);
+        }
+
+        if (cForeColor != 0)
+        {
+          tmpTxtRange.execCommand("ForeColor", false, cForeColor);
         }
 
         if (firstsearch == false)
