@@ -56,8 +56,8 @@ namespace renneMex.Controls.Controls
 
             // Only the origin is shifted by the padding. The rectangle then moves right after each
             // run.
-            Drawing.Rectangle drawingRect = new Drawing.Rectangle(e.ClipRectangle.X + StateCommon.Padding.Left,
-                e.ClipRectangle.Y + StateCommon.Padding.Top, e.ClipRectangle.Width, e.ClipRectangle.Height);
+            Drawing.Rectangle drawingRect = new Drawing.Rectangle(ClientRectangle.X + StateCommon.Padding.Left,
+                ClientRectangle.Y + StateCommon.Padding.Top, ClientRectangle.Width, ClientRectangle.Height);
             Drawing.Brush brushColor = new Drawing.SolidBrush(StateCommon.ShortText.Color1);
 
             bool isBold = false;
@@ -71,6 +71,7 @@ namespace renneMex.Controls.Controls
             Drawing.Font italicFont = new Drawing.Font(Font, Drawing.FontStyle.Italic);
             if (isBold)
             {
+                italicFont.Dispose();
                 italicFont = new Drawing.Font(Font, Drawing.FontStyle.Bold | Drawing.FontStyle.Italic);
             }
 
@@ -81,6 +82,7 @@ namespace renneMex.Controls.Controls
             Drawing.Font superscript = new Drawing.Font(Font.FontFamily, Font.Size - 2);
             if (isBold)
             {
+                superscript.Dispose();
                 superscript = new Drawing.Font(Font.FontFamily, Font.Size - 2, Drawing.FontStyle.Bold);
             }
 
@@ -152,10 +154,20 @@ namespace renneMex.Controls.Controls
                         0);
                 }
 
+                disposeAll(brushColor, italicFont, boldFont, symbolFont, superscript, stringFormat);
                 return;
             }
 
             e.Graphics.DrawString(drawingText, Font, brushColor, drawingRect, stringFormat);
+            disposeAll(brushColor, italicFont, boldFont, symbolFont, superscript, stringFormat);
+        }
+
+        private static void disposeAll(params IDisposable[] items)
+        {
+            foreach (IDisposable item in items)
+            {
+                item.Dispose();
+            }
         }
     }
 }
