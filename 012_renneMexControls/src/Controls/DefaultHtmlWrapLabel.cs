@@ -47,8 +47,8 @@ namespace renneMex.Controls.Controls
 
             // This uses the control Padding and StateCommon.TextColor rather than the ShortText
             // state.
-            Drawing.Rectangle drawingRect = new Drawing.Rectangle(e.ClipRectangle.X + Padding.Left,
-                e.ClipRectangle.Y + Padding.Top, e.ClipRectangle.Width, e.ClipRectangle.Height);
+            Drawing.Rectangle drawingRect = new Drawing.Rectangle(ClientRectangle.X + Padding.Left,
+                ClientRectangle.Y + Padding.Top, ClientRectangle.Width, ClientRectangle.Height);
             Drawing.Brush brushColor = new Drawing.SolidBrush(StateCommon.TextColor);
 
             bool isBold = false;
@@ -62,6 +62,7 @@ namespace renneMex.Controls.Controls
             Drawing.Font italicFont = new Drawing.Font(Font, Drawing.FontStyle.Italic);
             if (isBold)
             {
+                italicFont.Dispose();
                 italicFont = new Drawing.Font(Font, Drawing.FontStyle.Bold | Drawing.FontStyle.Italic);
             }
 
@@ -72,6 +73,7 @@ namespace renneMex.Controls.Controls
             Drawing.Font superscript = new Drawing.Font(Font.FontFamily, Font.Size - 2);
             if (isBold)
             {
+                superscript.Dispose();
                 superscript = new Drawing.Font(Font.FontFamily, Font.Size - 2, Drawing.FontStyle.Bold);
             }
 
@@ -141,10 +143,20 @@ namespace renneMex.Controls.Controls
                         0);
                 }
 
+                disposeAll(brushColor, italicFont, boldFont, symbolFont, superscript, stringFormat);
                 return;
             }
 
             e.Graphics.DrawString(drawingText, Font, brushColor, drawingRect, stringFormat);
+            disposeAll(brushColor, italicFont, boldFont, symbolFont, superscript, stringFormat);
+        }
+
+        private static void disposeAll(params IDisposable[] items)
+        {
+            foreach (IDisposable item in items)
+            {
+                item.Dispose();
+            }
         }
     }
 }
