@@ -81,6 +81,10 @@ namespace renneMex.Controls.Controls
             get { return _watermarkText; }
             set
             {
+                if (!this.HasText)
+                {
+                    base.Text = string.Empty;
+                }
                 _watermarkText = value;
                 this.ShowWatermark();
             }
