@@ -111,6 +111,12 @@ namespace renneMex.Controls.Controls
                     graphics.DrawString(drawingText, cellStyle.Font, brushColor, drawingRect, stringFormat);
                 }
             }
+
+            brushColor.Dispose();
+            italicFont.Dispose();
+            boldFont.Dispose();
+            symbolFont.Dispose();
+            superscript.Dispose();
         }
 
         /// <summary>
