@@ -273,9 +273,9 @@ namespace renneMex.Controls
 
         public static void SetEnableControl(this KryptonDataGridView grid, params ButtonSpecHeaderGroup[] buttons)
         {
-            // With no selected row, the buttons use ButtonEnabled.Container, so they follow the
-            // header group's own enabled state rather than being forced off.
-            ButtonEnabled state = grid.SelectedRows.Count == 0 ? ButtonEnabled.Container : ButtonEnabled.True;
+            // With no selected row, the buttons use ButtonEnabled.False, so they are disabled
+            // regardless of the header group's own enabled state.
+            ButtonEnabled state = grid.SelectedRows.Count == 0 ? ButtonEnabled.False : ButtonEnabled.True;
             foreach (var curr in buttons)
             {
                 curr.Enabled = state;
