@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Xml;
 using System.Xml.Linq;
 using ErrorLogger;
 using AlneLin.String;
@@ -50,12 +51,12 @@ namespace ErrorLogger
                                      .Select(frame => new { frame, prettierFrame = frame.Substring(5).Trim() })
                                      .Select(aa => new XElement("Frame", StringCoding.Base64Encode(aa.prettierFrame)))));
 
-            // Each Data key becomes an element name, so a key that is not a valid XML name makes
-            // the call throw. A null value is written as the plain text "null", without Base64.
+            // Each Data key becomes an element name, with characters not allowed in XML names
+            // escaped. A null value is written as the plain text "null", without Base64.
             if (exception.Data.Count > 0)
                 xml.Add(new XElement("Data",
                             from entry in exception.Data.Cast<System.Collections.DictionaryEntry>()
-                            let key = new { entry, key = entry.Key.ToString() }
+                            let key = new { entry, key = XmlConvert.EncodeLocalName(entry.Key.ToString()) }
                             let valueProp = new { key, value = entry.Value == null ? "null" : StringCoding.Base64Encode(entry.Value.ToString()) }
                             select new XElement(valueProp.key.key, valueProp.value)));
 
