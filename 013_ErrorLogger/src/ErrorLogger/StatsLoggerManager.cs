@@ -145,6 +145,7 @@ namespace ErrorLogger
                         var x = item.GetAsXElement();
                         AddMedsStatsToFile(x);
                     }
+                    _medStats.Clear();
                 }
             }
             catch (Exception ex)
@@ -314,7 +315,8 @@ namespace ErrorLogger
 
         /// <summary>
         /// Every call reloads and rewrites the whole stats file. The set element is created on
-        /// first use. Returns false on any failure, including a failed load.
+        /// first use. Returns false on any failure; a file that fails to load is replaced by an
+        /// empty one first.
         /// </summary>
         static bool AddStatItem(XElement el, string setName)
         {
@@ -408,6 +410,7 @@ namespace ErrorLogger
                     // root element.
                     File.Copy(path, GetBackupStatsPath());
                     generateEmptyStats(path);
+                    ret = new XElement(ROOTNAME);
                 }
                 return ret;
             }
