@@ -56,6 +56,11 @@ namespace NfzSwiad_8_8_3.Model
         [XmlAttribute(AttributeName = "usun")]
         public string DeleteCode { get; set; }
 
+        public ExamSet()
+        {
+            DeleteCode = "N";
+        }
+
         /// <summary>
         /// "N" is the default and is left out, so only a deletion mark or any other code is
         /// written.
