@@ -46,7 +46,7 @@ namespace GabinetDAO.Common
 
         /// <summary>
         /// Resets every cached staff, cell and institute value so the next read reloads from the
-        /// database; _instituteNIP and _currentUnitDataToPrints are left as they are.
+        /// database; _currentUnitDataToPrints is left as it is.
         /// </summary>
         public static void ClearCommonData()
         {
@@ -68,6 +68,7 @@ namespace GabinetDAO.Common
             _isDoubleInvoice = null;
             _isBranoMex = null;
             _permisionsList = null;
+            _instituteNIP = null;
         }
 
 
@@ -153,7 +154,7 @@ namespace GabinetDAO.Common
         public static StaffType CurrentStaffType
         {
             // The type is fetched once for the current staff and kept until ClearCommonData;
-            // SetStaffData does not reset it, so it can belong to a previous user.
+            // SetStaffData resets it whenever the staff changes.
             get { return _currentStaffType ?? (_currentStaffType = StaffManager.GetStaffType(_currentStaff.StaffID)); }
         }
         public static long CurrentStaffCellID
@@ -166,13 +167,16 @@ namespace GabinetDAO.Common
             // Builds a minimal staff from the login result only; no rights are loaded here, unlike
             // the other overloads.
             _currentStaff = new Staff() { NameEncrypted = login.StaffName, SurnameEncrypted = login.StaffSurname, StaffID = login.UserId, StaffTypeSetter = login.StaffTypeIdx };
+            _currentStaffType = null;
         }
         public static void SetStaffData(Staff s, bool clearInstituteData)
         {
             if (s == null) throw new ArgumentNullException("staff object can't be null in CommonGabinetSettings.SetStaffData");
             _currentStaff = s;
+            _currentStaffType = null;
             if (clearInstituteData)
             {
+                _instituteNIP = null;
                 _currentInstitute = null;
                 _currentStaffCell = null;
             }
@@ -192,6 +196,7 @@ namespace GabinetDAO.Common
             _recomendationHeader = null;
             _unitHeaderToPrescription = null;
             _currentUnitDataToPrints = null;
+            _instituteNIP = null;
             // Reloads the institute by its current ID, so an institute must already be set or
             // CurrentInstituteID throws.
             _currentInstitute = UnitDataManagers.InstituteManager.GetBaseByID(CurrentInstituteID);
@@ -208,6 +213,7 @@ namespace GabinetDAO.Common
             _recomendationHeader = null;
             _unitHeaderToPrescription = null;
             _currentUnitDataToPrints = null;
+            _instituteNIP = null;
             // Unlike ClearInstituteData, this leaves no institute, so anything reading
             // CurrentInstituteID fails until one is set again.
             _currentInstitute  = null;
@@ -293,6 +299,12 @@ namespace GabinetDAO.Common
             // rights for that combination.
             if (sc == null) throw new ArgumentNullException("staff_cells object can't be null in CommonGabinetSettings.SetStaffData");
             _currentStaffCell = sc;
+            _currentStaffType = null;
+            _currentUnitDataToPrints = null;
+            _defaultVisitTime = null;
+            _formattedDataToBook = null;
+            _cellCityToPrescription = null;
+            _instituteNIP = null;
             _currentStaff = StaffManager.GetStaffByID(sc.StaffIDX);
             _currentCell = DataManagers.UnitDataManager.CellsManager.GetCellBaseByID(sc.CellID);
             _currentInstitute = UnitDataManagers.InstituteManager.GetByCell(sc.CellID);
@@ -366,8 +378,7 @@ namespace GabinetDAO.Common
         {
             get
             {
-                // Cached once and never cleared by the clear methods, so it keeps the first
-                // institute's value.
+                // Cached once and cleared when the institute changes or the clear methods run.
                 return _instituteNIP ?? (_instituteNIP = UnitDataManagers.InstituteManager.GetNip(_currentInstitute.InstituteID));
             }
         }
@@ -383,7 +394,9 @@ namespace GabinetDAO.Common
         public static void SetStaffData(Staff s, InstituteBase ins)
         {
             _currentStaff = s;
+            _currentStaffType = null;
             _currentInstitute = ins;
+            _instituteNIP = null;
             _currentStaffCell = null;
         }
         public static string BarDate
