@@ -22,6 +22,11 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         private static List<AdditionalEntitlement> _addEntitlements;
 
         /// <summary>
+        /// dzień, dla którego zostały załadowane dane w cache
+        /// </summary>
+        private static DateTime _cacheDate;
+
+        /// <summary>
         /// obiekt używany do synchronizacji pobierania danych z cache przez wiele wątków w danym momencie
         /// </summary>
         private static object _syncObject = new object();
@@ -35,7 +40,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             // at most one load per empty cache.
             lock(_syncObject)
             {
-                if (_addEntitlements == null)
+                if (_addEntitlements == null || _cacheDate != DateTime.Now.Date)
                 {
                     CacheData();
                 }
@@ -69,9 +74,11 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             // does not deadlock.
             lock (_syncObject)
             {
-                // The cache is stamped with the date it was loaded; after midnight GetAll keeps
-                // returning the earlier day's list until cleared or reloaded.
-                _addEntitlements = BaseDictionaryManager<AdditionalEntitlement>.GetDictionaryData(TABLE_NAME, DateTime.Now.Date);
+                // The cache is stamped with the date it was loaded; after midnight GetAll reloads
+                // the list for the new day.
+                DateTime today = DateTime.Now.Date;
+                _addEntitlements = BaseDictionaryManager<AdditionalEntitlement>.GetDictionaryData(TABLE_NAME, today);
+                _cacheDate = today;
             }
         }
 
@@ -84,9 +91,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             {
                 if (_addEntitlements != null)
                 {
-                    // Empties the list before dropping it, so any caller still holding the
-                    // returned reference also sees it empty.
-                    _addEntitlements.Clear();
                     _addEntitlements = null;
                 }
             }
