@@ -50,10 +50,12 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             // The first caller loads the list under the lock. Later callers get the same list
             // instance, not a copy.
             lock (_syncObject)
+            {
                 if (_countries == null)
                     CacheData();
 
-            return _countries;
+                return _countries;
+            }
         }
 
         /// <summary>
@@ -90,9 +92,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             lock (_syncObject)
                 if (_countries != null)
                 {
-                    // The list is emptied before the reference is dropped, so callers still
-                    // holding a list from GetAll see it become empty.
-                    _countries.Clear();
                     _countries = null;
                 }
         }
@@ -111,12 +110,15 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                 if (id <= 0)
                     return null;
 
-                if (_countries == null)
-                    CacheData();
+                lock (_syncObject)
+                {
+                    if (_countries == null)
+                        CacheData();
 
-                // First throws when no country has this id. The catch logs that and returns null,
-                // so an unknown id gives null plus a log entry.
-                return _countries.Where(c => c.ID == id).First();
+                    // First throws when no country has this id. The catch logs that and returns null,
+                    // so an unknown id gives null plus a log entry.
+                    return _countries.Where(c => c.ID == id).First();
+                }
             }
             catch (Exception ex)
             {
@@ -172,12 +174,15 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
             try
             {
-                if (_countries == null)
-                    CacheData();
+                lock (_syncObject)
+                {
+                    if (_countries == null)
+                        CacheData();
 
-                // Unlike GetPoland, this match is case-sensitive. A missing code is logged and
-                // returns null.
-                return _countries.Where(c => c.Code == code).First();
+                    // Unlike GetPoland, this match is case-sensitive. A missing code is logged and
+                    // returns null.
+                    return _countries.Where(c => c.Code == code).First();
+                }
             }
             catch (Exception ex)
             {
