@@ -130,7 +130,7 @@ using AlneLin.Data;
             {
                 if (print.CustomPrintDataId == 0)
                 {
-                    return GetAssemblyForCustomPrint(new GabinetDAO.UIObjects.UnitData.CustomPrint() { Id = print.CustomPrintId });
+                    return GetAssemblyForCustomPrint(new GabinetDAO.UIObjects.UnitData.CustomPrint() { Id = print.CustomPrintId, FileId = print.FileId });
                 }
 
                 if (_customPrintDatasAssembly == null)
