@@ -68,10 +68,11 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
             lock (_syncObject)
             {
-                // The new list is visible inside the lock before AttachDocs runs, but GetAll takes
-                // the same lock, so readers only see it with its documents attached.
-                _entitlements = BaseDictionaryManager<Entitlement>.GetDictionaryData(TABLE_NAME, DateTime.Now.Date);
-                AttachDocs(_entitlements);
+                // The new list is stored only after AttachDocs succeeds, so a failed load never
+                // leaves a list without its documents in the cache.
+                List<Entitlement> entitlements = BaseDictionaryManager<Entitlement>.GetDictionaryData(TABLE_NAME, DateTime.Now.Date);
+                AttachDocs(entitlements);
+                _entitlements = entitlements;
             }
         }
 
@@ -244,9 +245,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             {
                 if (_entitlements != null)
                 {
-                    // Clearing empties the list object itself, so a caller still holding a list
-                    // returned by GetAll sees it become empty.
-                    _entitlements.Clear();
                     _entitlements = null;
                 }
             }
