@@ -86,7 +86,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
             if (_currentList != null)
             {
-                _currentList.Clear();
                 _currentList = null;
             }
         }
@@ -162,19 +161,15 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
 
                 if (item == null)
                 {
-                    item = (from sp in entity.unit_kind
+                    item = (from sp in entity.registry_office
                             where sp.id == id
                             select new RegistryOffice()
                             {
                                 Code = sp.code,
                                 Name = sp.name,
-                                Info = sp.info,
+                                IsInstituteKind = sp.is_institute_kind,
                                 ID = sp.id,
-                                FromDate = sp.from_date,
-                                ToDate = sp.to_date,
-                                Level = sp.level,
-                                ReplacedByIDX = sp.replaced_by,
-                                Selectable = sp.selectable
+                                ToDate = sp.to_date
                             }).FirstOrDefault();
                 }
 
