@@ -172,19 +172,10 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
 
 
         /// <summary>
-        /// Clearing the lists before nulling them also empties any list a caller still holds from
-        /// GetAll or GetAllSpecsLevels; the next getter reloads from the database.
+        /// The next getter reloads the lists from the database.
         /// </summary>
         public static void ClearData()
         {
-            if (_specLevelsList != null)
-            {
-                _specLevelsList.Clear();
-            }
-            if (_specsList != null)
-            {
-                _specsList.Clear();
-            }
             _specLevelsList = null;
             _specsList = null;
         }
@@ -265,11 +256,15 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                                                       TimeStamp=s.timestamp
                         }).ToList();
                    result = new List<StaffSpecs>();
+                   if (SpecsManager.GetAll() == null)
+                   {
+                       return null;
+                   }
                    foreach (var staffSpecse in retVal)
                    {
                        // Passing false makes a missing id return null instead of throwing, which
-                       // drives the deactivation branch below; a failure to load the cache also
-                       // lands there.
+                       // drives the deactivation branch below; a failure to load the cache returns
+                       // null above before any entry is checked.
                        var specialisation=SpecsManager.GetSpecialisationByID(staffSpecse.SpecId,false);
                        if (specialisation != null)
                        {
