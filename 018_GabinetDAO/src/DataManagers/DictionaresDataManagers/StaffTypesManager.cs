@@ -145,7 +145,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
             if (_staffTypesList != null)
             {
-                _staffTypesList.Clear();
                 _staffTypesList = null;
             }
         }
