@@ -14,7 +14,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         public const string TB_CODE = "GR";
 
         /// <summary>
-        /// Reads fill the shared cache lazily; matching is on Code against typeCode and on validity
+        /// Reads fill the shared cache lazily; matching is on TypeCode against typeCode and on validity
         /// at the current time, so the result changes as entries expire.
         /// </summary>
         public static List<SurveyResult> GetAll(string typeCode)
@@ -23,7 +23,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                 CacheData();
 
             // If the load failed, the cache stays null and this line throws.
-            return CachedData._surveyResults.Where(s => s.Code == typeCode && s.IsValidByDate(DateTime.Now)).ToList();
+            return CachedData._surveyResults.Where(s => s.TypeCode == typeCode && s.IsValidByDate(DateTime.Now)).ToList();
         }
 
         public static void CacheData()
