@@ -167,9 +167,9 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers {
                               select t);
 
                 if (result.Count() > 0) {
-                    // The county is not checked for null here, unlike in GetByCode, so a matching
-                    // row without a county throws rather than returning null.
-                    return CountiesManager.GetByID(Convert.ToInt32(result.First().counties.county_id));
+                    // As in GetByCode, a matching row without a county gives null.
+                    var first = result.First();
+                    return first.counties == null ? null : CountiesManager.GetByID(Convert.ToInt32(first.counties.county_id));
                 } else {
                     return null;
                 }
@@ -192,8 +192,9 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers {
                               select t);
 
                 if (result.Count() > 0) {
-                    // A matching row without a state throws here instead of returning null.
-                    return StatesManager.GetByID(Convert.ToInt32(result.First().states.state_id));
+                    // A matching row without a state gives null.
+                    var first = result.First();
+                    return first.states == null ? null : StatesManager.GetByID(Convert.ToInt32(first.states.state_id));
                 } else {
                     return null;
                 }
