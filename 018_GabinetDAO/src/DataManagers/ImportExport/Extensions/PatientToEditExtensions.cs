@@ -188,8 +188,7 @@ namespace GabinetDAO.DataManagers.ImportExport.Extensions
 
             p.adres = PatientToEditExtensions.getPacjentAdres(patient);
             p.adres_koresp = PatientToEditExtensions.getPacjentAdresKoresp(patient);
-            // This may hit the database for the carer and throws if the selected identification
-            // document has no matching identifier.
+            // This may hit the database for the carer.
             p.dane_ewidencyjne = getPacjentDaneEwidencyjne(patient);
             p.miejsca_pracy = getPacjentMiejscaPracy(patient);
             if (exportMedical)
@@ -361,11 +360,13 @@ namespace GabinetDAO.DataManagers.ImportExport.Extensions
                 };
 
                 List<PatientIdentifier> l = patient.Idientifiers;
-                // The identifier list must hold an entry whose IdentifierID equals the selected
-                // document type's SsnTypeID. First() throws when there is none, which stops the
-                // whole patient export.
-                PatientIdentifier s2 = l.Where(i => i.IdentifierID == patient.SsnType.SsnTypeID).First();
-                d.dokument.wartosc = s2.Value;
+                // The value comes from the entry whose IdentifierID equals the selected document
+                // type's SsnTypeID. When there is none, the document value is left empty.
+                PatientIdentifier s2 = l.Where(i => i.IdentifierID == patient.SsnType.SsnTypeID).FirstOrDefault();
+                if (s2 != null)
+                {
+                    d.dokument.wartosc = s2.Value;
+                }
             }
             if (patient.CarerIDX != null)
             {
