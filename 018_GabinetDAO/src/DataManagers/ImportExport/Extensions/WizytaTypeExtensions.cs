@@ -73,8 +73,8 @@ namespace GabinetDAO.DataManagers.ImportExport.Extensions
             v.IsPhysExamVisible = true;
             v.IsPhysExamChanged = true;
             v.VoiceMessages = new AlneLin.Data.AddRemoveList<UIObjects.Patients.Documents.VoiceMessage>(new List<GabinetDAO.UIObjects.Patients.Documents.VoiceMessage>());
-            // getVoiceMessages and getFilesList do not check for null, so a visit with no
-            // voice-note or file section throws here.
+            // getVoiceMessages and getFilesList return an empty list when the visit has no
+            // voice-note or file section.
             v.VoiceMessages.AddObjects(getVoiceMessages(w, initializeIds));       
             v.IsInterviewVisible = true;
 
@@ -89,6 +89,7 @@ namespace GabinetDAO.DataManagers.ImportExport.Extensions
         public static List<UIObjects.Patients.Documents.VoiceMessage> getVoiceMessages(this gabinet.data.importexport.empendiumFormat.WizytaType w, bool initializeIds)
         {
             List<UIObjects.Patients.Documents.VoiceMessage> vm = new List<UIObjects.Patients.Documents.VoiceMessage>();
+            if (w.notatki_glosowe == null) return vm;
             foreach (gabinet.data.importexport.empendiumFormat.NotatkaGlosowaType ngz in w.notatki_glosowe)
             {
                 UIObjects.Patients.Documents.VoiceMessage v = new UIObjects.Patients.Documents.VoiceMessage()
@@ -116,6 +117,7 @@ namespace GabinetDAO.DataManagers.ImportExport.Extensions
         public static List<UIObjects.Visits.FileInVisit> getFilesList(this gabinet.data.importexport.empendiumFormat.WizytaType w, bool initializeIds)
         {
             List<UIObjects.Visits.FileInVisit> vm = new List<UIObjects.Visits.FileInVisit>();
+            if (w.pliki == null) return vm;
             foreach (gabinet.data.importexport.empendiumFormat.PlikType plikz in w.pliki)
             {
                 UIObjects.Visits.FileInVisit v = new UIObjects.Visits.FileInVisit()
