@@ -379,7 +379,7 @@ FROM DRT_UNIT_DATA join DRT_ADDRESS_DATA on UND_ADD_ID = ADD_ID", priradorHelper
             if (priradorHelper.ImportPatientToInstitutes == null)
             {
                 priradorHelper.ImportPatientToInstitutes = new List<InstituteStructure>();
-                // Copies every source institute, so each selected patient is saved once per
+                // Copies every source institute, so each new patient is saved once per
                 // institute along with a full set of their visits.
                 foreach (var par in priradorHelper.Institutes)
                 {
@@ -390,6 +390,12 @@ FROM DRT_UNIT_DATA join DRT_ADDRESS_DATA on UND_ADD_ID = ADD_ID", priradorHelper
                 {
                     foreach (var patient in priradorHelper.PatientsToImport)
                     {
+                        // A mapped existing patient has one row, so it is saved with the first
+                        // institute only.
+                        if (patient.MigrationPatient != null && ins != priradorHelper.ImportPatientToInstitutes[0])
+                        {
+                            continue;
+                        }
                         // savePatient must run before savePatientVisits because the visits read
                         // the row it stores in DbPatientsInstitute for this institute.
                         savePatient(patient, ins, priradorHelper, entity);
@@ -474,7 +480,7 @@ FROM DRT_UNIT_DATA join DRT_ADDRESS_DATA on UND_ADD_ID = ADD_ID", priradorHelper
         }
 
         /// <summary>
-        /// Used when a visit's doctor is not among the loaded users. Returns null when no matching
+        /// Looks up a visit's doctor by the doctor key. Returns null when no matching
         /// doctor row exists.
         /// </summary>
         private static UserStructure GetDoctorByID(ImportedDataFromDrPrirador priradorHelper, int doctorID)
@@ -521,18 +527,14 @@ FROM DRT_UNIT_DATA join DRT_ADDRESS_DATA on UND_ADD_ID = ADD_ID", priradorHelper
 
                     vis.closed = true;
 
-                    // Looks the doctor up first among the users already loaded, and falls back to
-                    // the source database for doctors not in that list.
-                    UserStructure u = priradorHelper.Users.Where(us => us.UserID == visit.DbUserID).FirstOrDefault();
-                    if (u == null)
-                    {
-                        u = GetDoctorByID(priradorHelper, visit.DbUserID);
-                    }
+                    // The visit holds a doctor key, not a user key, so the doctor is looked up in
+                    // the source database.
+                    UserStructure u = GetDoctorByID(priradorHelper, visit.DbUserID);
 
                     vis.visitkinds = VisitKindsManager.GetByID(visit.VisitKind.VisitKindID, entity);
 
                     // The doctor name is stored encrypted in "Surname Name" order.
-                    vis.doctor_name = ContextManager.EncryptString(string.Format("{0} {1}", u.Surname, u.Name));
+                    vis.doctor_name = ContextManager.EncryptString(u == null ? string.Empty : string.Format("{0} {1}", u.Surname, u.Name));
                     vis.institute_header = string.Empty;
                     vis.vbegin = visit.VBegin;
                     vis.vend = visit.VEnd;
@@ -646,8 +648,12 @@ FROM DRT_UNIT_DATA join DRT_ADDRESS_DATA on UND_ADD_ID = ADD_ID", priradorHelper
                 }
 
                 MPSystemManager.SetDBAddress(user.Address, user.StaffDB.Address, user.StaffDB.Address1, entity);
-                // The staff PESEL is always cleared, even though LoadAllStaff reads one.
-                user.StaffDB.pesel = string.Empty;
+                // The PESEL of new staff is cleared, even though LoadAllStaff reads one; existing
+                // staff keep theirs.
+                if (user.MappingStaff == null)
+                {
+                    user.StaffDB.pesel = string.Empty;
+                }
                 user.StaffDB.Active = !user.IsDisabled;
                 user.StaffDB.woman = user.IsWoman;
             }
