@@ -251,8 +251,8 @@ namespace GabinetDAO.DataManagers.Migrations
         /// <summary>
         /// Builds the whole PACJENT element. The order of the sections is fixed: patient
         /// attributes, then ADRES, DANE_EWIDENCYJNE and DANE_DODATKOWE, then the optional right and
-        /// chronic diseases, then DANE_MEDYCZNE, then notes, authorisations, entitlements and
-        /// declarations.
+        /// chronic diseases, then DANE_MEDYCZNE, then notes, authorisations, entitlements,
+        /// declarations and visits.
         /// </summary>
         private static void AddPatientData(XElement el, PatientToEdit patient, Boolean exportPatient, List<PatientVisitPreview> visits)
         {
@@ -327,6 +327,9 @@ namespace GabinetDAO.DataManagers.Migrations
             AddPatientEntitlements(el, patient);
 
             addDeclarations(el, patient);
+
+            if (visits != null)
+                addVisits(el, visits);
 
         }
 
@@ -485,7 +488,7 @@ namespace GabinetDAO.DataManagers.Migrations
                     if (item.OtherInstitue != null)
                     {
                         rf.AddAttributeIfValueNotEmptyx64("NAZWA_INSTYTUCJI", item.OtherInstitue.NameShort);
-                        rf.AddAttributeIfValueNotEmptyx64("NAZWA_INSTYTUCJI", item.OtherInstitue.Regon);
+                        rf.AddAttributeIfValueNotEmptyx64("REGON_INSTYTUCJI", item.OtherInstitue.Regon);
                         rf.AddAttributeIfValueNotEmptyx64("KOD_RES_1", item.OtherInstitue.ResCodePart1);
                         // The type becomes a single letter: "M" for a medical institution, and "I"
                         // for any other type.
@@ -1396,6 +1399,8 @@ namespace GabinetDAO.DataManagers.Migrations
                         le.FilledDate = DateTime.Parse(l.Attribute("filledwhen").Value);
                     if (l.Attribute("note") != null)
                         le.Note = l.Attribute("note").Value.Base64Decode();
+
+                    patient.LabExaminations.AddObject(le);
                 }
             }
 
@@ -1422,6 +1427,8 @@ namespace GabinetDAO.DataManagers.Migrations
 
                     if (l.Attribute("description") != null)
                         ie.Description = l.Attribute("description").Value.Base64Decode();
+
+                    patient.ImgExaminations.AddObject(ie);
                 }
             }
         }
