@@ -178,6 +178,7 @@ namespace GabinetDAO.DataManagers.Migrations
                             SelteTix.SelteTix.LogError(ex, "Error in MPSystemManager.ImportPatientsFromMPSystem()");
                             return false;
                         }
+                        GabinetDAO.Common.CommonGabinetSettings.IsTransactionActive = false;
                         return true;
                     }
                     try
@@ -285,6 +286,7 @@ namespace GabinetDAO.DataManagers.Migrations
                         GabinetDAO.Common.CommonGabinetSettings.IsTransactionActive = false;
                         return false;
                     }                    
+                    GabinetDAO.Common.CommonGabinetSettings.IsTransactionActive = false;
                     return true;
                 }
             }
@@ -375,11 +377,11 @@ namespace GabinetDAO.DataManagers.Migrations
                     }
                     else
                     {
+                        int counter = 1;
                         foreach (Patient patient in importedData.PatientsToImport.Keys)
                         {
-                            // counter is declared inside the loop, so every patient here gets the
-                            // same provisional file id, "2/" followed by the year.
-                            int counter = 1;
+                            // counter is declared before the loop, so each patient here gets the
+                            // next provisional file id, starting with "2/" followed by the year.
                             migration.Patients.Add(PatientStructure.GetPatient(patient, importedData.PatientsToImport[patient],
                                                                                migration,
                                                                                importedData.ImportPatientsToUnit, imp,
@@ -1674,7 +1676,7 @@ lekarz: \i <<LEKARZ_IMIE>> <<LEKARZ_NAZWISKO>>\i0\par
                     if (visit.StaffCell > 0)
                         visitDB.staff_cells = GabinetDAO.DataManagers.UnitDataManagers.StaffCellsManager.GetByID(visit.StaffCell, entity);
                     else visitDB.staff_cells = GetStaffCell(imp, visit.Doctor, visit.Institute);
-                    visitDB.doctor_name = ContextManager.EncryptString(string.Format("{0} {1}", visit.Doctor.Surname, visit.Doctor.Name));
+                    visitDB.doctor_name = ContextManager.EncryptString(visit.Doctor == null ? visit.Doctorname : string.Format("{0} {1}", visit.Doctor.Surname, visit.Doctor.Name));
                 }
                 else
                 {
@@ -1783,7 +1785,7 @@ lekarz: \i <<LEKARZ_IMIE>> <<LEKARZ_NAZWISKO>>\i0\par
                 v = visit_patient_archive.Createvisit_patient_archive(-1,string.Empty,string.Empty,true,true,ContextManager.EmptyTimeStamp,string.Empty,string.Empty,string.Empty,string.Empty,string.Empty);
             v.visits = visit.DBVisit;
             if (visit.DBVisit.staff_cells != null && visit.DBVisit.staff_cells.cells != null)
-                v.cell_name = ContextManager.EncryptString(visit.DBVisit.staff_cells.cells.full_name);
+                v.cell_name = visit.DBVisit.staff_cells.cells.full_name;
             v.staff_name = ContextManager.EncryptString(visit.Doctorname);
             entity.AddTovisit_patient_archive(v);
             v.assurance_number = visit.DBVisit.patients.assurance_number;
@@ -1908,7 +1910,7 @@ lekarz: \i <<LEKARZ_IMIE>> <<LEKARZ_NAZWISKO>>\i0\par
                     var printTemplate = PrintsManager.GetPrintTemplate(visit.DBVisit);
                     printTemplate.text = ContextManager.EncryptString(item.ContentRtf);
                     printTemplate.name = ContextManager.EncryptString(item.Title);
-                    printTemplate.print_date = visit.MPVisit.Begin.Value;
+                    printTemplate.print_date = visit.VBegin;
                     entity.AddToprint_template(printTemplate);
                     imp.PrintTemplates.Add(printTemplate);
                 }
@@ -2065,9 +2067,9 @@ lekarz: \i <<LEKARZ_IMIE>> <<LEKARZ_NAZWISKO>>\i0\par
                     invoiceItemDB.net_price = invItem.Price;
                     invoiceItemDB.sww = ContextManager.EncryptString(invItem.Sww);
                     invoiceItemDB.vat = invItem.Vat;
-                    // This flag is set when VAT is zero or more, which is the opposite test from
-                    // the service rows above, where it means VAT below zero.
-                    invoiceItemDB.vat_off = invItem.Vat >= 0;
+                    // This flag is set when VAT is below zero, the same test as for the service
+                    // rows above.
+                    invoiceItemDB.vat_off = invItem.Vat < 0;
                     
                     }
                 }
@@ -2075,6 +2077,7 @@ lekarz: \i <<LEKARZ_IMIE>> <<LEKARZ_NAZWISKO>>\i0\par
             catch (Exception e)
             {
                 SelteTix.SelteTix.LogError(e, "Import error in step 510");
+                throw;
             }
         }
 
