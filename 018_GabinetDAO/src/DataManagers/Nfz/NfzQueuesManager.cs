@@ -980,7 +980,10 @@ namespace GabinetDAO.DataManagers.Nfz
                         {
                             stats = context.nfz_archive_queues_stats.Where(c => c.id == item.Id).First();
                             if (item.PatientsNumber != null)
+                            {
                                 stats.patients = item.PatientsNumber.Value;
+                                stats.active = true;
+                            }
                             else
                             {
                                 stats.patients = 0;
@@ -1219,10 +1222,10 @@ namespace GabinetDAO.DataManagers.Nfz
         /// <returns></returns>
         public static NfzChangeReasonHistory GetChangesReasonsHistory(int staffCellId)
         {
+            SqlConnection connection = null;
+            SqlDataReader reader = null;
             try
             {
-                SqlConnection connection = null;
-                SqlDataReader reader = null;
 
                 NfzChangeReasonHistory outp = new NfzChangeReasonHistory();
                 connection = SQLConnectionManager.GetGabonetConnection();
@@ -1270,6 +1273,13 @@ namespace GabinetDAO.DataManagers.Nfz
             {
                 SelteTix.SelteTix.LogError(ex, "Błąd w NfzQueuesManager.GetChangesReasonsHistory");
                 return null;
+            }
+            finally
+            {
+                if (reader != null)
+                    reader.Dispose();
+                if (connection != null)
+                    connection.Dispose();
             }
         }
 
