@@ -17,8 +17,8 @@ namespace GabinetDAO.DataManagers.OnlineServicesManagers
                     // First() throws when the cell does not exist; that ends in the catch and
                     // gives false.
                     var cellInst = cx.cells.Include("units").Include("institute").Where(c => c.cell_id == cellId).Select(c => c.units.institute.institute_id).First();
-                    // A null list means the lookup failed; it is treated the same as no admins.
-                    var instAdmins = GetAdminsListForInst(cellInst);
+                    // Only active entries count as admins; a failed lookup ends in the catch.
+                    var instAdmins = cx.online_admin_institute.Where(c => c.institute.institute_id == cellInst && c.active == true).Select(c => c.online_admin).ToList();
                     if (instAdmins != null && instAdmins.Count > 0)
                         return true;
                     else
