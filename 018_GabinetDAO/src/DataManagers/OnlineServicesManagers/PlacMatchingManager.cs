@@ -81,9 +81,9 @@ namespace GabinetDAO.DataManagers.OnlineServicesManagers
                  
                         if (structItemMatch == null)
                         {
-                            // The new link keeps the plain online name, while the update branch
-                            // below stores it encrypted.
-                            var match1 = online_plac_matching.Createonline_plac_matching(-1, match.PlacUnitId,true, match.OnlineName);
+                            // The new link stores the online name encrypted, as the update branch
+                            // below does.
+                            var match1 = online_plac_matching.Createonline_plac_matching(-1, match.PlacUnitId,true, ContextManager.EncryptString(match.OnlineName));
   
                             switch (match.Type)
                             {
