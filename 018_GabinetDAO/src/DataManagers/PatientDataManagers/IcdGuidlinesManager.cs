@@ -28,9 +28,9 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                 {
                     CacheData();
                 }
-                // Dots are removed from stored codes but not from the query, so "J45" and "j450"
-                // match "J45.0", while "J45.0" matches nothing.
-                return _list.Where(i => !string.IsNullOrEmpty(i.Icd10Code) && i.Icd10Code.ToLower().Replace(".", "").StartsWith(code.ToLower())).ToList();
+                // Dots are removed from both stored codes and the query, so "J45", "j450" and
+                // "J45.0" all match "J45.0".
+                return _list.Where(i => !string.IsNullOrEmpty(i.Icd10Code) && i.Icd10Code.ToLower().Replace(".", "").StartsWith(code.ToLower().Replace(".", ""))).ToList();
             }
             catch (Exception ex)
             {
