@@ -371,7 +371,6 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                     pi.ValueEncrypted = identyfierElement.Attribute("value").Value;
                     if (identyfierElement.Attribute("name") != null)
                         pi.NameEncrypted = identyfierElement.Attribute("name").Value;
-                    patient.Idientifiers.Add(pi);
                 }
             }
         }
@@ -507,10 +506,10 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                     pe.NumberEncrypted = entitleElement.Attribute("name").Value;
 
                 if (entitleElement.Attribute("valid_to") != null)
-                    pe.ValidFrom = DateTime.Parse(entitleElement.Attribute("valid_to").Value);
+                    pe.ValidTo = DateTime.Parse(entitleElement.Attribute("valid_to").Value);
 
                 if (entitleElement.Attribute("valid_from") != null)
-                    pe.ValidTo = DateTime.Parse(entitleElement.Attribute("valid_from").Value);
+                    pe.ValidFrom = DateTime.Parse(entitleElement.Attribute("valid_from").Value);
 
                 // Documents are built only when PEC children exist; otherwise CertyfyingDocuments
                 // keeps whatever a new PatientEntitlement starts with.
@@ -528,12 +527,12 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                         if (subEntity.Attribute("number") != null)
                             doc.NumberEncrypted = subEntity.Attribute("number").Value;
 
-                        if (entitleElement.Attribute("from_date") != null)
-                            doc.FromDate = DateTime.Parse(entitleElement.Attribute("from_date").Value);
-                        if (entitleElement.Attribute("to_date") != null)
-                            doc.ToDate = DateTime.Parse(entitleElement.Attribute("to_date").Value);
-                        if (entitleElement.Attribute("issue_date") != null)
-                            doc.IssueDate = DateTime.Parse(entitleElement.Attribute("issue_date").Value);
+                        if (subEntity.Attribute("from_date") != null)
+                            doc.FromDate = DateTime.Parse(subEntity.Attribute("from_date").Value);
+                        if (subEntity.Attribute("to_date") != null)
+                            doc.ToDate = DateTime.Parse(subEntity.Attribute("to_date").Value);
+                        if (subEntity.Attribute("issue_date") != null)
+                            doc.IssueDate = DateTime.Parse(subEntity.Attribute("issue_date").Value);
 
                         if (subEntity.Attribute("name") != null)
                             doc.NameSetter = subEntity.Attribute("name").Value;
