@@ -246,11 +246,11 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
 
 
                 // Filtering runs in memory after loading all patients. With empty text and
-                // onlyActive false, the full list is returned unfiltered. Only FileID is
-                // upper-cased, so text must already be upper-case to match; a null FileID throws
+                // onlyActive false, the full list is returned unfiltered. Both FileID and text
+                // are upper-cased, so matching ignores case; a null FileID throws
                 // and the method returns null.
                 return (!string.IsNullOrEmpty(text) || onlyActive)
-                     ? patients.ToList().Where(p => (!onlyActive || p.IsActive) && p.FileID.ToUpper().StartsWith(text)).ToList()
+                     ? patients.ToList().Where(p => (!onlyActive || p.IsActive) && p.FileID.ToUpper().StartsWith(text.ToUpper())).ToList()
                      : patients;
             }
             catch (Exception ex)
