@@ -87,10 +87,11 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                     // Uses pat.PatientD rather than the patient entity passed in; First throws if
                     // that ID is absent, which is caught and logged below.
                     inv.patients = entity.patients.Where(c => c.patient_id == pat.PatientD).First();
-                    // Every item in CurrentList is inserted as a new invoice_item on each save;
-                    // existing items are not looked up or updated here.
+                    // For a new invoice every item in CurrentList is inserted; for an existing invoice
+                    // only added items are inserted, and existing items are not updated here.
                     foreach (InvoiceObject.InvoiceItem item in invo.InvoiceItems.CurrentList)
                     {
+                        if (invo.InvoiceID >= 0 && !invo.InvoiceItems.AddedList.Contains(item)) { continue; }
                         // The code is encrypted into both code and sww, while the constructor got
                         // the plain Pkwiu; the later assignments overwrite those plain values.
                         invoice_item ii = invoice_item.Createinvoice_item(-1, string.Empty, item.Pkwiu, item.GrossPrice, item.Name, item.NetPrice, item.Vat, false, true, ContextManager.EmptyTimeStamp, 0, new decimal(0));
