@@ -99,6 +99,8 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                     context.AddToAddress(adrTmp);
                     context.AddToAddress(adrReg);
                     context.AddTopatients(patTmp);
+                    context.Connection.Open();
+                    var tran = context.Connection.BeginTransaction();
 
                     // The first save assigns the generated patient_id; CreateNewPatientFileId and
                     // the eWUŚ record are built only after it, and the final SaveChanges writes
@@ -147,6 +149,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                     }
 
                     context.SaveChanges();
+                    tran.Commit();
 
                     //zwracamy obiekt pacjenta gotowy do wyświetlenia
                     return GetSearchPatientByID(patTmp.patient_id);
