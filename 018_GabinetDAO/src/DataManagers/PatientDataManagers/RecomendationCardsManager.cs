@@ -173,10 +173,9 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                     List<UIObjects.RecomendationCards.RecomendationCard> listToReturn = new List<UIObjects.RecomendationCards.RecomendationCard>();
                     foreach(var p in pages)
                     {
-                        // The file name holds only the page index, so left and right pages that
-                        // share an index overwrite one another, and every call replaces earlier
-                        // files.
-                        string tmpFileName = Path.Combine(Path.GetTempPath(), string.Format("reccomCardUniv{0}.jpg", p.page_index));
+                        // The file name holds the page type and page index, and every call
+                        // replaces earlier files.
+                        string tmpFileName = Path.Combine(Path.GetTempPath(), string.Format("reccomCardUniv{0}_{1}.jpg", p.page_type, p.page_index));
                         File.WriteAllBytes(tmpFileName, p.image);                        
                         listToReturn.Add(new UIObjects.RecomendationCards.RecomendationCard()
                         {
