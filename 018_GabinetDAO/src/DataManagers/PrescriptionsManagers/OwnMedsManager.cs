@@ -200,7 +200,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                         foreach (OwnMed item in outList)
                         {
                             var q1 = from owe2 in db.own_med_element.Include("own_med")
-                                     where owe2.own_med.own_med_id == item.OwnMedID
+                                     where owe2.own_med.own_med_id == item.OwnMedID && owe2.active
                                      orderby owe2.row_order
                                      select new OwnMedElement
                                      {
@@ -289,7 +289,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                     if (ownMed.Rec)
                     {
                         var q1 = from owe2 in db.own_med_element.Include("own_med")
-                                 where owe2.own_med.own_med_id == ownMed.OwnMedID
+                                 where owe2.own_med.own_med_id == ownMed.OwnMedID && owe2.active
                                  orderby owe2.row_order
                                  select new OwnMedElement
                                  {
