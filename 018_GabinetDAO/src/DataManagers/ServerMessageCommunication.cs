@@ -20,8 +20,13 @@ namespace GabinetDAO.DataManagers
             try
             {
                 var r = XmlRequestWrapper.XmlRequest(mplogin, mppassword, message);
-                // Parsing happens before the result is checked, so output that is not XML returns
-                // InternalError even when the transport error code is nonzero.
+                // A nonzero transport error code is reported as ConnectionError before the output
+                // is parsed.
+                if (r.Err.iCode != 0)
+                {
+                    result = null;
+                    return SendMailResult.ConnectionError;
+                }
                 result = XElement.Parse(r.Output);
                 return getResult(r);
             }
