@@ -233,7 +233,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     term.TermStart = te.term_start;
                     term.TermID = te.term1;
                     term.Timestamp = te.timestamp;
-                    term.VisitKind = VisitKindsManager.GetByCode(te.visitkinds.code);
+                    term.VisitKind = te.visitkinds != null ? VisitKindsManager.GetByCode(te.visitkinds.code) : null;
                     if (te.HadVisit)
                     {
                         if (!te.visitkindsReference.IsLoaded) te.visitsReference.Load();
@@ -2059,14 +2059,14 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                         {
                             // A new queue entry is created only for a fresh booking (oldTermId <
                             // 0). It also requires the booked day to equal the earliest available
-                            // day, and that day must not be today. The number continues the stable
-                            // sequence of that queue and year.
+                            // day, and that day must not be today. The number continues the
+                            // sequence of that queue, year and stable flag.
                             if (earliest.Date == tTerm.TermStart.Date && tTerm.TermStart.Date != System.DateTime.Now.Date)
                             {
                                 int year = DateTime.Now.Year;
                                 List<int> numbers =
                                     ((gabonetEntities)entities).nfz_term_queue.Include("nfz_queue").Where(
-                                        q => q.nfz_queue.id == queueId && q.id_year == year && q.is_stable).Select(q => q.id_no).
+                                        q => q.nfz_queue.id == queueId && q.id_year == year && q.is_stable == (tTerm.MedicalCategory.Code == "01")).Select(q => q.id_no).
                                         ToList();
                                 int newId;
                                 if (numbers.Count == 0)
@@ -2157,7 +2157,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
 
                         NotificationsManager.AddTermNotifiaction(tTerm.DbTerm.term1, true,
                             smsMessage, string.Empty, string.Empty,
-                            NotificationTools.CalculateTimeToSend(setMail.SendTerm, tTerm.DbTerm.term_start), string.Empty);
+                            NotificationTools.CalculateTimeToSend(setSms.SendTerm, tTerm.DbTerm.term_start), string.Empty);
                     }
 
                     return true;
