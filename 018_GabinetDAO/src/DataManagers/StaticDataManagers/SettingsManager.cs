@@ -100,14 +100,19 @@ namespace GabinetDAO.DataManagers.StaticDataManagers
                     // The procedure runs under raised rights; the Revert below must run on the
                     // same connection before it closes.
                     SQLConnectionManager.ExecuteAsAdmin1(o);
-
-                    using (var command = SQLConnectionManager.GetSqlProcedureCommand("usp_existFolder", o))
+                    try
                     {
-                        command.Parameters.AddWithValue("folderName", path);
-                        // Any reply other than the text "OK" means the folder is missing.
-                        result = command.ExecuteScalar().ToString() == "OK";
+                        using (var command = SQLConnectionManager.GetSqlProcedureCommand("usp_existFolder", o))
+                        {
+                            command.Parameters.AddWithValue("folderName", path);
+                            // Any reply other than the text "OK" means the folder is missing.
+                            result = command.ExecuteScalar().ToString() == "OK";
+                        }
                     }
-                    SQLConnectionManager.Revert(o);
+                    finally
+                    {
+                        SQLConnectionManager.Revert(o);
+                    }
                 }
                 return result;
           }
