@@ -480,14 +480,6 @@ namespace GabinetDAO.DataManagers.UnitDataManager
                 gabinetCell.additional_line_for_prints = ContextManager.EncryptString(cell.AditionalPrintsHeaderLine);
                 gabinetCell.nfz_code = ContextManager.EncryptString(cell.NfzCode);
 
-                // Settings are saved under cell.CellID, which is still zero or negative for a new
-                // cell at this point.
-                if (cell.NotificationSettingsMail != null)
-                    OnlineSettingsManager.SaveMailSettingsForCell(cell.NotificationSettingsMail, cell.CellID, entity);
-
-                if (cell.NotificationSettingSms != null)
-                    OnlineSettingsManager.SaveSmsSettingsForCell(cell.NotificationSettingSms, cell.CellID, entity);
-
                 cell.SetAddress(gabinetCell.Address, entity);
 
                 gabinetCell.cell_specs = cell.CellSpec == null ? null : CellSpecsManager.GetByID(cell.CellSpec.ID, entity);
@@ -513,9 +505,18 @@ namespace GabinetDAO.DataManagers.UnitDataManager
                 if (CommonGabinetSettings.UseNfz)
                     saveQueues(cell, entity);
 
-                // One SaveChanges writes the cell, its addresses, settings and queues together.
+                // The first SaveChanges writes the cell, its addresses and queues, so a new cell
+                // has its real id; the settings are then saved under that id.
                 // When the caller owns the transaction, a false result leaves that transaction
                 // uncompleted.
+                entity.SaveChanges();
+
+                if (cell.NotificationSettingsMail != null)
+                    OnlineSettingsManager.SaveMailSettingsForCell(cell.NotificationSettingsMail, gabinetCell.cell_id, entity);
+
+                if (cell.NotificationSettingSms != null)
+                    OnlineSettingsManager.SaveSmsSettingsForCell(cell.NotificationSettingSms, gabinetCell.cell_id, entity);
+
                 entity.SaveChanges();
 
                 return true;
