@@ -233,7 +233,7 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
                 // A LEVELNAME starting with "I" takes TITLESPEC1, every other value (including one
                 // starting with "II") takes TITLESPEC2; the check is case-sensitive and uses the
                 // current culture.
-                if (title.StartsWith("I"))
+                if (title.StartsWith("I") && !title.StartsWith("II"))
                 {
                     result.StaffSpecs.Add(reader.GetStringValue("TITLESPEC1"));
                 }
