@@ -66,9 +66,8 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
                             if (serv.ServiceID <= 0)
                             {
                                 temp = service.Createservice(-1, serv.Code, serv.Name, serv.NetPrice, serv.Vat, serv.Vat >= 0, serv.Sww, serv.GrossPrice, true, ContextManager.EmptyTimeStamp);
-                                // New services are tied to the current institute from
-                                // GabinetCurrent, not to insIDX.
-                                temp.institute = entity.institute.Where(i=> i.institute_id == GabinetCurrent.CurrentInstituteID).First();
+                                // New services are tied to the institute given by insIDX.
+                                temp.institute = entity.institute.Where(i=> i.institute_id == insIDX).First();
                                 entity.AddToservice(temp);
                             }
                             else
