@@ -1,6 +1,7 @@
 using GabinetDAO.UIObjects.Calculators;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 
@@ -428,12 +429,12 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                             double d2 = -1;
                             bool isDecimal = true;
                             // Commas are turned into dots so that "1,5" parses the same as "1.5".
-                            if (!double.TryParse(val.ResultValue.Replace(",", "."), out d1))
+                            if (!double.TryParse(val.ResultValue.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d1))
                             {
                                 isDecimal = false;
                             }
 
-                            if (!double.TryParse(currentValue.Replace(",", "."), out d2))
+                            if (!double.TryParse(currentValue.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d2))
                             {
                                 isDecimal = false;
                             }
@@ -454,8 +455,8 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                             double normVal = -1;
                             double compVal = -1;
 
-                            double.TryParse(val.ResultValue.Replace(",", "."), out normVal);
-                            double.TryParse(currentValue.Replace(",", "."), out compVal);
+                            double.TryParse(val.ResultValue.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out normVal);
+                            double.TryParse(currentValue.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out compVal);
 
                             // TryParse writes 0 on failure, not -1, so unparsable text is compared
                             // as 0 here.
