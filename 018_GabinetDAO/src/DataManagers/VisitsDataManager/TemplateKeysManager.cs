@@ -572,16 +572,15 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                         ret = "";
                         if (_visit.IsExaminationVisible)
                         {
-                            // The header depends on AddedList not being empty, but the rows come
-                            // from accepted items in CurrentList. So the header can appear with no
-                            // rows under it.
-                            if (_visit.LabExaminations != null && _visit.LabExaminations.AddedList.Count > 0)
+                            // The header is written only when CurrentList holds accepted items, and
+                            // the rows come from those accepted items.
+                            if (_visit.LabExaminations != null && _visit.LabExaminations.CurrentList.Any(p => p.IsThisVisitAccepted))
                             {
                                 ret += "Odebrane badania laboratoryjne: \\line ";
                                 foreach (var item in _visit.LabExaminations.CurrentList.Where(p => p.IsThisVisitAccepted))
                                     ret += item.Name + " Wynik: " + item.Value + " Norma: " + item.NormMin + "-" + item.NormMax + "\\line ";
                             }
-                            if (_visit.ImgExaminations != null && _visit.ImgExaminations.AddedList.Count > 0)
+                            if (_visit.ImgExaminations != null && _visit.ImgExaminations.CurrentList.Any(p => p.IsThisVisitAccepted))
                             {
                                 ret += "Odebrane badania obrazowe: \\line ";
                                 foreach (var item in _visit.ImgExaminations.CurrentList.Where(p => p.IsThisVisitAccepted))
