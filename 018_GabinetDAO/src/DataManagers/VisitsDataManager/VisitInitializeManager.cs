@@ -531,6 +531,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                     {
                         if (item.RefundKind <= recentRefundType && recentRefundType != null)
                         {
+                            i++;
                             continue;
                         }
                     }
@@ -539,9 +540,8 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                     recentRefundType = item.RefundKind;
                 }
 
-                // The counter goes up only for entries with no matching disease. A matched entry
-                // stores the current value and does not advance it, so retVal can differ from the
-                // entry's position in refunds.
+                // The counter goes up for every entry, so retVal is the entry's position in
+                // refunds.
                 i++;
             }
 
@@ -562,7 +562,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                         }
                     }
                     // IndexOf finds the first reference-equal entry, so this index is a true
-                    // position in refunds, unlike retVal from the loop above.
+                    // position in refunds.
                     retVal = refunds.IndexOf(refund);
                 }
             }
