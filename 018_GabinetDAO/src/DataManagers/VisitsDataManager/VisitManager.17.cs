@@ -168,13 +168,13 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
 						// settings.
 						if (CommonGabinetSettings.UseNfzQueues)
 						{
-							// Only a queue entry tied to this visit's term that already has a
-							// delete reason is picked, and only the first such entry is updated.
-							var term_queue = entity.nfz_term_queue.Include("term").Where(c => c.term.visits.visit_id == item && c.nfz_delete_term_reason != null).FirstOrDefault();
+							// Only a queue entry tied to this visit's term that has no delete
+							// reason yet is picked, and only the first such entry is updated.
+							var term_queue = entity.nfz_term_queue.Include("term").Where(c => c.term.visits.visit_id == item && c.nfz_delete_term_reason == null).FirstOrDefault();
 							if (term_queue != null)
 							{
 								term_queue.delete_date = DateTime.Now;
-								// The delete reason is replaced with the one whose code is "1";
+								// The delete reason is set to the one whose code is "1";
 								// First() throws if that code is not defined.
 								term_queue.nfz_delete_term_reason = entity.nfz_delete_term_reason.Where(c => c.code == "1").First();
 							}
