@@ -298,6 +298,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                             presItem.is_psycho = item.IsPsycho;
                             presItem.is_rpw = item.IsRpw;
                             presItem.refund_level = item.RefundItem == null ? null : item.RefundItem.RefundKind.ToString();
+                            presItem.free_for_senior = item.IsFree;
 
                             if (item.MedIdx != null)
                                 presItem.med_idx = item.MedIdx.Value;
@@ -322,6 +323,15 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                                     ownElement.prescription_item = presItem;
 
 
+                                }
+
+                                foreach (PrescriptionItem.OwnMedElement el in item.OwnMed.Items.DeletedList)
+                                {
+                                    if (el.ItemElementID > 0)
+                                    {
+                                        prescription_item_element delElement = (from pi in entity.prescription_item_element where pi.prescription_item_element_id == el.ItemElementID select pi).First();
+                                        delElement.active = false;
+                                    }
                                 }
                             }
                         }
