@@ -163,7 +163,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                 visit = visits.Createvisits(-1,
                     visitEdit.StartVisit,
                     visitEdit.EndVisit, true,
-                    (bool)closeVisit,
+                    closeVisit ?? false,
                     string.Empty, string.Empty);
 
                 entity.AddTovisits(visit);
