@@ -394,8 +394,13 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
 				{
 					if (presItem != null)
 					{
+						if (ownElems.Count > 0)
+						{
+							presItem.OwnMedElements = new List<PrescriptionItem.OwnMedElement>(ownElems);
+						}
 						presItems.Add(presItem);
 					}
+					ownElems = new List<PrescriptionItem.OwnMedElement>();
 					presItem = new PrescriptionItem();
 					prescItemId = currItemId;
 
