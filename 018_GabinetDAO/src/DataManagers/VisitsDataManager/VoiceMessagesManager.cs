@@ -30,6 +30,8 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                 // returns it unchanged and that empty file stays behind.
                 var sndFilename = Path.Combine(Path.GetTempPath(),Path.GetTempFileName() + ".wav");
                 var mp3Filename = Path.Combine(Path.GetTempPath(),Path.GetTempFileName()) + ".mp3";
+                try
+                {
                 
 
                 // The converter reads the WAV from disk, so the bytes must be written before the
@@ -54,9 +56,13 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                     message.IsWave = false;
                 }
 
-                // Temp files are deleted only on success; any exception above leaves them on disk.
-                File.Delete(sndFilename);
-                File.Delete(mp3Filename);
+                }
+                finally
+                {
+                    // Temp files are deleted whether or not the conversion succeeded.
+                    File.Delete(sndFilename);
+                    File.Delete(mp3Filename);
+                }
             }
             catch (Exception e)
             {
