@@ -418,10 +418,10 @@ namespace GabinetDAO
                     cmd.Parameters.AddWithValue("isAdmin", isAdmin);
                     using (SqlDataReader reader = cmd.ExecuteReader())
                     {
-                        // Here the first result set is skipped by NextResult before anything is
-                        // read; the overload below reads it with a do/while loop. Only "FAIL"
-                        // aborts; any other value besides "OK" is ignored.
-                        while (reader.NextResult())
+                        // Every result set, the first included, is read with a do/while loop,
+                        // as in the overload below. Only "FAIL" aborts; any other value besides
+                        // "OK" is ignored.
+                        do
                         {
                             if (reader.Read())
                             {
@@ -435,7 +435,7 @@ namespace GabinetDAO
                                 }
 
                             }
-                        }
+                        } while (reader.NextResult());
                         reader.Close();
                     }
                     #endregion end add user to database part
@@ -608,8 +608,8 @@ namespace GabinetDAO
                     using (SqlDataReader reader = cmd.ExecuteReader())
                     {
                         // This follows the same result-reading pattern as the first overload,
-                        // which skips the first result set.
-                        while (reader.NextResult())
+                        // which reads every result set, the first included.
+                        do
                         {
                             if (reader.Read())
                             {
@@ -622,7 +622,7 @@ namespace GabinetDAO
                                     }
                                 }
                             }
-                        }
+                        } while (reader.NextResult());
                         reader.Close();
                     }
                     #endregion end add user to database part
@@ -737,11 +737,12 @@ namespace GabinetDAO
         {
             #region remove from gambinet
             SqlConnection connection2 = null;
+            bool removed = true;
             try
             {
                 // The user is removed from gambinet first and then from gabonet. Each step
-                // swallows its own errors, so the second one runs anyway and the method always
-                // returns true.
+                // catches and logs its own errors, so the second one runs anyway, and the method
+                // returns false if either step failed.
                 connection2 = new SqlConnection(ContextManager.ConnectionString.Replace("gabonet", "gambinet"));
                 using (SqlCommand cmd = new SqlCommand("USP_REMOVEUSER", connection2))
                 {
@@ -752,7 +753,11 @@ namespace GabinetDAO
                     cmd.ExecuteNonQuery();
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                SelteTix.SelteTix.LogError(ex, "Error in DatabaseUsersManager.RemoveUserFromDatabase()");
+                removed = false;
+            }
             finally
             {
                 if (connection2 != null && connection2.State != System.Data.ConnectionState.Closed)
@@ -775,7 +780,11 @@ namespace GabinetDAO
                     cmd.ExecuteNonQuery();
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                SelteTix.SelteTix.LogError(ex, "Error in DatabaseUsersManager.RemoveUserFromDatabase()");
+                removed = false;
+            }
             finally
             {
                 if (connection1 != null && connection1.State != System.Data.ConnectionState.Closed)
@@ -786,7 +795,7 @@ namespace GabinetDAO
 
             #endregion remove from gabonet
 
-            return true;
+            return removed;
         }
 
 
