@@ -46,13 +46,12 @@ namespace GabinetDAO.PatientDataManagers
       str.CountryForwSetter = reader.GetNullableInt32Value("COUNTRYIDXFORW");
       str.CountyForwSetter = reader.GetNullableInt32Value("COUNTYIDXFORW");
       str.FlatNumberForwEncrypted = reader.GetStringValue("FLATNUMBERFORW");
-      // The *FORW values for house number, trans code, state and street go into the same
-      // properties as the main address, so they overwrite those main values and only the *FORW
-      // ones remain.
-      str.HouseNumberEncrypted = reader.GetStringValue("HOUSENUMBERFORW");
-      str.TransCodeEncrypted = reader.GetStringValue("TRANSCODEFORW");
-      str.StateID = reader.GetNullableInt32Value("STATEIDXFORW");
-      str.StreetEncrypted = reader.GetStringValue("STREETFORW");
+      // The *FORW values for house number, trans code, state and street go into their own
+      // forwarding properties, next to the main address values.
+      str.HouseNumberForwEncrypted = reader.GetStringValue("HOUSENUMBERFORW");
+      str.TransCodeForwEncrypted = reader.GetStringValue("TRANSCODEFORW");
+      str.StateForwSetter = reader.GetNullableInt32Value("STATEIDXFORW");
+      str.StreetForwEncrypted = reader.GetStringValue("STREETFORW");
     }
   }
 }
