@@ -61,11 +61,17 @@ namespace GabinetDAO.UIObjects.Calculators
                 }
             }
 
-            // Ids are compared as strings, so "10" sorts before "2". A null Steps throws here
-            // although the loop above allowed it.
+            // Numeric ids are compared by value; other ids follow, compared as strings. A null
+            // Steps throws here although the loop above allowed it.
             Steps = (from c in Steps
-                     orderby c.Id
+                     orderby NumericId(c.Id), c.Id
                      select c).ToList();
+        }
+
+        private static long NumericId(string id)
+        {
+            long n;
+            return long.TryParse(id, out n) ? n : long.MaxValue;
         }
         #endregion
         public Calculator() : base()
