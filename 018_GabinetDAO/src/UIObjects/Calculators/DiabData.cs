@@ -386,8 +386,7 @@ namespace GabinetDAO.UIObjects.Calculators
                 else
                     sb.AppendLine(String.Format("Pacjent nie oznacza samodzielnie glikemii w domu glukometrem."));
 
-                // The sentence written when _s10Lipido is false is the same one as the glucometer
-                // answer.
+                // When _s10Lipido is false the summary states that no lipid panel was done.
                 if (_s10Lipido)
                 {
                     sb.AppendLine(String.Format("W ciągu ostatnich 6 miesięcy oznaczono następujący lipidogram:"));
@@ -397,7 +396,7 @@ namespace GabinetDAO.UIObjects.Calculators
                     sb.AppendLine(String.Format("triglicerydy: {0}", _s10CholTri));
                 }
                 else
-                    sb.AppendLine(String.Format("Pacjent nie oznacza samodzielnie glikemii w domu glukometrem."));
+                    sb.AppendLine(String.Format("W ciągu ostatnich 6 miesięcy nie oznaczono lipidogramu."));
 
                 if (_s11NefroExams)
                 {
@@ -479,7 +478,7 @@ namespace GabinetDAO.UIObjects.Calculators
                     sb.AppendLine(String.Format("triglicerydy: {0}", _s10CholTri));
                 }
                 else
-                    sb.AppendLine(String.Format("Pacjent nie oznacza samodzielnie glikemii w domu glukometrem."));
+                    sb.AppendLine(String.Format("W ciągu ostatnich 6 miesięcy nie oznaczono lipidogramu."));
 
                 if (_s11NefroExams)
                 {
