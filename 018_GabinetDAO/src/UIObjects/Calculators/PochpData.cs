@@ -479,7 +479,7 @@ namespace GabinetDAO.UIObjects.Calculators
 
             if (!String.IsNullOrEmpty(_s8Level))
             {
-                sb.AppendLine(String.Format("Stopień ciężkości astmy: {0}", _s8Level));
+                sb.AppendLine(String.Format("Stopień ciężkości POChP: {0}", _s8Level));
             }
 
             if (!String.IsNullOrEmpty(_s9DayliLevel))
