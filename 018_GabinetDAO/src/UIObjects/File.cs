@@ -204,12 +204,10 @@ namespace GabinetDAO.UIObjects {
                     throw new InvalidOperationException("Cannot convert file to image!!!");
                 }
                 if(_image == null) {
-                    // The stream is closed right after decoding, and GDI+ may need the stream for
-                    // the whole life of the image, so some formats can fail when the image is used
-                    // later.
-                    using(MemoryStream ms = new MemoryStream(GetFileContent())) {
-                        _image = Image.FromStream(ms);
-                    }
+                    // GDI+ may need the stream for the whole life of the image, so the stream is
+                    // left open and lives as long as the cached image.
+                    MemoryStream ms = new MemoryStream(GetFileContent());
+                    _image = Image.FromStream(ms);
                 }
                 return _image;
             }
