@@ -135,10 +135,9 @@ namespace GabinetDAO.UIObjects.Migration {
                 results.Append("\nZaimportowano następujących pacjentów:\n");
 
                 if (_patientsToImport.Keys.Count > 0) {
-                    // The surname is printed as stored, while the first name uses its decoded
-                    // form.
+                    // The surname and the first name are both printed in their decoded form.
                     foreach (Patient pat in _patientsToImport.Keys)
-                        results.Append(string.Format("\t{0} {1}\n", pat.NameDecode, pat.Surname));
+                        results.Append(string.Format("\t{0} {1}\n", pat.NameDecode, pat.SurnameDecode));
                 }
                 else {
                     results.Append("\tNie wybrano pacjentów do importu\n");
