@@ -1009,15 +1009,15 @@ namespace GabinetDAO.UIObjects.Migration
                 if (!string.IsNullOrEmpty(l.ResultNorm))
                 {
                     // A norm written as "a-b" is split on the dash. The first part goes to
-                    // ResultNormMax and the second to ResultNormMin. For example, "3.5-5.0" gives
-                    // Max "3.5" and Min "5.0". Any other count of parts keeps the whole text as
+                    // ResultNormMin and the second to ResultNormMax. For example, "3.5-5.0" gives
+                    // Min "3.5" and Max "5.0". Any other count of parts keeps the whole text as
                     // ResultNormMin. A negative bound such as "-1-2" splits into three parts, so
                     // it lands whole in ResultNormMin.
                     var f = l.ResultNorm.Split('-');
                     if (f.Count() == 2)
                     {
-                        labs.ResultNormMax = f[0];
-                        labs.ResultNormMin = f[1];
+                        labs.ResultNormMin = f[0];
+                        labs.ResultNormMax = f[1];
                     }
                     else
                     {
@@ -1075,14 +1075,12 @@ namespace GabinetDAO.UIObjects.Migration
                     {
                         // The insured person is matched only among patients already loaded into
                         // the migration. That only works if the insured person was read before
-                        // this patient. Both sides of the unit test come from this patient's
-                        // context rather than the candidate's, so the test does not filter per
-                        // candidate.
+                        // this patient. The candidate must be in the same unit as this patient.
                         structure =
                             migration.Patients.Where(
                                 pat =>
                                     (pat.MPPatientObject.ID == item.InsurePatient.ID)
-                                    && (item.Unit == patient.Unit));
+                                    && (pat.Unit == patient.Unit));
 
                         if (structure.Count() > 0)
                         {
