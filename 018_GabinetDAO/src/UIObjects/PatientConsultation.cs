@@ -53,12 +53,12 @@ namespace GabinetDAO.UIObjects
 		}
 
 		/// <summary>
-		/// Uses the field directly and does not load, so it throws NullReferenceException until
+		/// Uses the field directly and does not load, so it returns false until
 		/// FilesList has been read or set.
 		/// </summary>
 		public bool IsFileChanged
 		{
-			get { return _filesList.IsListChanged; }
+			get { return _filesList != null && _filesList.IsListChanged; }
 		}
 		#endregion
 
