@@ -84,9 +84,9 @@ namespace GabinetDAO.UIObjects
         /// </summary>
         public bool IsFileChanged
         {
-            // Reads the field directly without the lazy load, so this throws if FilesList has not
-            // been read or assigned first.
-            get { return _filesList.IsListChanged; }
+            // Reads the field directly without the lazy load; a list not yet loaded or assigned
+            // has no changes.
+            get { return _filesList != null && _filesList.IsListChanged; }
         }
 
         /// <summary>
