@@ -298,8 +298,8 @@ namespace GabinetDAO.UIObjects
         {
             get
             {
-                // The getter reads the lag field, not the value the setter stores.
-                return this._lag;
+                // The getter returns the value the setter stores.
+                return this._textToPrescDose;
             }
 
             set
