@@ -1184,6 +1184,7 @@ namespace GabinetDAO.UIObjects
         }
 
         private bool _originalIsOnline;
+        private bool _originalIsOnlineSet;
         private DateTime _originalFromDate;
         private DateTime _originalToDate;
         /// <summary>
@@ -1197,7 +1198,11 @@ namespace GabinetDAO.UIObjects
         public bool OriginalIsOnline
         {
             get { return this._originalIsOnline; }
-            set { this._originalIsOnline = value; }
+            set
+            {
+                this._originalIsOnline = value;
+                this._originalIsOnlineSet = true;
+            }
         }
 
         private bool _isOnlineSchedule;
@@ -1208,10 +1213,13 @@ namespace GabinetDAO.UIObjects
             set
             {
                 this._isOnlineSchedule = value;
-                // The original flag is captured only while it is false. Once it becomes true it
-                // stays true, so setting true and then false reports a change.
-                if (!this._originalIsOnline)
-                { this._originalIsOnline = value; }
+                // The original flag is captured only on the first assignment, unless it was set
+                // through OriginalIsOnline, so any later edit reports a change.
+                if (!this._originalIsOnlineSet)
+                {
+                    this._originalIsOnline = value;
+                    this._originalIsOnlineSet = true;
+                }
             }
         }
 
