@@ -302,11 +302,11 @@ namespace GabinetDAO.UIObjects.UnitData
                     return true;
                 }
                 // PESEL and work number are compared as stored, without lowercasing.
-                if (StaffPesel.Contains(text))
+                if (StaffPesel != null && StaffPesel.Contains(text))
                 {
                     return true;
                 }
-                if (StaffWorkNumber.Contains(text))
+                if (StaffWorkNumber != null && StaffWorkNumber.Contains(text))
                 {
                     return true;
                 }
