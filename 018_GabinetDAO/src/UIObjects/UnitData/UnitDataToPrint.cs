@@ -348,7 +348,7 @@ namespace GabinetDAO.UIObjects.UnitData
                 sb.Append(String.Format("{0}\n", CellNameFull));
 
             //nazwa jednostki
-            if (!String.IsNullOrEmpty(UnitNameFull) && UnitNameFull.Trim() != CellNameFull.Trim())
+            if (!String.IsNullOrEmpty(UnitNameFull) && (String.IsNullOrEmpty(CellNameFull) || UnitNameFull.Trim() != CellNameFull.Trim()))
                 sb.Append(String.Format("{0}\n", UnitNameFull));
 
             //kod resortowy placówki
