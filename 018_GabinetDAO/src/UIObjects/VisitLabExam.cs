@@ -129,7 +129,7 @@ namespace GabinetDAO.UIObjects
                 _note = ContextManager.DecryptString(value.note);
                 // The visit reference is loaded on demand before visit_id is read, which would
                 // otherwise see an unloaded navigation.
-                if(!value.visitsReference.IsLoaded)
+                if(value.EntityState != System.Data.EntityState.Added && !value.visitsReference.IsLoaded)
                 value.visitsReference.Load();
                 VisitID = value.visits.visit_id;
 
