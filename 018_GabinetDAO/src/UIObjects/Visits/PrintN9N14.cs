@@ -207,14 +207,16 @@ namespace GabinetDAO.UIObjects.Visits
                 if (this.N9N14Id < 0)
                     return true;
                 // The comparison covers MainDisease, History, Result, Assesement, Transport,
-                // Attachements and N9. Icd and OtherDisease are not part of this check.
+                // Attachements, N9, Icd and OtherDisease.
                 return (this.MainDisease != this.MainDiseaseOriginal
                     || this.History != this.HistoryOriginal
                     || this.ResulOriginal != this.Result
                     || this.Assesement != this.AssesementOriginal
                     || this.Transport != this.TransportOriginal
                     || this.Attachements != this.AttachementsOriginal
-                    || this.N9 != this.N9Original);
+                    || this.N9 != this.N9Original
+                    || this.Icd != this.IcdOriginal
+                    || this.OtherDisease != this.OtherDiseaseOriginal);
             }
         }
     }
