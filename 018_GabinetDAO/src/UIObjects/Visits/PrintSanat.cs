@@ -671,6 +671,7 @@ namespace GabinetDAO.UIObjects.Visits
             // null current value against an empty original still counts as a change. Bool fields
             // are compared with their bool? originals through lifted comparison.
             return (TutorName != TutorNameOriginal ||
+                   TutorFirstName != TutorFirstNameOriginal ||
                    TutorSurname != TutorSurnameOriginal ||
                      TutorPesel != TutorPeselOriginal ||
                      PatientSchool != PatientSchoolOriginal ||
@@ -688,6 +689,7 @@ namespace GabinetDAO.UIObjects.Visits
                      Urinary != UrinaryOriginal ||
                      Motion != MotionOriginal ||
                      SelfAbility != SelfAbilityOriginal ||
+                     SelfMove != SelfMoveOriginal ||
                      MoveSupport != MoveSupportOriginal ||
                      Nervous != NervousOriginal ||
                      IcdMain != IcdMainOriginal ||
