@@ -131,14 +131,15 @@ namespace GabinetDAO.UIObjects.Visits
                     if (this.PrintID < 0)
                         return true;
                     // Combines the base referral fields with the X-ray fields. The check stops at
-                    // the first difference. Inspection is not among the fields compared here.
+                    // the first difference.
                     return base.IsChanged()
                         || this.SpecAddress != this.SpecAddressOriginal
                         || this.Procedures != this.ProceduresOriginal
                         || this.Icd != this.IcdOriginal
                         || this.IcdCode != this.IcdCodeOriginal
                         || this.Aim != this.AimOriginal
-                        || this.History != this.HistoryOriginal;
+                        || this.History != this.HistoryOriginal
+                        || this.Inspection != this.InspectionOriginal;
                 }
             }
         }
