@@ -337,9 +337,8 @@ namespace GabinetDAO.UIObjects.Visits
         public int DocumentTypeOriginalSetter { set { _documentTypeOriginal = (DocumentType)value; _documentType = _documentTypeOriginal; } }
 
         /// <summary>
-        /// A print with no saved ID, zero or below, always counts as changed. Codes and company
-        /// fields are not part of this comparison, so editing only those does not mark the print as
-        /// changed.
+        /// A print with no saved ID, zero or below, always counts as changed. Company fields are not
+        /// part of this comparison, so editing only those does not mark the print as changed.
         /// </summary>
         public override bool IsChanged()
         {
@@ -355,6 +354,7 @@ namespace GabinetDAO.UIObjects.Visits
                 _fromOriginal != _from ||
                 _hospitalDaysOriginal != _hospitalDays ||
                 _patientInsuranceInOriginal != _patientInsuranceIn ||
+                !(_codesOriginal ?? new List<string>()).SequenceEqual(_codes ?? new List<string>()) ||
                 _toOriginal != _to)
                 return true;
             return false;
