@@ -18,9 +18,7 @@ namespace GabinetDAO.UIObjects.Visits.VisitSchemas
        VisitSchemaPreview
     {
         #region properity
-        private bool _isPublic;
         private List<VisitSchemaTabControl> _schemaControls = new List<VisitSchemaTabControl>();
-        private int _visitSchemaID;
         private AddRemoveList<VisitSchemaTab> _visitTabs = new AddRemoveList<VisitSchemaTab>(new List<VisitSchemaTab>());
 
         private Dictionary<string, List<string>> _visitTabsControlsDict = new Dictionary<string, List<string>>();
@@ -35,19 +33,19 @@ namespace GabinetDAO.UIObjects.Visits.VisitSchemas
         /// </summary>
         internal VisitSchema(int visitSchemaID)
         {
-            _visitSchemaID = visitSchemaID;
+            base.VisitSchemaID = visitSchemaID;
         }
 
         public bool IsPublic
         {
-            get { return _isPublic; }
-            set { _isPublic = value; }
+            get { return base.IsPublic; }
+            set { base.IsPublic = value; }
         }
 
         public int VisitSchemaID
         {
-            get { return _visitSchemaID; }
-            set { _visitSchemaID = value; }
+            get { return base.VisitSchemaID; }
+            set { base.VisitSchemaID = value; }
         }
 
         public List<VisitSchemaTabControl> SchemaControls
