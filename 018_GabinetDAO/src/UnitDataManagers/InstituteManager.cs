@@ -524,11 +524,12 @@ namespace GabinetDAO.UnitDataManagers
                         {
                             insToAdd.NameShort = insToAdd.NameShort.Substring(0, 30);
                         }
-                        // The result of SaveInstitute is ignored on this path. If it fails, the
-                        // unit and cell are still built against an institute that may not be
-                        // filled in, and SaveChanges may still run. The other Add methods stop on
-                        // a false result instead.
-                        SaveInstitute(insToAdd, entity);
+                        // A false result from SaveInstitute stops this path, as it does in the
+                        // other Add methods.
+                        if (!SaveInstitute(insToAdd, entity))
+                        {
+                            throw new Exception("Nie udało się dodać świadczeniodawcy");
+                        }
                         var unit = UnitsManager.SaveUnitFromInstitute(insToAdd, entity);
                         if (unit == null)
                         {
@@ -600,7 +601,10 @@ namespace GabinetDAO.UnitDataManagers
 
                         }
 
-                        SavePrescriptions(insToAdd, newStaffCell, entity);
+                        if (!SavePrescriptions(insToAdd, newStaffCell, entity))
+                        {
+                            throw new Exception("nie udalo sie zapisac recept");
+                        }
 
 
 
@@ -1712,10 +1716,12 @@ namespace GabinetDAO.UnitDataManagers
                             stream = new MemoryStream(bytesArray);
                             // System.Drawing.Bitmap reads lazily from its stream and needs that
                             // stream open for the whole life of the image. The finally block
-                            // closes this stream as soon as the method returns, so the returned
-                            // Bitmap can fail on later drawing or saving. Any change that keeps
-                            // the image must also keep the stream alive.
-                            return new Bitmap(stream);
+                            // closes this stream as soon as the method returns, so a copy that
+                            // holds its own pixels is returned instead.
+                            using (Bitmap source = new Bitmap(stream))
+                            {
+                                return new Bitmap(source);
+                            }
                         }
                     }
                     return null;
