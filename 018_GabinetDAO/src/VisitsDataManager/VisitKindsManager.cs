@@ -103,7 +103,6 @@ namespace GabinetDAO.VisitsDataManager
         {
             if (_visitKindsList != null)
             {
-                _visitKindsList.Clear();
                 // Setting the list to null makes the next lookup reload it from the database.
                 _visitKindsList = null;
             }
