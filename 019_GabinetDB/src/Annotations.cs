@@ -42,9 +42,11 @@ namespace GabinetDB {
                 return _id;
             }
             set {
-                this.ReportPropertyChanging("id");
-                this._id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("id");
+                if ((this._id != value)) {
+                    this.ReportPropertyChanging("id");
+                    this._id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("id");
+                }
             }
         }
         [GeneratedCodeAttribute("System.Data.Entity.Design.EntityClassGenerator", "4.0.0.0")]
@@ -246,9 +248,11 @@ namespace GabinetDB {
                 return _id;
             }
             set {
-                this.ReportPropertyChanging("id");
-                this._id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("id");
+                if ((this._id != value)) {
+                    this.ReportPropertyChanging("id");
+                    this._id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("id");
+                }
             }
         }
         [GeneratedCodeAttribute("System.Data.Entity.Design.EntityClassGenerator", "4.0.0.0")]
