@@ -45,11 +45,14 @@ namespace GabinetDB
             }
             set
             {
-                OnidChanging(value);
-                ReportPropertyChanging("id");
-                _id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("id");
-                OnidChanged();
+                if (_id != value)
+                {
+                    OnidChanging(value);
+                    ReportPropertyChanging("id");
+                    _id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("id");
+                    OnidChanged();
+                }
             }
         }
         private global::System.Int32 _id;
