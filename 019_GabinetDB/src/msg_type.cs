@@ -43,11 +43,14 @@ namespace GabinetDB
             }
             set
             {
-                this.ReportPropertyChanging("id");
-                // Changing the key of an attached entity makes the context throw, so set id only
-                // before the entity is attached or added.
-                this._id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("id");
+                if (_id != value)
+                {
+                    this.ReportPropertyChanging("id");
+                    // Changing the key of an attached entity makes the context throw, so set id only
+                    // before the entity is attached or added.
+                    this._id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("id");
+                }
             }
         }
         private int _id;
