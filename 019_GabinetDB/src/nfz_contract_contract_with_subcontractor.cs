@@ -36,9 +36,12 @@ namespace GabinetDB
             }
             set
             {
-                this.ReportPropertyChanging("id");
-                _id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("id");
+                if (_id != value)
+                {
+                    this.ReportPropertyChanging("id");
+                    _id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("id");
+                }
             }
         }
         private int _id;
