@@ -43,11 +43,14 @@ namespace GabinetDB
             {
                 // The changing hook runs before the tracker records the change, so throwing there
                 // rejects the value. The changed hook runs after the new id is stored.
-                OnidChanging(value);
-                ReportPropertyChanging("id");
-                _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("id");
-                OnidChanged();
+                if (_id != value)
+                {
+                    OnidChanging(value);
+                    ReportPropertyChanging("id");
+                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("id");
+                    OnidChanged();
+                }
             }
         }
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Entity.Design.EntityClassGenerator", "4.0.0.0")]
