@@ -52,9 +52,12 @@ namespace GabinetDB
             }
             set
             {
-                this.ReportPropertyChanging("id");
-                this._id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("id");
+                if (_id != value)
+                {
+                    this.ReportPropertyChanging("id");
+                    this._id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("id");
+                }
             }
         }
         private global::System.Int32 _id;
