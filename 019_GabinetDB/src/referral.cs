@@ -106,6 +106,7 @@ namespace GabinetDB
                 // ReportPropertyChanging must come before the field write and
                 // ReportPropertyChanged after it. The change tracker reads the old value between
                 // the two calls, and reversing them would record the new value as the original.
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 // The setter does not stop a key change. On an entity already attached to a
                 // context, the Entity Framework throws an InvalidOperationException when the key
