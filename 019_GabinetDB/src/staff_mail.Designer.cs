@@ -62,11 +62,14 @@ namespace GabinetDB
             }
             set
             {
-                this.Onmail_idChanging(value);
-                this.ReportPropertyChanging("mail_id");
-                _mail_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("mail_id");
-                this.OnMail_idChanged();
+                if (_mail_id != value)
+                {
+                    this.Onmail_idChanging(value);
+                    this.ReportPropertyChanging("mail_id");
+                    _mail_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("mail_id");
+                    this.OnMail_idChanged();
+                }
             }
         }
         [GeneratedCode("System.Data.Entity.Design.EntityClassGenerator", "4.0.0.0")]
