@@ -50,9 +50,12 @@ namespace GabinetDB
                 // ReportPropertyChanging must come before the field write and
                 // ReportPropertyChanged after it, so that change tracking records the old and new
                 // values; changing this key once the object is attached to a context is rejected.
-                this.ReportPropertyChanging("visit_disease_id");
-                _visit_disease_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("visit_disease_id");
+                if (_visit_disease_id != value)
+                {
+                    this.ReportPropertyChanging("visit_disease_id");
+                    _visit_disease_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("visit_disease_id");
+                }
             }
         }
         private global::System.Int32 _visit_disease_id;
