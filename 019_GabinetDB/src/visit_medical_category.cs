@@ -34,9 +34,12 @@ namespace GabinetDB
             }
             set
             {
-                this.ReportPropertyChanging("id");
-                this._id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("id");
+                if (_id != value)
+                {
+                    this.ReportPropertyChanging("id");
+                    this._id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("id");
+                }
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Entity.Design.EntityClassGenerator", "4.0.0.0")]
