@@ -57,11 +57,11 @@ namespace GabinetExport
                               EUDocumentFs = Map(MapFromCompleteDoc(completeDocs, attachements, ("druk-e"), (cert, d) => MapEUDocumentF(cert, d)), notes),
                               EUDocumentOs = Map(MapFromCompleteDoc(completeDocs, attachements, ("poswiadcz"), (cert, d) => MapEUDocumentO(cert, d)), notes),
                               PatientStatements = Map((from o in documents where o.DocumentType.Code=="oswiadczenie" && o.Issuer.NullIfWhiteSpace() == "O" select o)
-                              .Select(o => CreateEntitlingDocument(o, attachements, MapPatientStatement(o))), notes),
+                              .Select(o => TryCreateEntitlingDocument(o, attachements, s => MapPatientStatement(s))), notes),
                               InsuranceCards = Map( (from k in documents where k.DocumentType.Code== "leg-ubezp" select k)                              
                               .Select(k => CreateEntitlingDocument(k, attachements, MapCard(k))), notes),
                               InsuranceRegistrations =  Map((from z in documents where z.DocumentType.Code== "zgloszenie" select z)
-                              .Select(z => CreateEntitlingDocument(z, attachements, MapInsuranceRegistration(z))), notes),
+                              .Select(z => TryCreateEntitlingDocument(z, attachements, r => MapInsuranceRegistration(r))), notes),
                               MayorsDecisions = Map(MapFromCompleteDoc(completeDocs, attachements, ("decyzja"), (doc, d) => MapDecision(doc, d)), notes),
                               MedicalInsuranceCards = Map( (from k in documents where k.DocumentType.Code== "karta" select k)                              
                               .Select(k => CreateEntitlingDocument(k, attachements, MapMeidcalInsuranceCard(k))), notes),
@@ -69,8 +69,8 @@ namespace GabinetExport
                               OtherDocuments = Map( (from d in documents where d.DocumentType.Code== "dokum-inne-upraw" select d)                              
                               .Select(o => CreateEntitlingDocument(o, attachements, MapOtherDocument(o))), notes),
                               GuardianStatements = Map((from o in documents where o.DocumentType.Code=="oswiadczenie" && o.Issuer.NullIfWhiteSpace() == "P" select o)
-                              .Select(o => CreateEntitlingDocument(o, attachements, MapGuardianStatement(o))), notes),
-                              PensionersCards = Map((from d in documents where d.DocumentType.Code=="leg-em" select d).Select(pc => CreateEntitlingDocument(pc, attachements, MapPensionerCard(pc))), notes),
+                              .Select(o => TryCreateEntitlingDocument(o, attachements, s => MapGuardianStatement(s))), notes),
+                              PensionersCards = Map((from d in documents where d.DocumentType.Code=="leg-em" select d).Select(pc => TryCreateEntitlingDocument(pc, attachements, c => MapPensionerCard(c))), notes),
                               PolishCards = Map( (from d in documents where d.DocumentType.Code == "karta-polaka" select d)  .Select(pc => CreateEntitlingDocument(pc, attachements, MapPolishCard(pc))), notes),
                               ResidenceCards = new EntitlingDocument<ResidenceCard>[] {},
                               Rmuas = Map((from r in documents where r.DocumentType.Code == "rmua" select r).Select(r => CreateEntitlingDocument(r, attachements, MapRMUA(r))), notes),
@@ -89,8 +89,7 @@ namespace GabinetExport
 
       /// <summary>
       /// Unlike the flat list, this walks every document of every complete entitlement, so a
-      /// document whose DocumentType is null throws here while the sequence is enumerated, not
-      /// inside the per-document try.
+      /// document whose DocumentType is null is skipped here as well.
       /// </summary>
       private IEnumerable<Either<EntitlingDocument<T>, Note>> MapFromCompleteDoc<T>(InnerEntitlingDocument[] completeDocs, List<ExportFile> attachements, string documentName,
                                                                         Func<PatientCertifyingDocument, PatientEntitlement, T> mapFunc) where T : EntitlingDocumentData
@@ -102,7 +101,7 @@ namespace GabinetExport
           // read that copy, so the stamping has to happen before any per-type mapping.
           foreach (var doc in completeDoc.Documents)
           {
-            if (doc.DocumentType.Code.NullIfWhiteSpace() == documentName)
+            if (doc.DocumentType != null && doc.DocumentType.Code.NullIfWhiteSpace() == documentName)
               yield return CreateEntitlingDocument(doc, attachements, mapFunc(doc, completeDoc.Entitlement));
           }
         }
@@ -427,8 +426,9 @@ namespace GabinetExport
 
       /// <summary>
       /// The type-specific data is built by the caller before this method runs, so an exception
-      /// thrown in a MapXxx method reaches MapAllEntitlingDocuments directly; only scan mapping,
-      /// attachment registration and title resolution are turned into a note.
+      /// thrown in a MapXxx method is not caught here (for statements and pensioners' cards,
+      /// TryCreateEntitlingDocument turns it into a note); only scan mapping, attachment
+      /// registration and title resolution are turned into a note.
       /// </summary>
       private Either<EntitlingDocument<T>, Note> CreateEntitlingDocument<T>(PatientCertifyingDocument doc,
                                                                             List<ExportFile> attachements,
@@ -436,10 +436,10 @@ namespace GabinetExport
       {
         try
         {
-          // Scan files are added to the shared attachments before the title is resolved; if
-          // MapDocumentTitle then throws, these files stay in the list and the note path maps and
-          // adds the same scans again.
+          // The title is resolved before the scan files are added to the shared attachments, so a
+          // failing MapDocumentTitle leaves the list untouched for the note path.
           List<ExportFile> files = _filesMapper.MapFiles(doc.DocumentScans.CurrentList.ToArray());
+          var title = MapDocumentTitle(doc.Entitlement);
           attachements.AddRange(files);
           return
             new Either<EntitlingDocument<T>, Note>
@@ -447,7 +447,7 @@ namespace GabinetExport
                 First = new EntitlingDocument<T>
                           {
                             Data = documentData,
-                            Title = MapDocumentTitle(doc.Entitlement),
+                            Title = title,
                             Files = files.Select(ca=>ca.Element).ToArray()
                           }
               };
@@ -462,6 +462,25 @@ namespace GabinetExport
         }
       }
 
+      private Either<EntitlingDocument<T>, Note> TryCreateEntitlingDocument<T>(PatientCertifyingDocument doc,
+                                                                               List<ExportFile> attachements,
+                                                                               Func<PatientCertifyingDocument, T> mapFunc) where T : EntitlingDocumentData
+      {
+        T data;
+        try
+        {
+          data = mapFunc(doc);
+        }
+        catch (Exception)
+        {
+          return new Either<EntitlingDocument<T>, Note>()
+                 {
+                   Second = CreatePatientInsuranceDocumentText(doc, attachements)
+                 };
+        }
+        return CreateEntitlingDocument(doc, attachements, data);
+      }
+
       /// <summary>
       /// Produces a readable note for a document that failed to map, so its details and scans are
       /// still exported. Its scans are flagged as direct patient attachments because no entitling
@@ -471,7 +490,9 @@ namespace GabinetExport
       {
         // doc is dereferenced here before the null check below, so a null document throws at this
         // point instead of reaching the "empty document" note.
-        List<ExportFile> files = _filesMapper.MapFiles(doc.DocumentScans.CurrentList.ToArray());
+        List<ExportFile> files = doc.DocumentScans.CurrentList != null
+          ? _filesMapper.MapFiles(doc.DocumentScans.CurrentList.ToArray())
+          : new List<ExportFile>();
         foreach (var file in files)
         {
           file.IsDirectPatientlAttachement = true;
