@@ -185,11 +185,11 @@ namespace GabinetExport.EntityReaders.Patient
 
                         if (earliestVersion != null)
                         {
-                            // Years elapsed since that archive entry, plus the smoking duration
-                            // recorded in it, are subtracted from the end of smoking, or from now
-                            // if still smoking.
-                            int yearDef = DateTime.Now.Year - earliestVersion.archive_date.Year;
+                            // Years elapsed from that archive entry to the end of smoking, plus the
+                            // smoking duration recorded in it, are subtracted from the end of
+                            // smoking, or from now if still smoking.
                             DateTime dtEnd = this.SmokingEnd ?? DateTime.Now;
+                            int yearDef = dtEnd.Year - earliestVersion.archive_date.Year;
 
                             //if patient has smoked - set Start to the time when he started
                             if (earliestVersion.smoking_time != null)
