@@ -26,6 +26,10 @@ namespace GabinetExport.EntityReaders.Patient
         {
             get
             {
+                if (_p.patient_archive != null && !_p.patient_archive.IsLoaded)
+                {
+                    _p.patient_archive.Load();
+                }
                 // A patient with no archive rows reports the current time as the date added.
                 if (_p.patient_archive == null || !_p.patient_archive.Any())
                 {
