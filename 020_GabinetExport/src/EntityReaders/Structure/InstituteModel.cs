@@ -38,8 +38,12 @@ namespace GabinetExport.EntityReaders.Structure
             get
             {
                 // Always yields exactly one code pair; NfzCode is null when no payer is linked.
-                // The payers reference is read without an explicit Load, so it is null unless
-                // already loaded.
+                // The payers reference is loaded on demand before it is read.
+                if (!_inst.payersReference.IsLoaded)
+                {
+                    _inst.payersReference.Load();
+                }
+
                 yield return new NFZSubjectCode
                 {
                     NfzCode = _inst.payers == null ? null : _inst.payers.name_abb_sh,
@@ -131,8 +135,8 @@ namespace GabinetExport.EntityReaders.Structure
 
         public string ShortName
         {
-            // Returns the stored name as is, without Decrypt, unlike Name.
-            get { return _inst.name; }
+            // Returns the decrypted stored name, like Name.
+            get { return _inst.name.Decrypt(); }
         }
 
         public AddressModel CorrespondenceAddress
