@@ -25,7 +25,7 @@ namespace GabinetExport.Extensions
 
             // A missing country code is treated as Polish; the comparison ignores case, so "PL"
             // and "pl" are both Polish.
-            if (address.CountryCode != null && address.CountryCode.ToLower() != pl)
+            if (address.CountryCode.NullIfWhiteSpace() != null && address.CountryCode.ToLower() != pl)
             {
                 addressEither = new Either<PolishAddress, ForeignAddress>
                     {
