@@ -593,7 +593,7 @@ namespace GabinetExport.Mappers
             }
             if (p.AuthDoc != null)
             {
-                var authDocLabel = GetAuthLabel(p.AuthInf, p.AuthInfName, p.AuthInfSurname, p.AuthInfPesel, p.AuthInfAddress);
+                var authDocLabel = GetAuthLabel(p.AuthDoc, p.AuthDocName, p.AuthDocSurname, p.AuthDocPesel, p.AuthDocAddress);
                 yield return new Note()
                 {
                     Content = authDocLabel + "uzyskania mojej dokumentacji medycznej"
