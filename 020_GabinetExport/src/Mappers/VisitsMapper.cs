@@ -216,7 +216,7 @@ namespace GabinetExport.Mappers
 
         /// <summary>
         /// A prescription can feed both outputs: if it has regular items and IsRec items, it yields
-        /// one regular prescription with all its items, plus one custom prescription per item.
+        /// one regular prescription with its regular items, plus one custom prescription per IsRec item.
         /// </summary>
         private EHR.Import.Api.Orders.Prescription[] MapPrescriptions(AddRemoveList<GabinetDAO.UIObjects.Prescription> prescriptions)
         {
@@ -238,9 +238,8 @@ namespace GabinetExport.Mappers
 
         private IEnumerable<EHR.Import.Api.Orders.Prescription> MapCustomItems(GabinetDAO.UIObjects.Prescription p)
         {
-            // Emits one prescription per item, including non-IsRec items, whenever any item is
-            // IsRec.
-            foreach (var d in p.PrescList.CurrentList)
+            // Emits one prescription per IsRec item.
+            foreach (var d in p.PrescList.CurrentList.Where(i => i.IsRec))
             {
                 yield return new EHR.Import.Api.Orders.Prescription()
                 {
@@ -322,7 +321,7 @@ namespace GabinetExport.Mappers
             return new EHR.Import.Api.Orders.Prescription
             {
                 Number = pr.Number != null ? pr.Number.NullIfWhiteSpace() : null,
-                RegularDrugs = pr.PrescList.CurrentList.Select(r => MapRegularDrug(r, pr.CreationDate)).ToArray()
+                RegularDrugs = pr.PrescList.CurrentList.Where(r => !r.IsRec).Select(r => MapRegularDrug(r, pr.CreationDate)).ToArray()
             };
         }
 
@@ -716,12 +715,13 @@ namespace GabinetExport.Mappers
 
                 // An organization form of type "9" selects the BranoMex stamp source.
                 bool isBranoMex = institute.organization_form.type == "9";
-                // stampData is declared outside the lambda, so a visit that matches neither branch
-                // keeps the stamp of the previous visit.
+                // stampData is reset for each visit, so a visit that matches neither branch
+                // gets no stamp.
                 string stampData = null;
                   return context.patients.Include("visits")
                     .First(p => p.patient_id == patientId).visits.ToArray().Select(v =>
                     {
+                        stampData = null;
                         if (!v.staff_cellsReference.IsLoaded)
                         {
                             v.staff_cellsReference.Load();
