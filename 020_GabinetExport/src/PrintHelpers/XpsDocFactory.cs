@@ -47,9 +47,11 @@ namespace GabinetExport.PrintHelpers
                         {
                             var writer = XpsDocument.CreateXpsDocumentWriter(document);
                             writer.Write(paginator, printTicket);
-                            // Closing the document flushes its parts into the package; reading the
+                            // Closing the document flushes its parts into the package, and closing the
+                            // package writes them and the zip directory to the stream; reading the
                             // stream before this would give an incomplete package.
                             document.Close();
+                            package.Close();
 
                             var bytes = memoryStream.ToArray();
                             return new XpsDoc(bytes);
