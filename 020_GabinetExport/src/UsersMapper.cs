@@ -188,7 +188,7 @@ namespace GabinetExport
                 {
                     Npwz = u.WorkNumber.NullIfWhiteSpace(),
 
-                    OmegaAssociations = roles.Select(r => r.Element).ToArray(),
+                    OmegaAssociations = (roles ?? new InternalOmegaId[0]).Select(r => r.Element).ToArray(),
                     Specialties = specialities.Select(s => s.Speciality).ToArray()
 
                     
