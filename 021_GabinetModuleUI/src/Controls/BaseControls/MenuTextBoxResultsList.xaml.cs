@@ -36,7 +36,7 @@ namespace GabinetModule.UI.Controls.BaseControls
 		/// Moves the selection up one row, wrapping from the first row to the last.
 		/// </summary>
 		public void NextResult(){
-			if (list.SelectedIndex == 0){
+			if (list.SelectedIndex <= 0){
 				list.SelectedIndex = _currentResults.Count - 1;
 			}else
 				list.SelectedIndex = list.SelectedIndex - 1;
