@@ -392,9 +392,9 @@ namespace GabinetModule.UI.Controls.BaseControls
 
                 // Ustawienie nowego kursora
                 PatientsComboBox.SelectedIndex = -1;
-                // When nothing was selected, the text is written back because the reload and the
-                // index reset may have cleared what the user typed. The caret is put at the end so
-                // typing goes on where it stopped.
+                // Whether or not an item was selected, the text is written back because the reload
+                // and the index reset may have cleared what the user typed. The caret is put at the
+                // end so typing goes on where it stopped.
                 if (selectedItem == null)
                 {
                     PatientsComboBox.Text = txt;
@@ -403,6 +403,7 @@ namespace GabinetModule.UI.Controls.BaseControls
                 }
                 else
                 {
+                    PatientsComboBox.Text = txt;
                     PatientsComboBox.SelectedText = "";
                     PatientsComboBox.SelectionStart = txt.Length;
                 }
