@@ -314,7 +314,7 @@ namespace GabinetModule.UI.Controls.BaseControls
             // {1, 3, 4}, 4 goes to 3 and 1 goes to 4.
             SetBoolProperty(
                 string.Format("IsSelectedAction{0}",
-                              possibleActions.Min() == _selectedAction
+                              possibleActions.Min() >= _selectedAction
                                   ?
                               possibleActions.Max()
                                   :
