@@ -406,10 +406,11 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
                 }
                 // The empty mask text is "  -", so the dash is removed and the rest trimmed before
                 // testing for a code.
-                if ((!string.IsNullOrEmpty(postalCodeTextBox.Text.Replace("-", "").Trim())) || (!string.IsNullOrEmpty(cityTextBox.Text)))
+                string code = (countries.IsSelectedPoland ? postalCodeTextBox.Text : transCode2TextBox.Text) ?? "";
+                if ((!string.IsNullOrEmpty(code.Replace("-", "").Trim())) || (!string.IsNullOrEmpty(cityTextBox.Text)))
                 {
-                    if (!string.IsNullOrEmpty(postalCodeTextBox.Text.Replace("-", "").Trim()))
-                        sb.Append(string.Format("{0} ", postalCodeTextBox.Text));
+                    if (!string.IsNullOrEmpty(code.Replace("-", "").Trim()))
+                        sb.Append(string.Format("{0} ", code));
                     if (!string.IsNullOrEmpty(cityTextBox.Text))
                         sb.Append(string.Format("{0}", cityTextBox.Text));
                 }
