@@ -384,7 +384,7 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
 
         /// <summary>
         /// Returns false, after telling the user why, when the account must stay active. That is
-        /// the user's own account, or the only other member of group "4" or "5" in the loaded list.
+        /// the user's own account, or the only active member of group "4" or "5" in the loaded list.
         /// Any other account passes.
         /// </summary>
         private bool validateUserToDisable(Staff st)
@@ -404,13 +404,13 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
                 return true;
             }
 
-            // Counts the others in _currentStaffList, which is the list loaded for the current
+            // Counts the other active staff in _currentStaffList, which is the list loaded for the current
             // breadcrumb item. The search text and the inactive checkbox don't narrow it. Example:
             // with A and B both in group "4", disabling A gives admins = 1 and goes ahead. With A
             // alone it gives 0 and is refused. Each counted person costs one GetStaffType call.
             foreach (Staff staff in _currentStaffList)
             {
-                if (staff.StaffID != st.StaffID)
+                if (staff.StaffID != st.StaffID && staff.Active)
                 {
                     StaffType stf = StaffManager.GetStaffType(staff.StaffID);
                     if (stf.StaffGroup == "4" || stf.StaffGroup == "5")
