@@ -68,6 +68,7 @@ namespace GabinetModule.UI.Controls.DictionaryControls
                         setEmpty();
                         break;
                 }
+                _currentMode = mode;
              
             }
                     
