@@ -173,9 +173,8 @@ namespace GabinetModule.UI.Controls.MainWindowControls
 
             bool? isMale = null;
 
-            // When no date can be read from the PESEL, the current time is stored as the date of
-            // birth.
-            DateTime dateOfBirth = DateTime.Now;
+            // Stays null when the PESEL yields no date.
+            DateTime? dateOfBirth = null;
 
             if (Validators_MP.PeselValidator.IsCorrectPeselNumber(peselTextBox.Text))
             {
@@ -524,9 +523,10 @@ namespace GabinetModule.UI.Controls.MainWindowControls
 
         private void peselTextBox_TextChanged(object sender, EventArgs e)
         {
-            // The button starts disabled and is enabled only for a valid PESEL; the icon is not
-            // updated here.
+            // The button starts disabled and is enabled only for a valid PESEL; the icon follows
+            // the cached answer for the current number.
             ewusButton.Enabled = PeselValidator.IsCorrectPeselNumber(peselTextBox.Text);
+            showCurrentEwus();
         }
 
         #endregion
