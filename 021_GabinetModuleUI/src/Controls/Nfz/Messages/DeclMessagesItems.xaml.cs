@@ -180,11 +180,19 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
 
         private void emailBtn_Click(object sender, RoutedEventArgs e)
         {
-            int tag = (int)((Button)sender).Tag;
-            NfzXmlToDisplay file = UIManager.GetFile(tag);
-            // Needs a settings entry for the file's message code. Otherwise the indexer throws
-            // KeyNotFoundException.
-            NFZMessageSaver.sendMail(tag, Contract.CommunicationSetting.MessageSettings[file.MessageCode], Contract);
+            try
+            {
+                int tag = (int)((Button)sender).Tag;
+                NfzXmlToDisplay file = UIManager.GetFile(tag);
+                // Needs a settings entry for the file's message code. Otherwise the indexer throws
+                // KeyNotFoundException.
+                NFZMessageSaver.sendMail(tag, Contract.CommunicationSetting.MessageSettings[file.MessageCode], Contract);
+            }
+            catch (Exception exception)
+            {
+                ControlsManager.CatchException(exception,
+                                               "Wystąpił błąd podczas wysyłania komunikatu");
+            }
         }
     }
 }
