@@ -222,13 +222,13 @@ swExam.ReadConfirmMessage(msg.XmlData, contract);
                     }
 
                     // Saving is left to the preview dialog, which receives the interface; if the
-                    // user does not confirm, control falls through to the final return, which also
-                    // yields true.
+                    // user does not confirm, false is returned.
                     DialogResult resultDialog = NfzInvoiceTemplatePreview.ShowImportDialog(invoiceTemplateMsg, contract, itfInvoices);
                     if (resultDialog == DialogResult.OK)
                     {
                         return true;
                     }
+                    return false;
                 }
                 else if(msg.Header.Type=="P_LIO")
                 {
