@@ -204,11 +204,18 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
         /// <param name="e"></param>
         private void emailBtn_Click(object sender, RoutedEventArgs e)
         {
-            int version = (int)((Button)sender).Tag;
-            var message = global::Nfz.UIManager.GetFile(version);
-            // Unlike saving, this needs a setting for the message code to exist. There is no
-            // handler here for a failure.
-            NFZMessageSaver.sendMail(version, Contract.CommunicationSetting.MessageSettings[message.MessageCode], Contract);
+            try
+            {
+                int version = (int)((Button)sender).Tag;
+                var message = global::Nfz.UIManager.GetFile(version);
+                // Unlike saving, this needs a setting for the message code to exist. A failure
+                // is reported to the user.
+                NFZMessageSaver.sendMail(version, Contract.CommunicationSetting.MessageSettings[message.MessageCode], Contract);
+            }
+            catch (Exception exc)
+            {
+                ControlsManager.CatchException(exc, "Wystąpił błąd podczas wysyłania komunikatu");
+            }
         }
     }
 }
