@@ -346,10 +346,17 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
         /// </summary>
         private void emailBtn_Click(object sender, RoutedEventArgs e)
         {
-            int messageID = (itemsGrid.CurrentItem as NfzTemplateBase).InvoiceMessageId.Value;
-            NfzXmlToDisplay nfzXmlToDisplay = UIManager.GetFile(messageID);
+            try
+            {
+                int messageID = (itemsGrid.CurrentItem as NfzTemplateBase).InvoiceMessageId.Value;
+                NfzXmlToDisplay nfzXmlToDisplay = UIManager.GetFile(messageID);
 
-            GabinetModule.Managers.NFZMessageSaver.sendMail(messageID, Contract.CommunicationSetting.MessageSettings[nfzXmlToDisplay.MessageCode], Contract);
+                GabinetModule.Managers.NFZMessageSaver.sendMail(messageID, Contract.CommunicationSetting.MessageSettings[nfzXmlToDisplay.MessageCode], Contract);
+            }
+            catch (Exception ex)
+            {
+                ControlsManager.CatchException(ex, "Wystąpił błąd podczas wysyłania wiadomości");
+            }
         }
     }
 }
