@@ -162,11 +162,18 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
 
         private void emailBtn_Click(object sender, RoutedEventArgs e)
         {
-            var id = (int)(sender as Button).Tag;
-            var file = global::Nfz.UIManager.GetFile(id);
-            // The indexer needs a setting for the file's message code; without one it throws, and
-            // this handler has no catch.
-            NFZMessageSaver.sendMail(id, Contract.CommunicationSetting.MessageSettings[file.MessageCode], Contract);
+            try
+            {
+                var id = (int)(sender as Button).Tag;
+                var file = global::Nfz.UIManager.GetFile(id);
+                // The indexer needs a setting for the file's message code; without one it throws,
+                // and the error is reported by the catch below.
+                NFZMessageSaver.sendMail(id, Contract.CommunicationSetting.MessageSettings[file.MessageCode], Contract);
+            }
+            catch (Exception ex)
+            {
+                renneMex.Controls.ControlsManager.CatchException(ex, "Wystąpił błąd podczas wysyłania komunikatu");
+            }
         }
     }
 }
