@@ -59,10 +59,12 @@ namespace GabinetModule.UI.Controls.Nfz
                 // the grouping checkbox is hidden.
                 if (contract.ContractData.Positions.Any(p => p.Id == position.ID && p.CellPositions != null && p.CellPositions.Any()))
                 {
+                    groupCheckBox.Visible = true;
                     positionsDataGrid.DataSource = GetPackages();
                 }
                 else
                 {
+                    positionsDataGrid.DataSource = null;
                     groupCheckBox.Visible = false;
                 }
             }
