@@ -48,6 +48,10 @@ namespace GabinetModule.UI.Controls.Nfz
                 itemsDataGridView.DataSource = _contract.ContractData.GetPreview(
                     showPeriodCheckBox.Checked, _contract );
             }
+            else
+            {
+                itemsDataGridView.DataSource = new AlneLin.Data.AdvancedList<NfzPositionOfPlanPreview>();
+            }
 
             // The tooltip carries the full name, since the label text goes through GetUIString.
             insNameLabel.Text = _contract.Institute.Name.GetUIString( 35 );
