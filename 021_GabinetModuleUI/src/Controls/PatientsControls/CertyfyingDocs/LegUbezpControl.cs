@@ -41,7 +41,7 @@ namespace GabinetModule.UI.Controls.PatientsControls.CertyfyingDocs
         
         
         DateTime dat = fromDateDateTimePicker.Value;
-       if (dat.Year.ToString() == "1754")
+       if (dat.Year.ToString() == "1753")
       list.Add("Nie określono daty potwierdzenia uprawnienia przez płatnika.");
 
       return true;
