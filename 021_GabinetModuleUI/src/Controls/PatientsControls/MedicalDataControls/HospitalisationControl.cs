@@ -20,6 +20,7 @@ namespace GabinetModule.UI.Controls.PatientsControls.MedicalDataControls
             : base()
         {
             InitializeComponent();
+            this.Disposed += (s, args) => GlobalEvents.OnPatientHospitalisationAddClicked -= new GabinetModule.Events.Delegates.Delegates.RibbonButtonClicked(GlobalEvents_OnPatientHospitalisationAddClicked);
         }
 
         void GlobalEvents_OnPatientHospitalisationAddClicked()
@@ -32,8 +33,9 @@ namespace GabinetModule.UI.Controls.PatientsControls.MedicalDataControls
         public override void InitializePatient()
         {
             patientHospitalisationBindingSource.DataSource = this.PatientEditObject.PatientHospitalisations.CurrentList;
-            // This subscribes on every InitializePatient call and nothing here unsubscribes, so
-            // repeated calls make one ribbon click open the add dialog more than once.
+            // Any earlier subscription is removed first, so one ribbon click opens the add dialog
+            // once; the handler is also removed when the control is disposed.
+            GlobalEvents.OnPatientHospitalisationAddClicked -= new GabinetModule.Events.Delegates.Delegates.RibbonButtonClicked(GlobalEvents_OnPatientHospitalisationAddClicked);
             GlobalEvents.OnPatientHospitalisationAddClicked += new GabinetModule.Events.Delegates.Delegates.RibbonButtonClicked(GlobalEvents_OnPatientHospitalisationAddClicked);
         }
 
