@@ -15,6 +15,7 @@ namespace GabinetModule.UI.Controls.PatientsControls.MedicalDataControls
         public PatientAllergyControl()
         {
             InitializeComponent();
+            Disposed += (s, e) => GlobalEvents.OnPatientAllergyAddClicked -= new GabinetModule.Events.Delegates.Delegates.RibbonButtonClicked(GlobalEvents_OnPatientAllergyAddClicked);
         }
 
         public override void InitializePatient()
@@ -22,6 +23,7 @@ namespace GabinetModule.UI.Controls.PatientsControls.MedicalDataControls
             patientallergyBindingSource.DataSource = PatientEditObject.PatientAllergies.CurrentList;
             // The ribbon's add button reaches NewAllergy through this handler, so it gets the same
             // permission check as the Add button.
+            GlobalEvents.OnPatientAllergyAddClicked -= new GabinetModule.Events.Delegates.Delegates.RibbonButtonClicked(GlobalEvents_OnPatientAllergyAddClicked);
             GlobalEvents.OnPatientAllergyAddClicked += new GabinetModule.Events.Delegates.Delegates.RibbonButtonClicked(GlobalEvents_OnPatientAllergyAddClicked);
         }
 
