@@ -58,12 +58,14 @@ namespace GabinetModule.UI.Controls.PatientsControls.MedicalDataControls
 
             prescriptionChronicItemsView.IsHeaderVisible = false;
             prescriptionChronicItemsView.LoadData(PatientEditObject);
-            // Subscribed on every call, so each further InitializePatient adds another handler;
-            // Dispose removes only one of them.
+            // Removed before subscribing so repeated InitializePatient calls keep a single handler,
+            // which Dispose removes.
+            GlobalEvents.OnPatientChronicMedsChanged -= GlobalEvents_OnPatientChronicMedsChanged;
             GlobalEvents.OnPatientChronicMedsChanged += GlobalEvents_OnPatientChronicMedsChanged;
 
             // Cleared before the search so a failed or null result does not leave the previous
             // patient's rows.
+            itemsDataGridView.DataSource = null;
             itemsDataGridView.Rows.Clear();
             searchAllMeds();
         }
