@@ -198,7 +198,9 @@ namespace GabinetModule.UI.Controls.PatientsControls.MedicalDataControls
                 // the preview.
                 PrintsHistoryShort prHis = (PrintsHistoryShort)printsDataGridView.CurrentRow.DataBoundItem;
                 PrintBase pb = VisitManager.GetPrintBase(prHis.PrintCode, prHis.PrintId);
-                FlowDocumentPreview.ShowPreviewDialog(PrintsXAMLManager.GeneratePreview(pb, PrinterSettingsManager.GetCurrentDefaultPrintSetting(), true, CurrentCell.CellID));
+                var preview = PrintsXAMLManager.GeneratePreview(pb, PrinterSettingsManager.GetCurrentDefaultPrintSetting(), true, CurrentCell.CellID);
+                WaitCursorsManager.RaiseFinishedTask();
+                FlowDocumentPreview.ShowPreviewDialog(preview);
             }
             catch (Exception ex)
             {
