@@ -178,6 +178,10 @@ namespace GabinetModule.UI.Controls.PatientsControls
                         foreach (var subItem in ((KryptonContextMenuItems)item).Items.Where(c => c is KryptonContextMenuItem))
                             ((KryptonContextMenuItem)subItem).Checked = false;
                     }
+
+                    PatientEditObject.AllowMails = false;
+                    PatientEditObject.AllowSms = false;
+                    PatientEditObject.AllowSchedule = false;
                 }
                 else
                 {
