@@ -380,7 +380,8 @@ namespace GabinetModule.UI.Controls.PatientsControls
 
             try
             {
-                PatientDocument pd = (PatientDocument)otherDataGridView.CurrentRow.DataBoundItem;
+                FileForHistory selectedFile = (FileForHistory)otherDataGridView.CurrentRow.DataBoundItem;
+                PatientDocument pd = new PatientDocument() { FileID = selectedFile.Id, FileName = selectedFile.Name, FileExtension = Path.GetExtension(selectedFile.Name) };
                 if (pd.IsFile)
                 {
                     if (pd.IsAddedToDatabase)
