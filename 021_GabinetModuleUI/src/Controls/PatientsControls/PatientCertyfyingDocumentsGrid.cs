@@ -71,7 +71,10 @@ namespace GabinetModule.UI.Controls.PatientsControls
                 // With AutoSave off nothing is written here and the entitlements-changed event is
                 // still raised. The change lives only in _documents until saved elsewhere.
                 if(_autoSave && !PatientsManager.SavePatientEntitlement(frm.Document, _patientEntitlementID))
+                {
                     MpMessageBox.ShowError("Wystąpił błąd podczas zapisu danych");
+                    return;
+                }
                 else
                     GlobalEvents.RaiseOnCurrentPatientEntitlementsChanged();
 
@@ -131,7 +134,10 @@ namespace GabinetModule.UI.Controls.PatientsControls
                     // The row's item is read again below, so CurrentRow must still point at the
                     // same document. DeleteObject has to come after the database delete.
                     if(_autoSave && !PatientsManager.DeletePatientEntitlement((PatientCertifyingDocument)docsDataGridView.CurrentRow.DataBoundItem))
+                    {
                         MpMessageBox.ShowError("Wystąpił błąd podczas zapisu danych");
+                        return;
+                    }
                     else
                         GlobalEvents.RaiseOnCurrentPatientEntitlementsChanged();
                     // Removing the item from the bound list moves the current row, which is why
