@@ -40,8 +40,8 @@ namespace GabinetModule.UI.Controls.PatientsControls
             buttonSpecAny1.Visible = CommonGabinetSettings.UseNfz;
 
             // The delegate reads the grid's DataSource at call time, so it always sees the list
-            // set most recently in SelectionChanged or after a new check. The cast throws if the
-            // source is the plain List<PatientCheckEwusResult> set when no row is selected.
+            // set most recently in SelectionChanged or after a new check. When no row is selected
+            // the source is an empty AdvancedList<PatientCheckEwusResult>.
             Delegates.GetPatientCheckEwusResultFromEdit = () 
                 => (AdvancedList<PatientCheckEwusResult>)ewusDataGridView.DataSource;
         }
@@ -67,7 +67,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
             {
                 // With no current row the check grid and the documents grid are emptied, and the
                 // documents grid is disabled so nothing can be added without an entitlement.
-                ewusDataGridView.DataSource = new List<PatientCheckEwusResult>();
+                ewusDataGridView.DataSource = new AdvancedList<PatientCheckEwusResult>(new List<PatientCheckEwusResult>());
                 patientCertyfyingDocumentsGrid1.SetData(new AddRemoveList<PatientCertifyingDocument>(new List<PatientCertifyingDocument>()));
                 patientCertyfyingDocumentsGrid1.Enabled = false;
             }
