@@ -69,6 +69,8 @@ namespace GabinetModule.UI.Controls.PatientsControls
             {
                 if (medicalNavigator.SelectedPage != examinationsPage)
                     medicalNavigator.SelectedPage = examinationsPage;
+                else
+                    SetCurrentPage();
 
                 _isExamsPageLocked = true;
             }
