@@ -54,6 +54,12 @@ namespace GabinetModule.UI.Controls.PatientsControls
             GlobalEvents.OnShowEditPatientChronicMedsInVisit += new Delegates.RibbonButtonClicked(GlobalEvents_OnShowEditPatientChronicMedsInVisit);
             nfzConfigurationDropButton.Visible = CommonGabinetSettings.UseNfz;
             historyButton.Click += new EventHandler(historyButton_Click);
+            Disposed += (s, e) =>
+            {
+                GlobalEvents.OnCurrentPatientEntitlementsChanged -= new Delegates.RibbonButtonClicked(GlobalEvents_OnCurrentPatientEntitlementsChanged);
+                GlobalEvents.OnIcd10ListChanged -= new Delegates.Icd10ListChanged(Icd10ListChanged);
+                GlobalEvents.OnScoreRecalculate -= new Delegates.ScoreRecalculate(UpdateSCOREValue);
+            };
             // The knowledge button and its ICD event handlers depend on the "testFunc" profile
             // setting.
             dbKnowledge.Visible = PluginBase.ProfileSettings.GetBool("testFunc");
@@ -514,8 +520,10 @@ namespace GabinetModule.UI.Controls.PatientsControls
             {
                 return false;
             }
+            GlobalEvents.OnCurrentPatientEntitlementsChanged -= new Delegates.RibbonButtonClicked(GlobalEvents_OnCurrentPatientEntitlementsChanged);
             GlobalEvents.OnCurrentPatientEntitlementsChanged += new Delegates.RibbonButtonClicked(GlobalEvents_OnCurrentPatientEntitlementsChanged);
             InitializeNfzSettlementData();
+            GlobalEvents.OnIcd10ListChanged -= new Delegates.Icd10ListChanged(Icd10ListChanged);
             GlobalEvents.OnIcd10ListChanged += new Delegates.Icd10ListChanged(Icd10ListChanged);
             setEwus();
             setRibbonGroups();
@@ -537,6 +545,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
             {
                 _ve.TrackManager.LoadTracks();
             }
+            GlobalEvents.OnScoreRecalculate -= new Delegates.ScoreRecalculate(UpdateSCOREValue);
             GlobalEvents.OnScoreRecalculate += new Delegates.ScoreRecalculate(UpdateSCOREValue);
             UpdateSCOREValue();
             return true;
@@ -919,6 +928,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
             // values back into StartVisit and EndVisit.
             _isLoading = true;
             timeFromDateTimePicker.Value = _ve.StartVisit;
+            defaultDateTimePicker1.MinDate = DateTimePicker.MinimumDateTime;
             defaultDateTimePicker1.Value = _ve.EndVisit;
             kryptonMonthCalendar1.SelectionStart = _ve.EndVisit;
             kryptonMonthCalendar1.TodayDate = DateTime.Today;
@@ -1016,6 +1026,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
                 selectedDay = kryptonMonthCalendar1.SelectionStart;
                 // The end keeps its own hour and minute but moves to the selected day. The button
                 // text therefore shows only the end time.
+                defaultDateTimePicker1.MinDate = DateTimePicker.MinimumDateTime;
                 defaultDateTimePicker1.Value = new DateTime(selectedDay.Year, selectedDay.Month, selectedDay.Day,
                     defaultDateTimePicker1.Value.Hour, defaultDateTimePicker1.Value.Minute, 0);
                 // Setting MinDate after the end value lifts an earlier end up to the start,
