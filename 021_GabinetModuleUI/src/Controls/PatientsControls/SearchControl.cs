@@ -659,6 +659,9 @@ namespace GabinetModule.UI.Controls.PatientsControls
         {
             searchDatagridView.DataSource = new AdvancedList<PatientSearchResult>(list);
 
+            _smsAllowedPatients = list.FindAll(p => p.AllowReceiveSms == true);
+            _mailAllowedPatients = list.FindAll(p => p.AllowReceiveMail == true);
+
             if (rbMail.Checked)
             {
                 if (_mailAllowedPatients.Count > 0)
