@@ -13,6 +13,7 @@ namespace GabinetModule.UI.Controls.PreviewControls
             InitializeComponent(); 
         }
         private FlowDocument _flowDoc = null;  //storage for FlowDocument
+        private XpsDocument _xpsDoc = null;  //package backing the viewer's pages
 
 
         public System.Windows.Documents.FlowDocument Document {
@@ -36,9 +37,13 @@ namespace GabinetModule.UI.Controls.PreviewControls
                 // the DocumentViewer can display.
                 xpsWriter.Write(((IDocumentPaginatorSource)value).DocumentPaginator);
                 documentViewer.Document = xpsDocument.GetFixedDocumentSequence();
-                // The package is closed only after the viewer has been given its fixed document
-                // sequence.
-                xpsDocument.Close();
+                // The previous package is closed only after the viewer has been given the new fixed
+                // document sequence; the current one stays open because pages are loaded on demand.
+                XpsDocument previousXpsDoc = _xpsDoc;
+                _xpsDoc = xpsDocument;
+                if (previousXpsDoc != null) {
+                    previousXpsDoc.Close();
+                }
                 documentViewer.UpdateLayout();
             }
         }
