@@ -90,7 +90,6 @@ namespace GabinetDAO.DictionaresDataManagers
         {
             if (_countiesList != null)
             {
-                _countiesList.Clear();
                 _countiesList = null;
             }
         }

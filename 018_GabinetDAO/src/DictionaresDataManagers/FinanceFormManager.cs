@@ -48,17 +48,12 @@ namespace GabinetDAO.DictionaresDataManagers
             }
         }
 
-        /// <summary>
-        /// Empties the shared list before dropping it, so callers still holding the list returned
-        /// by GetAll see it empty.
-        /// </summary>
         public static void ClearData()
         {
             lock (_syncObject)
             {
                 if (_financeFormsList != null)
                 {
-                    _financeFormsList.Clear();
                     _financeFormsList = null;
                 }
             }

@@ -102,7 +102,6 @@ namespace GabinetDAO.DictionaresDataManagers
 		{
 			if (_organiozationForms != null)
 			{
-				_organiozationForms.Clear();
 				// Setting the field to null makes the next GetAll reload from the database.
 				_organiozationForms = null;
 			}

@@ -97,7 +97,6 @@ namespace GabinetDAO.DictionaresDataManagers
         {
             if (_statesList != null)
             {
-                _statesList.Clear();
                 _statesList = null;
             }
         }

@@ -80,9 +80,6 @@ namespace GabinetDAO.DictionaresDataManagers {
         /// </summary>
         public static void ClearData() {
             if (_unitTypesList != null) {
-                // Clearing empties the list before dropping it, so any caller still holding the
-                // list from GetAll also sees it empty.
-                _unitTypesList.Clear();
                 _unitTypesList = null;
             }
         }

@@ -62,7 +62,6 @@ namespace GabinetDAO.PatientDataManagers
         {
             if (_grpList != null)
             {
-                _grpList.Clear();
                 _grpList = null;
             }
         }

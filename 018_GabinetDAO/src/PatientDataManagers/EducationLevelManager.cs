@@ -63,7 +63,6 @@ namespace GabinetDAO.PatientDataManagers
         {
             if (_levelsList != null)
             {
-                _levelsList.Clear();
                 // Setting null forces the next read to query the database again.
                 _levelsList = null;
             }

@@ -54,9 +54,6 @@ namespace GabinetDAO.PatientDataManagers
         {
             if (_maritalStatusList != null)
             {
-                // Clear empties the same list instance an earlier GetAllMaritalStatusses call
-                // returned, so callers still holding it see it become empty.
-                _maritalStatusList.Clear();
                 _maritalStatusList = null;
             }
         }

@@ -302,15 +302,10 @@ namespace GabinetDAO.PatientDataManagers
             }
         }
 
-        /// <summary>
-        /// Empties the list before dropping it, so any caller still holding the list from
-        /// GetAllPayers sees it empty too.
-        /// </summary>
         internal static void ClearData()
         {
             if (_payers != null)
             {
-                _payers.Clear();
                 _payers = null;
             }
         }

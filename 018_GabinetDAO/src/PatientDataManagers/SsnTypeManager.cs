@@ -131,7 +131,6 @@ namespace GabinetDAO.PatientDataManagers
         {
             if (_ssnTypes != null)
             {
-                _ssnTypes.Clear();
                 // Setting the field back to null makes the next lookup reload from the database.
                 _ssnTypes = null;
             }

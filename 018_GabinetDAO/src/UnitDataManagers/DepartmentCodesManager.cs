@@ -91,8 +91,7 @@ namespace GabinetDAO.UnitDataManagers
         }
 
         /// <summary>
-        /// The next GetAll or GetByID reloads the list from the database. Clearing empties the
-        /// shared list, so callers still holding it see it empty.
+        /// The next GetAll or GetByID reloads the list from the database.
         /// </summary>
         public static void ClearData()
         {
@@ -100,7 +99,6 @@ namespace GabinetDAO.UnitDataManagers
             {
                 if (_departmentCodes != null)
                 {
-                    _departmentCodes.Clear();
                     _departmentCodes = null;
                 }
             }

@@ -67,11 +67,9 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
             lock (_syncObject)
             {
-                // Setting the field to null makes the next GetAll reload. Clear also empties the
-                // old list for any caller still holding it.
+                // Setting the field to null makes the next GetAll reload.
                 if (_documents != null)
                 {
-                    _documents.Clear();
                     _documents = null;
                 }
             }

@@ -145,15 +145,10 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             }
         }
 
-        /// <summary>
-        /// Also empties the list itself, so any caller still holding a reference from GetAll sees
-        /// it become empty.
-        /// </summary>
         internal static void ClearData()
         {
             if (_commonsList != null)
             {
-                _commonsList.Clear();
                 _commonsList = null;
             }
         }

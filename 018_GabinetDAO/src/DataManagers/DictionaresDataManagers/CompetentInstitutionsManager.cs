@@ -136,16 +136,12 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             }
         }
 
-        /// <summary>
-        /// Clears the list in place as well, so references handed out earlier become empty.
-        /// </summary>
         internal static void ClearData()
         {
             lock (_syncObject)
             {
                 if (_institutions != null)
                 {
-                    _institutions.Clear();
                     _institutions = null;
                 }
             }

@@ -57,7 +57,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
             if (_assTitles != null)
             {
-                _assTitles.Clear();
                 // Setting null forces the next GetAll or GetByID to reload from the database.
                 _assTitles = null;
             }

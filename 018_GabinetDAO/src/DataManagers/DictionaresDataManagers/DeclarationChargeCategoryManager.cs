@@ -144,7 +144,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
             if (_chCategories != null)
             {
-                _chCategories.Clear();
                 _chCategories = null;
             }
         }

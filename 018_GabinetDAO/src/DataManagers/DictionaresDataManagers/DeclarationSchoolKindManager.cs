@@ -94,7 +94,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
             if (_schoolKinds != null)
             {
-                _schoolKinds.Clear();
                 _schoolKinds = null;
             }
         }

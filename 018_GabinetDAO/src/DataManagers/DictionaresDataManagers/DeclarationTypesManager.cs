@@ -162,7 +162,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
             if (_list != null)
             {
-                _list.Clear();
                 _list = null;
             }
         }

@@ -89,15 +89,10 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             }
 		}
 
-		/// <summary>
-		/// The list is cleared before being dropped, so any caller still holding the list from
-		/// GetAll sees it empty.
-		/// </summary>
 		public static void ClearData()
 		{
 			if (_diseases != null)
 			{
-				_diseases.Clear();
 				_diseases = null;
 			}
 		}

@@ -15,8 +15,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
 
         public static List<E_Form> GetAll()
         {
-            // The lock is released before callers walk the list, so a concurrent ClearData can
-            // empty a list they still hold.
             lock (_syncObject)
             {
                 if (_eforms == null)
@@ -46,7 +44,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             {
                 if (_eforms != null)
                 {
-                    _eforms.Clear();
                     _eforms = null;
                 }
             }

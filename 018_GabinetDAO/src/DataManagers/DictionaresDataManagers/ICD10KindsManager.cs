@@ -114,9 +114,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
             if (_kindsList != null)
             {
-                // Clears the list before dropping the reference, so callers already holding the
-                // list returned by GetAll see it empty.
-                _kindsList.Clear();
                 _kindsList = null;
             }
         }

@@ -435,14 +435,12 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         }
 
         /// <summary>
-        /// Clears each cache before dropping it so holders of the shared tree or list also see them
-        /// emptied; the next access reloads from the database.
+        /// Drops each cache; the next access reloads from the database.
         /// </summary>
         internal static void ClearData()
         {
             if (_tree != null)
             {
-                _tree.Nodes.Clear();
                 _tree = null;
             }
 

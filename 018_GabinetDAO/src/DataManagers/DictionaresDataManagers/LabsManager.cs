@@ -189,7 +189,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
             if (_labsItems != null)
             {
-                _labsItems.Clear();
                 _labsItems = null;
             }
         }

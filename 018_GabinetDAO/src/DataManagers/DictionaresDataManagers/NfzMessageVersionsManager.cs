@@ -75,12 +75,10 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         /// </summary>
         internal static void ClearData()
         {
-            // Clearing empties the shared list, so earlier results of GetAll become empty too.
             lock (_syncObject)
             {
                 if (_list != null)
                 {
-                    _list.Clear();
                     _list = null;
                 }
             }

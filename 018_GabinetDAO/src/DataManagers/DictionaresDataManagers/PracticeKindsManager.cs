@@ -15,8 +15,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
 
         private static List<PracticeKind> _currentList;
         /// <summary>
-        /// Returns the shared cached list itself, so callers see later changes to it, including
-        /// ClearData emptying it.
+        /// Returns the shared cached list itself.
         /// </summary>
         public static List<PracticeKind> GetAll()
         {
@@ -52,7 +51,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
             if (_currentList != null)
             {
-                _currentList.Clear();
                 // Setting the list to null makes the next GetAll or GetByID reload it from the
                 // database.
                 _currentList = null;                

@@ -927,11 +927,9 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         /// </summary>
         public static void ClearData()
         {
-            // Clearing and nulling the list forces the next GetAll or GetByCode to reload from the
-            // database. Anyone still holding the old list reference sees it emptied.
+            // Nulling the list forces the next GetAll or GetByCode to reload from the database.
             if (_printsList != null)
             {
-                _printsList.Clear();
                 _printsList = null;
             }
         }

@@ -558,15 +558,10 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         }
         #endregion
 
-        /// <summary>
-        /// Clear() also empties any list a caller obtained from GetAll, before the reference is
-        /// dropped.
-        /// </summary>
         public static void ClearData()
         {
             if (_rights_items != null)
             {
-                _rights_items.Clear();
                 _rights_items = null;
             }
         }

@@ -93,14 +93,12 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         }
 
         /// <summary>
-        /// Setting the field to null forces the next read to reload from the database; lists
-        /// already handed out are emptied by Clear too.
+        /// Setting the field to null forces the next read to reload from the database.
         /// </summary>
         public static void ClearData()
         {
             if (_list != null)
             {
-                _list.Clear();
                 _list = null;
             }
         }

@@ -97,7 +97,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
          {
              if (_schoolTypes != null)
              {
-                 _schoolTypes.Clear();
                  _schoolTypes = null;
              }
          }

@@ -183,11 +183,8 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
            lock (_syncObject)
            {
-               // Clearing the list empties the object that earlier GetAll callers still hold, not
-               // only the cache field.
                if (_sexes != null)
                {
-                   _sexes.Clear();
                    _sexes = null;
                }
            }

@@ -239,9 +239,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
             if (_currentList != null)
             {
-                // The list is emptied before the reference is dropped, so callers still holding
-                // the old list see it empty.
-                _currentList.Clear();
                 _currentList = null;
             }
         }

@@ -100,14 +100,13 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         }
 
         /// <summary>
-        /// Clears and drops the group list so the next GetAll reloads it; the notification group
+        /// Drops the group list so the next GetAll reloads it; the notification group
         /// list is left cached.
         /// </summary>
         public static void ClearData()
         {
             if (_tabsList!=null)
             {
-                _tabsList.Clear();
                 _tabsList = null;
             }
         }

@@ -93,7 +93,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
             if (_tempTypesList != null)
             {
-                _tempTypesList.Clear();
                 _tempTypesList = null;
             }
         }

@@ -58,15 +58,13 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         }
 
         /// <summary>
-        /// The next read reloads the list for the current day. Callers still holding the old list
-        /// see it emptied.
+        /// The next read reloads the list for the current day.
         /// </summary>
         public static void ClearData()
         {
             if (_currentList == null)
                 return;
 
-            _currentList.Clear();
             _currentList = null;
         }
 

@@ -109,9 +109,6 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
             if (_categoriesList != null)
             {
-                // Emptying the old list also empties it for any caller still holding it, not only
-                // the cache.
-                _categoriesList.Clear();
                 _categoriesList = null;
             }
         }

@@ -215,15 +215,10 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
             }
         }
 
-        /// <summary>
-        /// Emptying the list before dropping it also empties any list an earlier GetAll caller
-        /// still holds.
-        /// </summary>
         internal static void ClearData()
         {
             if (_cachedProducts != null)
             {
-                _cachedProducts.Clear();
                 _cachedProducts = null;
             }
         }

@@ -102,9 +102,6 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
             {
                 if (_payerKinds != null)
                 {
-                    // Clearing before nulling also empties the list for any caller still holding
-                    // the instance returned by GetAll.
-                    _payerKinds.Clear();
                     _payerKinds = null;
                 }
             }
