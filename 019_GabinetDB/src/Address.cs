@@ -46,6 +46,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_address_id == value) return;
                 // Every setter brackets the field write between ReportPropertyChanging and
                 // ReportPropertyChanged. The state manager records the original value on the first
                 // call and marks the property modified on the second. Writing the field outside

@@ -55,6 +55,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 // Changing the key after the entity is attached makes the ObjectContext throw. Set
                 // id only on detached or new objects.
                 this.ReportPropertyChanging("id");
@@ -413,6 +414,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 this._id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");

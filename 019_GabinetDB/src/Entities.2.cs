@@ -28,6 +28,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 // ReportPropertyChanging must run before the field is written and
                 // ReportPropertyChanged after, so the ObjectStateManager records the original
                 // value and marks the property modified. Reordering or skipping either call leaves
@@ -283,6 +284,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 this._id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");

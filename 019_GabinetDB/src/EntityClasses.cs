@@ -53,6 +53,7 @@ namespace GabinetDB
 			}
 			set
 			{
+			    if (_education_level_id == value) return;
 				// The order is partial hook, then change notification, then store, then change
 				// notification, then partial hook. It gives the change tracker both the original
 				// and the new value. Skipping either Report call leaves the key change untracked.
@@ -225,6 +226,7 @@ namespace GabinetDB
 			}
 			set
 			{
+			    if (_examination_lab_category_id == value) return;
 				Onexamination_lab_category_idChanging(value);
 				ReportPropertyChanging("examination_lab_category_id");
 				// This value is the entity key, so the same rule applies: it can be changed only

@@ -50,6 +50,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 this.Onidchanging(value);
                 this.ReportPropertyChanging("id");
                 this._id = StructuralObject.SetValidValue(value);
@@ -272,6 +273,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_patients_icd101 == value) return;
                 this.Onpatients_icd101Changing(value);
                 this.ReportPropertyChanging("patients_icd101");
                 this._patients_icd101 = StructuralObject.SetValidValue(value);

@@ -49,6 +49,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 // The partial hook runs before ReportPropertyChanging, so an implementation can
                 // reject the value by throwing before any change tracking happens.
                 Onidchanging(value);

@@ -43,6 +43,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 // ReportPropertyChanging must come before the field is written and
                 // ReportPropertyChanged after it. The change tracker records the original value in
                 // between, so reordering or skipping either call leaves the property out of
@@ -387,6 +388,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");

@@ -110,6 +110,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 // Every scalar setter follows the same three steps: ReportPropertyChanging, store
                 // the value, ReportPropertyChanged. Entity Framework relies on this pair to record
                 // the original value and mark the property modified, so storing the field without

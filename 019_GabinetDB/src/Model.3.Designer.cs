@@ -54,6 +54,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("id");
@@ -310,6 +311,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("id");

@@ -58,6 +58,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_patient_entitlement_id == value) return;
                 this.Onpatient_entitlement_idChanging(value);
                 this.ReportPropertyChanging("patient_entitlement_id");
                 _patient_entitlement_id = StructuralObject.SetValidValue(value);
@@ -651,6 +652,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_patient_ids_id == value) return;
                 this.Onpatient_ids_idChanging(value);
                 this.ReportPropertyChanging("patient_ids_id");
                 _patient_ids_id = StructuralObject.SetValidValue(value);

@@ -54,6 +54,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_cell_id == value) return;
                 // Changing must be reported before the field is overwritten so the state manager
                 // can capture the original value, and Changed after. For a key property, Entity
                 // Framework refuses the change once the entity is attached. Set cell_id only on

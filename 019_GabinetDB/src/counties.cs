@@ -44,6 +44,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_county_id == value) return;
                 // Each setter reports Changing before the field is written and Changed after it.
                 // Reversing or skipping either call leaves change tracking out of step with the
                 // field, and the new value would not be saved.

@@ -46,6 +46,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 // Each setter brackets the assignment with the changing and changed notifications;
                 // dropping either one leaves the change invisible to change tracking and it will
                 // not be written on SaveChanges.

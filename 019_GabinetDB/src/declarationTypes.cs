@@ -51,6 +51,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_declarationtype_id == value) return;
                 // ReportPropertyChanging must run before the field changes so the change tracker
                 // can record the old value. Changing the key of an entity that is already attached
                 // raises an error here.

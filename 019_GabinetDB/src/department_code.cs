@@ -53,6 +53,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_department_code_id == value) return;
                 // The key is an Int16, so ids are limited to 32767; a larger value does not
                 // compile without a cast, and a checked cast throws OverflowException.
                 ReportPropertyChanging("department_code_id");

@@ -54,6 +54,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 // The Changing hook runs before any tracking call, so a partial implementation can
                 // throw here to reject the new key before the state manager records anything.
                 OnidChanging(value);
@@ -514,6 +515,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 // The tracking call must come before the assignment so the original key is kept;
                 // once the entity is tracked, a key change is rejected at this point.

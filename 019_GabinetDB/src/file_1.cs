@@ -51,6 +51,7 @@ namespace GabinetDB
 			}
 			set
 			{
+			    if (_id == value) return;
 				// The Changing/Changed pair around the assignment is what records the original
 				// value for change tracking. If either call is dropped or the order is swapped,
 				// SaveChanges may not see the edit or may report the wrong property.
@@ -267,6 +268,7 @@ namespace GabinetDB
 			}
 			set
 			{
+			    if (_id == value) return;
 				this.ReportPropertyChanging("id");
 				_id = StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("id");
@@ -530,6 +532,7 @@ namespace GabinetDB
 			}
 			set
 			{
+			    if (_id == value) return;
 				this.ReportPropertyChanging("id");
 				_id = StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("id");

@@ -44,6 +44,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -295,6 +296,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);

@@ -50,6 +50,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 this.OnidChanging(value);
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -318,6 +319,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 this.OnidChanging(value);
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);

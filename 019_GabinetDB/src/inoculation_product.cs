@@ -36,6 +36,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_inoculation_product_id == value) return;
                 this.ReportPropertyChanging("inoculation_product_id");
                 this._inoculation_product_id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("inoculation_product_id");

@@ -34,6 +34,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_inoculation_product_items_id == value) return;
                 this.ReportPropertyChanging("inoculation_product_items_id");
                 this._inoculation_product_items_id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("inoculation_product_items_id");

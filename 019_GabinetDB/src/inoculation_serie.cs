@@ -38,6 +38,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_inoculation_serie_id == value) return;
                 this.ReportPropertyChanging("inoculation_serie_id");
                 // SetValidValue for an int only passes the value through; the Changing/Changed
                 // pair around it is what lets the change tracker mark the key as modified.

@@ -35,6 +35,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_inoculation_term_items_id == value) return;
                 this.ReportPropertyChanging("inoculation_term_items_id");
                 this._inoculation_term_items_id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("inoculation_term_items_id");

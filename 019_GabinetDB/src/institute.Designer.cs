@@ -83,6 +83,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_institute_id == value) return;
                 this.Oninstitute_idChanging(value);
                 this.ReportPropertyChanging("institute_id");
                 _institute_id = StructuralObject.SetValidValue(value);

@@ -50,6 +50,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_state_id == value) return;
                 ReportPropertyChanging("state_id");
                 _state_id = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("state_id");
@@ -356,6 +357,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_template_tab_group_id == value) return;
                 ReportPropertyChanging("template_tab_group_id");
                 _template_tab_group_id = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("template_tab_group_id");
@@ -475,6 +477,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_template_tag_id == value) return;
                 ReportPropertyChanging("template_tag_id");
                 _template_tag_id = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("template_tag_id");

@@ -60,6 +60,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 // ReportPropertyChanging must come before the field is written and
                 // ReportPropertyChanged after it. If the order is swapped or either call is
                 // dropped, change tracking misses the edit and SaveChanges will not write this
@@ -84,6 +85,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_contract_code == value) return;
                 ReportPropertyChanging("contract_code");
                 // The false argument marks the value as non-nullable, so assigning null here
                 // throws at once rather than failing later at SaveChanges. The same rule holds for

@@ -34,6 +34,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");

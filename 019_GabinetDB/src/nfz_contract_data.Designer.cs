@@ -54,6 +54,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);

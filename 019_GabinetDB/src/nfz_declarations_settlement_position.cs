@@ -57,6 +57,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 // The changing notice has to come before the field is written and the changed
                 // notice after it. The change tracker takes the original value on the first call
                 // and marks the property modified on the second, so reordering or dropping either

@@ -52,6 +52,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 // The same changing-then-changed pairing as on the position applies here. It is
                 // what lets the context detect the edit.
                 this.ReportPropertyChanging("id");

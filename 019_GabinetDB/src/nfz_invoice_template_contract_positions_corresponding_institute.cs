@@ -45,6 +45,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("id");

@@ -59,6 +59,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 this.OnidChanging(value);
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);

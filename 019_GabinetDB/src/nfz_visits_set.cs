@@ -74,6 +74,7 @@ namespace GabinetDB
             // Entity Framework throw, so set it only before the entity is attached or added.
             set
             {
+                if (_id == value) return;
                 // The order is the same in every setter. The Changing hook runs first and may
                 // throw to reject the value before anything is recorded. ReportPropertyChanging
                 // comes before the assignment so the change tracker can keep the old value.

@@ -48,6 +48,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 // The partial On...Changing hook runs before ReportPropertyChanging, so a hook
                 // that throws aborts the change before the tracker records anything. The same
                 // order, hook then report then store then report then hook, is kept in every

@@ -59,6 +59,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 this._id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");
@@ -414,6 +415,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 this._id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");

@@ -45,6 +45,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_patient_additional_entitlement_id == value) return;
                 this.ReportPropertyChanging("patient_additional_entitlement_id");
                 this._patient_additional_entitlement_id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("patient_additional_entitlement_id");

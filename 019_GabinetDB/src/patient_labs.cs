@@ -23,6 +23,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_patient_lab_id == value) return;
                 this.ReportPropertyChanging("patient_lab_id");
                 this._patient_lab_id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("patient_lab_id");

@@ -52,6 +52,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 // Changing and Changed must bracket the assignment in this order so the
                 // ObjectContext can snapshot the old key value; changing the key of an attached
                 // entity is refused by the state manager.

@@ -52,6 +52,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_patient_print_id == value) return;
                 Onpatient_print_idChanging(value);
                 ReportPropertyChanging("patient_print_id");
                 _patient_print_id = StructuralObject.SetValidValue(value);

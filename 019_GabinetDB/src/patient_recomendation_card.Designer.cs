@@ -51,6 +51,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_patient_recomendation_card_id == value) return;
                 Onpatient_recomendation_card_idChanging(value);
                 ReportPropertyChanging("patient_recomendation_card_id");
                 _patient_recomendation_card_id = StructuralObject.SetValidValue(value);

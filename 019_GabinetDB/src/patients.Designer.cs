@@ -56,6 +56,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_patient_id == value) return;
                 this.ReportPropertyChanging("patient_id");
                 _patient_id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("patient_id");

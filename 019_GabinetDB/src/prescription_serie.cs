@@ -29,6 +29,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_prescription_serie_idx == value) return;
                 // Changing must come before the write and Changed after it. That way the tracker
                 // captures the old value and then marks the property modified.
                 ReportPropertyChanging("prescription_serie_idx");

@@ -28,6 +28,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_print_id == value) return;
                 ReportPropertyChanging("print_id");
                 _print_id = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("print_id");

@@ -51,6 +51,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_ssn_type_id == value) return;
                 this.Onssn_type_idChanging(value);
                 this.ReportPropertyChanging("ssn_type_id");
                 _ssn_type_id = StructuralObject.SetValidValue(value);

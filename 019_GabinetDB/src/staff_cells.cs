@@ -63,6 +63,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_staff_units_idx == value) return;
                 this.ReportPropertyChanging("staff_units_idx");
                 this._staff_units_idx = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("staff_units_idx");

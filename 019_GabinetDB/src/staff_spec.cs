@@ -44,6 +44,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_staff_spec_id == value) return;
                 // Changing and changed notifications bracket the write so the ObjectStateManager
                 // can record the original value; assigning the field directly would skip change
                 // tracking and the update would not be saved.

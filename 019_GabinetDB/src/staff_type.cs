@@ -49,6 +49,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_staff_type_id == value) return;
                 // The key is an Int16, so ids are limited to 32767; changing it after attach makes
                 // Entity Framework throw.
                 this.ReportPropertyChanging("staff_type_id");

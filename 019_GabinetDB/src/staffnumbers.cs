@@ -48,6 +48,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_staffnumber_id == value) return;
                 // This is the entity key; changing it once the object is attached makes Entity
                 // Framework throw.
                 this.ReportPropertyChanging("staffnumber_id");

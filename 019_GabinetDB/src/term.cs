@@ -197,6 +197,7 @@ namespace GabinetDB {
             }
             set
             {
+                if (_timestamp == value) return;
                 ReportPropertyChanging("timestamp");
                 // Passing false makes null throw, which keeps this property non-nullable as the
                 // mapping requires. The array itself is stored, not copied, so the caller should

@@ -58,6 +58,7 @@ namespace GabinetDB
 			}
 			set
 			{
+			    if (_unit_id == value) return;
 				// Changing the key after the entity is attached is refused by the state manager,
 				// since ReportPropertyChanging checks key members.
 				ReportPropertyChanging("unit_id");

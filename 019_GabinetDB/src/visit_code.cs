@@ -60,6 +60,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -458,6 +459,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);

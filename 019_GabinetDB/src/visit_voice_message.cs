@@ -48,6 +48,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 this._id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");

@@ -57,6 +57,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_visit_icd10_id == value) return;
                 // The partial hook runs before change tracking is told anything, so a hook that
                 // throws leaves both the field and the tracked state untouched. If no part of the
                 // class implements the hook, the call does nothing.
@@ -519,6 +520,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_visit_interview1 == value) return;
                 this.Onvisit_interview1Changing(value);
                 this.ReportPropertyChanging("visit_interview1");
                 // This is the entity key, so set it before the interview is attached to a context.

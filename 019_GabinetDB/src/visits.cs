@@ -62,6 +62,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_visit_id == value) return;
                 // The Changing hook runs before the change is reported. An exception thrown from a
                 // partial implementation therefore aborts the assignment, and the change tracker
                 // never sees it.

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static NFZ_jgp CreateNFZ_jgp(int id, int algorythm_version, decimal points) { NFZ_jgp o = new NFZ_jgp(); o.id = id; o.algorythm_version = algorythm_version; o.points = points; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

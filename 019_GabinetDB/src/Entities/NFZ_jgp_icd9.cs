@@ -12,7 +12,7 @@ namespace GabinetDB
         public static NFZ_jgp_icd9 CreateNFZ_jgp_icd9(int id) { NFZ_jgp_icd9 o = new NFZ_jgp_icd9(); o.id = id; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
     }

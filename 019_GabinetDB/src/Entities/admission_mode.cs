@@ -12,7 +12,7 @@ namespace GabinetDB
         public static admission_mode Createadmission_mode(int id, bool referral_required) { admission_mode o = new admission_mode(); o.id = id; o.referral_required = referral_required; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute()]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static cell_specs Createcell_specs(int cell_specs_id, bool referral_required) { cell_specs o = new cell_specs(); o.cell_specs_id = cell_specs_id; o.referral_required = referral_required; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int cell_specs_id { get { return _cell_specs_id; } set { ReportPropertyChanging("cell_specs_id"); _cell_specs_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("cell_specs_id"); } }
+        public int cell_specs_id { get { return _cell_specs_id; } set { if (_cell_specs_id == value) return; ReportPropertyChanging("cell_specs_id"); _cell_specs_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("cell_specs_id"); } }
         private int _cell_specs_id;
 
         [EdmScalarPropertyAttribute()]

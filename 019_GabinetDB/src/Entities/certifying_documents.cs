@@ -12,7 +12,7 @@ namespace GabinetDB
         public static certifying_documents Createcertifying_documents(int id) { certifying_documents o = new certifying_documents(); o.id = id; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute()]

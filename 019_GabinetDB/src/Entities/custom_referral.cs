@@ -12,7 +12,7 @@ namespace GabinetDB
         public static custom_referral Createcustom_referral(int id, bool active, DateTime added_date, DateTime changed_date, bool is_public, int referral_type) { custom_referral o = new custom_referral(); o.id = id; o.active = active; o.added_date = added_date; o.changed_date = changed_date; o.is_public = is_public; o.referral_type = referral_type; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static declaration_accurance_title Createdeclaration_accurance_title(int declaration_accurance_title_id, bool active) { declaration_accurance_title o = new declaration_accurance_title(); o.declaration_accurance_title_id = declaration_accurance_title_id; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int declaration_accurance_title_id { get { return _declaration_accurance_title_id; } set { ReportPropertyChanging("declaration_accurance_title_id"); _declaration_accurance_title_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("declaration_accurance_title_id"); } }
+        public int declaration_accurance_title_id { get { return _declaration_accurance_title_id; } set { if (_declaration_accurance_title_id == value) return; ReportPropertyChanging("declaration_accurance_title_id"); _declaration_accurance_title_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("declaration_accurance_title_id"); } }
         private int _declaration_accurance_title_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static diseases Creatediseases(short disease_id, bool active) { diseases o = new diseases(); o.disease_id = disease_id; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public short disease_id { get { return _disease_id; } set { ReportPropertyChanging("disease_id"); _disease_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("disease_id"); } }
+        public short disease_id { get { return _disease_id; } set { if (_disease_id == value) return; ReportPropertyChanging("disease_id"); _disease_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("disease_id"); } }
         private short _disease_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static @file Createfile(long file_id, string name, byte[] file_content, long size, string extension, bool active, byte[] timestamp, Guid file_guid, bool encrypted, string description) { @file o = new @file(); o.file_id = file_id; o.name = name; o.file_content = file_content; o.size = size; o.extension = extension; o.active = active; o.timestamp = timestamp; o.file_guid = file_guid; o.encrypted = encrypted; o.description = description; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public long file_id { get { return _file_id; } set { ReportPropertyChanging("file_id"); _file_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("file_id"); } }
+        public long file_id { get { return _file_id; } set { if (_file_id == value) return; ReportPropertyChanging("file_id"); _file_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("file_id"); } }
         private long _file_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

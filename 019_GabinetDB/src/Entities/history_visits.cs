@@ -12,7 +12,7 @@ namespace GabinetDB
         public static history_visits Createhistory_visits(int id, int staff_idx, bool is_initial, byte[] change, DateTime date) { history_visits o = new history_visits(); o.id = id; o.staff_idx = staff_idx; o.is_initial = is_initial; o.change = change; o.date = date; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

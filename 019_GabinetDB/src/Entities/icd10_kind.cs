@@ -12,7 +12,7 @@ namespace GabinetDB
         public static icd10_kind Createicd10_kind(short icd10_kind_id, bool active) { icd10_kind o = new icd10_kind(); o.icd10_kind_id = icd10_kind_id; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public short icd10_kind_id { get { return _icd10_kind_id; } set { ReportPropertyChanging("icd10_kind_id"); _icd10_kind_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("icd10_kind_id"); } }
+        public short icd10_kind_id { get { return _icd10_kind_id; } set { if (_icd10_kind_id == value) return; ReportPropertyChanging("icd10_kind_id"); _icd10_kind_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("icd10_kind_id"); } }
         private short _icd10_kind_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

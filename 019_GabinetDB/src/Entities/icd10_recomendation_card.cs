@@ -12,7 +12,7 @@ namespace GabinetDB
         public static icd10_recomendation_card Createicd10_recomendation_card(int id, bool active) { icd10_recomendation_card o = new icd10_recomendation_card(); o.id = id; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static institute_pat_notifications_settings Createinstitute_pat_notifications_settings(int id, bool active, string reply_to, string send_from, bool notifications_active) { institute_pat_notifications_settings o = new institute_pat_notifications_settings(); o.id = id; o.active = active; o.reply_to = reply_to; o.send_from = send_from; o.notifications_active = notifications_active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static invoice Createinvoice(int invoice_id, string number, string customer, short year, decimal net_price, decimal gross_price, bool printed, int number_dec, bool is_receipt, byte[] timestamp, bool is_invoice, bool active) { invoice o = new invoice(); o.invoice_id = invoice_id; o.number = number; o.customer = customer; o.year = year; o.net_price = net_price; o.gross_price = gross_price; o.printed = printed; o.number_dec = number_dec; o.is_receipt = is_receipt; o.timestamp = timestamp; o.is_invoice = is_invoice; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int invoice_id { get { return _invoice_id; } set { ReportPropertyChanging("invoice_id"); _invoice_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("invoice_id"); } }
+        public int invoice_id { get { return _invoice_id; } set { if (_invoice_id == value) return; ReportPropertyChanging("invoice_id"); _invoice_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("invoice_id"); } }
         private int _invoice_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static invoice_item Createinvoice_item(long invoice_item_id, string code, string sww, decimal gross_price, string name, decimal net_price, int vat, bool vat_off, bool active, byte[] timestamp, int item_count, decimal net_value) { invoice_item o = new invoice_item(); o.invoice_item_id = invoice_item_id; o.code = code; o.sww = sww; o.gross_price = gross_price; o.name = name; o.net_price = net_price; o.vat = vat; o.vat_off = vat_off; o.active = active; o.timestamp = timestamp; o.item_count = item_count; o.net_value = net_value; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public long invoice_item_id { get { return _invoice_item_id; } set { ReportPropertyChanging("invoice_item_id"); _invoice_item_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("invoice_item_id"); } }
+        public long invoice_item_id { get { return _invoice_item_id; } set { if (_invoice_item_id == value) return; ReportPropertyChanging("invoice_item_id"); _invoice_item_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("invoice_item_id"); } }
         private long _invoice_item_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static labs Createlabs(int lab_id, bool active, bool is_lab) { labs o = new labs(); o.lab_id = lab_id; o.active = active; o.is_lab = is_lab; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int lab_id { get { return _lab_id; } set { ReportPropertyChanging("lab_id"); _lab_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("lab_id"); } }
+        public int lab_id { get { return _lab_id; } set { if (_lab_id == value) return; ReportPropertyChanging("lab_id"); _lab_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("lab_id"); } }
         private int _lab_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

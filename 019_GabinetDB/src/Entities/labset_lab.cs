@@ -12,7 +12,7 @@ namespace GabinetDB
         public static labset_lab Createlabset_lab(int labset_lab_id, bool active, byte[] timestamp) { labset_lab o = new labset_lab(); o.labset_lab_id = labset_lab_id; o.active = active; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int labset_lab_id { get { return _labset_lab_id; } set { ReportPropertyChanging("labset_lab_id"); _labset_lab_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("labset_lab_id"); } }
+        public int labset_lab_id { get { return _labset_lab_id; } set { if (_labset_lab_id == value) return; ReportPropertyChanging("labset_lab_id"); _labset_lab_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("labset_lab_id"); } }
         private int _labset_lab_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static labsets Createlabsets(int labset_id, string name, bool active, bool is_lab, bool is_public, byte[] timestamp) { labsets o = new labsets(); o.labset_id = labset_id; o.name = name; o.active = active; o.is_lab = is_lab; o.is_public = is_public; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int labset_id { get { return _labset_id; } set { ReportPropertyChanging("labset_id"); _labset_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("labset_id"); } }
+        public int labset_id { get { return _labset_id; } set { if (_labset_id == value) return; ReportPropertyChanging("labset_id"); _labset_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("labset_id"); } }
         private int _labset_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

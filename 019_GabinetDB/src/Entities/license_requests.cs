@@ -12,7 +12,7 @@ namespace GabinetDB
         public static license_requests Createlicense_requests(int id, int staffId, string name, string surname, byte[] timestamp) { license_requests o = new license_requests(); o.id = id; o.staffId = staffId; o.name = name; o.surname = surname; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static marital_status Createmarital_status(short marital_status_id, bool active) { marital_status o = new marital_status(); o.marital_status_id = marital_status_id; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public short marital_status_id { get { return _marital_status_id; } set { ReportPropertyChanging("marital_status_id"); _marital_status_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("marital_status_id"); } }
+        public short marital_status_id { get { return _marital_status_id; } set { if (_marital_status_id == value) return; ReportPropertyChanging("marital_status_id"); _marital_status_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("marital_status_id"); } }
         private short _marital_status_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

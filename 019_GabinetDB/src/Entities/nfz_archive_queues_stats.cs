@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_archive_queues_stats Createnfz_archive_queues_stats(int id, int patients, DateTime from_date, DateTime to_date, bool active) { nfz_archive_queues_stats o = new nfz_archive_queues_stats(); o.id = id; o.patients = patients; o.from_date = from_date; o.to_date = to_date; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_cells_for_queues Createnfz_cells_for_queues(int id, bool need_list) { nfz_cells_for_queues o = new nfz_cells_for_queues(); o.id = id; o.need_list = need_list; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute()]

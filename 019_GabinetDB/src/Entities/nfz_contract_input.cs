@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_contract_input Createnfz_contract_input(int id, decimal number_gen, DateTime datetime_gen, short year) { nfz_contract_input o = new nfz_contract_input(); o.id = id; o.number_gen = number_gen; o.datetime_gen = datetime_gen; o.year = year; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_contract_subcontractor_place Createnfz_contract_subcontractor_place(int id, decimal nfz_id, string name, string res_code_7, string res_code_8) { nfz_contract_subcontractor_place o = new nfz_contract_subcontractor_place(); o.id = id; o.nfz_id = nfz_id; o.name = name; o.res_code_7 = res_code_7; o.res_code_8 = res_code_8; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_declaration_verification_error Createnfz_declaration_verification_error(int id) { nfz_declaration_verification_error o = new nfz_declaration_verification_error(); o.id = id; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
     }

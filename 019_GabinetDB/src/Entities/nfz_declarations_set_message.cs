@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_declarations_set_message Createnfz_declarations_set_message(int id, int message_id) { nfz_declarations_set_message o = new nfz_declarations_set_message(); o.id = id; o.message_id = message_id; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_declarations_settlement Createnfz_declarations_settlement(int id, int year, int month, bool active) { nfz_declarations_settlement o = new nfz_declarations_settlement(); o.id = id; o.year = year; o.month = month; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

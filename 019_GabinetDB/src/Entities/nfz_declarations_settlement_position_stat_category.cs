@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_declarations_settlement_position_stat_category Createnfz_declarations_settlement_position_stat_category(int id, string category_value, bool active, int value) { nfz_declarations_settlement_position_stat_category o = new nfz_declarations_settlement_position_stat_category(); o.id = id; o.category_value = category_value; o.active = active; o.value = value; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_delete_term_reason Createnfz_delete_term_reason(int id, bool active, DateTime from_date, DateTime to_date) { nfz_delete_term_reason o = new nfz_delete_term_reason(); o.id = id; o.active = active; o.from_date = from_date; o.to_date = to_date; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

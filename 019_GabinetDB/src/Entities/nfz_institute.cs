@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_institute Createnfz_institute(int id, string institute_code, string name, string nip) { nfz_institute o = new nfz_institute(); o.id = id; o.institute_code = institute_code; o.name = name; o.nip = nip; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

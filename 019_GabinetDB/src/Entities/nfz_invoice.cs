@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_invoice Createnfz_invoice(int id, string number, int document_type, int settlement_kind, int accounting_year, int accounting_month, DateTime document_date, int sale_month, int sale_year, decimal amount, bool active) { nfz_invoice o = new nfz_invoice(); o.id = id; o.number = number; o.document_type = document_type; o.settlement_kind = settlement_kind; o.accounting_year = accounting_year; o.accounting_month = accounting_month; o.document_date = document_date; o.sale_month = sale_month; o.sale_year = sale_year; o.amount = amount; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

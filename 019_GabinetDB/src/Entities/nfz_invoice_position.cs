@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_invoice_position Createnfz_invoice_position(int id, string settlement_set_code, int discriminant, decimal current_price, decimal product_units_count, decimal refund_account, decimal patient_surcharge, bool active) { nfz_invoice_position o = new nfz_invoice_position(); o.id = id; o.settlement_set_code = settlement_set_code; o.discriminant = discriminant; o.current_price = current_price; o.product_units_count = product_units_count; o.refund_account = refund_account; o.patient_surcharge = patient_surcharge; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

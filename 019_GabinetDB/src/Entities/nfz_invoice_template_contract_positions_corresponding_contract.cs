@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_invoice_template_contract_positions_corresponding_contract Createnfz_invoice_template_contract_positions_corresponding_contract(int id, string contract_nr, int people_count) { nfz_invoice_template_contract_positions_corresponding_contract o = new nfz_invoice_template_contract_positions_corresponding_contract(); o.id = id; o.contract_nr = contract_nr; o.people_count = people_count; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

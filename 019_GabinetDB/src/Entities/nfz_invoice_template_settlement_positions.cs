@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_invoice_template_settlement_positions Createnfz_invoice_template_settlement_positions(int id, long declaration_id, int message_id, long nfz_position_id, decimal refund_value, decimal units_count, int version) { nfz_invoice_template_settlement_positions o = new nfz_invoice_template_settlement_positions(); o.id = id; o.declaration_id = declaration_id; o.message_id = message_id; o.nfz_position_id = nfz_position_id; o.refund_value = refund_value; o.units_count = units_count; o.version = version; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute()]

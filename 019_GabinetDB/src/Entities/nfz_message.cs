@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_message Createnfz_message(int id, int custom_id, DateTime gen_date, int version) { nfz_message o = new nfz_message(); o.id = id; o.custom_id = custom_id; o.gen_date = gen_date; o.version = version; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

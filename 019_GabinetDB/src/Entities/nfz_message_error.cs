@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_message_error Createnfz_message_error(int id, string weight, string code, string description) { nfz_message_error o = new nfz_message_error(); o.id = id; o.weight = weight; o.code = code; o.description = description; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

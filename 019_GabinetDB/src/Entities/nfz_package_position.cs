@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_package_position Createnfz_package_position(int id, decimal weight, decimal weight_base, decimal rate) { nfz_package_position o = new nfz_package_position(); o.id = id; o.weight = weight; o.weight_base = weight_base; o.rate = rate; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

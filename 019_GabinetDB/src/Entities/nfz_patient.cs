@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_patient Createnfz_patient(int id, string ssn_kind, string ssn, string name, string surname) { nfz_patient o = new nfz_patient(); o.id = id; o.ssn_kind = ssn_kind; o.ssn = ssn; o.name = name; o.surname = surname; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_queue Createnfz_queue(int id, string queue_id, bool active, bool quque_for_stable) { nfz_queue o = new nfz_queue(); o.id = id; o.queue_id = queue_id; o.active = active; o.quque_for_stable = quque_for_stable; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_settlement_set_dict Createnfz_settlement_set_dict(int id) { nfz_settlement_set_dict o = new nfz_settlement_set_dict(); o.id = id; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
     }

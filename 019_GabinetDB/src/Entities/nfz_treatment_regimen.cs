@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_treatment_regimen Createnfz_treatment_regimen(int id, decimal nfz_id, string name, string symbol, string type, bool ind_agreement, bool status_active, decimal days_number) { nfz_treatment_regimen o = new nfz_treatment_regimen(); o.id = id; o.nfz_id = nfz_id; o.name = name; o.symbol = symbol; o.type = type; o.ind_agreement = ind_agreement; o.status_active = status_active; o.days_number = days_number; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_visit_confirmation Createnfz_visit_confirmation(int id, int visit_id) { nfz_visit_confirmation o = new nfz_visit_confirmation(); o.id = id; o.visit_id = visit_id; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

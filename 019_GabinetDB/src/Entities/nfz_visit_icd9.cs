@@ -12,7 +12,7 @@ namespace GabinetDB
         public static nfz_visit_icd9 Createnfz_visit_icd9(int id, string type, string code, int quantity, bool export, string name, bool active) { nfz_visit_icd9 o = new nfz_visit_icd9(); o.id = id; o.type = type; o.code = code; o.quantity = quantity; o.export = export; o.name = name; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static notification_cell_settings_mail Createnotification_cell_settings_mail(int id, bool active, bool notifications_active, string notification_text, int send_term, bool use_default_notif, bool send_automatically) { notification_cell_settings_mail o = new notification_cell_settings_mail(); o.id = id; o.active = active; o.notifications_active = notifications_active; o.notification_text = notification_text; o.send_term = send_term; o.use_default_notif = use_default_notif; o.send_automatically = send_automatically; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static object_right Createobject_right(int object_right_id, bool active, bool value, byte[] timestamp) { object_right o = new object_right(); o.object_right_id = object_right_id; o.active = active; o.value = value; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int object_right_id { get { return _object_right_id; } set { ReportPropertyChanging("object_right_id"); _object_right_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("object_right_id"); } }
+        public int object_right_id { get { return _object_right_id; } set { if (_object_right_id == value) return; ReportPropertyChanging("object_right_id"); _object_right_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("object_right_id"); } }
         private int _object_right_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static organization_form Createorganization_form(short organization_form_id) { organization_form o = new organization_form(); o.organization_form_id = organization_form_id; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public short organization_form_id { get { return _organization_form_id; } set { ReportPropertyChanging("organization_form_id"); _organization_form_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("organization_form_id"); } }
+        public short organization_form_id { get { return _organization_form_id; } set { if (_organization_form_id == value) return; ReportPropertyChanging("organization_form_id"); _organization_form_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("organization_form_id"); } }
         private short _organization_form_id;
 
         [EdmScalarPropertyAttribute()]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static other_institution Createother_institution(int id, int type, string name, string name_full, bool active, string nip, string name_short, string med_type, string regon, string res_code_part1, string res_code_part2, string res_code_part3, string phone, string email, string www, bool is_visible) { other_institution o = new other_institution(); o.id = id; o.type = type; o.name = name; o.name_full = name_full; o.active = active; o.nip = nip; o.name_short = name_short; o.med_type = med_type; o.regon = regon; o.res_code_part1 = res_code_part1; o.res_code_part2 = res_code_part2; o.res_code_part3 = res_code_part3; o.phone = phone; o.email = email; o.www = www; o.is_visible = is_visible; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static own_med Createown_med(long own_med_id, string dosage, bool is_public, bool rec, bool active, byte[] timestamp) { own_med o = new own_med(); o.own_med_id = own_med_id; o.dosage = dosage; o.is_public = is_public; o.rec = rec; o.active = active; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public long own_med_id { get { return _own_med_id; } set { ReportPropertyChanging("own_med_id"); _own_med_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("own_med_id"); } }
+        public long own_med_id { get { return _own_med_id; } set { if (_own_med_id == value) return; ReportPropertyChanging("own_med_id"); _own_med_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("own_med_id"); } }
         private long _own_med_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static own_med_element Createown_med_element(int own_med_element_id, string name, string number, bool active, byte[] timestamp, short row_order) { own_med_element o = new own_med_element(); o.own_med_element_id = own_med_element_id; o.name = name; o.number = number; o.active = active; o.timestamp = timestamp; o.row_order = row_order; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int own_med_element_id { get { return _own_med_element_id; } set { ReportPropertyChanging("own_med_element_id"); _own_med_element_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("own_med_element_id"); } }
+        public int own_med_element_id { get { return _own_med_element_id; } set { if (_own_med_element_id == value) return; ReportPropertyChanging("own_med_element_id"); _own_med_element_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("own_med_element_id"); } }
         private int _own_med_element_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static patient_allergy Createpatient_allergy(int allergy_id, string description, bool active, byte[] timestamp) { patient_allergy o = new patient_allergy(); o.allergy_id = allergy_id; o.description = description; o.active = active; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int allergy_id { get { return _allergy_id; } set { ReportPropertyChanging("allergy_id"); _allergy_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("allergy_id"); } }
+        public int allergy_id { get { return _allergy_id; } set { if (_allergy_id == value) return; ReportPropertyChanging("allergy_id"); _allergy_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("allergy_id"); } }
         private int _allergy_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static patient_archive Createpatient_archive(int id, string name, string surname, bool one_address, bool active, bool is_active, string mother_name, string father_name, DateTime archive_date) { patient_archive o = new patient_archive(); o.id = id; o.name = name; o.surname = surname; o.one_address = one_address; o.active = active; o.is_active = is_active; o.mother_name = mother_name; o.father_name = father_name; o.archive_date = archive_date; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

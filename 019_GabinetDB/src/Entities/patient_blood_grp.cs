@@ -12,7 +12,7 @@ namespace GabinetDB
         public static patient_blood_grp Createpatient_blood_grp(short patient_blood_grp_id, bool active) { patient_blood_grp o = new patient_blood_grp(); o.patient_blood_grp_id = patient_blood_grp_id; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public short patient_blood_grp_id { get { return _patient_blood_grp_id; } set { ReportPropertyChanging("patient_blood_grp_id"); _patient_blood_grp_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("patient_blood_grp_id"); } }
+        public short patient_blood_grp_id { get { return _patient_blood_grp_id; } set { if (_patient_blood_grp_id == value) return; ReportPropertyChanging("patient_blood_grp_id"); _patient_blood_grp_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("patient_blood_grp_id"); } }
         private short _patient_blood_grp_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

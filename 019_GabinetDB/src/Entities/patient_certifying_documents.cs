@@ -12,7 +12,7 @@ namespace GabinetDB
         public static patient_certifying_documents Createpatient_certifying_documents(int patient_certifying_document_id, bool active, byte[] timestamp) { patient_certifying_documents o = new patient_certifying_documents(); o.patient_certifying_document_id = patient_certifying_document_id; o.active = active; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int patient_certifying_document_id { get { return _patient_certifying_document_id; } set { ReportPropertyChanging("patient_certifying_document_id"); _patient_certifying_document_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("patient_certifying_document_id"); } }
+        public int patient_certifying_document_id { get { return _patient_certifying_document_id; } set { if (_patient_certifying_document_id == value) return; ReportPropertyChanging("patient_certifying_document_id"); _patient_certifying_document_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("patient_certifying_document_id"); } }
         private int _patient_certifying_document_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static patient_certifying_documents_file Createpatient_certifying_documents_file(long patient_certifying_documents_file_id, bool active, DateTime added_date, string added_by_name) { patient_certifying_documents_file o = new patient_certifying_documents_file(); o.patient_certifying_documents_file_id = patient_certifying_documents_file_id; o.active = active; o.added_date = added_date; o.added_by_name = added_by_name; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public long patient_certifying_documents_file_id { get { return _patient_certifying_documents_file_id; } set { ReportPropertyChanging("patient_certifying_documents_file_id"); _patient_certifying_documents_file_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("patient_certifying_documents_file_id"); } }
+        public long patient_certifying_documents_file_id { get { return _patient_certifying_documents_file_id; } set { if (_patient_certifying_documents_file_id == value) return; ReportPropertyChanging("patient_certifying_documents_file_id"); _patient_certifying_documents_file_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("patient_certifying_documents_file_id"); } }
         private long _patient_certifying_documents_file_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

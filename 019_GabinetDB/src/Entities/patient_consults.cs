@@ -12,7 +12,7 @@ namespace GabinetDB
         public static patient_consults Createpatient_consults(int consult_id, DateTime date, bool active, byte[] timestamp) { patient_consults o = new patient_consults(); o.consult_id = consult_id; o.date = date; o.active = active; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int consult_id { get { return _consult_id; } set { ReportPropertyChanging("consult_id"); _consult_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("consult_id"); } }
+        public int consult_id { get { return _consult_id; } set { if (_consult_id == value) return; ReportPropertyChanging("consult_id"); _consult_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("consult_id"); } }
         private int _consult_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static patient_consults_file Createpatient_consults_file(long patient_consults_file_id, bool active, byte[] timestamp) { patient_consults_file o = new patient_consults_file(); o.patient_consults_file_id = patient_consults_file_id; o.active = active; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public long patient_consults_file_id { get { return _patient_consults_file_id; } set { ReportPropertyChanging("patient_consults_file_id"); _patient_consults_file_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("patient_consults_file_id"); } }
+        public long patient_consults_file_id { get { return _patient_consults_file_id; } set { if (_patient_consults_file_id == value) return; ReportPropertyChanging("patient_consults_file_id"); _patient_consults_file_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("patient_consults_file_id"); } }
         private long _patient_consults_file_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static patient_ewus_check Createpatient_ewus_check(int id, int result, bool exists_in_cwu, DateTime operation_date, bool insured, string request_id) { patient_ewus_check o = new patient_ewus_check(); o.id = id; o.result = result; o.exists_in_cwu = exists_in_cwu; o.operation_date = operation_date; o.insured = insured; o.request_id = request_id; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

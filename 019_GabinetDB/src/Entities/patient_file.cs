@@ -12,7 +12,7 @@ namespace GabinetDB
         public static patient_file Createpatient_file(int patient_file_id, bool active, byte[] timestamp, string added_by_name, DateTime added_date) { patient_file o = new patient_file(); o.patient_file_id = patient_file_id; o.active = active; o.timestamp = timestamp; o.added_by_name = added_by_name; o.added_date = added_date; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int patient_file_id { get { return _patient_file_id; } set { ReportPropertyChanging("patient_file_id"); _patient_file_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("patient_file_id"); } }
+        public int patient_file_id { get { return _patient_file_id; } set { if (_patient_file_id == value) return; ReportPropertyChanging("patient_file_id"); _patient_file_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("patient_file_id"); } }
         private int _patient_file_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

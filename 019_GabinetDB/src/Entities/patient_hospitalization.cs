@@ -12,7 +12,7 @@ namespace GabinetDB
         public static patient_hospitalization Createpatient_hospitalization(int hospitalization_id, DateTime startdate, DateTime enddate, string ward, string recognition, string description, bool active, bool is_spa, byte[] timestamp) { patient_hospitalization o = new patient_hospitalization(); o.hospitalization_id = hospitalization_id; o.startdate = startdate; o.enddate = enddate; o.ward = ward; o.recognition = recognition; o.description = description; o.active = active; o.is_spa = is_spa; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int hospitalization_id { get { return _hospitalization_id; } set { ReportPropertyChanging("hospitalization_id"); _hospitalization_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("hospitalization_id"); } }
+        public int hospitalization_id { get { return _hospitalization_id; } set { if (_hospitalization_id == value) return; ReportPropertyChanging("hospitalization_id"); _hospitalization_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("hospitalization_id"); } }
         private int _hospitalization_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static patient_hospitalization_file Createpatient_hospitalization_file(long patient_hospitalization_file_id, bool active, byte[] timestamp) { patient_hospitalization_file o = new patient_hospitalization_file(); o.patient_hospitalization_file_id = patient_hospitalization_file_id; o.active = active; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public long patient_hospitalization_file_id { get { return _patient_hospitalization_file_id; } set { ReportPropertyChanging("patient_hospitalization_file_id"); _patient_hospitalization_file_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("patient_hospitalization_file_id"); } }
+        public long patient_hospitalization_file_id { get { return _patient_hospitalization_file_id; } set { if (_patient_hospitalization_file_id == value) return; ReportPropertyChanging("patient_hospitalization_file_id"); _patient_hospitalization_file_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("patient_hospitalization_file_id"); } }
         private long _patient_hospitalization_file_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static patient_meds Createpatient_meds(long patient_meds_id, string pack, string dosage, string tradename, string form, string dose, byte med_type, bool active, string lag, byte[] timestamp, bool is_rpw, bool is_lz, bool is_psycho, bool is_one) { patient_meds o = new patient_meds(); o.patient_meds_id = patient_meds_id; o.pack = pack; o.dosage = dosage; o.tradename = tradename; o.form = form; o.dose = dose; o.med_type = med_type; o.active = active; o.lag = lag; o.timestamp = timestamp; o.is_rpw = is_rpw; o.is_lz = is_lz; o.is_psycho = is_psycho; o.is_one = is_one; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public long patient_meds_id { get { return _patient_meds_id; } set { ReportPropertyChanging("patient_meds_id"); _patient_meds_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("patient_meds_id"); } }
+        public long patient_meds_id { get { return _patient_meds_id; } set { if (_patient_meds_id == value) return; ReportPropertyChanging("patient_meds_id"); _patient_meds_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("patient_meds_id"); } }
         private long _patient_meds_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

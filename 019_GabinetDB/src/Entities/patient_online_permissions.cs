@@ -12,7 +12,7 @@ namespace GabinetDB
         public static patient_online_permissions Createpatient_online_permissions(int id, bool allow_sms, bool allow_mail, bool allow_booking, bool active, byte[] timestamp) { patient_online_permissions o = new patient_online_permissions(); o.id = id; o.allow_sms = allow_sms; o.allow_mail = allow_mail; o.allow_booking = allow_booking; o.active = active; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

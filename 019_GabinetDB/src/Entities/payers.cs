@@ -12,7 +12,7 @@ namespace GabinetDB
         public static payers Createpayers(int payer_id, bool active) { payers o = new payers(); o.payer_id = payer_id; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int payer_id { get { return _payer_id; } set { ReportPropertyChanging("payer_id"); _payer_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("payer_id"); } }
+        public int payer_id { get { return _payer_id; } set { if (_payer_id == value) return; ReportPropertyChanging("payer_id"); _payer_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("payer_id"); } }
         private int _payer_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

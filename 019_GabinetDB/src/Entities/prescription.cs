@@ -12,7 +12,7 @@ namespace GabinetDB
         public static prescription Createprescription(long prescription_id, bool nz, bool ct, bool refund, DateTime created_date, string number, bool printed, bool active, byte[] timestamp) { prescription o = new prescription(); o.prescription_id = prescription_id; o.nz = nz; o.ct = ct; o.refund = refund; o.created_date = created_date; o.number = number; o.printed = printed; o.active = active; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public long prescription_id { get { return _prescription_id; } set { ReportPropertyChanging("prescription_id"); _prescription_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("prescription_id"); } }
+        public long prescription_id { get { return _prescription_id; } set { if (_prescription_id == value) return; ReportPropertyChanging("prescription_id"); _prescription_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("prescription_id"); } }
         private long _prescription_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static prescription_item Createprescription_item(long prescription_item_id, string dosage, string lag, bool active, byte[] timestamp, bool is_rpw, bool is_lz, bool is_psycho, bool is_one) { prescription_item o = new prescription_item(); o.prescription_item_id = prescription_item_id; o.dosage = dosage; o.lag = lag; o.active = active; o.timestamp = timestamp; o.is_rpw = is_rpw; o.is_lz = is_lz; o.is_psycho = is_psycho; o.is_one = is_one; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public long prescription_item_id { get { return _prescription_item_id; } set { ReportPropertyChanging("prescription_item_id"); _prescription_item_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("prescription_item_id"); } }
+        public long prescription_item_id { get { return _prescription_item_id; } set { if (_prescription_item_id == value) return; ReportPropertyChanging("prescription_item_id"); _prescription_item_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("prescription_item_id"); } }
         private long _prescription_item_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

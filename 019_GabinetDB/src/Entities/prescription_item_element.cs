@@ -12,7 +12,7 @@ namespace GabinetDB
         public static prescription_item_element Createprescription_item_element(long prescription_item_element_id, string name, string number, bool active, byte[] timestamp, short row_order) { prescription_item_element o = new prescription_item_element(); o.prescription_item_element_id = prescription_item_element_id; o.name = name; o.number = number; o.active = active; o.timestamp = timestamp; o.row_order = row_order; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public long prescription_item_element_id { get { return _prescription_item_element_id; } set { ReportPropertyChanging("prescription_item_element_id"); _prescription_item_element_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("prescription_item_element_id"); } }
+        public long prescription_item_element_id { get { return _prescription_item_element_id; } set { if (_prescription_item_element_id == value) return; ReportPropertyChanging("prescription_item_element_id"); _prescription_item_element_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("prescription_item_element_id"); } }
         private long _prescription_item_element_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

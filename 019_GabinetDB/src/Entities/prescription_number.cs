@@ -12,7 +12,7 @@ namespace GabinetDB
         public static prescription_number Createprescription_number(int prescription_number_id, string number, bool active, bool used, byte[] timestamp) { prescription_number o = new prescription_number(); o.prescription_number_id = prescription_number_id; o.number = number; o.active = active; o.used = used; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int prescription_number_id { get { return _prescription_number_id; } set { ReportPropertyChanging("prescription_number_id"); _prescription_number_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("prescription_number_id"); } }
+        public int prescription_number_id { get { return _prescription_number_id; } set { if (_prescription_number_id == value) return; ReportPropertyChanging("prescription_number_id"); _prescription_number_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("prescription_number_id"); } }
         private int _prescription_number_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_commision Createprint_commision(int print_commission_id, string print_code, DateTime date, bool active) { print_commision o = new print_commision(); o.print_commission_id = print_commission_id; o.print_code = print_code; o.date = date; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_commission_id { get { return _print_commission_id; } set { ReportPropertyChanging("print_commission_id"); _print_commission_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_commission_id"); } }
+        public int print_commission_id { get { return _print_commission_id; } set { if (_print_commission_id == value) return; ReportPropertyChanging("print_commission_id"); _print_commission_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_commission_id"); } }
         private int _print_commission_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

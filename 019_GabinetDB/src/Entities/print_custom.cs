@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_custom Createprint_custom(int print_id, bool active, bool ispublic) { print_custom o = new print_custom(); o.print_id = print_id; o.active = active; o.ispublic = ispublic; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_id { get { return _print_id; } set { ReportPropertyChanging("print_id"); _print_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_id"); } }
+        public int print_id { get { return _print_id; } set { if (_print_id == value) return; ReportPropertyChanging("print_id"); _print_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_id"); } }
         private int _print_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

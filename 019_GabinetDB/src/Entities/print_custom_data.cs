@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_custom_data Createprint_custom_data(int print_custom_data_id, DateTime print_date, string print_data, bool active) { print_custom_data o = new print_custom_data(); o.print_custom_data_id = print_custom_data_id; o.print_date = print_date; o.print_data = print_data; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_custom_data_id { get { return _print_custom_data_id; } set { ReportPropertyChanging("print_custom_data_id"); _print_custom_data_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_custom_data_id"); } }
+        public int print_custom_data_id { get { return _print_custom_data_id; } set { if (_print_custom_data_id == value) return; ReportPropertyChanging("print_custom_data_id"); _print_custom_data_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_custom_data_id"); } }
         private int _print_custom_data_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

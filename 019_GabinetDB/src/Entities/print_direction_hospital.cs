@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_direction_hospital Createprint_direction_hospital(int print_direction_hospital1, string print_code, string unit, string patient_name, string pesel, string address, string phone, string age, string icd, string icd_code, string date, string target, string target_address, string department, bool active, DateTime print_date, byte[] timestamp) { print_direction_hospital o = new print_direction_hospital(); o.print_direction_hospital1 = print_direction_hospital1; o.print_code = print_code; o.unit = unit; o.patient_name = patient_name; o.pesel = pesel; o.address = address; o.phone = phone; o.age = age; o.icd = icd; o.icd_code = icd_code; o.date = date; o.target = target; o.target_address = target_address; o.department = department; o.active = active; o.print_date = print_date; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_direction_hospital1 { get { return _print_direction_hospital1; } set { ReportPropertyChanging("print_direction_hospital1"); _print_direction_hospital1 = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_direction_hospital1"); } }
+        public int print_direction_hospital1 { get { return _print_direction_hospital1; } set { if (_print_direction_hospital1 == value) return; ReportPropertyChanging("print_direction_hospital1"); _print_direction_hospital1 = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_direction_hospital1"); } }
         private int _print_direction_hospital1;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_direction_spec Createprint_direction_spec(int print_direction_spec_id, string print_code, string unit, string unit_address, string patient_name, string pesel, string address, string phone, string age, string icd, string icd_code, string date, string spectype, string reason, bool active, DateTime print_date, byte[] timestamp) { print_direction_spec o = new print_direction_spec(); o.print_direction_spec_id = print_direction_spec_id; o.print_code = print_code; o.unit = unit; o.unit_address = unit_address; o.patient_name = patient_name; o.pesel = pesel; o.address = address; o.phone = phone; o.age = age; o.icd = icd; o.icd_code = icd_code; o.date = date; o.spectype = spectype; o.reason = reason; o.active = active; o.print_date = print_date; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_direction_spec_id { get { return _print_direction_spec_id; } set { ReportPropertyChanging("print_direction_spec_id"); _print_direction_spec_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_direction_spec_id"); } }
+        public int print_direction_spec_id { get { return _print_direction_spec_id; } set { if (_print_direction_spec_id == value) return; ReportPropertyChanging("print_direction_spec_id"); _print_direction_spec_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_direction_spec_id"); } }
         private int _print_direction_spec_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_extcert Createprint_extcert(int print_extcert_id, string print_code, DateTime date, bool active) { print_extcert o = new print_extcert(); o.print_extcert_id = print_extcert_id; o.print_code = print_code; o.date = date; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_extcert_id { get { return _print_extcert_id; } set { ReportPropertyChanging("print_extcert_id"); _print_extcert_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_extcert_id"); } }
+        public int print_extcert_id { get { return _print_extcert_id; } set { if (_print_extcert_id == value) return; ReportPropertyChanging("print_extcert_id"); _print_extcert_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_extcert_id"); } }
         private int _print_extcert_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

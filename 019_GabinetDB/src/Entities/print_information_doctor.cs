@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_information_doctor Createprint_information_doctor(int print_information_doctor_id, string print_code, string unit, string patient_name, string pesel, string address, string phone, string age, string date, string icd_code, string diag, string description1, string recomendation, string others, bool active, DateTime print_date, byte[] timestamp) { print_information_doctor o = new print_information_doctor(); o.print_information_doctor_id = print_information_doctor_id; o.print_code = print_code; o.unit = unit; o.patient_name = patient_name; o.pesel = pesel; o.address = address; o.phone = phone; o.age = age; o.date = date; o.icd_code = icd_code; o.diag = diag; o.description1 = description1; o.recomendation = recomendation; o.others = others; o.active = active; o.print_date = print_date; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_information_doctor_id { get { return _print_information_doctor_id; } set { ReportPropertyChanging("print_information_doctor_id"); _print_information_doctor_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_information_doctor_id"); } }
+        public int print_information_doctor_id { get { return _print_information_doctor_id; } set { if (_print_information_doctor_id == value) return; ReportPropertyChanging("print_information_doctor_id"); _print_information_doctor_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_information_doctor_id"); } }
         private int _print_information_doctor_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_med_delivery Createprint_med_delivery(int print_med_delivery_id, string print_code, DateTime date, bool active, bool isMonthly) { print_med_delivery o = new print_med_delivery(); o.print_med_delivery_id = print_med_delivery_id; o.print_code = print_code; o.date = date; o.active = active; o.isMonthly = isMonthly; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_med_delivery_id { get { return _print_med_delivery_id; } set { ReportPropertyChanging("print_med_delivery_id"); _print_med_delivery_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_med_delivery_id"); } }
+        public int print_med_delivery_id { get { return _print_med_delivery_id; } set { if (_print_med_delivery_id == value) return; ReportPropertyChanging("print_med_delivery_id"); _print_med_delivery_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_med_delivery_id"); } }
         private int _print_med_delivery_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

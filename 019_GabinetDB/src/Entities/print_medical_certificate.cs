@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_medical_certificate Createprint_medical_certificate(int print_medical_certificate1, string print_code, string unit, string patient_name, string pesel, string address, string phone, string age, string date, string icd, bool active, DateTime print_date, byte[] timestamp, string target) { print_medical_certificate o = new print_medical_certificate(); o.print_medical_certificate1 = print_medical_certificate1; o.print_code = print_code; o.unit = unit; o.patient_name = patient_name; o.pesel = pesel; o.address = address; o.phone = phone; o.age = age; o.date = date; o.icd = icd; o.active = active; o.print_date = print_date; o.timestamp = timestamp; o.target = target; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_medical_certificate1 { get { return _print_medical_certificate1; } set { ReportPropertyChanging("print_medical_certificate1"); _print_medical_certificate1 = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_medical_certificate1"); } }
+        public int print_medical_certificate1 { get { return _print_medical_certificate1; } set { if (_print_medical_certificate1 == value) return; ReportPropertyChanging("print_medical_certificate1"); _print_medical_certificate1 = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_medical_certificate1"); } }
         private int _print_medical_certificate1;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

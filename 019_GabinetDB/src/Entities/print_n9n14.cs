@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_n9n14 Createprint_n9n14(int print_n9n14_id, string print_code, DateTime date, bool active) { print_n9n14 o = new print_n9n14(); o.print_n9n14_id = print_n9n14_id; o.print_code = print_code; o.date = date; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_n9n14_id { get { return _print_n9n14_id; } set { ReportPropertyChanging("print_n9n14_id"); _print_n9n14_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_n9n14_id"); } }
+        public int print_n9n14_id { get { return _print_n9n14_id; } set { if (_print_n9n14_id == value) return; ReportPropertyChanging("print_n9n14_id"); _print_n9n14_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_n9n14_id"); } }
         private int _print_n9n14_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_orto_delivery Createprint_orto_delivery(int print_orto_delivery_id, string print_code, DateTime date, bool active) { print_orto_delivery o = new print_orto_delivery(); o.print_orto_delivery_id = print_orto_delivery_id; o.print_code = print_code; o.date = date; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_orto_delivery_id { get { return _print_orto_delivery_id; } set { ReportPropertyChanging("print_orto_delivery_id"); _print_orto_delivery_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_orto_delivery_id"); } }
+        public int print_orto_delivery_id { get { return _print_orto_delivery_id; } set { if (_print_orto_delivery_id == value) return; ReportPropertyChanging("print_orto_delivery_id"); _print_orto_delivery_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_orto_delivery_id"); } }
         private int _print_orto_delivery_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_physio Createprint_physio(int print_physio_id, string print_code, DateTime date, bool active) { print_physio o = new print_physio(); o.print_physio_id = print_physio_id; o.print_code = print_code; o.date = date; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_physio_id { get { return _print_physio_id; } set { ReportPropertyChanging("print_physio_id"); _print_physio_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_physio_id"); } }
+        public int print_physio_id { get { return _print_physio_id; } set { if (_print_physio_id == value) return; ReportPropertyChanging("print_physio_id"); _print_physio_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_physio_id"); } }
         private int _print_physio_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_prefuse Createprint_prefuse(int print_prefuse_id, string print_code, DateTime date, bool active) { print_prefuse o = new print_prefuse(); o.print_prefuse_id = print_prefuse_id; o.print_code = print_code; o.date = date; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_prefuse_id { get { return _print_prefuse_id; } set { ReportPropertyChanging("print_prefuse_id"); _print_prefuse_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_prefuse_id"); } }
+        public int print_prefuse_id { get { return _print_prefuse_id; } set { if (_print_prefuse_id == value) return; ReportPropertyChanging("print_prefuse_id"); _print_prefuse_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_prefuse_id"); } }
         private int _print_prefuse_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

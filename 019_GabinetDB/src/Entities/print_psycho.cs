@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_psycho Createprint_psycho(int print_psycho_id, string print_code, DateTime date, bool active) { print_psycho o = new print_psycho(); o.print_psycho_id = print_psycho_id; o.print_code = print_code; o.date = date; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_psycho_id { get { return _print_psycho_id; } set { ReportPropertyChanging("print_psycho_id"); _print_psycho_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_psycho_id"); } }
+        public int print_psycho_id { get { return _print_psycho_id; } set { if (_print_psycho_id == value) return; ReportPropertyChanging("print_psycho_id"); _print_psycho_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_psycho_id"); } }
         private int _print_psycho_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_sanat Createprint_sanat(int print_sanat_id, string print_code, DateTime date, bool active, int version) { print_sanat o = new print_sanat(); o.print_sanat_id = print_sanat_id; o.print_code = print_code; o.date = date; o.active = active; o.version = version; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_sanat_id { get { return _print_sanat_id; } set { ReportPropertyChanging("print_sanat_id"); _print_sanat_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_sanat_id"); } }
+        public int print_sanat_id { get { return _print_sanat_id; } set { if (_print_sanat_id == value) return; ReportPropertyChanging("print_sanat_id"); _print_sanat_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_sanat_id"); } }
         private int _print_sanat_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_saninfect Createprint_saninfect(int print_saninfect_id, string print_code, DateTime date, bool active, bool ambulatory_treat, bool chem_poisoning, bool hospital_direc, int version) { print_saninfect o = new print_saninfect(); o.print_saninfect_id = print_saninfect_id; o.print_code = print_code; o.date = date; o.active = active; o.ambulatory_treat = ambulatory_treat; o.chem_poisoning = chem_poisoning; o.hospital_direc = hospital_direc; o.version = version; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_saninfect_id { get { return _print_saninfect_id; } set { ReportPropertyChanging("print_saninfect_id"); _print_saninfect_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_saninfect_id"); } }
+        public int print_saninfect_id { get { return _print_saninfect_id; } set { if (_print_saninfect_id == value) return; ReportPropertyChanging("print_saninfect_id"); _print_saninfect_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_saninfect_id"); } }
         private int _print_saninfect_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

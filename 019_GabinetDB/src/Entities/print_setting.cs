@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_setting Createprint_setting(long print_setting_id, string setting_name, bool active, bool is_public, bool is_default, byte[] timestamp) { print_setting o = new print_setting(); o.print_setting_id = print_setting_id; o.setting_name = setting_name; o.active = active; o.is_public = is_public; o.is_default = is_default; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public long print_setting_id { get { return _print_setting_id; } set { ReportPropertyChanging("print_setting_id"); _print_setting_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_setting_id"); } }
+        public long print_setting_id { get { return _print_setting_id; } set { if (_print_setting_id == value) return; ReportPropertyChanging("print_setting_id"); _print_setting_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_setting_id"); } }
         private long _print_setting_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

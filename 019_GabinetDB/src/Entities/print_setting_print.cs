@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_setting_print Createprint_setting_print(long print_setting_print_id, string printer, bool vertical, int margin_left, int margin_right, int margin_top, int margin_bottom, bool active, byte[] timestamp, bool reverse_orientation, string paper_size) { print_setting_print o = new print_setting_print(); o.print_setting_print_id = print_setting_print_id; o.printer = printer; o.vertical = vertical; o.margin_left = margin_left; o.margin_right = margin_right; o.margin_top = margin_top; o.margin_bottom = margin_bottom; o.active = active; o.timestamp = timestamp; o.reverse_orientation = reverse_orientation; o.paper_size = paper_size; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public long print_setting_print_id { get { return _print_setting_print_id; } set { ReportPropertyChanging("print_setting_print_id"); _print_setting_print_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_setting_print_id"); } }
+        public long print_setting_print_id { get { return _print_setting_print_id; } set { if (_print_setting_print_id == value) return; ReportPropertyChanging("print_setting_print_id"); _print_setting_print_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_setting_print_id"); } }
         private long _print_setting_print_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_statement Createprint_statement(int print_statement_id, string print_code, DateTime date, bool active) { print_statement o = new print_statement(); o.print_statement_id = print_statement_id; o.print_code = print_code; o.date = date; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_statement_id { get { return _print_statement_id; } set { ReportPropertyChanging("print_statement_id"); _print_statement_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_statement_id"); } }
+        public int print_statement_id { get { return _print_statement_id; } set { if (_print_statement_id == value) return; ReportPropertyChanging("print_statement_id"); _print_statement_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_statement_id"); } }
         private int _print_statement_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_template Createprint_template(int print_template_id, string name, bool active, string text, DateTime print_date, byte[] timestamp) { print_template o = new print_template(); o.print_template_id = print_template_id; o.name = name; o.active = active; o.text = text; o.print_date = print_date; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_template_id { get { return _print_template_id; } set { ReportPropertyChanging("print_template_id"); _print_template_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_template_id"); } }
+        public int print_template_id { get { return _print_template_id; } set { if (_print_template_id == value) return; ReportPropertyChanging("print_template_id"); _print_template_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_template_id"); } }
         private int _print_template_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_xray Createprint_xray(int print_xray_id, string print_code, DateTime date, bool active) { print_xray o = new print_xray(); o.print_xray_id = print_xray_id; o.print_code = print_code; o.date = date; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int print_xray_id { get { return _print_xray_id; } set { ReportPropertyChanging("print_xray_id"); _print_xray_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_xray_id"); } }
+        public int print_xray_id { get { return _print_xray_id; } set { if (_print_xray_id == value) return; ReportPropertyChanging("print_xray_id"); _print_xray_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_xray_id"); } }
         private int _print_xray_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static print_zuszla_setting Createprint_zuszla_setting(long print_zuszla_setting_id, string printer, int margin_left, bool orientation, int margin_top, bool a4_size, bool active, byte[] timestamp, bool reverse_orientation) { print_zuszla_setting o = new print_zuszla_setting(); o.print_zuszla_setting_id = print_zuszla_setting_id; o.printer = printer; o.margin_left = margin_left; o.orientation = orientation; o.margin_top = margin_top; o.a4_size = a4_size; o.active = active; o.timestamp = timestamp; o.reverse_orientation = reverse_orientation; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public long print_zuszla_setting_id { get { return _print_zuszla_setting_id; } set { ReportPropertyChanging("print_zuszla_setting_id"); _print_zuszla_setting_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_zuszla_setting_id"); } }
+        public long print_zuszla_setting_id { get { return _print_zuszla_setting_id; } set { if (_print_zuszla_setting_id == value) return; ReportPropertyChanging("print_zuszla_setting_id"); _print_zuszla_setting_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("print_zuszla_setting_id"); } }
         private long _print_zuszla_setting_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

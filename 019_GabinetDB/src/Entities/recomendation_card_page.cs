@@ -12,7 +12,7 @@ namespace GabinetDB
         public static recomendation_card_page Createrecomendation_card_page(int id, bool active, int page_type) { recomendation_card_page o = new recomendation_card_page(); o.id = id; o.active = active; o.page_type = page_type; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static rights Createrights(int right_id, bool active) { rights o = new rights(); o.right_id = right_id; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int right_id { get { return _right_id; } set { ReportPropertyChanging("right_id"); _right_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("right_id"); } }
+        public int right_id { get { return _right_id; } set { if (_right_id == value) return; ReportPropertyChanging("right_id"); _right_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("right_id"); } }
         private int _right_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

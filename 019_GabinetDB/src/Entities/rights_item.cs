@@ -10,7 +10,7 @@ namespace GabinetDB
     public partial class rights_item : EntityObject
     {
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public short rights_item_id { get { return _rights_item_id; } set { ReportPropertyChanging("rights_item_id"); _rights_item_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("rights_item_id"); } }
+        public short rights_item_id { get { return _rights_item_id; } set { if (_rights_item_id == value) return; ReportPropertyChanging("rights_item_id"); _rights_item_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("rights_item_id"); } }
         private short _rights_item_id;
 
         [EdmScalarPropertyAttribute()]

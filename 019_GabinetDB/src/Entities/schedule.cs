@@ -12,7 +12,7 @@ namespace GabinetDB
         public static schedule Createschedule(long schedule_id, DateTime work_from, DateTime work_to, bool active, byte[] timestamp) { schedule o = new schedule(); o.schedule_id = schedule_id; o.work_from = work_from; o.work_to = work_to; o.active = active; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public long schedule_id { get { return _schedule_id; } set { ReportPropertyChanging("schedule_id"); _schedule_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("schedule_id"); } }
+        public long schedule_id { get { return _schedule_id; } set { if (_schedule_id == value) return; ReportPropertyChanging("schedule_id"); _schedule_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("schedule_id"); } }
         private long _schedule_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

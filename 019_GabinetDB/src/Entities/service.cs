@@ -12,7 +12,7 @@ namespace GabinetDB
         public static service Createservice(int service_id, string code, string name, decimal net_price, int vat, bool vat_off, string sww, decimal gross_price, bool active, byte[] timestamp) { service o = new service(); o.service_id = service_id; o.code = code; o.name = name; o.net_price = net_price; o.vat = vat; o.vat_off = vat_off; o.sww = sww; o.gross_price = gross_price; o.active = active; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int service_id { get { return _service_id; } set { ReportPropertyChanging("service_id"); _service_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("service_id"); } }
+        public int service_id { get { return _service_id; } set { if (_service_id == value) return; ReportPropertyChanging("service_id"); _service_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("service_id"); } }
         private int _service_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static smtp_settings Createsmtp_settings(int id, bool active, int pop_port, bool pop_ssl, int smtp_port, bool smtp_ssl) { smtp_settings o = new smtp_settings(); o.id = id; o.active = active; o.pop_port = pop_port; o.pop_ssl = pop_ssl; o.smtp_port = smtp_port; o.smtp_ssl = smtp_ssl; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static specs Createspecs(short spec_id) { specs o = new specs(); o.spec_id = spec_id; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public short spec_id { get { return _spec_id; } set { ReportPropertyChanging("spec_id"); _spec_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("spec_id"); } }
+        public short spec_id { get { return _spec_id; } set { if (_spec_id == value) return; ReportPropertyChanging("spec_id"); _spec_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("spec_id"); } }
         private short _spec_id;
 
         [EdmScalarPropertyAttribute()]

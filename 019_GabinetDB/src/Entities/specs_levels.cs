@@ -12,7 +12,7 @@ namespace GabinetDB
         public static specs_levels Createspecs_levels(short specs_levels_id, bool active) { specs_levels o = new specs_levels(); o.specs_levels_id = specs_levels_id; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public short specs_levels_id { get { return _specs_levels_id; } set { ReportPropertyChanging("specs_levels_id"); _specs_levels_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("specs_levels_id"); } }
+        public short specs_levels_id { get { return _specs_levels_id; } set { if (_specs_levels_id == value) return; ReportPropertyChanging("specs_levels_id"); _specs_levels_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("specs_levels_id"); } }
         private short _specs_levels_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static staff_prof_groups Createstaff_prof_groups(int staff_prof_group_id) { staff_prof_groups o = new staff_prof_groups(); o.staff_prof_group_id = staff_prof_group_id; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int staff_prof_group_id { get { return _staff_prof_group_id; } set { ReportPropertyChanging("staff_prof_group_id"); _staff_prof_group_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("staff_prof_group_id"); } }
+        public int staff_prof_group_id { get { return _staff_prof_group_id; } set { if (_staff_prof_group_id == value) return; ReportPropertyChanging("staff_prof_group_id"); _staff_prof_group_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("staff_prof_group_id"); } }
         private int _staff_prof_group_id;
 
         [EdmScalarPropertyAttribute()]

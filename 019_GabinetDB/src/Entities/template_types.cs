@@ -12,7 +12,7 @@ namespace GabinetDB
         public static template_types Createtemplate_types(int template_types_id, bool active) { template_types o = new template_types(); o.template_types_id = template_types_id; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int template_types_id { get { return _template_types_id; } set { ReportPropertyChanging("template_types_id"); _template_types_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("template_types_id"); } }
+        public int template_types_id { get { return _template_types_id; } set { if (_template_types_id == value) return; ReportPropertyChanging("template_types_id"); _template_types_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("template_types_id"); } }
         private int _template_types_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static templates Createtemplates(int template_id, string name, string template, bool is_public, bool is_user_owner, bool active, byte[] timestamp) { templates o = new templates(); o.template_id = template_id; o.name = name; o.template = template; o.is_public = is_public; o.is_user_owner = is_user_owner; o.active = active; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int template_id { get { return _template_id; } set { ReportPropertyChanging("template_id"); _template_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("template_id"); } }
+        public int template_id { get { return _template_id; } set { if (_template_id == value) return; ReportPropertyChanging("template_id"); _template_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("template_id"); } }
         private int _template_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

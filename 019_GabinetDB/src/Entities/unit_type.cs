@@ -12,7 +12,7 @@ namespace GabinetDB
         public static unit_type Createunit_type(int unit_type_id) { unit_type o = new unit_type(); o.unit_type_id = unit_type_id; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int unit_type_id { get { return _unit_type_id; } set { ReportPropertyChanging("unit_type_id"); _unit_type_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("unit_type_id"); } }
+        public int unit_type_id { get { return _unit_type_id; } set { if (_unit_type_id == value) return; ReportPropertyChanging("unit_type_id"); _unit_type_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("unit_type_id"); } }
         private int _unit_type_id;
 
         [EdmScalarPropertyAttribute()]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static visit_file Createvisit_file(long visit_file_id, byte[] timestamp, bool active) { visit_file o = new visit_file(); o.visit_file_id = visit_file_id; o.timestamp = timestamp; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public long visit_file_id { get { return _visit_file_id; } set { ReportPropertyChanging("visit_file_id"); _visit_file_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_file_id"); } }
+        public long visit_file_id { get { return _visit_file_id; } set { if (_visit_file_id == value) return; ReportPropertyChanging("visit_file_id"); _visit_file_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_file_id"); } }
         private long _visit_file_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

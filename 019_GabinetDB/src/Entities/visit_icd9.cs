@@ -12,7 +12,7 @@ namespace GabinetDB
         public static visit_icd9 Createvisit_icd9(long visit_icd9_id, string icd9_code, bool active, string name, string description, byte[] timestamp, bool is_exam, bool is_wating_for_accept) { visit_icd9 o = new visit_icd9(); o.visit_icd9_id = visit_icd9_id; o.icd9_code = icd9_code; o.active = active; o.name = name; o.description = description; o.timestamp = timestamp; o.is_exam = is_exam; o.is_wating_for_accept = is_wating_for_accept; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public long visit_icd9_id { get { return _visit_icd9_id; } set { ReportPropertyChanging("visit_icd9_id"); _visit_icd9_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_icd9_id"); } }
+        public long visit_icd9_id { get { return _visit_icd9_id; } set { if (_visit_icd9_id == value) return; ReportPropertyChanging("visit_icd9_id"); _visit_icd9_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_icd9_id"); } }
         private long _visit_icd9_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static visit_img_examination_file Createvisit_img_examination_file(long visit_img_examination_files_id, bool active, byte[] timestamp, DateTime added_date, string added_by_name) { visit_img_examination_file o = new visit_img_examination_file(); o.visit_img_examination_files_id = visit_img_examination_files_id; o.active = active; o.timestamp = timestamp; o.added_date = added_date; o.added_by_name = added_by_name; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public long visit_img_examination_files_id { get { return _visit_img_examination_files_id; } set { ReportPropertyChanging("visit_img_examination_files_id"); _visit_img_examination_files_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_img_examination_files_id"); } }
+        public long visit_img_examination_files_id { get { return _visit_img_examination_files_id; } set { if (_visit_img_examination_files_id == value) return; ReportPropertyChanging("visit_img_examination_files_id"); _visit_img_examination_files_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_img_examination_files_id"); } }
         private long _visit_img_examination_files_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

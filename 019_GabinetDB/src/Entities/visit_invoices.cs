@@ -12,7 +12,7 @@ namespace GabinetDB
         public static visit_invoices Createvisit_invoices(int visit_invoice_id, byte[] timestamp) { visit_invoices o = new visit_invoices(); o.visit_invoice_id = visit_invoice_id; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int visit_invoice_id { get { return _visit_invoice_id; } set { ReportPropertyChanging("visit_invoice_id"); _visit_invoice_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_invoice_id"); } }
+        public int visit_invoice_id { get { return _visit_invoice_id; } set { if (_visit_invoice_id == value) return; ReportPropertyChanging("visit_invoice_id"); _visit_invoice_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_invoice_id"); } }
         private int _visit_invoice_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

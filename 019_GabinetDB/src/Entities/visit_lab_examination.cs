@@ -12,7 +12,7 @@ namespace GabinetDB
         public static visit_lab_examination Createvisit_lab_examination(long visit_lab_examination_id, string name, string unit, int lab_idx, int labset_idx, int row_order, bool is_filled, bool is_accepted, bool is_this_institute, bool active, string note, byte[] timestamp, string filled_by_name, string accepted_by_name, string deputed_by_name) { visit_lab_examination o = new visit_lab_examination(); o.visit_lab_examination_id = visit_lab_examination_id; o.name = name; o.unit = unit; o.lab_idx = lab_idx; o.labset_idx = labset_idx; o.row_order = row_order; o.is_filled = is_filled; o.is_accepted = is_accepted; o.is_this_institute = is_this_institute; o.active = active; o.note = note; o.timestamp = timestamp; o.filled_by_name = filled_by_name; o.accepted_by_name = accepted_by_name; o.deputed_by_name = deputed_by_name; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public long visit_lab_examination_id { get { return _visit_lab_examination_id; } set { ReportPropertyChanging("visit_lab_examination_id"); _visit_lab_examination_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_lab_examination_id"); } }
+        public long visit_lab_examination_id { get { return _visit_lab_examination_id; } set { if (_visit_lab_examination_id == value) return; ReportPropertyChanging("visit_lab_examination_id"); _visit_lab_examination_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_lab_examination_id"); } }
         private long _visit_lab_examination_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static visit_patient_archive Createvisit_patient_archive(int id, string name, string surname, bool one_address, bool active, byte[] timestamp, string staff_name, string staff_data, string cell_name, string cell_data, string unit_name) { visit_patient_archive o = new visit_patient_archive(); o.id = id; o.name = name; o.surname = surname; o.one_address = one_address; o.active = active; o.timestamp = timestamp; o.staff_name = staff_name; o.staff_data = staff_data; o.cell_name = cell_name; o.cell_data = cell_data; o.unit_name = unit_name; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static visit_physical_exam Createvisit_physical_exam(int visit_physical_exam_id, string text, bool active, byte[] timestamp) { visit_physical_exam o = new visit_physical_exam(); o.visit_physical_exam_id = visit_physical_exam_id; o.text = text; o.active = active; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int visit_physical_exam_id { get { return _visit_physical_exam_id; } set { ReportPropertyChanging("visit_physical_exam_id"); _visit_physical_exam_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_physical_exam_id"); } }
+        public int visit_physical_exam_id { get { return _visit_physical_exam_id; } set { if (_visit_physical_exam_id == value) return; ReportPropertyChanging("visit_physical_exam_id"); _visit_physical_exam_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_physical_exam_id"); } }
         private int _visit_physical_exam_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static visit_recommendation Createvisit_recommendation(int visit_recomnendation_id, string text, bool active, byte[] timestamp) { visit_recommendation o = new visit_recommendation(); o.visit_recomnendation_id = visit_recomnendation_id; o.text = text; o.active = active; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int visit_recomnendation_id { get { return _visit_recomnendation_id; } set { ReportPropertyChanging("visit_recomnendation_id"); _visit_recomnendation_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_recomnendation_id"); } }
+        public int visit_recomnendation_id { get { return _visit_recomnendation_id; } set { if (_visit_recomnendation_id == value) return; ReportPropertyChanging("visit_recomnendation_id"); _visit_recomnendation_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_recomnendation_id"); } }
         private int _visit_recomnendation_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

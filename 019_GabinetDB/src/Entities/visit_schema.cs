@@ -12,7 +12,7 @@ namespace GabinetDB
         public static visit_schema Createvisit_schema(int visit_schema_id, string name, bool is_public, bool active, byte[] timestamp) { visit_schema o = new visit_schema(); o.visit_schema_id = visit_schema_id; o.name = name; o.is_public = is_public; o.active = active; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int visit_schema_id { get { return _visit_schema_id; } set { ReportPropertyChanging("visit_schema_id"); _visit_schema_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_schema_id"); } }
+        public int visit_schema_id { get { return _visit_schema_id; } set { if (_visit_schema_id == value) return; ReportPropertyChanging("visit_schema_id"); _visit_schema_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_schema_id"); } }
         private int _visit_schema_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static visit_schema_control Createvisit_schema_control(int id, bool active, int visit_sch_control_id) { visit_schema_control o = new visit_schema_control(); o.id = id; o.active = active; o.visit_sch_control_id = visit_sch_control_id; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

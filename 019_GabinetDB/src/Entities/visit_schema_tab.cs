@@ -12,7 +12,7 @@ namespace GabinetDB
         public static visit_schema_tab Createvisit_schema_tab(int visit_sch_tab_id, string name, string description, short ref_number, bool active, byte[] timestamp) { visit_schema_tab o = new visit_schema_tab(); o.visit_sch_tab_id = visit_sch_tab_id; o.name = name; o.description = description; o.ref_number = ref_number; o.active = active; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int visit_sch_tab_id { get { return _visit_sch_tab_id; } set { ReportPropertyChanging("visit_sch_tab_id"); _visit_sch_tab_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_sch_tab_id"); } }
+        public int visit_sch_tab_id { get { return _visit_sch_tab_id; } set { if (_visit_sch_tab_id == value) return; ReportPropertyChanging("visit_sch_tab_id"); _visit_sch_tab_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_sch_tab_id"); } }
         private int _visit_sch_tab_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

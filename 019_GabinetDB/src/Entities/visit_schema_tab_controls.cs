@@ -12,7 +12,7 @@ namespace GabinetDB
         public static visit_schema_tab_controls Createvisit_schema_tab_controls(int visit_sch_tc_id, short ref_number, bool is_validated, bool active, byte[] timestamp) { visit_schema_tab_controls o = new visit_schema_tab_controls(); o.visit_sch_tc_id = visit_sch_tc_id; o.ref_number = ref_number; o.is_validated = is_validated; o.active = active; o.timestamp = timestamp; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int visit_sch_tc_id { get { return _visit_sch_tc_id; } set { ReportPropertyChanging("visit_sch_tc_id"); _visit_sch_tc_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_sch_tc_id"); } }
+        public int visit_sch_tc_id { get { return _visit_sch_tc_id; } set { if (_visit_sch_tc_id == value) return; ReportPropertyChanging("visit_sch_tc_id"); _visit_sch_tc_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_sch_tc_id"); } }
         private int _visit_sch_tc_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

@@ -12,7 +12,7 @@ namespace GabinetDB
         public static visit_service Createvisit_service(int visit_service_id, decimal net_price, int vat, bool vat_off) { visit_service o = new visit_service(); o.visit_service_id = visit_service_id; o.net_price = net_price; o.vat = vat; o.vat_off = vat_off; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int visit_service_id { get { return _visit_service_id; } set { ReportPropertyChanging("visit_service_id"); _visit_service_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_service_id"); } }
+        public int visit_service_id { get { return _visit_service_id; } set { if (_visit_service_id == value) return; ReportPropertyChanging("visit_service_id"); _visit_service_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visit_service_id"); } }
         private int _visit_service_id;
 
         [EdmScalarPropertyAttribute()]

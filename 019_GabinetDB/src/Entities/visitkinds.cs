@@ -12,7 +12,7 @@ namespace GabinetDB
         public static visitkinds Createvisitkinds(byte visitkind_id, bool active) { visitkinds o = new visitkinds(); o.visitkind_id = visitkind_id; o.active = active; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public byte visitkind_id { get { return _visitkind_id; } set { ReportPropertyChanging("visitkind_id"); _visitkind_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visitkind_id"); } }
+        public byte visitkind_id { get { return _visitkind_id; } set { if (_visitkind_id == value) return; ReportPropertyChanging("visitkind_id"); _visitkind_id = StructuralObject.SetValidValue(value); ReportPropertyChanged("visitkind_id"); } }
         private byte _visitkind_id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]

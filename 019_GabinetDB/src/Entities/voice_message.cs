@@ -12,7 +12,7 @@ namespace GabinetDB
         public static voice_message Createvoice_message(int id, bool active, byte[] timestamp, Guid file_guid, bool is_wave, string name, Guid message_guid, string extension, DateTime added_date, string added_by_name, bool text_translated) { voice_message o = new voice_message(); o.id = id; o.active = active; o.timestamp = timestamp; o.file_guid = file_guid; o.is_wave = is_wave; o.name = name; o.message_guid = message_guid; o.extension = extension; o.added_date = added_date; o.added_by_name = added_by_name; o.text_translated = text_translated; return o; }
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        public int id { get { return _id; } set { ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
+        public int id { get { return _id; } set { if (_id == value) return; ReportPropertyChanging("id"); _id = StructuralObject.SetValidValue(value); ReportPropertyChanged("id"); } }
         private int _id;
 
         [EdmScalarPropertyAttribute(IsNullable=false)]
