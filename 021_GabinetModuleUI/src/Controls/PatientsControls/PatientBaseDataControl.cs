@@ -48,6 +48,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
 
         public void initializeDelegates()
         {
+            GlobalEvents.OnPatientComponentRequested -= GlobalEvents_OnPatientComponentRequested;
             GlobalEvents.OnPatientComponentRequested += GlobalEvents_OnPatientComponentRequested;
 
             Delegates.GetPatientFileIDFromEdit = () =>

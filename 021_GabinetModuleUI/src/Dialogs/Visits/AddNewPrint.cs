@@ -349,9 +349,11 @@ namespace GabinetModule.UI.Dialogs.Visits
 
             if (doc != null)
             {
-                // Registers a wait-cursor task before the modal preview opens.
+                // Registers a wait-cursor task before the modal preview opens and finishes it once
+                // the preview closes.
                 WaitCursorsManager.RaiseAddTask();
                 FlowDocumentPreview.ShowPreviewDialog(doc);
+                WaitCursorsManager.RaiseFinishedTask();
             }
             else
             {

@@ -16,11 +16,13 @@ namespace GabinetModule.UI.Controls.PatientsControls.MedicalDataControls
         public ConsultationControl()
         {
             InitializeComponent();
+            Disposed += (s, e) => GlobalEvents.OnPatientConsultAddUpClicked -= new Events.Delegates.Delegates.RibbonButtonClicked(GlobalEvents_OnPatientConsultAddUpClicked);
         }
 
         public override void InitializePatient()
         {
             patientConsultationBindingSource.DataSource = PatientEditObject.PatientConsultations.CurrentList;
+            GlobalEvents.OnPatientConsultAddUpClicked -= new Events.Delegates.Delegates.RibbonButtonClicked(GlobalEvents_OnPatientConsultAddUpClicked);
             GlobalEvents.OnPatientConsultAddUpClicked += new Events.Delegates.Delegates.RibbonButtonClicked(GlobalEvents_OnPatientConsultAddUpClicked);
         }
 

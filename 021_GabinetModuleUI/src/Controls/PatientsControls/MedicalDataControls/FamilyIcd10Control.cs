@@ -14,15 +14,17 @@ namespace GabinetModule.UI.Controls.PatientsControls.MedicalDataControls
         public FamilyIcd10Control()
         {
             InitializeComponent();
+            Disposed += (s, e) => GlobalEvents.OnPatientIcdFamilyAddClicked -= new Delegates.RibbonButtonClicked(GlobalEvents_OnPatientIcdFamilyAddClicked);
         }
 
         #region Initialize
         public override void InitializePatient()
         {
-            // Subscribes to a global event on every call, so calling this again on the same
-            // instance makes one ribbon click run addIcd more than once.
+            // Any earlier subscription is removed first, so one ribbon click runs addIcd once;
+            // the handler is also removed when the control is disposed.
             patientIcd10PreviewBindingSource.DataSource = PatientEditObject.PatientFamilyIcds;
 
+            GlobalEvents.OnPatientIcdFamilyAddClicked -= new Delegates.RibbonButtonClicked(GlobalEvents_OnPatientIcdFamilyAddClicked);
             GlobalEvents.OnPatientIcdFamilyAddClicked += new Delegates.RibbonButtonClicked(GlobalEvents_OnPatientIcdFamilyAddClicked);
         }
 

@@ -570,12 +570,13 @@ namespace GabinetModule.UI.Controls.VisitControls.Components {
 
                 PrintBase print = (PrintBase)printsDataGridView.CurrentRow.DataBoundItem;
 
-                FlowDocumentPreview.ShowPreviewDialog(PrintsXAMLManager.GeneratePreview(
+                var preview = PrintsXAMLManager.GeneratePreview(
                     print,
                     PrinterSettingsManager.GetCurrentDefaultPrintSetting(),
                     true,
-                    GabinetCurrent.CurrentCell.CellID)
-                    );
+                    GabinetCurrent.CurrentCell.CellID);
+                WaitCursorsManager.RaiseFinishedTask();
+                FlowDocumentPreview.ShowPreviewDialog(preview);
             }
             catch (Exception exc) {
                 WaitCursorsManager.RaiseFinishedTask();
@@ -745,12 +746,13 @@ namespace GabinetModule.UI.Controls.VisitControls.Components {
                     // itself, so the preview shows it and the print keeps it.
                     print.NfzContractNumber = NfzContractCode;
 
-                    FlowDocumentPreview.ShowPreviewDialog(PrintsXAMLManager.GeneratePreview(
+                    var preview = PrintsXAMLManager.GeneratePreview(
                         print,
                         PrinterSettingsManager.GetCurrentDefaultPrintSetting(),
                         true,
-                        GabinetCurrent.CurrentCell.CellID)
-                    );
+                        GabinetCurrent.CurrentCell.CellID);
+                    WaitCursorsManager.RaiseFinishedTask();
+                    FlowDocumentPreview.ShowPreviewDialog(preview);
                     return;
                 }
             }
