@@ -1,5 +1,9 @@
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Text;
 using Books.Common;
+using Books.Common.HelperClasses;
 using Books.Common.InternaTypes;
 using Xunit;
 
@@ -29,6 +33,18 @@ namespace LorveZo.Tests.Cardio
 
             Assert.Equal(new[] { "B01.II", "B01.IV", "B01.IX", "B01.X", "B04.9.1", "B04.9", "B04.10" }, items.Select(i => i.Link));
             Assert.Equal("Tabela 9.1", items[4].Text);
+        }
+
+        // A figure's page with paragraphs but no description block is built as the plain page.
+        [Fact]
+        public void FigurePage_WithoutADescriptionBlock_IsBuiltAsThePlainPage()
+        {
+            var page = "<link href=\"EMPBOOK://CSS/?mp.css\" TYPE=\"text/css\"><p>Ryc. 1</p>";
+
+            var html = new MPZoomifyFiguresFormatManager().PreProcessHmlDoc("Ryc. 1", "Zawal serca", new List<string>(),
+                new MemoryStream(Encoding.ASCII.GetBytes(page)));
+
+            Assert.Contains("<p><b>Ryc. 1</b> Zawal serca</p>", html);
         }
     }
 }

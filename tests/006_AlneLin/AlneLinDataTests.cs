@@ -37,6 +37,11 @@ namespace LorveZo.Tests.AlneLinLibrary
             Assert.Equal(new[] { "a" }, list.DeletedList);
             Assert.Equal(new[] { "a", "b" }, original);
             Assert.True(list.IsListChanged);
+
+            // An original item deleted and added back is neither added nor deleted.
+            list.AddObject("a");
+            Assert.Equal(new[] { "c" }, list.AddedList);
+            Assert.Empty(list.DeletedList);
         }
 
         [Fact]

@@ -44,5 +44,16 @@ namespace LorveZo.Tests.AlneLinLibrary
             Assert.Equal(1, DateTimeDifferenceManager.DiffDays(start, start.AddHours(36)));
             Assert.Equal(-1, DateTimeDifferenceManager.DiffDays(start, start.AddHours(-36)));
         }
+
+        [Fact]
+        public void DiffHoursMinutesSecondsMilliSeconds_CountTheWholeDifference()
+        {
+            var start = new DateTime(2024, 1, 1, 0, 0, 0);
+
+            Assert.Equal(90, DateTimeDifferenceManager.DiffSeconds(start, start.AddSeconds(90)));
+            Assert.Equal(1500, DateTimeDifferenceManager.DiffMilliSeconds(start, start.AddMilliseconds(1500)));
+            Assert.Equal(90, DateTimeDifferenceManager.DiffMinutes(start, start.AddMinutes(90)));
+            Assert.Equal(-36, DateTimeDifferenceManager.DiffHours(start, start.AddHours(-36)));
+        }
     }
 }

@@ -4,6 +4,7 @@ using EDM2Export.Common;
 using EDM2Export.Interfaces;
 using EDM2Export.Interfaces.Orders;
 using EDM2Export.Interfaces.Patient;
+using EDM2Export.Interfaces.Workhours;
 using EDM2Export.Repairers;
 using EHR.Import.Api.Commons;
 using EHR.Import.Api.Orders;
@@ -43,6 +44,7 @@ namespace LorveZo.Tests.EhrImport.Export
         public void PatientRepairer_MovesWrongPeselAndEmailToNotes_AndThePatientThenValidates()
         {
             var patient = SamplePatient();
+            patient.AdditionalEntitlementDocuments = new[] { new AdditionalEntitlementDocument { DocumentNumber = "7", IssueDate = new Date { Year = 2015, Month = 1, Day = 2 }, ScanFiles = new[] { new EHR.Import.Api.Commons.File { FileId = new FileId { Id = "F1" }, Name = "skan.pdf" } } } };
             var errors = new PatientRepairer(new NoIcd10Names()).ValidateAndRepair(new ExportPatient(patient, 1, null, null), null, false);
 
             Assert.Contains(errors, e => e.ValidationError.Kind == ValidationErrorKind.InvalidPesel && e.HowWasFixed == HowWasFixed.MovedToPatientNotes);
@@ -52,7 +54,20 @@ namespace LorveZo.Tests.EhrImport.Export
             Assert.Null(patient.Email);
             Assert.Contains(patient.Notes, n => n.Content.Contains("44051401358"));
             Assert.Contains(patient.Notes, n => n.Content.Contains("anna.nowak"));
+            Assert.Contains(patient.Attachments, a => a.Name == "skan.pdf");
             Assert.True(Validator.Validate(patient).IsValid);
+        }
+
+        [Fact]
+        public void PatientRepairer_WithoutEntitlingDocuments_StillFillsTheResidenceAddress()
+        {
+            var patient = SamplePatient();
+            patient.EntitlingDocuments = null;
+            var contact = new Address { Data = new Either<PolishAddress, ForeignAddress> { Second = new ForeignAddress { CountryCode = "DE", CountryName = "Niemcy", City = "Berlin", HouseNo = "1" } } };
+            patient.AddressData = new AddressData { ContactAddress = contact };
+            new PatientRepairer(new NoIcd10Names()).ValidateAndRepair(new ExportPatient(patient, 1, null, null), null, false);
+
+            Assert.Same(contact, patient.AddressData.ResidenceAddress);
         }
 
         [Fact]
@@ -77,6 +92,23 @@ namespace LorveZo.Tests.EhrImport.Export
             Assert.Null(visit.Measurements.Pulse);
             Assert.Equal(80, visit.Measurements.Waist);
             Assert.Equal("Osłuchowo bez zmian" + Environment.NewLine + "Nie zaimportowano: Tętno 320 /min", visit.PhysicalInterview);
+        }
+
+        [Fact]
+        public void WorkhoursRepairer_MergesOnlyOverlappingBlocks_AndKeepsTheOthers()
+        {
+            var omega = new OmegaId { Id = new Either<SubjectCellOmegaId, PracticeKindOmegaId, BranoMexOmegaId> { Second = new PracticeKindOmegaId { PracticeHcpId = new PracticeHcpId { RegisterNumber = "123", MedicalChamberCode = "14" }, MedicalActivityKindCode = "1", MedicalPracticeKindCode = "2" } } };
+            var physician = new PhysicianId { Login = "anowak" };
+            ValidatedWorkhours Block(int from, int to) => new ValidatedWorkhours(new ExportWorkhours(1, new EHR.Import.Api.Scheduler.Workhours
+            {
+                Omega = omega, Physician = physician, Date = new Date { Year = 2024, Month = 3, Day = 4 },
+                From = TimeSpan.FromHours(from), To = TimeSpan.FromHours(to), Appointments = new EHR.Import.Api.Scheduler.Appointment[0]
+            }), new InternalValidationError[0]);
+
+            var repaired = new WorkhoursRepairer().TryRepair(new[] { Block(8, 12), Block(11, 13), Block(6, 7), Block(15, 16) })
+                .Select(w => w.Workhours.Element.From.Hours + "-" + w.Workhours.Element.To.Hours);
+
+            Assert.Equal(new[] { "15-16", "6-7", "8-13" }, repaired.OrderBy(b => b));
         }
     }
 }

@@ -1,6 +1,7 @@
 using System.Linq;
 using EHR.Import.Api;
 using EHR.Import.Api.Commons;
+using EHR.Import.Api.Guardianships;
 using EHR.Import.Api.Orders;
 using EHR.Import.Api.Patients;
 using EHR.Import.Api.Structure.Practices;
@@ -77,6 +78,21 @@ namespace LorveZo.Tests.EhrImport.Api
             Assert.Equal(new[] { "OtherDocuments[0].Name: NonTrimmedString", "OtherDocuments[0].IssuingCountryCode: EmptyString" },
                 Errors(identifiers));
             Assert.Equal(new[] { "AreEmpty: FalseValue" }, Errors(new Identifiers()));
+        }
+
+        [Fact]
+        public void GuardianshipKey_OfAnExternalGuardianWithoutAName_HasAnEmptyGuardianSegment()
+        {
+            var patient = new PatientId
+            {
+                FileId = "P1",
+                HcpId = new HcpId { Id = new Either<SubjectHcpId, PracticeHcpId, BranoMexHcpId> { Second = new PracticeHcpId { RegisterNumber = "123", MedicalChamberCode = "14" } } }
+            };
+            var guardianship = new Guardianship { PatientId = patient, Guardian = new Either<ExternalPersonData, PatientId> { First = new ExternalPersonData() } };
+
+            Assert.Equal("P1/123/14/", guardianship.GuardianshipId.GetId());
+            guardianship.Guardian = new Either<ExternalPersonData, PatientId> { First = new ExternalPersonData { Name = new Name { GivenName = "Jan", FamilyName = "Nowak" } } };
+            Assert.Equal("P1/123/14/Jan//Nowak", guardianship.GuardianshipId.GetId());
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Text;
 using System.Xml.Linq;
@@ -41,6 +42,11 @@ namespace LorveZo.Tests.ErrorLogging
             var inner = xml.Element("InnerException");
             Assert.Equal("zła wartość", Decode(inner.Element("Message").Value));
             Assert.NotNull(xml.Element("Environment").Element("Machine").Element("MachineName"));
+
+            // A Data key that is no XML name (here with a space) is written escaped.
+            Exception keyed = Thrown();
+            keyed.Data["numer wizyty"] = "13";
+            Assert.Equal("13", Decode(ExceptionXElement.GetException(keyed, true).Element("Data").Element("numer_x0020_wizyty").Value));
         }
 
         [Fact]
@@ -78,6 +84,15 @@ namespace LorveZo.Tests.ErrorLogging
             Assert.Null(xml.Attribute("substId"));
             Assert.Null(xml.Attribute("substName"));
             Assert.Equal("NH", xml.Attribute("searchIn").Value);
+
+            // A buffered stat is written to the stats file once, however often the buffer is saved.
+            string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "eMPendium", "cache", "stats.xml");
+            StatsLoggerManager.SaveMedsStats();
+            StatsLoggerManager.AddMedsStat(stat);
+            StatsLoggerManager.SaveMedsStats();
+            int saved = XElement.Load(file).Elements("medsstats").Elements("medsstat").Count();
+            StatsLoggerManager.SaveMedsStats();
+            Assert.Equal(saved, XElement.Load(file).Elements("medsstats").Elements("medsstat").Count());
         }
     }
 }

@@ -92,6 +92,26 @@ namespace LorveZo.Tests.NfzPlugins3
         }
 
         [Fact]
+        public void ExamSetReadBackFromItsOwnXmlIsActiveAndWritesTheSameXml()
+        {
+            var serializer = new XmlSerializer(typeof(ExamSet));
+            var written = new StringWriter();
+            serializer.Serialize(written, new ExamSet
+            {
+                Id = 5, Version = 1, DeleteCode = "N",
+                FirstVersionGenDate = new DateTime(2015, 3, 1, 10, 0, 0), CurrentVersionGenDate = new DateTime(2015, 3, 2, 11, 0, 0),
+                ExamSetData = new ExamSetData()
+            });
+
+            var read = (ExamSet)serializer.Deserialize(new StringReader(written.ToString()));
+
+            Assert.True(read.IsActive);
+            var again = new StringWriter();
+            serializer.Serialize(again, read);
+            Assert.Equal(written.ToString(), again.ToString());
+        }
+
+        [Fact]
         public void SettlementDaysWithoutEntitlementAreErrors()
         {
             ISwiadManager manager = Load(MessageVersionsManager.GetSwiadInterface);

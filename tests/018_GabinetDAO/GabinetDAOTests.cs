@@ -9,10 +9,15 @@ using GabinetDAO.DataManagers.History;
 using GabinetDAO.DataManagers.ImportExport;
 using GabinetDAO.DataManagers.ImportExport.Extensions;
 using GabinetDAO.DataManagers.PrescriptionsManagers;
+using GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.UIObjects;
+using GabinetDAO.UIObjects.Calculators;
+using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.Prescriptions;
+using GabinetDAO.UIObjects.UnitData;
 using GabinetDAO.UIObjects.Visits;
+using MedsModule.MedsManagers;
 using NfzMessages.Settlements;
 using Xunit;
 
@@ -70,7 +75,10 @@ namespace LorveZo.Tests.GabinetDAO
                 TransCode = "00-950",
                 City = "Warszawa",
                 OneAddress = true,
-                WorkPlaces = new AddRemoveList<PatientWorkPlace>(new List<PatientWorkPlace>())
+                WorkPlaces = new AddRemoveList<PatientWorkPlace>(new List<PatientWorkPlace>()),
+                // A document type is chosen, but the patient has no identifier entry of that type.
+                SsnType = new SsnType { SsnTypeID = 1, Code = "D", Name = "Dowód osobisty" },
+                Idientifiers = new List<PatientIdentifier>()
             };
 
             var data = new DaneType { dane_pacjentow = new[] { patient.ToPacjentType(new List<VisitEdit>(), false, false) } };
@@ -86,6 +94,8 @@ namespace LorveZo.Tests.GabinetDAO
             Assert.Equal(patient.BirthDate, loaded.data_urodzenia);
             Assert.Equal(new[] { "Polna", "5", "2", "00-950", "Warszawa" },
                          new[] { loaded.adres.ulica, loaded.adres.nr_domu, loaded.adres.nr_lokalu, loaded.adres.kod_pocztowy, loaded.adres.miejscowosc });
+            Assert.Equal("D", loaded.dane_ewidencyjne.dokument.kod);
+            Assert.Null(loaded.dane_ewidencyjne.dokument.wartosc);
         }
 
         [Fact]
@@ -105,6 +115,9 @@ namespace LorveZo.Tests.GabinetDAO
             var rebuilt = ImpExpEmpendiumManager.readWizyta(System.Text.Encoding.UTF8.GetBytes(HistoryManager<VisitEdit>.PatchUp(v1, diff)));
             Assert.Equal(second.zalecenia, rebuilt.zalecenia);
             Assert.Equal(second.wywiad, rebuilt.wywiad);
+            // A visit without voice-note or attached-file sections gives empty lists.
+            Assert.Empty(rebuilt.getVoiceMessages(false));
+            Assert.Empty(rebuilt.getFilesList(false));
 
             // A document that is not XML gives no diff at all.
             Assert.Null(HistoryManager<VisitEdit>.DoCompare(v1, "<wizyta>"));
@@ -135,6 +148,96 @@ namespace LorveZo.Tests.GabinetDAO
             // A first version of a new position is told apart from a later one.
             visit = new PatientVisitPreview { LastSettlementStatus = VisitSettlement.SettlementStatusses.Created, LastVisitSetVersion = 1 };
             Assert.Equal("Nowa pozycja", visit.LastVisitSetStatusText);
+        }
+
+        [Fact]
+        public void SavedPrintsAndSchedules_ReportAnEditOfOneFieldAsChanged()
+        {
+            // A stored print edited in one field only must count as changed, or the edit is not saved.
+            var xray = new PrintXRay { PrintID = 5, InspectionOriginal = "Bez zmian" };
+            Assert.False(xray.IsChanged());
+            xray.Inspection = "Zacienienie w płucu prawym";
+            Assert.True(xray.IsChanged());
+
+            var n9 = new PrintN9N14 { N9N14Id = 5, IcdOriginal = "J45", OtherDiseaseOriginal = "" };
+            Assert.False(n9.IsChanged());
+            n9.Icd = "J44";
+            Assert.True(n9.IsChanged());
+            n9 = new PrintN9N14 { N9N14Id = 5, IcdOriginal = "J45", OtherDiseaseOriginal = "" };
+            n9.OtherDisease = "Nadciśnienie";
+            Assert.True(n9.IsChanged());
+
+            var sanat = new PrintSanat { SanatId = 5, TutorFirstNameOriginal = "Jan" };
+            Assert.False(sanat.IsChanged());
+            sanat.TutorFirstName = "Adam";
+            Assert.True(sanat.IsChanged());
+            sanat = new PrintSanat { SanatId = 5, SelfMoveOriginal = false };
+            sanat.SelfMove = true;
+            Assert.True(sanat.IsChanged());
+
+            // A schedule range loaded as offline and then published online is saved.
+            var schedule = new ScheduleToDisplay { IsOnlineSchedule = false };
+            Assert.False(schedule.IsTimeChanged);
+            schedule.IsOnlineSchedule = true;
+            Assert.True(schedule.IsTimeChanged);
+
+            // A files list not loaded yet has no changes.
+            Assert.False(new PatientHospitalisation().IsFileChanged);
+            Assert.False(new PatientConsultation().IsFileChanged);
+        }
+
+        [Fact]
+        public void UnitHeaderAndOtherStructureSearch_WorkWithoutTheOptionalNames()
+        {
+            // A unit without a cell name still gets its name in the header.
+            var unit = new UnitDataToPrint { InstituteNameFull = "Przychodnia Zdrowie", UnitNameFull = "Poradnia Ogólna" };
+            Assert.Contains("Poradnia Ogólna\n", unit.UnitHeaderToPrint);
+
+            // A staff member without PESEL or work number is found by name, and the row just
+            // fails to match other text.
+            var ins = new OtherInstitute { NameShort = "Szpital", Regon = "123456785", ResCodePart1 = "000000012345" };
+            var noPesel = new OtherStructureSearchResult(ins, null, new OtherStaff { Name = "Anna", Surname = "Nowak", WorkNumber = "7654321" });
+            var noNumber = new OtherStructureSearchResult(ins, null, new OtherStaff { Name = "Jan", Surname = "Kowalski", Pesel = "44051401359" });
+            Assert.True(noPesel.MatchesData(null, "7654321"));
+            Assert.True(noNumber.MatchesData(null, "44051401359"));
+            Assert.False(noPesel.MatchesData(null, "kowalski"));
+            Assert.False(noNumber.MatchesData(null, "nowak"));
+        }
+
+        [Fact]
+        public void RefundItemIndex_PointsAtTheHighestRefundMatchingThePatientsDisease()
+        {
+            var patient = new PatientToEdit
+            {
+                PatientEntitlements = new AddRemoveList<PatientEntitlement>(new List<PatientEntitlement> { new PatientEntitlement() }),
+                PatientDiseasesList = new AddRemoveList<PatientDisease>(new List<PatientDisease>
+                {
+                    new PatientDisease { DiseaseObject = new Disease { DiseaseID = 7 } }
+                })
+            };
+            // The patient's disease matches all three entries; the free one (index 2) refunds most.
+            var refunds = new List<AbstractMedsManager.RefundItem>
+            {
+                new AbstractMedsManager.RefundItem(AbstractMedsManager.RefundItem.RefundType.Fifty, "50%") { DiseaseId = 7 },
+                new AbstractMedsManager.RefundItem(AbstractMedsManager.RefundItem.RefundType.Fifty, "50%") { DiseaseId = 7 },
+                new AbstractMedsManager.RefundItem(AbstractMedsManager.RefundItem.RefundType.Free, "B") { DiseaseId = 7 }
+            };
+            Assert.Equal(2, VisitInitializeManager.GetRefundItemIndex(refunds, patient, false));
+        }
+
+        [Fact]
+        public void CalculatorSummaries_NameTheMissingLipidPanelAndTheCopdSeverity()
+        {
+            foreach (bool first in new[] { true, false })
+            {
+                string summary = new DiabData { IsFirst = first, S6Smoking = "nie", S9Gliko = true, S10Lipido = false }.GetAsString();
+                Assert.Contains("nie oznaczono lipidogramu", summary);
+                Assert.DoesNotContain("nie oznacza samodzielnie glikemii", summary);
+            }
+
+            string copd = new PochpData { S8Level = "umiarkowany" }.GetAsString();
+            Assert.Contains("Stopień ciężkości POChP: umiarkowany", copd);
+            Assert.DoesNotContain("astmy", copd);
         }
     }
 }

@@ -56,6 +56,33 @@ namespace LorveZo.Tests.GabinetDB
         }
 
         [Fact]
+        public void KeyGivenItsOwnValue_OnATrackedEntity_IsNoChange()
+        {
+            using (var ctx = new gabonetEntities(EntityConnectionString()))
+            {
+                // Copying a form's values back onto a loaded row writes its key too, with the value it has.
+                var type = new msg_type { id = 4 };
+                var referral = new referral { id = 4 };
+                var mail = new staff_mail { mail_id = 4 };
+                var stat = new nfz_group_message_stat { id = 4 };
+                ctx.AttachTo("msg_type", type);
+                ctx.AttachTo("referral", referral);
+                ctx.AttachTo("staff_mail", mail);
+                ctx.AttachTo("nfz_group_message_stat", stat);
+
+                type.id = 4;
+                referral.id = 4;
+                mail.mail_id = 4;
+                stat.id = 4;
+
+                Assert.Equal(System.Data.EntityState.Unchanged, type.EntityState);
+                Assert.Equal(System.Data.EntityState.Unchanged, referral.EntityState);
+                Assert.Equal(System.Data.EntityState.Unchanged, mail.EntityState);
+                Assert.Equal(System.Data.EntityState.Unchanged, stat.EntityState);
+            }
+        }
+
+        [Fact]
         public void BlankEntitiesFromTheFactory_AreAddedWithTheirRelations()
         {
             using (var ctx = new gabonetEntities(EntityConnectionString()))

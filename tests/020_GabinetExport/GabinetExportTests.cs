@@ -154,11 +154,23 @@ namespace LorveZo.Tests.GabinetExport
                 Address = new Address
                 {
                     city = "Kraków", street = "Długa", house_number = "1", transcode = "31-001",
-                    states = new states { name = "małopolskie" }, counties = new counties { name = "Kraków" }, commons = new commons { name = "Kraków", code = "1261011" }
+                    states = new states { name = "małopolskie" }, counties = new counties { name = "Kraków" }, commons = new commons { name = "Kraków", code = "1261011" },
+                    countries = new countries { code = "" }
                 },
                 Address1 = new Address()
             });
-            private readonly PatientToEdit _patient = Patient("1");
+            private readonly PatientToEdit _patient = Authorizing(Patient("1"));
+
+            private static PatientToEdit Authorizing(PatientToEdit p)
+            {
+                p.AuthInf = false;
+                p.AuthDoc = true;
+                p.AuthDocName = "Ewa";
+                p.AuthDocSurname = "Kowalska";
+                p.AuthDocPesel = "70010112345";
+                p.AuthDocAddress = "Kraków";
+                return p;
+            }
 
             public bool ValidateUser() => true;
             public UserId GetCurrentUser() => new UserId { Login = "anowak" };
@@ -207,6 +219,7 @@ namespace LorveZo.Tests.GabinetExport
                     BloodType = (BloodType?)Call(_patients, "MapBloodGroup", _patient.BloodGroup),
                     AddressData = (AddressData)Call(_patients, "MapAddress", row),
                     EntitlingDocuments = entitlements.AllEntitlingDocuments,
+                    Notes = ((IEnumerable<Note>)Call(_patients, "GetPatientAuths", _patient)).ToArray(),
                     Diagnoses = new EHR.Import.Api.Patients.Diagnosis[0],
                     ChronicallyTakenRegularDrugs = new ChronicallyTakenRegularDrug[0]
                 };
@@ -251,6 +264,9 @@ namespace LorveZo.Tests.GabinetExport
                 Assert.Equal(new[] { "Jan", "Kowalski", "44051401359", "K/17", "Kraków" },
                     new[] { patient.IdentificationData.First.GivenName, patient.IdentificationData.First.FamilyName, patient.Identifiers.Pesel, patient.FileId, patient.AddressData.ResidenceAddress.Data.First.City });
                 Assert.Equal(Sex.Male, patient.Sex);
+                Assert.Equal(new[] { "Nie upoważniam nikogo do uzyskania informacji o moim stanie zdrowia",
+                                     "Upoważniam Ewa Kowalska o numerze PESEL 70010112345 zamieszkałego w Kraków do uzyskania mojej dokumentacji medycznej" },
+                    patient.Notes.Select(n => n.Content));
                 Assert.Equal(BloodType.A_Rh_Minus, patient.BloodType);
                 Assert.Equal(practice.RegisterNumber, patient.Hcp.Id.Second.RegisterNumber);
                 var statement = patient.EntitlingDocuments.PatientStatements.Single();
@@ -273,10 +289,59 @@ namespace LorveZo.Tests.GabinetExport
 
             var patient = Patient("1");
             patient.PatientEntitlements.CurrentList[0].Entitlement = new Entitlement { Code = "XX" };
-            var mapped = mapper.MapEntitlingDocuments(patient, new List<ExportFile>());
+            patient.PatientEntitlements.CurrentList[0].CertyfyingDocuments.CurrentList[0].DocumentScans.AddObject(new PatientCertyfyingDocumentScan { FileName = "skan.pdf" });
+            var attachments = new List<ExportFile>();
+            var mapped = mapper.MapEntitlingDocuments(patient, attachments);
             Assert.Empty(mapped.AllEntitlingDocuments.PatientStatements);
+            Assert.Single(attachments);
             Assert.StartsWith("Nie zaimportowany dokument potwierdzający prawo do świadczeń:", mapped.NotImportedEntlingDocumnets.Single().Content);
             Assert.Contains("Tytuł: XX", mapped.NotImportedEntlingDocumnets.Single().Content);
+        }
+
+        [Fact]
+        public void EntitlingDocuments_ThatCannotBeMapped_BecomeNotes_AndTheOthersAreExported()
+        {
+            PatientCertifyingDocument Document(string code, string issuer) => new PatientCertifyingDocument
+            {
+                DocumentType = code == null ? null : new CertifyingDocument { Code = code },
+                Issuer = issuer,
+                IssueDate = new DateTime(2020, 3, 1),
+                DocumentScans = new AddRemoveList<PatientCertyfyingDocumentScan>(new List<PatientCertyfyingDocumentScan>())
+            };
+            var patient = Patient("1");
+            var documents = patient.PatientEntitlements.CurrentList[0].CertyfyingDocuments;
+            documents.CurrentList[0].IssueDate = null;
+            documents.AddObject(Document("leg-em", "KRUS"));
+            documents.AddObject(Document("leg-em", "ZUS Kraków"));
+            documents.AddObject(Document(null, "ZUS"));
+
+            var mapped = new EntitlingDocumentsMapper().MapEntitlingDocuments(patient, new List<ExportFile>());
+
+            Assert.Empty(mapped.AllEntitlingDocuments.PatientStatements);
+            Assert.Equal(PensionersCardIssuer.KRUS, mapped.AllEntitlingDocuments.PensionersCards.Single().Data.Issuer);
+            Assert.Equal(2, mapped.NotImportedEntlingDocumnets.Length);
+            Assert.Contains(mapped.NotImportedEntlingDocumnets, n => n.Content.Contains("Wystawione przez:  ZUS Kraków"));
+        }
+
+        [Fact]
+        public void Prescription_WithRegularAndCompoundedItems_ExportsEachItemOnce()
+        {
+            var regular = new PrescriptionItem { Name = "Apap" };
+            var compounded = new PrescriptionItem
+            {
+                Name = "Maść",
+                OwnMedElements = new List<PrescriptionItem.OwnMedElement> { new PrescriptionItem.OwnMedElement { Name = "Wazelina", Number = "50" } }
+            };
+            var prescription = new global::GabinetDAO.UIObjects.Prescription(false, false, null, "0001",
+                new AddRemoveList<PrescriptionItem>(new List<PrescriptionItem> { regular, compounded }));
+
+            // VisitsMapper's constructor makes its XPS printer, which needs WPF; this mapping uses neither.
+            var visitsMapper = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(VisitsMapper));
+            var mapped = (EHR.Import.Api.Orders.Prescription[])Call(visitsMapper, "MapPrescriptions",
+                new AddRemoveList<global::GabinetDAO.UIObjects.Prescription>(new List<global::GabinetDAO.UIObjects.Prescription> { prescription }));
+
+            Assert.Equal(new[] { "Apap" }, mapped.SelectMany(p => p.RegularDrugs).Select(d => d.Drug.Name));
+            Assert.Equal(new[] { "Maść" }, mapped.Where(p => p.CustomisedDrug != null).Select(p => p.CustomisedDrug.Drug.Name));
         }
 
         [Fact]

@@ -3,11 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using GabinetDAO.Common;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetModule.Events;
 using GabinetModule.UI.Controls.PatientsControls;
+using GabinetModule.UI.Controls.PatientsControls.MedicalDataControls;
+using GabinetModule.UI.Dialogs.PatientDialogs.MedicalDataDialogs;
 using GabinetModule.UI.Dialogs.Visits;
 using renneMex.Controls.Dialogs;
 using Xunit;
@@ -17,7 +20,8 @@ namespace LorveZo.Tests.GabinetModuleUI
     /// <summary>
     /// The ribbon's "add chronic disease" on the patient's prescription data. The chronic diseases come from
     /// DiseasesManager's cache, as no database answers here; Patient, which stores the chosen disease
-    /// (AddPatientDisease), needs SQL Server, so the test takes that event itself.
+    /// (AddPatientDisease), needs SQL Server, so the test takes that event itself. And the ribbon's "add
+    /// allergy" on the patient's medical data.
     /// </summary>
     [Collection("Meds panel")]
     public class PatientDiseaseTests
@@ -61,6 +65,41 @@ namespace LorveZo.Tests.GabinetModuleUI
                 timer.Stop();
                 GlobalEvents.OnAddPatientDesease -= store;
                 cache.SetValue(null, null);
+            }
+        }
+
+        [Fact]
+        public void RibbonAddAllergy_AfterTheNextPatientIsShown_OpensOneDialog()
+        {
+            // The medical data tabs keep their section and hand it each patient in turn.
+            Dictionary<string, PermissionEnum> rights = GabinetCurrent.PermissionsList;
+            GabinetCurrent.PermissionsList = new Dictionary<string, PermissionEnum> { { "(2a)", PermissionEnum.Default } };
+            int opened = 0;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (AllergyDialog dialog in Application.OpenForms.OfType<AllergyDialog>().Where(f => f.Visible).ToList())
+                {
+                    opened++;
+                    dialog.DialogResult = DialogResult.Cancel;
+                }
+            };
+            try
+            {
+                using (var section = new PatientAllergyControl())
+                {
+                    section.SetPatient(new PatientToEdit { PatientD = 12 });
+                    section.SetPatient(new PatientToEdit { PatientD = 13 });
+                    timer.Start();
+                    GlobalEvents.RaiseOnPatientAllergyAddClicked();
+                    timer.Stop();
+                }
+                Assert.Equal(1, opened);
+            }
+            finally
+            {
+                timer.Stop();
+                GabinetCurrent.PermissionsList = rights;
             }
         }
     }
