@@ -86,7 +86,7 @@ namespace LorveZo.Tests.ErrorLogging
             Assert.Equal("NH", xml.Attribute("searchIn").Value);
 
             // A buffered stat is written to the stats file once, however often the buffer is saved.
-            string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "eMPendium", "cache", "stats.xml");
+            string file = (string)typeof(StatsLoggerManager).GetMethod("GetStatsPath", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
             StatsLoggerManager.SaveMedsStats();
             StatsLoggerManager.AddMedsStat(stat);
             StatsLoggerManager.SaveMedsStats();

@@ -154,20 +154,12 @@ namespace renneMex.Controls.Controls
                         0);
                 }
 
-                disposeAll(brushColor, italicFont, boldFont, symbolFont, superscript, stringFormat);
+                DefaultHtmlWrapLabel.disposeAll(brushColor, italicFont, boldFont, symbolFont, superscript, stringFormat);
                 return;
             }
 
             e.Graphics.DrawString(drawingText, Font, brushColor, drawingRect, stringFormat);
-            disposeAll(brushColor, italicFont, boldFont, symbolFont, superscript, stringFormat);
-        }
-
-        private static void disposeAll(params IDisposable[] items)
-        {
-            foreach (IDisposable item in items)
-            {
-                item.Dispose();
-            }
+            DefaultHtmlWrapLabel.disposeAll(brushColor, italicFont, boldFont, symbolFont, superscript, stringFormat);
         }
     }
 }

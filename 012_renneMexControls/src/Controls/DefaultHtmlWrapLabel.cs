@@ -151,7 +151,7 @@ namespace renneMex.Controls.Controls
             disposeAll(brushColor, italicFont, boldFont, symbolFont, superscript, stringFormat);
         }
 
-        private static void disposeAll(params IDisposable[] items)
+        internal static void disposeAll(params IDisposable[] items)
         {
             foreach (IDisposable item in items)
             {
