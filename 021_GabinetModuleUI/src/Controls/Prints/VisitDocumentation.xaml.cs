@@ -267,6 +267,7 @@ namespace GabinetModule.UI.Controls.Prints {
                 bytes = Encoding.UTF8.GetBytes(rtf);
             }
             ms.Write(bytes, 0, bytes.Length);
+            ms.Position = 0;
             TextRange range = new TextRange(fd1.ContentStart, fd1.ContentEnd);
             range.Load(ms, DataFormats.Rtf);
             // Every block imported from the RTF gets the same 20-unit left margin, which sets it
