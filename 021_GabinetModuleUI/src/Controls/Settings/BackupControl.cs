@@ -92,8 +92,8 @@ namespace GabinetModule.UI.Controls.Settings
 
         private void kryptonButton1_Click(object sender, EventArgs e)
         {
-            // Every RaiseAddTask is paired with a RaiseFinishedTask, on success and on
-            // BackupException. The connection to master is closed in finally whatever happens.
+            // Every RaiseAddTask is paired with a RaiseFinishedTask, on success and on any
+            // exception. The connection to master is closed in finally whatever happens.
             WaitCursorsManager.RaiseAddTask();
 
             SqlConnection con = new SqlConnection(ContextManager.ConnectionStringToMaster);
@@ -116,6 +116,11 @@ namespace GabinetModule.UI.Controls.Settings
             {
                 WaitCursorsManager.RaiseFinishedTask();
                 MpMessageBox.ShowError(bEx.Message);
+            }
+            catch (Exception ex)
+            {
+                WaitCursorsManager.RaiseFinishedTask();
+                ControlsManager.CatchException(ex, "Błąd podczas tworzenia kopii zapasowej");
             }
             finally
             {
