@@ -334,12 +334,11 @@ namespace GabinetModule.UI.Controls.Settings
                 ps.PrescPrinter = getPrinter(prescPrinterComboBox);
 
                 ps.PrintBottomMargin = (int)bottomNumericUpDown.Value;
-                // The general-print left margin and printer are read from the prescription
-                // controls (leftMNumericUpDown, prescPrinterComboBox), not from leftNumericUpDown
-                // and printPrinterComboBox.
-                ps.PrintLeftMargin = (int)leftMNumericUpDown.Value;
+                // The general-print left margin and printer are read from the general-print
+                // controls (leftNumericUpDown, printPrinterComboBox).
+                ps.PrintLeftMargin = (int)leftNumericUpDown.Value;
                 ps.PrintPrescriptionID = _currentSetting.PrintPrescriptionID;
-                ps.PrintPrinter = getPrinter(prescPrinterComboBox);
+                ps.PrintPrinter = getPrinter(printPrinterComboBox);
                 ps.PrintRightMargin = (int)rightNumericUpDown.Value;
                 ps.PrintSettingID = _currentSetting.PrintSettingID;
                 ps.PrintSettingPrintID = _currentSetting.PrintSettingPrintID;
