@@ -232,7 +232,10 @@ namespace GabinetModule.UI.Controls.Settings
                             {
                                 login = reader["login"].ToString();
                                 if (logins.ContainsKey(login))
+                                {
+                                    reader.Close();
                                     throw new BackupException("Duplicated logins in restored database.");
+                                }
 
                                 logins.Add(login, login == _login ? _password : MPSystemManager.GeneratePassword(random));
 
