@@ -63,6 +63,8 @@ namespace GabinetModule.UI.Controls.Settings.VisitSchemaControls
                         s.Count = int.Parse( service.Attribute( "count" ).Value );
                     if( service.Attribute( "vatOff" ) != null )
                         s.Vat_off = bool.Parse( service.Attribute( "vatOff" ).Value );
+                    if( service.Attribute( "quanUnit" ) != null )
+                        s.QuantityUnit = AlneLin.String.StringCoding.Base64Decode( service.Attribute( "quanUnit" ).Value );
                     _selectedServices.Add( s );
                 }
             }
