@@ -177,6 +177,9 @@ namespace GabinetModule.UI.Controls.Settings.VisitSchemaControls
             //EKSPORT
             exportCheckBox.Checked = _visitSchemaNfz.Export;
 
+            //RATOWANIE ŻYCIA (przed trybem przyjęcia, bo zawęża listę trybów)
+            saveLifeCheckBox.Checked = _visitSchemaNfz.SaveLife;
+
             //KOD UMOWY
             if (!String.IsNullOrEmpty(_visitSchemaNfz.ContractCode))
             {
