@@ -419,8 +419,8 @@ namespace GabinetModule.UI.Controls.SheduleControls
 		private void newTerm()
 		{
 			// The permission is skipped when the staff combo holds the current user's staff cell.
-			// It is compared by reference, not by ID.
-			if(!ControlSettingsObject.CurrentHasPermission(ControlSettingsObject.AccessAction1Rights) && staffCellsComboBox.SelectedItem != GabinetCurrent.CurrentStaffCell)
+			// It is compared by ID, not by reference.
+			if(!ControlSettingsObject.CurrentHasPermission(ControlSettingsObject.AccessAction1Rights) && !(SelectedStaffCell == null ? GabinetCurrent.CurrentStaffCell == null : GabinetCurrent.CurrentStaffCell != null && SelectedStaffCell.StaffCellID == GabinetCurrent.CurrentStaffCell.StaffCellID))
 			{
 				TaskDialogManager.ShowPermissionWarning(ControlSettingsObject.AccessAction1Description);
 				return;
@@ -492,8 +492,11 @@ namespace GabinetModule.UI.Controls.SheduleControls
 					Thread t = new Thread(CheckPatientsAnswer);
 					var selectedCell = (CellBase)cellsComboBox.SelectedItem;
 					// The cell ID is boxed as int; CheckPatientsAnswer unboxes it as int, so the
-					// types must match. A null selected unit throws here.
-					t.Start(selectedCell.CellID);
+					// types must match. No sync is started when no unit is selected.
+					if(selectedCell != null)
+					{
+						t.Start(selectedCell.CellID);
+					}
 
 					first = false;
 
@@ -956,6 +959,22 @@ namespace GabinetModule.UI.Controls.SheduleControls
 			}
 			catch(Exception ex)
 			{
+				_synchronizationProgress = false;
+				try
+				{
+					MethodInvoker enable = () => { llSynchronizeNow.Enabled = true; };
+					if(this.InvokeRequired)
+					{
+						BeginInvoke(enable);
+					}
+					else
+					{
+						enable.Invoke();
+					}
+				}
+				catch(Exception)
+				{
+				}
 				SelteTix.SelteTix.LogError(ex, "Error in SchedulesPreviewControl.ChechPatientsAnswer");
 			}
 		}
@@ -1222,6 +1241,19 @@ namespace GabinetModule.UI.Controls.SheduleControls
 		{
 			// Removes the staff combo handler so it does not fire while child controls are
 			// disposed.
+			if(disposing)
+			{
+				GlobalEvents.OnTermsDoctorHarmClicked -= GlobalEvents_OnTermsDoctorHarmClicked;
+				GlobalEvents.OnTermsNewVisitClicked -= GlobalEvents_OnTermsNewVisitClicked;
+				GlobalEvents.OnTermsVisitWithNoTermClicked -= GlobalEvents_OnTermsVisitWithNoTermClicked;
+				GlobalEvents.OnPrintTermsBookClicked -= GlobalEvents_OnPrintTermsBookClicked;
+				GlobalEvents.OnTermsListChanged -= GlobalEvents_OnTermsListChanged;
+				GlobalEvents.OnStableTermsListChanged -= GlobalEvents_OnStableTermsListChanged;
+				GlobalEvents.OnCellNfzQueuesListChanged -= GlobalEvents_OnCellNfzQueuesListChanged;
+				GlobalEvents.OnScheduleMedCategoryClear -= GlobalEvents_OnScheduleMedCategoryClear;
+				GlobalEvents.OnOnlineSettingsChanged -= CheckOS;
+				GlobalEvents.OnOnlineSettingsChanged -= ReloadCells;
+			}
 			if(disposing && (components != null))
 			{
 				// Odsubskrybowanie zdarzenia zmiany obiektu ze staffami na prawej zakładce.
