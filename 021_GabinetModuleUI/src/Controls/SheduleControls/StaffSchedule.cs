@@ -477,8 +477,8 @@ namespace GabinetModule.UI.Controls.SheduleControls
                     btnButton.ButtonStyle = btnStyle;
                     btnButton.Style.BackColor = fillColor;
                     btnButton.Style.SelectionBackColor = selectedColor;
-                    // The size falls as DPI rises: 10.0*24/96 = 2.5 at 96 DPI, 2.0 at 120 DPI.
-                    btnButton.Style.Font = new Font("Microsoft Sans Serif", (float)(10.0 * 24 / CommonSessionSettings.CurrentDPI));
+                    // The size falls as DPI rises: 10.0*96/96 = 10 at 96 DPI, 8.0 at 120 DPI.
+                    btnButton.Style.Font = new Font("Microsoft Sans Serif", (float)(10.0 * 96 / CommonSessionSettings.CurrentDPI));
                     DataGridViewImageCell btnEwus = (DataGridViewImageCell)row.Cells["cwuColumn"];
                     btnEwus.Value = te.EwusImage;
                     // The Term is stored here so the eWUŚ click handler can read it from this
@@ -1033,6 +1033,11 @@ namespace GabinetModule.UI.Controls.SheduleControls
                 {
                     MpMessageBox.Show("Wybierz kategorię medyczną wizyty.", "Gabinet",
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    if (_needWholeCell)
+                    {
+                        _staffCell = _emptyStaffCell;
+                        _needWholeCell = false;
+                    }
                     return;
                 }
                 using (var dlg = new ScheduleAddNewTermCombo())
@@ -1071,6 +1076,11 @@ namespace GabinetModule.UI.Controls.SheduleControls
                         }
                     }
                 }
+            }
+            if (_needWholeCell)
+            {
+                _staffCell = _emptyStaffCell;
+                _needWholeCell = false;
             }
             // Raised after either dialog closes, whether accepted or cancelled. It is skipped only
             // on the missing-category and permission returns.
@@ -1243,9 +1253,9 @@ namespace GabinetModule.UI.Controls.SheduleControls
                     }
                     
                     NfzeWUS.NfzEwusAccount account = ewusAccount.Account;
-                    // Login is asked for only when an account is present but invalid; cancelling
-                    // the login stops the check.
-                    if (account != null && !account.IsValid())
+                    // Login is asked for when no account is stored or the stored one is invalid;
+                    // cancelling the login stops the check.
+                    if (account == null || !account.IsValid())
                     {
                         account = NfzEwusLogin.ShowLogin();
                         if (account == null)
@@ -1258,9 +1268,8 @@ namespace GabinetModule.UI.Controls.SheduleControls
                     Results result = default(Results);
                     try
                     {
-                        // The protocol choice reads the stored account's Ewus3 flag, even when the
-                        // login prompt has just supplied another account.
-                        if (ewusAccount.Account.Ewus3)
+                        // The protocol follows the Ewus3 flag of the account used for the check.
+                        if (account.Ewus3)
                         {
                             response = EWus3Manager.CheckPesel(term.PatientPesel, account, out result);
                         }
