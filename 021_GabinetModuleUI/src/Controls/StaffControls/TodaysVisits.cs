@@ -297,7 +297,7 @@ namespace GabinetModule.UI.Controls.StaffControls
                     try
                     {
                         NfzEwusResponse resp;
-                        if (ewusAccountCell.Account.Ewus3)
+                        if (account.Ewus3)
                         {
                             resp = EWus3Manager.CheckPesel(term.PatientPesel, account, out ewusCheckResult);
                         }
