@@ -172,8 +172,8 @@ namespace GabinetModule.UI.Controls.Structure {
 		}
 
 		public void LoadStructure() {
-			// Expects OtherInstitue, OtherCell and OtherStaff to be set, normally through
-			// SelectedStructure.
+			// Expects OtherInstitue and OtherCell to be set, normally through
+			// SelectedStructure. OtherStaff is optional.
 			if (this.Referral != null) {
 				//Instytucja
 				institutionLabel.Text = this.Referral.OtherInstitue.NameShort;
@@ -190,14 +190,19 @@ namespace GabinetModule.UI.Controls.Structure {
 				}
 
 				//staff
-				staffLabel.Text = this.Referral.OtherStaff.StaffProfGroup.Name + "\n"
-					+ this.Referral.OtherStaff.Surname + " " + this.Referral.OtherStaff.Name;
-
-				if (!string.IsNullOrEmpty(this.Referral.OtherStaff.Pesel)) {
-					staffLabel.Text = string.Concat(staffLabel.Text, "\nPESEL: ", this.Referral.OtherStaff.Pesel);
+				if (this.Referral.OtherStaff == null) {
+					staffLabel.Text = string.Empty;
 				}
-				if (!string.IsNullOrEmpty(this.Referral.OtherStaff.WorkNumber)) {
-					staffLabel.Text = string.Concat(staffLabel.Text, "\nNPWZ: ", this.Referral.OtherStaff.WorkNumber);
+				else {
+					staffLabel.Text = this.Referral.OtherStaff.StaffProfGroup.Name + "\n"
+						+ this.Referral.OtherStaff.Surname + " " + this.Referral.OtherStaff.Name;
+
+					if (!string.IsNullOrEmpty(this.Referral.OtherStaff.Pesel)) {
+						staffLabel.Text = string.Concat(staffLabel.Text, "\nPESEL: ", this.Referral.OtherStaff.Pesel);
+					}
+					if (!string.IsNullOrEmpty(this.Referral.OtherStaff.WorkNumber)) {
+						staffLabel.Text = string.Concat(staffLabel.Text, "\nNPWZ: ", this.Referral.OtherStaff.WorkNumber);
+					}
 				}
 
 			}
