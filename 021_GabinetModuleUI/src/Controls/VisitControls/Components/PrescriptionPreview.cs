@@ -129,13 +129,13 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
         /// If a prescription object was loaded, it is reused and overwritten with the control's
         /// current state on every read, so callers and the loaded object share one instance.
         /// Otherwise a new one is built. The number comes from the PrescriptionNumber object when
-        /// one is set, else from Number.
+        /// one is set, else from the loaded prescription when it has a number, else from Number.
         /// </summary>
         public Prescription Presc
         {
             get
             {
-                string num = PrescriptionNumber != null ? PrescriptionNumber.Number : Number.ToString();
+                string num = PrescriptionNumber != null ? PrescriptionNumber.Number : (_orPresc != null && !string.IsNullOrEmpty(_orPresc.Number) ? _orPresc.Number : Number.ToString());
                 Prescription res = null;
                 if (_orPresc == null)
                 {
@@ -164,8 +164,8 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
                 Ct = value.Ct;
                 ImplDate = value.ImplDate;
                 _prescriptionSerie = value.PrescSerieObject;
-                // Only the label changes here and Number keeps its old value, so the getter
-                // reproduces the loaded number only through PrescNumberObject.
+                // Only the label changes here and Number keeps its old value; without a
+                // PrescNumberObject the getter keeps the loaded prescription's number.
                 PrescNumber = value.Number;
                 PrescriptionNumber = value.PrescNumberObject;
                 // Setting MedsList rebuilds the grid. An empty list removes this control from its
