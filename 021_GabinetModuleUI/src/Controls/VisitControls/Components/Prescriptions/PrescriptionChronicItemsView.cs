@@ -168,7 +168,8 @@ namespace GabinetModule.UI.Controls.VisitControls.Components.Prescriptions
 
         public void MedsSearchDialog_OnPatientChronicMedsChanged()
         {
-            LoadData(_patientObject.PatientD);
+            _patientObject.PatientMeds = new AddRemoveList<PatientMed>(PatientsManager.GetChronicMeds(_patientObject.PatientD));
+            LoadData(_patientObject);
         }
 
 
@@ -305,6 +306,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components.Prescriptions
                                 return;
                             }
                             _patientObject.PatientMeds = new AddRemoveList<PatientMed>(PatientsManager.GetChronicMeds(_patientObject.PatientD));
+                            SetFreeDrugData(_patientObject);
                             GlobalEvents.RaisePatientChronicMedsChanged();
                             GlobalEvents.RaiseCurrentPatientDataChanged();
                         }
@@ -368,7 +370,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components.Prescriptions
             }
             if (e.ColumnIndex == IsFree.Index)
             {
-                if (this.itemsDataGridView.CurrentRow == null)
+                if (this.itemsDataGridView.CurrentRow == null || e.RowIndex < 0)
                     return;
 
                 PatientMed pm = (PatientMed)this.itemsDataGridView.Rows[e.RowIndex].DataBoundItem;
