@@ -23,7 +23,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components.Prescriptions
         private bool _printPesel;
         private bool _printDates;
         private int _patientID = -1;
-        private PrescriptionCanvas()
+        internal PrescriptionCanvas()
         {
             InitializeComponent();
             barNumber2.SizeChanged += barNumber2_SizeChanged;

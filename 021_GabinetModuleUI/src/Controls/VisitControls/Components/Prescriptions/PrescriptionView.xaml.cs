@@ -20,6 +20,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components.Prescriptions
         {
             InitializeComponent();
 
+            _prescriptionCanvas = new PrescriptionCanvas();
             this.canvas.Children.Add(_prescriptionCanvas);
         }
 
