@@ -306,6 +306,11 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
 
     protected override void Dispose(bool disposing)
     {
+      if (disposing)
+      {
+        GlobalEvents.OnVisitAddFileClicked -= GlobalEvents_OnVisitAddFileClicked;
+        GlobalEvents.OnVisitScanFileClicked -= GlobalEvents_OnVisitScanFileClicked;
+      }
       if (disposing && (components != null))
       {
         components.Dispose();
