@@ -330,6 +330,8 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
             {
                 components.Dispose();
             }
+            if (disposing)
+                GlobalEvents.OnVisitICD9AddClicked -= GlobalEvents_OnVisitICD9AddClicked;
             base.Dispose(disposing);
         }
 
