@@ -126,7 +126,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
         private void GlobalEvents_OnAddToInterview(string content)
         {
             // The content is appended as plain text at the end of the note, not at the caret.
-            noteRichTextBox.Text += content;
+            noteRichTextBox.AppendText(content);
         }
 
         public void InsertText(string text)
