@@ -323,7 +323,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
 
             // When the visit's last prescription is gone, listeners are told the visit is no
             // longer a prescription visit.
-            if (EditVisitObject.PrescList.CurrentList.Count() == 0)
+            if (!flowLayoutEx1.Controls.OfType<PrescriptionPreview>().Any())
             {
                 GlobalEvents.RaiseVisitStoppedBeingPrescription();
             }
