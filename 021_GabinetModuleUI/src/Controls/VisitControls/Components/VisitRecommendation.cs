@@ -418,7 +418,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
 
                 using (var sd = new UI.Dialogs.Schedule.ScheduleAddNewTermCombo())
                 {
-                    if (sd.ShowAddDialog(staffCell.StaffCellID, EditVisitObject.PatientID, null, -1, true) == DialogResult.OK)
+                    if (sd.ShowAddDialog(staffCell != null ? staffCell.StaffCellID : -1, EditVisitObject.PatientID, null, -1, true) == DialogResult.OK)
                     {
                         var term = sd.SelectedTerm;
                         if (term != null)
@@ -439,7 +439,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
 
                             // A term that comes back without a cell is attributed to the
                             // preselected cell.
-                            if (term.StaffCellIDX <= 0)
+                            if (term.StaffCellIDX <= 0 && staffCell != null)
                             {
                                 term.StaffCellIDX = staffCell.StaffCellID;
                             }
@@ -673,6 +673,10 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
                     {
                         // After OK the selection is replaced by the dialog's choice. Duplicate ids
                         // from the dialog are added once.
+                        if (EditVisitObject.SelectedRecomendationCards == null)
+                        {
+                            EditVisitObject.SelectedRecomendationCards = new AddRemoveList<RecomendationCardForPatient>(new List<RecomendationCardForPatient>());
+                        }
                         EditVisitObject.SelectedRecomendationCards.CurrentList.Clear();
 
                         foreach (var rec in prc.SelectedRecomendationCards)
