@@ -38,7 +38,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
             base.SetVisitObject(vEdit);
 
             noteRichTextBox.Rtf = vEdit.Surgery;
-            _orgText = vEdit.Surgery;
+            _orgText = noteRichTextBox.Rtf;
 
             // Tracks the Surgery property through the formatting bar, under the label shown for
             // this section.
