@@ -22,7 +22,7 @@ namespace GabinetModule.UI.Controls.VisitControls
             list.Add(string.Format("Badanie zlecone przez {0}, w dniu {1};\n", ex.DeputedByID <= 0 ? "-" : ex.DeputedByName, ex.DeputedDate.HasValue ? ex.DeputedDate.Value.ToShortDateString() : "-"));
 
             if (ex.IsFilled)
-                list.Add(string.Format("Wynik badania wprowadzony przez {0}, w dniu {1};\n", (ex.FilledBy <= 0) ? "-" : ex.FilledByName, (ex.IsFilled ? ex.FilledDate.Value.ToShortDateString() + ", data badania: " + ex.ExaminationDate.Value.ToShortDateString() : "-")));
+                list.Add(string.Format("Wynik badania wprowadzony przez {0}, w dniu {1};\n", (ex.FilledBy <= 0) ? "-" : ex.FilledByName, (ex.IsFilled ? (ex.FilledDate.HasValue ? ex.FilledDate.Value.ToShortDateString() : "-") + ", data badania: " + (ex.ExaminationDate.HasValue ? ex.ExaminationDate.Value.ToShortDateString() : "-") : "-")));
 
             if (ex.IsAccepted)
                 list.Add(string.Format("Wynik badania odebrany przez {0}, w dniu {1};\n", (ex.AcceptedBy <= 0) ? "-" : ex.AcceptedByName, ex.AcceptedDate.HasValue ? ex.AcceptedDate.Value.ToShortDateString() : "-"));
