@@ -654,7 +654,9 @@ namespace GabinetModule.UI.Dialogs.ImportBackups
 			try
 			{
                 // Each Back button's Tag holds the step number to return to. Passing false keeps
-                // the data already entered on that page.
+                // the data already entered on that page. OK is hidden on the way back; showStep4
+                // and showStep6 show it again where that page ends the wizard.
+                okButton.Visible = false;
                 switch (int.Parse(((DefaultButton)sender).Tag.ToString()))
                 {
                     case 1:
@@ -818,11 +820,8 @@ namespace GabinetModule.UI.Dialogs.ImportBackups
             }
 
             // Without users, step 4 is the last page. OK replaces Next here.
-            if (!_importObject.ImportUsers)
-            {
-                nextStep4.Visible = false;
-                okButton.Visible = true;
-            }
+            nextStep4.Visible = _importObject.ImportUsers;
+            okButton.Visible = !_importObject.ImportUsers;
 
             setCurrentPage(unitsMigrationPage);
         }
@@ -844,11 +843,8 @@ namespace GabinetModule.UI.Dialogs.ImportBackups
 		{
 			loadStep6();
 			// Without patients, the users mapping page ends the wizard.
-			if (!_importObject.ImportPatients)
-			{
-				nextStep6Button.Visible = false;
-				okButton.Visible = true;
-			}
+			nextStep6Button.Visible = _importObject.ImportPatients;
+			okButton.Visible = !_importObject.ImportPatients;
             WaitCursorsManager.RaiseFinishedTask();
             setCurrentPage(usersMappingPage);
 		}
