@@ -579,6 +579,8 @@ namespace GabinetModule.UI.Dialogs.ImportBackups
                     {
                         foreach (MigrPatients mp in this._migrPatients)
                         {
+                            if (!this._importObject.PatientsToImport.Keys.Contains(mp.Patient))
+                                continue;
                             switch (mp.SelectedAction)
                             {
                                 case ImportActionEnum.Ignore:
