@@ -567,18 +567,18 @@ namespace GabinetModule.UI.Dialogs.ImportBackups {
     }
 
     /// <summary>
-    /// Only undecided rows become Overwrite; rows already set to Ignore or Add new keep their
-    /// choice. The visible controls are changed as well, because drawPage first reads the controls
-    /// back into the list and would otherwise undo the change.
+    /// Rows set to Ignore become Overwrite; rows set to Add new keep their choice. The visible
+    /// controls are changed as well, because drawPage first reads the controls back into the list
+    /// and would otherwise undo the change.
     /// </summary>
     private void setOverwriteButton1_Click(object sender, EventArgs e) {
       foreach(var item in _patientses) {
-        if(item.SelectedAction == ImportActionEnum.Undefined) {
+        if(item.SelectedAction == ImportActionEnum.Ignore) {
           item.SelectedAction = ImportActionEnum.Overwrite;
         }
       }
       foreach(GenericPatientsMapping<PatientToEdit> control in conflictsPanel.Controls) {
-        if(control.SelectedAction == ImportActionEnum.Undefined) {
+        if(control.SelectedAction == ImportActionEnum.Ignore) {
           control.SelectedAction = ImportActionEnum.Overwrite;
         }
       }
