@@ -1332,6 +1332,9 @@ namespace GabinetModule.UI.Dialogs.Login
             // writes when the checkbox is ticked.
             if (canAutoLogin && ProfileSettings.GetBool("gabinetAutoLogin"))
             {
+                serverBox.Text = gabinetServer;
+                loginBox.Text = info.login;
+                passwordBox.Text = info.password;
                 if (canLogIn(info.login, info.password, gabinetServer))
                 {
                     loginBox.Text = info.login;
@@ -1399,6 +1402,7 @@ namespace GabinetModule.UI.Dialogs.Login
                 // first user is created from these credentials.
                 if (!_loginResult.FirstUse)
                 {
+                    _loginResult = null;
                     return false;
 
                 }
@@ -1492,7 +1496,7 @@ namespace GabinetModule.UI.Dialogs.Login
                     return InitValue.WIZARD;
                 }
 
-                return loadForExistingLogin();
+                return (InitValue)Invoke(new Func<InitValue>(loadForExistingLogin));
             }
             catch (Exception e)
             {
