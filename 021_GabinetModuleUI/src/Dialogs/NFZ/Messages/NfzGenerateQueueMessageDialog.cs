@@ -170,11 +170,14 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
             mq.Queues = new List<NfzQueue>();
             foreach (NfzCellQueue cq in _message.Queues)
             {
-                // Only evaluations for the message's month and year count. If a list has none, Max
-                // throws InvalidOperationException and the exception handler of the calling action
-                // catches it, so the save or preview aborts. validate runs first on OK and reports
-                // a missing evaluation as an error.
+                // Only evaluations for the message's month and year count. A list with none whose
+                // contract cell has ToKolce set is skipped, as validate skips it. For any other
+                // list with none, Max throws InvalidOperationException and the exception handler
+                // of the calling action catches it, so the save or preview aborts. validate runs
+                // first on OK and reports a missing evaluation as an error.
                 IEnumerable<NfzQueueEvaluation> eq = cq.Evaluations.Where(ev => ev.Month == _message.Month && ev.Year == _message.Year);
+                if (!eq.Any() && _message.ContractInDb.Cells.First(c => c.CellId == cq.CellID).ToKolce)
+                    continue;
                 int max = eq.Max(ev => ev.Version);
                 NfzQueueEvaluation ev2 = cq.Evaluations.FirstOrDefault(ev => ev.Month == _message.Month && ev.Year == _message.Year && ev.Version == max);
                 // The contract cell is resolved for the evaluation date of the newest version.
