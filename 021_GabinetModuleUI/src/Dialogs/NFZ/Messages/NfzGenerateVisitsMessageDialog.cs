@@ -449,7 +449,7 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
             catch (Exception ex)
             {
                 SelteTix.SelteTix.LogError(ex);
-                throw ex;
+                ControlsManager.CatchException(ex, "Wystąpił błąd aplikacji");
             }
             finally
             {
