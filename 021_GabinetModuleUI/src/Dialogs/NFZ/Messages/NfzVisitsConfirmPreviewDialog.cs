@@ -144,10 +144,17 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
 				{
 					WaitCursorsManager.RaiseAddTask();
 
-					using (FileStream f = (FileStream)save.OpenFile())
+					try
 					{
-						xls.Save(f);
-						Process.Start(save.FileName);
+						using (FileStream f = (FileStream)save.OpenFile())
+						{
+							xls.Save(f);
+							Process.Start(save.FileName);
+						}
+					}
+					finally
+					{
+						WaitCursorsManager.RaiseFinishedTask();
 					}
 				}
 			}
