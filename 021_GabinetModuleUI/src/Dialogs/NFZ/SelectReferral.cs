@@ -163,10 +163,10 @@ namespace GabinetModule.UI.Dialogs.NFZ
         public AdvancedList<ReferralVisit> NewRefferals
         {
             get {
-                // Only a negative patient id exposes the grid's list; zero or a positive id gives
-                // null. Reading this has a side effect: the first selected row's item is flagged
-                // IsSelected.
-                if (_patientID < 0)
+                // Only an unsaved patient id (zero or less) exposes the grid's list; a positive id
+                // gives null. Reading this has a side effect: the first selected row's item is
+                // flagged IsSelected.
+                if (_patientID <= 0)
                 {
                     AdvancedList<ReferralVisit> ret = referralsDataGridView.DataSource as AdvancedList<ReferralVisit>;
 
