@@ -26,8 +26,8 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
             if (scheduleToEdit.VisitDuration != null)
             {
                 // Items step by 5 min up to index 11, so 30 min gives 30/5-1 = 5, the "30 min."
-                // item; a result above 7 falls back to index 0.
-                cbVisitDuration.SelectedIndex = (scheduleToEdit.VisitDuration.Value / 5 - 1) <= 7 ? (scheduleToEdit.VisitDuration.Value / 5 - 1) : 0;
+                // item; a result above 11 falls back to index 0.
+                cbVisitDuration.SelectedIndex = (scheduleToEdit.VisitDuration.Value / 5 - 1) <= 11 ? (scheduleToEdit.VisitDuration.Value / 5 - 1) : 0;
             }
             else
             {
