@@ -189,9 +189,12 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
             }
             catch (Exception ex)
             {
-                // If any step before EndConfiguration throws, the wizard stays on the synchronize
-                // page with both buttons disabled, so only closing the window leaves it.
+                // If any step before EndConfiguration throws, the wizard moves to the last page
+                // and shows the synchronisation failure there.
                 SelteTix.SelteTix.LogError(ex, "Error in OnlineConfigurationWizzard.SynchronizeData");
+                synchStatus = String.Empty;
+                synchrSucced = false;
+                ChangeStep(WizzardStep.EndConfiguration);
             }
         }
         #endregion
