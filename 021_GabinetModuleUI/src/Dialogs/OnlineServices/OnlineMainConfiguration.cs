@@ -82,8 +82,8 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
         private CellBase SelectedCellBase
         {
             // This throws when no tree node is selected. When the tag is a facility or a unit it
-            // returns null, because the tag is not a CellBase.
-            get { return treeView1.SelectedNode.Tag as CellBase; }
+            // returns null, because the tag is not a cell.
+            get { CellWithOnlineSettings c = treeView1.SelectedNode.Tag as CellWithOnlineSettings; return c != null ? c.Cell : null; }
         }
 
         /// <summary>
@@ -174,10 +174,11 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
                     }
 
 
-                    // The check runs on the UI thread after the pipe calls finish; a tree
-                    // selection made in the meantime sets _treeChanged, so a stale answer for an
-                    // earlier facility is dropped instead of overwriting the panels now shown.
-                    if (_treeChanged)
+                    // The check runs on the UI thread after the pipe calls finish. An answer is
+                    // dropped when a tree selection made in the meantime set _treeChanged, or when
+                    // its facility is no longer the selected one, so it never overwrites the
+                    // panels of another facility.
+                    if (_treeChanged || instituteId != SelectedInstituteId)
                         return;
 
                     var b = String.IsNullOrEmpty(msg);
@@ -233,7 +234,7 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
                 // state.
                 MethodInvoker invoker = new MethodInvoker(() =>
                 {
-                    if (_treeChanged)
+                    if (_treeChanged || (objInstituteId is int && (int)objInstituteId != SelectedInstituteId))
                         return;
 
                     kryptonLabel23.Text = "Nie udało się pobrac informacji na temat usług online.";
@@ -443,8 +444,8 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
 
                 llRepair.Visible = false;
 
-                // A new thread is started on every click. Overlapping checks are possible, and
-                // only _treeChanged keeps their results from reaching the wrong facility.
+                // A new thread is started on every click. Overlapping checks are possible; each
+                // drops its result unless its facility is still the selected one.
                 Thread checkingThread = new Thread(new ParameterizedThreadStart(CheckOnlineServices));
 
                 checkingThread.Start(SelectedInstituteId);
