@@ -491,6 +491,7 @@ namespace GabinetModule.UI.Dialogs.OnlineServices {
 		/// Activates online features and makes first synchronization
 		/// </summary>
 		private void ActivateServices() {
+			try {
 			// Runs on a worker thread started from step 6 or from the retry link. UI changes are
 			// marshalled through Invoke or BeginInvoke.
 			var authAnswer = BckServicePipeManager.AuthorizeUserAndMatchDB(_instituteId, tbEmail.Text, tbPassword.Text);
@@ -562,8 +563,9 @@ namespace GabinetModule.UI.Dialogs.OnlineServices {
 			// be completely filled before it runs.
 			if (InvokeRequired) Invoke(settingFunc);
 			else settingFunc();
-			// Called with the settings collected above. An authorisation failure still reaches
-			// this call, with an empty list.
+			if (!string.IsNullOrEmpty(authAnswer.Message)) return;
+			// Called with the settings collected above. An authorisation failure returns before
+			// this call.
 			bool ans = OnlineSettingsManager.FirstActivation(cellSettings, tbEmail.Text, _instituteId);
 			if (!ans) {
 				MethodInvoker toVisibleFunc = delegate {
@@ -580,6 +582,7 @@ namespace GabinetModule.UI.Dialogs.OnlineServices {
 				settingFunc = new MethodInvoker(() => {
 					if (!string.IsNullOrEmpty(answer.Message)) {
 						pbSynchWarning.Visible = lbSynchWarning.Visible = true;
+						llSynchAgain.Visible = true;
 						lbSynchStatus1.Visible = lbSynchStatus2.Visible = lbSynchStatus3.Visible = false;
 					} else {
 						pbSynchWarning.Visible = lbSynchWarning.Visible = false;
@@ -595,9 +598,13 @@ namespace GabinetModule.UI.Dialogs.OnlineServices {
 				if (InvokeRequired) BeginInvoke(settingFunc);
 				else settingFunc();
 			}
-			// Cleared at the end of the thread. The queued UI updates may run after this, but a
-			// new attempt is allowed from here on.
-			_activationProgress = false;
+			} catch (Exception ex) {
+				SelteTix.SelteTix.LogError(ex, "Error in OnlineNewConfigurationWizzard.ActivateServices");
+			} finally {
+				// Cleared at the end of the thread. The queued UI updates may run after this, but a
+				// new attempt is allowed from here on.
+				_activationProgress = false;
+			}
 		}
 
 		private void UnselectSteps() {
