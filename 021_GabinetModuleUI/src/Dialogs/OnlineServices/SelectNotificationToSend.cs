@@ -158,6 +158,9 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
             tbMail.Text = patientMail;
             tbMobile.Text = patientMobile;
             tbPhone.Text = patientPhone;
+            // The window handle must exist before the credit check thread starts, so that its
+            // control updates are marshalled to this thread.
+            IntPtr formHandle = this.Handle;
             ChangeStep(SendStep.Patient);
             currentStep = SendStep.Patient;
             return ShowDialog();
