@@ -193,7 +193,7 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs
       // raises a wait-cursor task, which is finished just before ShowDialog.
       loadData();
       patientsSearchComboBox2.LoadData();
-      patientsSearchComboBox1.LoadData(_patient);
+      patientsSearchComboBox1.LoadData(patient);
       patientsSearchComboBox1.Enabled = false;
       _declarations = list;
       _patient = patient;
