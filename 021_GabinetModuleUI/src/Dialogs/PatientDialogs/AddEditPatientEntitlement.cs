@@ -591,8 +591,8 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs
         }
 
         /// <summary>
-        /// Each payer kind offers a different subset of titles. The ministry kind gets the full
-        /// list.
+        /// Each payer kind offers a different subset of titles. The ministry and additional
+        /// assurance kinds get the full list.
         /// </summary>
         private void refreshTypes2(LocalPayerKind kind)
         {
@@ -613,6 +613,7 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs
                     break;
                 case LocalPayerKind.AdditionalAssurance:
                     step2Navigator.SelectedPage = step2AdditionalAssurancePage;
+                    reloadTypes(new string[] { });
                     break;
             }
         }
