@@ -242,11 +242,11 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs.MedicalDataDialogs
 				return;
 			Int32 intValue;
 			// Takes the leading 3, then 2, then 1 characters of Pack as the units per package, so
-			// "30 tabl." gives 30 and "100 kaps." gives 100. Substring throws if Pack is shorter
-			// than 3 characters, and nothing here catches it.
-			if (Int32.TryParse(this._selectedMed.Pack.Substring(0, 3), out intValue))
+			// "30 tabl." gives 30 and "100 kaps." gives 100. A shorter Pack is read as far as it
+			// goes.
+			if (Int32.TryParse(this._selectedMed.Pack.Substring(0, Math.Min(3, this._selectedMed.Pack.Length)), out intValue))
 				this.SetNoValue(this.lagNumericUpDown.Value * intValue);
-			else if (Int32.TryParse(this._selectedMed.Pack.Substring(0, 2), out intValue))
+			else if (Int32.TryParse(this._selectedMed.Pack.Substring(0, Math.Min(2, this._selectedMed.Pack.Length)), out intValue))
 				this.SetNoValue(this.lagNumericUpDown.Value * intValue);
 			else if (Int32.TryParse(this._selectedMed.Pack.Substring(0, 1), out intValue))
 				this.SetNoValue(this.lagNumericUpDown.Value * intValue);
@@ -356,7 +356,7 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs.MedicalDataDialogs
 		private void refreshPreview()
 		{
 			String itemInternationalName = String.Empty;
-			String itemName = String.Empty;
+			String itemName = this._selectedMed.Tradename;
 
 			Boolean contentInDose = true;
 
@@ -462,7 +462,7 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs.MedicalDataDialogs
 
 		private void RefreshVerballyPack()
 		{
-			if (this.verballyCheckBox.Checked)
+			if (this.verballyCheckBox.Checked && this._selectedMed != null)
 			{
 				this.boxTextBox.Text = String.Format("{0} ({1})", this.LagNoValue, this.GetVerballyText());
 			}
