@@ -102,9 +102,9 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs
                     return;
                 }
                 var ewusAccount = account.Account;
-                // The login dialog opens only when a stored account exists and is no longer valid.
+                // The login dialog opens when no stored account exists or it is no longer valid.
                 // A valid account is used as it is.
-                if (ewusAccount != null && !ewusAccount.IsValid())
+                if (ewusAccount == null || !ewusAccount.IsValid())
                 {
                     ewusAccount = OnlineServices.NfzEwusLogin.ShowLogin();
                     // A null account means the login dialog produced no account, so the check ends
