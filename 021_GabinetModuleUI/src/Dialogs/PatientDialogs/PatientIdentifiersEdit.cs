@@ -20,10 +20,11 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs
     
             // The designer makes the grid and the value column read-only. They are unlocked here
             // so only the Value column is editable, while the name column stays locked.
-            this.patientIdentifierBindingSource.DataSource = _patientToEdit.Idientifiers;
             defaultDataGridView1.ReadOnly = false;
             this.valueDataGridViewTextBoxColumn.ReadOnly = false;
             this.identifierNameDataGridViewTextBoxColumn.ReadOnly = true;
+            this.patientIdentifierBindingSource.DataSource = _patientToEdit.Idientifiers;
+            dataBound();
             this.ShowDialog();
            
 
