@@ -462,10 +462,13 @@ namespace GabinetModule.UI.Dialogs.Schedule {
         /// </summary>
         private void staffCellsComboBox_SelectedIndexChanged(object sender, EventArgs e) {
             if(GabinetDAO.DataManagers.UnitDataManagers.OnlineSettingsManager.CellUseOnlineBooking(this.SelectedStaffCell.CellID)) {
+                _canAddOnlineSchedules = true;
                 cbTermOnline.Visible = true;
                 this.pnTerm.Location = new System.Drawing.Point(15, 116);
                 this.cbTermOnline.Checked = false;
             } else {
+                _canAddOnlineSchedules = false;
+                this.cbTermOnline.Checked = false;
                 this.pnTerm.Location = new System.Drawing.Point(15, 93);
                 cbTermOnline.Visible = false;
             }
