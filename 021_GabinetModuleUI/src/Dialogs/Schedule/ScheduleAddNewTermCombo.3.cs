@@ -496,9 +496,9 @@ namespace GabinetModule.UI.Dialogs.Schedule
                 {
                     if (ValidateDataBeforeSaving() == false) return;
 
-                    // This save runs after ValidateDataBeforeSaving, and its result is not checked
-                    // before the term is written.
-                    if (_patientDataChanged) SavePatientData(false);
+                    // This save runs after ValidateDataBeforeSaving, and the term is not written
+                    // when it fails.
+                    if (_patientDataChanged && !SavePatientData(false)) return;
 
                     _addObject.Term.PatientIDX = _addObject.PatientId;
                     _addObject.Term.Commentary = rtbNotes.Text;
