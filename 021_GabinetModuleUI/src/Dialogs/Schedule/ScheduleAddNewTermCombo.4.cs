@@ -141,7 +141,7 @@ namespace GabinetModule.UI.Dialogs.Schedule
 
                 // If no row qualifies, the previously chosen term is cleared so the summary cannot
                 // show a term that is no longer in the grid.
-                if (!hasSelection)
+                if (this.dgTerms.Rows.Count == 0)
                 {
                     lbNoTerms.Visible = true;
                     dgTerms.Visible = false;
