@@ -169,6 +169,9 @@ namespace GabinetModule.UI.Dialogs.Schedule {
                             item.Checked = false;
                         }
                     }
+                    _addObject.Patient.AllowMails = false;
+                    _addObject.Patient.AllowSms = false;
+                    _addObject.Patient.AllowSchedule = false;
                 }
                 else {
                     // Unchecking any single option also clears "all", because "all" no longer
