@@ -80,9 +80,11 @@ namespace GabinetModule.UI.Dialogs.Schedule
             else
             {
                 _staffCell = CellsManager.GetStaffCellByID(staffCellID);
-                // First() throws if the staff cell is not among the doctors loaded for the current
-                // unit.
-                staffCellsComboBox.SelectedItem = ((List<StaffCell>)staffCellsComboBox.DataSource).Where(c => c.StaffCellID == staffCellID).First();
+                // A staff cell that is not among the doctors loaded for the current unit leaves the
+                // fallback selection in place.
+                StaffCell matchingStaffCell = ((List<StaffCell>)staffCellsComboBox.DataSource).Where(c => c.StaffCellID == staffCellID).FirstOrDefault();
+                if (matchingStaffCell != null)
+                    staffCellsComboBox.SelectedItem = matchingStaffCell;
             }
 
             // Value is set before MinDate. A start date before today is then moved up to today
@@ -251,6 +253,8 @@ namespace GabinetModule.UI.Dialogs.Schedule
 
         private void termsDataGridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             // A patient must come from the search control when it is shown; otherwise _patientID
             // keeps the id passed in.
             if (searchPatientControl1.Visible && searchPatientControl1.SelectedPatient != null)
