@@ -147,6 +147,7 @@ namespace GabinetModule.UI.Dialogs.Schedule
                 renneMex.Controls.Dialogs.MpMessageBox.Show("Wybierz lekarza");
                 return;
             }
+            if (e.RowIndex < 0) return;
             DataGridViewButtonCell cell = termsDataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewButtonCell;
             if (cell == null) return;
             GabinetDAO.UIObjects.Schedule.Term startTerm = (GabinetDAO.UIObjects.Schedule.Term)cell.Tag;
