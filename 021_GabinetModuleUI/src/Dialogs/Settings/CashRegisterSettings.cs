@@ -275,13 +275,13 @@ namespace GabinetModule.UI.Dialogs.Settings
         /// </summary>
         private void readPTU()
         {
-            _setting.PtuMappings["A"] = getVatValue("A").Vat;
-            _setting.PtuMappings["B"] =  getVatValue("B").Vat;
-            _setting.PtuMappings["C"] = getVatValue("C").Vat;
-            _setting.PtuMappings["D"] = getVatValue("D").Vat;
-            _setting.PtuMappings["E"] = getVatValue("E").Vat;
-            _setting.PtuMappings["F"] = getVatValue("F").Vat;
-            _setting.PtuMappings["G"] = getVatValue("G").Vat;
+            if (getVatValue("A") != null) _setting.PtuMappings["A"] = getVatValue("A").Vat;
+            if (getVatValue("B") != null) _setting.PtuMappings["B"] =  getVatValue("B").Vat;
+            if (getVatValue("C") != null) _setting.PtuMappings["C"] = getVatValue("C").Vat;
+            if (getVatValue("D") != null) _setting.PtuMappings["D"] = getVatValue("D").Vat;
+            if (getVatValue("E") != null) _setting.PtuMappings["E"] = getVatValue("E").Vat;
+            if (getVatValue("F") != null) _setting.PtuMappings["F"] = getVatValue("F").Vat;
+            if (getVatValue("G") != null) _setting.PtuMappings["G"] = getVatValue("G").Vat;
         }
 
         /// <summary>
@@ -319,6 +319,11 @@ namespace GabinetModule.UI.Dialogs.Settings
         private void setVatButton_Click(object sender, EventArgs e)
         {
             // The printer is programmed from the current combo selections, not from _setting.
+            if (new[] { "A", "B", "C", "D", "E", "F", "G" }.Any(p => getVatValue(p) == null))
+            {
+                MpMessageBox.Show("Wybierz stawki PTU");
+                return;
+            }
             if (FiskalPrinterManager.SetVatPTU(getVatValue("A").Vat, getVatValue("B").Vat, getVatValue("C").Vat, getVatValue("D").Vat, getVatValue("E").Vat, getVatValue("F").Vat, getVatValue("G").Vat))
             {
                 MpMessageBox.Show("Nowe stawki PTU zostały zaprogramowane");
