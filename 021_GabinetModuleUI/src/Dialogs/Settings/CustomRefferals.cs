@@ -66,8 +66,7 @@ namespace GabinetModule.UI.Dialogs.Settings
 
             this.Close();
             // The change event and a true result happen only after OK, and only when
-            // OKButtonClicked found an added or deleted item; a save driven by IsListChanged alone
-            // returns false and raises nothing.
+            // OKButtonClicked saved the list because of IsListChanged or an added or deleted item.
             if (anyOfCustomChanged)
             {
                 GlobalEvents.RaiseCustomPrintsListChanged();
@@ -105,6 +104,7 @@ namespace GabinetModule.UI.Dialogs.Settings
             if (_customReferralList.IsListChanged)
             {
                 SaveCustomPrintsList(_customReferralList);
+                anyOfCustomChanged = true;
             }
             else
             {
