@@ -60,6 +60,8 @@ namespace GabinetModule.UI.Dialogs.Settings
             {
                 if (MpMessageBox.Show("Profil został zmieniony, czy chcesz zapisać zmiany?", "eMPendium", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
+                    if (!validate())
+                        return;
                     try
                     {
                         if (!saveProfiles(_printSettings))
