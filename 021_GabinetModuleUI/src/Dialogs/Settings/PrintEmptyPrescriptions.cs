@@ -174,6 +174,7 @@ namespace GabinetModule.UI.Dialogs.Settings
             if (PrintDocsManager.PrintEmptyPrescs(_currentDoc, SelectedPrintSetting))
             {
                 _result = true;
+                this.DialogResult = DialogResult.OK;
                 Close();
             }
         }
@@ -194,17 +195,33 @@ namespace GabinetModule.UI.Dialogs.Settings
 
         private void prescriptionsNumberNumericUpDown_ValueChanged(object sender, EventArgs e)
         {
-            if (!_isLoading)
+            try
             {
-                GeneratePrescs();
+                if (!_isLoading)
+                {
+                    GeneratePrescs();
+                }
+            }
+            catch (Exception ex)
+            {
+                SelteTix.SelteTix.LogError(ex, "Exception in PrintEmptyPrescriptions.prescriptionsNumberNumericUpDown_ValueChanged()");
+                MpMessageBox.ShowError("Błąd podczas generowania podglądu");
             }
         }
 
         private void prescStaffCellComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!_isLoading)
+            try
             {
-                GeneratePrescs();
+                if (!_isLoading)
+                {
+                    GeneratePrescs();
+                }
+            }
+            catch (Exception ex)
+            {
+                SelteTix.SelteTix.LogError(ex, "Exception in PrintEmptyPrescriptions.prescStaffCellComboBox_SelectedIndexChanged()");
+                MpMessageBox.ShowError("Błąd podczas generowania podglądu");
             }
         }
 
