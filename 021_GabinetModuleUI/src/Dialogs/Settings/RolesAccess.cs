@@ -56,6 +56,11 @@ namespace GabinetModule.UI.Dialogs.Settings
         {
             // Data is loaded on every call, just before the dialog is shown.
             LoadGroups();
+            // Handlers are detached on closing, so they are attached again for every showing.
+            FormClosing -= RolesAccess_FormClosing;
+            FormClosing += RolesAccess_FormClosing;
+            OnOKButtonClicked -= RolesAccess_OnOKButtonClicked;
+            OnOKButtonClicked += RolesAccess_OnOKButtonClicked;
             return (ShowDialog());
         }
 
