@@ -257,6 +257,7 @@ namespace GabinetModule.UI.Dialogs.Settings
             this._prevService.Vat = ((VatValue)this.vatComboBox.SelectedItem).Vat;
 
             this._prevService.Sww = this.swwTextBox.Text;
+            this._prevService.QuantityUnit = this.tbJm.Text;
         }
 
         private bool validate()
