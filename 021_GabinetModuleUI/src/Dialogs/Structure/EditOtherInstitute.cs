@@ -90,7 +90,7 @@ namespace GabinetModule.UI.Dialogs.Structure
                 List<string> level2ErrList = new List<string>();
 
                 // Trim only affects the check; readData saves the untrimmed text.
-                if (string.IsNullOrEmpty(insNameTextBox.Text.Trim()))
+                if (insNameTextBox.Visible && string.IsNullOrEmpty(insNameTextBox.Text.Trim()))
                 {
                     warnings.Add("Niepoprawna nazwa świadczeniodawcy");
                 }
@@ -103,8 +103,8 @@ namespace GabinetModule.UI.Dialogs.Structure
                     level2ErrList.Add("Niepoprawny numer księgi rejestrowej zakładu");
                 }
                 // REGON and registry book number only block saving when both are invalid; either
-                // one alone is enough. The name check always blocks.
-                if (level2ErrList.Count == 2)
+                // one alone is enough. Hidden fields do not block saving.
+                if (level2ErrList.Count == 2 && insRegonTextBox.Visible && insResCode1TextBox.Visible)
                 {
                     warnings.AddRange(level2ErrList);
                 }
