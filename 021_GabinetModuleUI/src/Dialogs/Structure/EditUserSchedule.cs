@@ -48,13 +48,15 @@ namespace GabinetModule.UI.Dialogs.Structure
             // never shown.
             if (!ControlSettingsObject.CurrentHasPermission(ControlSettingsObject.AccessAction1Rights))
             {
-                if (_staffType.StaffGroup == "1" || _staffType.StaffGroup == "5")
+                StaffType currentStaffType = StaffManager.GetStaffType(GabinetDAO.Common.GabinetCurrent.CurrentStaff.StaffID);
+                if (currentStaffType.StaffGroup == "1" || currentStaffType.StaffGroup == "5")
                 {
                     LoadStaffsList(GabinetDAO.Common.GabinetCurrent.CurrentStaff);
                     staffCellsComboBox.Enabled = false;
                     // The staff loaded from staffIdx is replaced by the current user, so the
                     // caller's choice is ignored for users without the right.
                     _staff = GabinetDAO.Common.GabinetCurrent.CurrentStaff;
+                    _staffType = currentStaffType;
                     loadStaff();
                     cellsTermComboBox.SelectedItem = GabinetDAO.Common.GabinetCurrent.CurrentStaffCell;
                 }
