@@ -60,13 +60,16 @@ namespace GabinetModule.UI.Dialogs.Structure
         /// </summary>
         private void dgInvoice_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            //jeżeli kliknięto nagłówek
+            if (e.RowIndex < 0) return;
+
             //jeżeli wybrano podgląd wydruku
             if (e.ColumnIndex == clPreview.Index)
             {
                 //pobierz fakturę
                 var invoice = dgInvoice.Rows[e.RowIndex].DataBoundItem as InvoiceObject;
-                // Clicks on the header row come with RowIndex -1 and would throw on Rows[-1]
-                // before this point; the null check covers only rows with no bound InvoiceObject.
+                // Clicks on the header row come with RowIndex -1 and return before this point;
+                // the null check covers only rows with no bound InvoiceObject.
                 if (null == invoice) return;
 
                 //jeżeli faktura jest fakturą korygującą
@@ -88,18 +91,19 @@ namespace GabinetModule.UI.Dialogs.Structure
             {
                 //pobierz fakturę
                 var invoice = dgInvoice.Rows[e.RowIndex].DataBoundItem as InvoiceObject;
-                // Only invoices with no correction directly below them get a new correction; a
-                // correction row can itself be chosen here, since its parent id is not checked.
+                // Only invoices with no correction in the list get a new correction; a correction
+                // row can itself be chosen here, since its parent id is not checked.
                 if (null == invoice) return;
 
                 //pobierz fakturę korygującą
                 InvoiceObject correct = null;
-                // A correction is recognised only by sitting in the row directly below its
-                // invoice. The bound list must therefore keep each correction right after its
-                // parent; a sorted grid, or a correction added at the end of the list, is not
-                // found here.
+                // A correction is looked for first in the row directly below its invoice and,
+                // failing that, anywhere in the bound list, so one added at the end of the list
+                // is found as well.
                 if (dgInvoice.Rows.Count > e.RowIndex + 1)
                     correct = dgInvoice.Rows[e.RowIndex + 1].DataBoundItem as InvoiceObject;
+                if (null == correct || correct.ParentInvoiceId != invoice.InvoiceID)
+                    correct = _invoices.FirstOrDefault(c => c.ParentInvoiceId == invoice.InvoiceID);
 
                 //jeżeli istnieje korekta
                 if (null != correct && correct.ParentInvoiceId == invoice.InvoiceID)
