@@ -45,6 +45,7 @@ namespace GabinetModule.UI.Dialogs.Structure.NFZ
                         return DialogResult.Cancel;
                     }
 
+                    dialog.editSpecHeaderGroup1.Enabled = (dialog.CurrentContract != null) ? ButtonEnabled.True : ButtonEnabled.False;
                     dialog.showPreview();
                     // Cleared only after the first preview, so later selection changes enable the
                     // edit button and refresh the panel.
