@@ -355,10 +355,14 @@ namespace GabinetModule.UI.Dialogs.Structure.NFZ
                 //parse XML
                 var xmlEl = System.Xml.Linq.XElement.Parse(xml.Output);
                 // If the reply has no Items or senderInstallationId element, this throws a
-                // NullReferenceException. There is no catch here, so it leaves the click handler.
+                // NullReferenceException. The catch below reports it.
                 var itemsEl = xmlEl.Element("Items");
                 var senderInstallationIdEl = itemsEl.Element("senderInstallationId");
                 step1SystemIDTextBox.Text = senderInstallationIdEl.Value;
+            }
+            catch (Exception ex)
+            {
+                ControlsManager.CatchException(ex, "Błąd podczas pobierania identyfikatora systemu");
             }
             finally
             {
