@@ -30,6 +30,7 @@ namespace GabinetModule.UI.Dialogs.Structure
         private InstituteToAdd _insToAdd;
         private CellToAdd _cellToAdd;
         private bool _isLoading;
+        private bool _loadFailed;
 
         public NewCell()
         {
@@ -91,14 +92,18 @@ namespace GabinetModule.UI.Dialogs.Structure
         public DialogResult ShowEditCellDialog(int cellID)
         {
             _cellID = cellID;
+            _loadFailed = false;
             loadCell();
+            if (_loadFailed)
+            {
+                return DialogResult.Cancel;
+            }
             return base.ShowDialog();
         }
 
         /// <summary>
-        /// Editing a cell held in memory fills in only the basic, contact and address fields.
-        /// Specs, practice kind, owner names, print line and queues are not shown, but OK still
-        /// copies the form's values for them over the cell.
+        /// Editing a cell held in memory fills in the basic, contact, address, spec, practice kind,
+        /// owner name, print line and NFZ code fields. Queues are not shown.
         /// </summary>
         internal DialogResult ShowEditCellDialog(CellToAdd cell)
         {
@@ -127,7 +132,7 @@ namespace GabinetModule.UI.Dialogs.Structure
 
         /// <summary>
         /// Each read copies the current form values into the cell object again, which has side
-        /// effects. It also restamps the queue's addition date.
+        /// effects. When queues are switched on, it also copies the queue's addition date.
         /// </summary>
         public CellToAdd CellToAdd
         {
@@ -434,11 +439,11 @@ namespace GabinetModule.UI.Dialogs.Structure
             cell.CellSpec = cellSpecs1.SelectedCellSpec;
             cell.PracticeKind = practiceKindComboBox.SelectedPracticeKind;
             cell.ResCodepart7 = recCodeTextBox.Text;
-            // This overwrites the queue's addition date with the full picker value, time included,
-            // every time the cell is read back. It happens even when queues are switched off.
-            if (cell.QueueToCell != null)
+            // When queues are switched on, this copies the date part of the picker into the
+            // queue's addition date every time the cell is read back.
+            if (cell.QueueToCell != null && useQueuesCheckBox.Checked)
             {
-                cell.QueueToCell.AdditionDate = nfzQueueFromDateTimePicker.Value;
+                cell.QueueToCell.AdditionDate = nfzQueueFromDateTimePicker.Value.Date;
             }
             cell.AditionalPrintsHeaderLine = tbAdditionalLineForPrints.Text;
             cell.NfzCode = nfzCodeTextBox.Text;
@@ -478,7 +483,7 @@ namespace GabinetModule.UI.Dialogs.Structure
                 WaitCursorsManager.RaiseAddTask();
                 // _cellToAdd.InstituteID is read before the null check below, so a missing cell
                 // fails here with a NullReferenceException, not the message exception. Either way
-                // the catch only logs it.
+                // the catch logs it and reports the failure.
                 _cellToAdd = GabinetDAO.DataManagers.UnitDataManager.CellsManager.GetCellToAdd(_cellID);
                 _insToAdd = InstituteManager.GetInstituteToEdit(_cellToAdd.InstituteID);
                 if (_cellToAdd == null)
@@ -536,15 +541,19 @@ namespace GabinetModule.UI.Dialogs.Structure
 
                 yearComboBox.DataSource = _cellToAdd.MonthsWithSpecialFactor.Select(s => s.Year).ToList();
                 int todayYear = DateTime.Today.Year;
-                // loadCell always asks for the current year. If the cell has no special-factor row
-                // for this year, First throws and the catch below skips loadQueues, so the queue
-                // checkbox and grid stay unbound.
-                LoadMonthsData(todayYear);
+                // loadCell shows the current year only if the cell has a special-factor row for it;
+                // otherwise the months grid is left empty.
+                if (_cellToAdd.MonthsWithSpecialFactor.Any(m => m.Year == todayYear))
+                {
+                    LoadMonthsData(todayYear);
+                }
                 loadQueues();
             }
             catch (Exception e)
             {
                 SelteTix.SelteTix.LogError(e);
+                _loadFailed = true;
+                MpMessageBox.ShowError("Błąd podczas pobierania danych");
             }
             finally
             {
@@ -609,6 +618,15 @@ namespace GabinetModule.UI.Dialogs.Structure
             recCodeTextBox.Text = _cellToAdd.ResCodepart7;
             wwwTextBox.Text = _cellToAdd.Www;
             emailTextBox.Text = _cellToAdd.Email;
+            cellSpecs1.SelectedCellSpec = _cellToAdd.CellSpec;
+            specs1.SelectedSpec = _cellToAdd.Spec;
+            unitTypes1.SelectedUnitType = _cellToAdd.UnitType;
+            practiceKindComboBox.SelectedPracticeKind = _cellToAdd.PracticeKind;
+            partnerFirstNameTextBox.Text = _cellToAdd.PartnerFirstName;
+            partnerMiddleNameTextBox.Text = _cellToAdd.PartnerMiddleName;
+            partnerLastNameTextBox.Text = _cellToAdd.PartnerLastName;
+            tbAdditionalLineForPrints.Text = _cellToAdd.AditionalPrintsHeaderLine;
+            nfzCodeTextBox.Text = _cellToAdd.NfzCode;
 
             setAddresses();
         }
