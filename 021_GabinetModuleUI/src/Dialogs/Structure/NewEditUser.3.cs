@@ -473,6 +473,7 @@ namespace GabinetModule.UI.Dialogs.Structure
                 recCardPage.Enabled = false;
                 return;
             }
+            recCardPage.Enabled = true;
             recomendationCardStaffSetting1.ReadData();
            
             var data = ((StaffCell)recCardStaffCellsComboBox.SelectedItem).StaffRecData;
