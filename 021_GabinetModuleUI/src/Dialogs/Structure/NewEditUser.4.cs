@@ -167,12 +167,10 @@ namespace GabinetModule.UI.Dialogs.Structure
 				nurseProfGroupComboBox.DataSource = list;
 				staffProfGroupComboBox.SelectedItem = list.Where(s => s.StaffProfGroupID == (sg == null ? _staff.StaffProfGroup : sg.StaffProfGroupID)).FirstOrDefault();
 				nurseProfGroupComboBox.SelectedItem = list.Where(s => s.StaffProfGroupID == (sg == null ? _staff.StaffProfGroup : sg.StaffProfGroupID)).FirstOrDefault();
-				// sg is never null on either path reaching here when the group resolves; if
-				// GetByID returned null, sg stays null and this dereference throws, so the
-				// fallback in the two lines above only helps the selection, not this visibility
-				// check.
-				buttonSpecAny2.Visible = _staff.StaffProfGroup != sg.StaffProfGroupID;
-				buttonSpecAny4.Visible = _staff.StaffProfGroup != sg.StaffProfGroupID;
+				// sg is null when GetByID returned no group; the buttons are then hidden, as
+				// they are when the group resolves.
+				buttonSpecAny2.Visible = sg != null && _staff.StaffProfGroup != sg.StaffProfGroupID;
+				buttonSpecAny4.Visible = sg != null && _staff.StaffProfGroup != sg.StaffProfGroupID;
 				return;
 			}
 			buttonSpecAny2.Visible = false;
