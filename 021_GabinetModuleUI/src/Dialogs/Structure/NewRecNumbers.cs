@@ -587,9 +587,9 @@ namespace GabinetModule.UI.Dialogs.Structure
 		{
 			decimal d = (this.startNumberTextBox.Text.Length == 20) ? decimal.Parse(this.startNumberTextBox.Text.Substring(0, 18)) : decimal.Parse(this.startNumberTextBox.Text.Substring(2, 18));
 			decimal num = d + this.countNumericUpDown.Value - 1m;
-			// num2 is the single digit on its own, and it alone is passed to
-			// GetLastPrescNumberDigit. The range loops instead pass core * 10 + digit.
-			decimal num2 = (this.startNumberTextBox.Text.Length == 20) ? decimal.Parse(this.startNumberTextBox.Text.Substring(18, 1)) : decimal.Parse(this.startNumberTextBox.Text.Substring(20, 1));
+			// num2 is core * 10 + digit, which is passed to GetLastPrescNumberDigit, as in the
+			// range loops.
+			decimal num2 = num * 10m + ((this.startNumberTextBox.Text.Length == 20) ? decimal.Parse(this.startNumberTextBox.Text.Substring(18, 1)) : decimal.Parse(this.startNumberTextBox.Text.Substring(20, 1)));
 			if (this.startNumberTextBox.Text.Length == 20)
 			{
 				return string.Format("{0}{1}{2}", num.ConvertToStringWithZero(18), this.startNumberTextBox.Text.Substring(18, 1), num2.GetLastPrescNumberDigit(string.Empty));
