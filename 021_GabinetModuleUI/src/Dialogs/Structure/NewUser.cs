@@ -88,12 +88,31 @@ namespace GabinetModule.UI.Dialogs.Structure
         }
 
         /// <summary>
-        /// This overload starts at step 2. Unlike the parameterless overload, it does not bind the
-        /// address editors or create the EWUS account list, and it never reads staffGroup.
+        /// This overload starts at step 2, with the role chosen from staffGroup ("1" to "4").
         /// </summary>
         public DialogResult ShowAddDialog(string staffGroup)
         {
             _userToAdd = new UserToEdit();
+
+            _userToAdd.EwusAccounts = new List<NfzEwusInsAccount>();
+
+            addressEdit.SetAddress(_userToAdd, true);
+            addressForwEdit.SetAddress(_userToAdd, false);
+
+            switch (staffGroup)
+            {
+                case "1": doctorRadioButton.Checked = true;
+                    break;
+                case "2": nurseRadioButton.Checked = true;
+                    break;
+                case "3": regRadioButton.Checked = true;
+                    break;
+                case "4": adminRadioButton.Checked = true;
+                    break;
+            }
+
+            _userToAdd.DefaultRights = true;
+            _userToAdd.UserType = UserType;
 
             showStep2();
             return ShowDialog();
@@ -420,12 +439,15 @@ namespace GabinetModule.UI.Dialogs.Structure
                     item.FromDay = pair.FromDate;
                     item.ToDay = pair.ToDate;
                     item.CellID = dlg1.SelectedStaffCell.CellID;
+                    item.CellName = dlg1.SelectedStaffCell.CellName;
                     if (dlg1.VisitKindVisible)
                     {
                         item.VisitKindObject = dlg1.SelectedVisitKind;
                     }
                     _userToAdd.ScheduleList.AddObject(item);
                 };
+
+                loadCellTerms();
             }
         }
 
