@@ -439,10 +439,13 @@ namespace GabinetModule.UI.Dialogs.Visits
             item.Name = selService.Name;
             item.NetPrice = selService.NetPrice;
             item.NetValue = selService.NetPrice * (int)servCountNumericUpDown.Value;
-            item.Pkwiu = selService.Code;
+            item.Pkwiu = selService.Sww;
+            item.QuantityUnit = selService.QuantityUnit;
+            item.Code = selService.Code;
+            item.InvItemID = selService.ServiceID;
             item.Quantity = (int)servCountNumericUpDown.Value;
             item.Vat = selService.Vat;
-            _invoice.Add(item);
+            AddItemToInvoice(item);
         }
 
         /// <summary>
@@ -586,6 +589,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                 else
                 {
                     it.Quantity = it.Quantity + itemToAdd.Quantity;
+                    it.NetValue = it.NetValue + itemToAdd.NetValue;
                 }
                 // Changing the quantity of an existing item does not add a row, so the grid is
                 // repainted to show the new value.
