@@ -79,6 +79,8 @@ namespace GabinetModule.UI.Dialogs.Visits
 
             loadSets();
 
+            loadItems();
+
             // From here on, changing the set selection, the search text or the lab/image radio
             // reloads the lists.
             _isLoaded = true;
