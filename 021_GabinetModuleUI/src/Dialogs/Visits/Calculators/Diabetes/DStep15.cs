@@ -55,8 +55,7 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Diabetes
 			{ 
 				data.S15Hipo = defaultRadioButton1.Checked;
 
-				// If "nie wykonano" is chosen, neither branch runs, so S15Feets keeps its earlier
-				// value.
+				// S15Feets takes the text of whichever foot-exam option is chosen.
 				if ( defaultRadioButton5.Checked )
 				{
 					data.S15Feets = defaultRadioButton5.Text;
@@ -64,6 +63,10 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Diabetes
 				if ( defaultRadioButton6.Checked )
 				{
 					data.S15Feets = defaultRadioButton6.Text;
+				}
+				if ( defaultRadioButton3.Checked )
+				{
+					data.S15Feets = defaultRadioButton3.Text;
 				}
 			}
 			return true;
