@@ -24,11 +24,15 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Diabetes
         {
             // Data must hold a DiabData instance, otherwise this cast throws.
             DiabData dData = (DiabData)Data;
-            // An existing list is reused, not cleared, so validating the step twice appends the
-            // same labels again.
+            // An existing list is reused and cleared, so validating the step again rebuilds it
+            // from the current ticks.
             if (dData.S16Diseases == null)
             {
                 dData.S16Diseases = new List<string>();
+            }
+            else
+            {
+                dData.S16Diseases.Clear();
             }
 
             // Labels are stored as display text, so renaming a checkbox caption changes the stored
