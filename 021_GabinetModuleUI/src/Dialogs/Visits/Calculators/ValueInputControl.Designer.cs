@@ -114,7 +114,7 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators
 
                 if (!unitValue.IsDefault)
                 {
-                    string ratio = unitValue.Ratio.Replace("[]", defaultTextBox1.Text);
+                    string ratio = unitValue.Ratio.Replace("[]", CalculatorsManager.GetStepValue(this.valueInput.Id, this.step, this.results));
                     newValue = RPNManager.calcRPN(ratio);
                 }
                 else
