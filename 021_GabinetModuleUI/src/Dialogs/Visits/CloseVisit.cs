@@ -350,8 +350,8 @@ namespace GabinetModule.UI.Dialogs.Visits
                         renneMex.Controls.Dialogs.WaitCursorsManager.RaiseAddTask();
                         if (_isPreviewOnly)
                         {
-                            printDocuments();
-                            VisitManager.SavePrescPrinted(_visitEdit);
+                            if (printDocuments())
+                                VisitManager.SavePrescPrinted(_visitEdit);
                             this.DialogResult = DialogResult.OK;
                             this.Close();
                         }
@@ -745,7 +745,8 @@ namespace GabinetModule.UI.Dialogs.Visits
                                 cardPage2 = card2.BytesPath;
                             }
                         }
-                        u.SetData(cardPage1, printLeftSide.ToString(), GabinetCurrent.CurrentStaffCell.StaffRecData.WorkPlace1, GabinetCurrent.CurrentStaffCell.StaffRecData.WorkPlace2, GabinetCurrent.CurrentStaffCell.StaffRecData.WorkPlace3);
+                        var recData = GabinetCurrent.CurrentStaffCell != null ? GabinetCurrent.CurrentStaffCell.StaffRecData : null;
+                        u.SetData(cardPage1, printLeftSide.ToString(), recData != null ? recData.WorkPlace1 : null, recData != null ? recData.WorkPlace2 : null, recData != null ? recData.WorkPlace3 : null);
                         ReccomUniversalCardPage2 u2 = new ReccomUniversalCardPage2();
                         u2.SetData(cardPage2, recSb2.ToString().Replace("Segoe UI", "Verdana"));
                         // Both card pages are merged into one document using the active profile.
