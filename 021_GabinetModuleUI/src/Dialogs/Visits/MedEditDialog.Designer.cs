@@ -97,8 +97,8 @@ namespace GabinetModule.UI.Dialogs.Visits
             // 
             // cancelButton
             // 
-            this.cancelButton.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.cancelButton.Location = new System.Drawing.Point(10, 120);
+            this.cancelButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.cancelButton.Location = new System.Drawing.Point(10, 8);
             this.cancelButton.Values.Text = "Anuluj";
             // 
             // okButton
