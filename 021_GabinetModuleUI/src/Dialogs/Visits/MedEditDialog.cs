@@ -83,8 +83,8 @@ namespace GabinetModule.UI.Dialogs.Visits
         }
 
         /// <summary>
-        /// Dosage options must be filled before loadData, so that FindString can match the saved
-        /// dosage against them.
+        /// Dosage options must be filled before loadData, so that the saved dosage can be matched
+        /// exactly against them.
         /// </summary>
         public DialogResult ShowEditDialog(PrescriptionItem med)
         {
@@ -180,7 +180,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             }
             else
             {
-                if (_med.Pack.Length < 3)
+                if (_med.Pack == null || _med.Pack.Length < 3)
                 {
                     return 1;
                 }
@@ -349,7 +349,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                 ownDosageComboBox.Enabled = true;
 
                 // A dosage that is not in the list is still shown, as free text.
-                var ix = ownDosageComboBox.FindString(Med.Dosage);
+                var ix = ownDosageComboBox.Items.IndexOf(Med.Dosage);
                 if (ix == -1)
                 {
                     ownDosageComboBox.SelectedIndex = -1;
