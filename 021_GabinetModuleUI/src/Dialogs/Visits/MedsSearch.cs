@@ -228,7 +228,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                     patientMed.MedType = tmp.Rec ? (byte)2 : (byte)1;
                     foreach (PrescriptionItem.OwnMedElement element in tmp.Items.CurrentList)
                     {
-                        patientMed.OwnMedElements.Add(new KeyValuePair<string, string>(element.Number, element.Name));
+                        patientMed.OwnMedElements.Add(new KeyValuePair<string, string>(element.Name, element.Number));
                     }
                     patientMed.MedIdx = (int)tmp.OwnMedID;
                 }
@@ -891,8 +891,8 @@ namespace GabinetModule.UI.Dialogs.Visits
         }
 
         /// <summary>
-        /// RPW takes priority over psychotropic, which takes priority over LZ. Only the last branch
-        /// resets _isRpw and applies the default series.
+        /// RPW takes priority over psychotropic, which takes priority over LZ. The psychotropic and
+        /// last branches reset _isRpw; only the last branch applies the default series.
         /// </summary>
         private void setSettings(bool isOne, bool isRpw, bool isLZ, bool isPsycho)
         {
@@ -910,6 +910,8 @@ namespace GabinetModule.UI.Dialogs.Visits
                 verballyCheckBox.Checked = true;
                 ownDosageRadioButton.Checked = true;
                 _isPsycho = true;
+                _isRpw = false;
+                _isLz = isLZ;
             }
             else
             {
@@ -1671,7 +1673,8 @@ namespace GabinetModule.UI.Dialogs.Visits
         {
             // Only active series for the current staff cell and this visit's numbers are listed.
             // The default series is picked when one is configured, otherwise nothing is selected.
-            List<PrescriptionSerie> series = PrescriptionNumberSeriesManager.GetActiveSeries(GabinetCurrent.CurrentStaffCellID, _currentVisit.UserPrescNumbers);
+            // Without a visit the list is empty.
+            List<PrescriptionSerie> series = _currentVisit != null ? PrescriptionNumberSeriesManager.GetActiveSeries(GabinetCurrent.CurrentStaffCellID, _currentVisit.UserPrescNumbers) : new List<PrescriptionSerie>();
             serieComboBox.DataSource = series;
             int psID = StaffManager.GetDefaultPrescriptionSerie(GabinetCurrent.CurrentStaffCellID);
             if (psID > 0)
