@@ -255,6 +255,10 @@ namespace GabinetModule.UI.Dialogs.Visits
                 {
                     this._files = new AddRemoveList<PatientDocument>(exam.Files.CurrentList.ToList());
                 }
+                else
+                {
+                    this._files = new AddRemoveList<PatientDocument>(new List<PatientDocument>());
+                }
                 this._description = exam.Description;
                 this._name = this._labObject.Name;
                 this._isThisInstitute = exam.IsThisInstitute;
@@ -344,7 +348,12 @@ namespace GabinetModule.UI.Dialogs.Visits
                 _labObject.IsThisInstitute = this._isThisInstitute;
                 _labObject.PatientId = patientId;
                 // Added and deleted files are replayed one by one onto the exam's own file list
-                // rather than replacing it, so that list keeps its own record of the change.
+                // rather than replacing it, so that list keeps its own record of the change. An
+                // exam without a file list gets an empty one first.
+                if (_labObject.Files == null)
+                {
+                    _labObject.Files = new AddRemoveList<PatientDocument>(new List<PatientDocument>());
+                }
                 foreach (var file in _files.AddedList)
                 {
                     _labObject.Files.AddObject(file);
