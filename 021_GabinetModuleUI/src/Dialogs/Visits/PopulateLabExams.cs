@@ -144,7 +144,8 @@ namespace GabinetModule.UI.Dialogs.Visits
 
         private void labsDataGridView_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
-            setColor(e.RowIndex);
+            for (int i = e.RowIndex; i < e.RowIndex + e.RowCount; i++)
+                setColor(i);
         }
 
         private void PopulateLabExams_FormClosing(object sender, FormClosingEventArgs e)
