@@ -84,6 +84,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                 // Reset before loading so a previous showing of the same dialog instance cannot
                 // leave the green-cards label visible.
                 _anyCardReccom = false;
+                _templManager = null;
                 _editVisit = visitEdit;
                 _recomendations = recomendations;
                 loadRecCards();
@@ -275,12 +276,13 @@ namespace GabinetModule.UI.Dialogs.Visits
                     // The document is released and a collection forced after the modal preview
                     // closes.
                     GC.Collect();
+                    WaitCursorsManager.RaiseFinishedTask();
                 }
             }
             catch (Exception ex)
             {
-                // The wait cursor task is finished only on failure here; the success path leaves
-                // the task added at the start of the click.
+                // The wait cursor task added at the start of the click is finished here on failure;
+                // the success path finishes it after the preview closes.
                 WaitCursorsManager.RaiseFinishedTask();
 
                 ControlsManager.CatchException(ex,
