@@ -481,7 +481,7 @@ namespace GabinetModule.Managers
                         printBackground = GabinetCurrent.CurrentStaffCell.StaffRecData.PrintBackground;
                         printWithInstituteData = GabinetCurrent.CurrentStaffCell.StaffRecData.PrintWithInstituteData;
                     }
-                    else
+                    else if (GabinetCurrent.CurrentStaffCell != null)
                     {
                         GabinetCurrent.CurrentStaffCell.StaffRecData = StaffManager.GetStaffCellRecCard(GabinetCurrent.CurrentStaffCell.StaffCellID);
                     }
@@ -513,7 +513,7 @@ namespace GabinetModule.Managers
 
                     // A card is recorded as printed right after its job is handed to PrintManager,
                     // without any check of the result.
-                    RecomendationCardsManager.ReccomendationCardPrinted(visitEdit.PatientID, reccCard.Card.RecomendationCardID, GabinetCurrent.CurrentStaffCell.StaffFullNamename, visitEdit.VisitID);
+                    RecomendationCardsManager.ReccomendationCardPrinted(visitEdit.PatientID, reccCard.Card.RecomendationCardID, GabinetCurrent.CurrentStaffCell != null ? GabinetCurrent.CurrentStaffCell.StaffFullNamename : string.Empty, visitEdit.VisitID);
                 }
             }
                 #endregion wydruk prosty
@@ -534,7 +534,7 @@ namespace GabinetModule.Managers
                         printBackground = GabinetCurrent.CurrentStaffCell.StaffRecData.PrintBackground;
                         printWithInstituteData = GabinetCurrent.CurrentStaffCell.StaffRecData.PrintWithInstituteData;
                     }
-                    else
+                    else if (GabinetCurrent.CurrentStaffCell != null)
                     {
                         GabinetCurrent.CurrentStaffCell.StaffRecData = StaffManager.GetStaffCellRecCard(GabinetCurrent.CurrentStaffCell.StaffCellID);
                     }
