@@ -125,11 +125,11 @@ namespace GabinetModule.Managers.Printing
 
             // Base sizes in device-independent units (1/96 inch), scaled by 3 for the larger page
             // or by 2 for A5; e.g. 264.64*2 = 529.28.
-            double pageHeight94 = setting.PrintVerticalOrientation ? 374.08 : 264.64;
-            double pageWidth94 = setting.PrintVerticalOrientation ? 264.64 : 374.08;
+            double pageHeight94 = setting != null && setting.PrintVerticalOrientation ? 374.08 : 264.64;
+            double pageWidth94 = setting != null && setting.PrintVerticalOrientation ? 264.64 : 374.08;
 
-            // setting is dereferenced here, before its null check below.
-            switch (setting.CustomPrintA5)
+            // Without a setting the larger page is used.
+            switch (setting != null && setting.CustomPrintA5)
             {
                 case false:
                     doc.PageHeight = pageHeight94*3;
@@ -180,7 +180,7 @@ namespace GabinetModule.Managers.Printing
                     if (doc != null)
                     {
                         PrintDocsManager.ShowPrintingMessage(prev_doc.Name);
-                        var paperSize = PaperSize;
+                        var paperSize = prev_doc.VerticalPrintRequired ? VerticalPaperSize : PaperSize;
                         _printTicket.PageMediaSize = a4;
                         // A document needing A4 is switched to A4 only when the chosen paper is
                         // not A4 in either orientation, after the user confirms that A4 paper is
