@@ -165,9 +165,9 @@ namespace GabinetModule.Managers
                     InitializeITEM();
                 }
 
-                // The transfer asks WIA for the JPEG format by the codec CLSID, taken from the
+                // The transfer asks WIA for the JPEG format by the format GUID, taken from the
                 // GDI+ decoder list.
-                imageFile = (ImageFile)Dialog1.ShowTransfer(Scanner.Items[1], ("{" + ImageEncode.Clsid.ToString() + "}"), true);
+                imageFile = (ImageFile)Dialog1.ShowTransfer(Scanner.Items[1], ("{" + ImageEncode.FormatID.ToString() + "}"), true);
 
                 byte[] basedata = (byte[])imageFile.FileData.BinaryData;
                 System.Drawing.Imaging.Encoder myEncoder = System.Drawing.Imaging.Encoder.Quality;
@@ -191,9 +191,8 @@ namespace GabinetModule.Managers
                     using (var fs = new System.IO.MemoryStream())
                     {
                         image.Save(fs, ImageEncode, myEncoderParameters);
-                        // GetBuffer returns the whole internal buffer, which may be longer than
-                        // the data written, so the result can carry trailing zero bytes.
-                        resultBase = fs.GetBuffer();
+                        // ToArray copies only the data written to the stream.
+                        resultBase = fs.ToArray();
                     }
                 }
                 if (System.IO.File.Exists(fileName)) System.IO.File.Delete(fileName);
@@ -225,7 +224,7 @@ namespace GabinetModule.Managers
 
                 InitializeITEM();
 
-                imageFile = (ImageFile)Dialog1.ShowTransfer(Scanner.Items[1], ("{" + ImageEncode.Clsid.ToString() + "}"), true);
+                imageFile = (ImageFile)Dialog1.ShowTransfer(Scanner.Items[1], ("{" + ImageEncode.FormatID.ToString() + "}"), true);
 
                 byte[] basedata = (byte[])imageFile.FileData.BinaryData;
                 System.Drawing.Imaging.Encoder myEncoder = System.Drawing.Imaging.Encoder.Quality;
@@ -245,7 +244,7 @@ namespace GabinetModule.Managers
                     using (var fs = new System.IO.MemoryStream())
                     {
                         image.Save(fs, ImageEncode, myEncoderParameters);
-                        resultBase = fs.GetBuffer();
+                        resultBase = fs.ToArray();
                     }
                 }
                 if (System.IO.File.Exists(fileName)) System.IO.File.Delete(fileName);
