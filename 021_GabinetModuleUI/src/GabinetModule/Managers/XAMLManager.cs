@@ -132,10 +132,15 @@ namespace GabinetModule.Managers
                 if (images.Count == 1)
                 {
                     Recomendation_Print3Print rec3 = new Recomendation_Print3Print();
-                    // Unlike the multi-image branch, this path reads CurrentStaffCell.StaffRecData
-                    // directly, with no null checks and no lazy loading.
-                    rec3.SetData(false, images.First().BytesPath, GabinetCurrent.CurrentStaffCell.StaffRecData.StaffName, getHeaderForReccomendationCard(GabinetCurrent.CurrentStaffCell.StaffRecData.StaffSpecs, GabinetCurrent.CurrentStaffCell.StaffRecData.StaffPhone, GabinetCurrent.CurrentStaffCell.StaffRecData.StaffEmail), GabinetCurrent.CurrentStaffCell.StaffRecData.WorkPlace1,
-                        GabinetCurrent.CurrentStaffCell.StaffRecData.WorkPlace2, GabinetCurrent.CurrentStaffCell.StaffRecData.WorkPlace3, recommText);
+                    // Like the multi-image branch, this path loads CurrentStaffCell.StaffRecData
+                    // lazily and uses empty texts when no staff data is available.
+                    if (GabinetCurrent.CurrentStaffCell != null && GabinetCurrent.CurrentStaffCell.StaffRecData == null)
+                    {
+                        GabinetCurrent.CurrentStaffCell.StaffRecData = StaffManager.GetStaffCellRecCard(GabinetCurrent.CurrentStaffCell.StaffCellID);
+                    }
+                    var recData = GabinetCurrent.CurrentStaffCell != null ? GabinetCurrent.CurrentStaffCell.StaffRecData : null;
+                    rec3.SetData(false, images.First().BytesPath, recData != null ? recData.StaffName : string.Empty, getHeaderForReccomendationCard(recData != null ? recData.StaffSpecs : string.Empty, recData != null ? recData.StaffPhone : string.Empty, recData != null ? recData.StaffEmail : string.Empty), recData != null ? recData.WorkPlace1 : string.Empty,
+                        recData != null ? recData.WorkPlace2 : string.Empty, recData != null ? recData.WorkPlace3 : string.Empty, recommText);
                     ReccomendationCardPrintPreview pr = new ReccomendationCardPrintPreview()
                     {
                         Name = string.Format("Karta zaleceń - {0}", reccom.CardName),
