@@ -348,7 +348,7 @@ namespace GabinetModule
             {
                 return false;
             }
-            return IsUpdateCorrect(login, pass, server, dbVersion, dbMedVersion, isAdmin, isDbOnTheServerSide);
+            return IsUpdateCorrect(login, pass, server, dbVersion, dbMedVersion, isAdmin, firstUse);
         }
 
         public static bool IsUpdateCorrect(string login, string password, string server, int dbVersion,
