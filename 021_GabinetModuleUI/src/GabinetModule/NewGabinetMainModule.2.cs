@@ -197,12 +197,13 @@ namespace GabinetModule
                     }
                 }
 
-                // This runs after the permission checks above, so it alone decides whether these
-                // two buttons are visible: shown for staff group "1" or "5", hidden for every
-                // other group. It runs once per container and is reached only if
+                // This runs after the permission checks above and decides whether these two
+                // buttons are visible: shown for staff group "1" or "5" when the visit-edit right
+                // is held, hidden otherwise. It runs once per container and is reached only if
                 // visitEditRibbonGroup holds at least one container.
-                fastRecipeRibbonButton.Visible = repeatMedsRibbonButton.Visible = GabinetCurrent.CurrentStaffType.StaffGroup == "1" ||
-                                                                                 GabinetCurrent.CurrentStaffType.StaffGroup == "5";
+                fastRecipeRibbonButton.Visible = repeatMedsRibbonButton.Visible = _controlSettingsObject.CurrentHasPermission(_controlSettingsObject.AccessAction3Rights) &&
+                                                                                 (GabinetCurrent.CurrentStaffType.StaffGroup == "1" ||
+                                                                                 GabinetCurrent.CurrentStaffType.StaffGroup == "5");
             }
 
         }
