@@ -617,6 +617,11 @@ namespace GabinetModule.UI.Panels
                 // Exceptions are logged and not rethrown, so callers of showNewVisit never see a
                 // failed start as an exception.
                 SelteTix.SelteTix.LogError(e, "Error in MainPanel.startNewPatientVisit");
+                CommonTools.ResumePaint(mainSplitContainer);
+                CommonTools.ResumePaint(mainNavigator);
+                mainNavigator.Refresh();
+                mainSplitContainer.Refresh();
+                WaitCursorsManager.RaiseFinishedTask();
             }
         }
 
