@@ -92,12 +92,16 @@ namespace GabinetPrints.Forms
             _printData.OrdPhone = tbOrdPhone.Text;
             _printData.OrdStreet = tbOrdStreet.Text;
 
-            // When both postal code boxes are empty, OrdTrans keeps its earlier value instead of
-            // being cleared. One filled part still writes the dash, e.g. "12-".
+            // When both postal code boxes are empty, OrdTrans is cleared.
+            // One filled part still writes the dash, e.g. "12-".
             if (!String.IsNullOrEmpty(tbOrdTransPartOne.Text) || !String.IsNullOrEmpty(tbOrdTransPartTwo.Text))
             {
                 _printData.OrdTrans = String.Format("{0}-{1}", tbOrdTransPartOne.Text, tbOrdTransPartTwo.Text);
-            }         
+            }
+            else
+            {
+                _printData.OrdTrans = String.Empty;
+            }
         }
 
     }
