@@ -57,7 +57,7 @@ namespace GabinetPrints.Forms
 			SetPrintPreviewObject(pr);
 			
 			pr.RecomendationDetails = recomendationDetailsTextBox.Text;
-			pr.Recomendation = recComboBox.SelectedItem.ToString();
+			pr.Recomendation = recComboBox.SelectedItem != null ? recComboBox.SelectedItem.ToString() : _infForDoctor.Recomendation;
 			pr.Description = descriptionTextBox.Text;
 			return pr;
 		}
@@ -79,7 +79,7 @@ namespace GabinetPrints.Forms
 			// Requires SetPrint to have run first, since it writes back into the object loaded
 			// there.
 			_infForDoctor.RecomendationDetails = recomendationDetailsTextBox.Text;
-			_infForDoctor.Recomendation = recComboBox.SelectedItem.ToString();
+			_infForDoctor.Recomendation = recComboBox.SelectedItem != null ? recComboBox.SelectedItem.ToString() : _infForDoctor.Recomendation;
 			_infForDoctor.Description = descriptionTextBox.Text;
 		}
 
