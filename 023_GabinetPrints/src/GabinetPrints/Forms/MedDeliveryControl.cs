@@ -51,18 +51,18 @@ namespace GabinetPrints.Forms
             combined.TextAlignment = TextAlignment.Left;
             Double fa5height = 374.08;
             Double fa5width = 264.64;
-            double height = setting.PrintVerticalOrientation
+            double height = setting != null && setting.PrintVerticalOrientation
                                 ? fa5height
                                 : fa5width;
-            double width = setting.PrintVerticalOrientation
+            double width = setting != null && setting.PrintVerticalOrientation
                                ? fa5width
                                : fa5height;
-            if (setting.CustomPrintA5 == isA5)
+            if (setting != null && setting.CustomPrintA5 == isA5)
             {
                 combined.PageHeight = height * 2;
                 combined.PageWidth = width * 2;
             }
-            else if(setting.CustomPrintA5 != isA5)
+            else if(setting != null && setting.CustomPrintA5 != isA5)
             { 
                 combined.PageHeight = height * 3;
                 combined.PageWidth = width * 3;
