@@ -169,10 +169,9 @@ namespace GabinetPrints.Forms
 
                     if (_patientEdit.BirthDate.HasValue)
                     {
-                        // Counts calendar years only and adds one, so someone born 40 years before
-                        // the current year gets 41 whatever the month. SetPrintPreviewObject
+                        // Computes the age in full years against today. SetPrintPreviewObject
                         // computes age against VisitEnd instead.
-                        return (DateTime.Now.Year - _patientEdit.BirthDate.Value.Year + 1).ToString();
+                        return DateTimeDifferenceManager.CalculateAge(_patientEdit.BirthDate.Value, DateTime.Now).ToString();
                     }
 
                     if (!string.IsNullOrEmpty(_patientEdit.Pesel))
