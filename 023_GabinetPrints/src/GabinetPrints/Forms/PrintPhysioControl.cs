@@ -122,8 +122,12 @@ namespace GabinetPrints.Forms
             tbDiagnosis.Text = _printData.Diagnosis;
             tbIcdCode.Text = _printData.Icd10;
             tbAim.Text = _printData.AimOfProcedure;
-            // Entries fill slots 1 to 3 by index. Checkboxes and the fields of unused slots are
-            // left as they were.
+            // Entries fill slots 1 to 3 by index. Each checkbox is set by whether its slot has an
+            // entry; the fields of unused slots are left as they were.
+            var procCount = _printData.Procedures != null ? _printData.Procedures.Count() : 0;
+            cbFirst.Checked = procCount > 0;
+            cbSecond.Checked = procCount > 1;
+            cbThird.Checked = procCount > 2;
             if (_printData.Procedures != null)
             {
                 if (_printData.Procedures.Count() > 0)
