@@ -174,9 +174,10 @@ namespace GabinetPrints.Forms
             this.defaultTextBox2.Text = _sanInfect.PatientOtherDoc;
             this.stringAutoCOmplete2.Text = _sanInfect.PatientNationality;
             this.icdCodeTextBox.Text = _sanInfect.IcdCode;
-            // Only a stored base of "inne" restores index 4. Any other stored base restores index
-            // 0, whatever item it was saved from.
-            this.defaultComboBoxCheckList1.SelectedIndex = (_sanInfect.Base == "inne") ? 4 : 0;
+            // The stored base restores the index of the item it was saved from. A base that matches
+            // no item restores index 0.
+            int baseIndex = this.defaultComboBoxCheckList1.Items.Cast<object>().Select(item => item.ToString()).ToList().IndexOf(_sanInfect.Base);
+            this.defaultComboBoxCheckList1.SelectedIndex = baseIndex >= 0 ? baseIndex : 0;
             this.tbBaseOther.Text = _sanInfect.OtherBase;
             this.defaultRadioButton6.Checked = _sanInfect.ChemPoison;
             // SymptomDate is treated as unset when its year is 1, the DateTime default. GetPrint
@@ -314,7 +315,7 @@ namespace GabinetPrints.Forms
         private void defaultComboBoxCheckList1_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Index 4 is the "inne" item in the designer's list. Reordering the items breaks this
-            // check and the one in SetPrint.
+            // check.
             tbBaseOther.Enabled = defaultComboBoxCheckList1.SelectedIndex == 4;
         }
     }
