@@ -95,7 +95,7 @@ namespace GabinetPrints.Forms
             print.Base = this.defaultComboBoxCheckList1.SelectedIndex >= 0 ? this.defaultComboBoxCheckList1.Items[this.defaultComboBoxCheckList1.SelectedIndex].ToString() : string.Empty;
             print.OtherBase = this.tbBaseOther.Text;
             print.IcdDate = this.defaultDateTimePicker1.Value;
-            print.Vaccinated = this.defaultRadioButton6.Checked;
+            print.Vaccinated = appliesVaccinationCheckBox.Checked ? (bool?)this.defaultRadioButton6.Checked : null;
             // The vaccination text goes on the print only when vaccination applies and "tak" is
             // chosen. Otherwise VaccinatedText keeps its default.
             if (appliesVaccinationCheckBox.Checked && defaultRadioButton6.Checked)
@@ -177,10 +177,13 @@ namespace GabinetPrints.Forms
             this.stringAutoCOmplete2.Text = _sanInfect.PatientNationality;
             this.defaultTextBox2.Text = _sanInfect.PatientOtherDoc;
             this.icdCodeTextBox.Text = _sanInfect.IcdCode;
-            // Index 4 is "inne" in the designer's item list. Any other stored base selects index
-            // 0, the first item. Reordering the items breaks this mapping and the one in the
-            // SelectedIndexChanged handler.
-            this.defaultComboBoxCheckList1.SelectedIndex = (_sanInfect.Base == "inne" ? 4 : 0);
+            // Index 4 is "inne" in the designer's item list. Any other stored base selects the
+            // item with the same text, or index 0, the first item, when none matches. Reordering
+            // the items breaks this mapping and the one in the SelectedIndexChanged handler.
+            int baseIndex = 0;
+            for (int i = 0; i < this.defaultComboBoxCheckList1.Items.Count; i++)
+                if (this.defaultComboBoxCheckList1.Items[i].ToString() == _sanInfect.Base) { baseIndex = i; break; }
+            this.defaultComboBoxCheckList1.SelectedIndex = (_sanInfect.Base == "inne" ? 4 : baseIndex);
             this.tbBaseOther.Text = _sanInfect.OtherBase;
             if (_sanInfect.Vaccinated != null)
             {
