@@ -97,6 +97,7 @@ namespace GabinetPrints.Forms
             tbMove.Text = _sanat.Motion;
             rbSelfAble.Checked = _sanat.SelfAbility;
             rbMoveAble.Checked = _sanat.SelfMove;
+            rbMoveDisable.Checked = !_sanat.SelfMove;
             // The support text is shown only when the patient cannot move alone, matching what
             // SetChanges and GetPrint store.
             tbMoveSupprot.Text = rbMoveAble.Checked ? string.Empty : _sanat.MoveSupport;
@@ -134,8 +135,9 @@ namespace GabinetPrints.Forms
             _sanat.PrintName = "Skierowanie na leczenie uzdrowiskowe";
             _sanat.Breath = tbBreath.Text;
             _sanat.CanUseNatural = rbCannotUseNatural.Checked;
-            _sanat.TutorName = tbTutorName.Text;
+            _sanat.TutorFirstName = tbTutorName.Text;
             _sanat.TutorSurname = tbTutorSurname.Text;
+            _sanat.TutorName = _sanat.TutorNameSurname;
             _sanat.TutorPesel = tbTutorPesel.Text;
             _sanat.PatientPulse = tbPulse.Text;
             _sanat.PatientSchool = tbSchoool.Text;
