@@ -207,9 +207,11 @@ namespace GabinetPrints.Forms
 
             _sanat.CanUseNatural = rbCannotUseNatural.Checked;
 
-            _sanat.TutorName = tbTutorName.Text;
+            _sanat.TutorFirstName = tbTutorName.Text;
 
             _sanat.TutorSurname = tbTutorSurname.Text;
+
+            _sanat.TutorName = _sanat.TutorNameSurname;
 
             _sanat.TutorPesel = tbTutorPesel.Text;
 
