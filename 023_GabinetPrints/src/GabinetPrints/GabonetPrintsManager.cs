@@ -209,11 +209,11 @@ namespace GabinetPrints
             {
                 if ((print as PrintSanInfect).PrintVersion == 2)
                 {
-                    result = new SanatMainControlv2();
+                    result = new SanInfectMainContolVer3();
                 }
                 else
                 {
-                    result = new SanatMainControlv2();
+                    result = new SanInfectMainContolVer3();
                 }
             }
 
