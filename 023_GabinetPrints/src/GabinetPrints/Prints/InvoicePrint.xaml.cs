@@ -177,6 +177,10 @@ namespace GabinetPrints.Prints
 		{
 			set
 			{
+				if (!value)
+				{
+					return;
+				}
 				itemNameColumn.Width = new GridLength(200);
 				totalCelll.Padding = new Thickness(445, 0, 0, 0);
 				valueGross.Text = "wart. netto";
