@@ -39,8 +39,8 @@ namespace GabinetPrints.Prints
             }
         }
         /// <summary>
-        /// The Line elements start Hidden in XAML and this method only ever makes them visible.
-        /// Reusing one control for another record therefore keeps any lines shown earlier.
+        /// The Line elements start Hidden in XAML; this method hides them all, then shows those the record needs.
+        /// Reusing one control for another record therefore shows only that record's lines.
         /// </summary>
         public void ReloadPreview(PrintFarTransportData direc)
         {
@@ -66,6 +66,7 @@ namespace GabinetPrints.Prints
             PrintsGenerator.GenearateSingleField(Label6, Dots7, null, to, availableWidth, direc.TransportTo);
 
 
+            backLine.Visibility = contLine.Visibility = finishLine.Visibility = attOneLine.Visibility = attTwoLineOne.Visibility = attTwoLineTwo.Visibility = Visibility.Hidden;
             if (direc.BackTransport)
             {
                 backLine.Visibility = Visibility.Visible;
