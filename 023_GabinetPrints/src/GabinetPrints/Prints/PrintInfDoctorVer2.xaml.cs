@@ -42,11 +42,11 @@ namespace GabinetPrints.Prints
                 (int)(flowDocument.PageWidth - flowDocument.PagePadding.Left - flowDocument.PagePadding.Right));
 
 
-            // "A B C" gives name "A" and surname "B C". With no space, IndexOf returns -1 and
-            // Substring throws.
+            // "A B C" gives name "A" and surname "B C". With no space, the whole text is the
+            // name and the surname is empty.
             int index = med.PatientName.IndexOf(" ");
-            string name = med.PatientName.Substring(0, index);
-            string surname = med.PatientName.Substring(index + 1, med.PatientName.Length - index - 1);
+            string name = index < 0 ? med.PatientName : med.PatientName.Substring(0, index);
+            string surname = index < 0 ? "" : med.PatientName.Substring(index + 1, med.PatientName.Length - index - 1);
 
             // The box counts 34, 22, 11 and 5 match the TextBoxes in the XAML.
             PrintsGenerator.SetText(surname, "surname", spSurname, 34);
