@@ -48,9 +48,9 @@ namespace GabinetPrints.Prints
 
                 linesBefore--;
 
-                if (linesBefore == 0)
+                if (linesBefore <= 0)
                 {
-                    if (rest > 0)
+                    if (rest > 0 && list.Count / 5 > 0)
                     {
                         // The pre-increment uses up the extra line, so the next pass starts after
                         // it. rest is below five and there are five groups, so the index stays in
