@@ -28,11 +28,12 @@ namespace GabinetPrints.Prints
             double pageContentWidth = width - flowDocument.PagePadding.Left - flowDocument.PagePadding.Right - flowDocument.PagePadding.Left;
 
             // Same packing as the monthly print, but into three rows. Each row takes Count / 3
-            // lines, and the first Count % 3 rows take one more. With 5 lines the rows are "a, b",
+            // lines (at least one), and with three or more lines the first Count % 3 rows take
+            // one more. With 5 lines the rows are "a, b",
             // "c, d", "e".
             var list = direc.Unit.Split('\n').ToList();
-            int linesBefore = list.Count / 3;
-            int rest = list.Count() % 3;
+            int linesBefore = Math.Max(list.Count / 3, 1);
+            int rest = list.Count < 3 ? 0 : list.Count() % 3;
             unit.Text = string.Empty;
             string line = string.Empty;
             for (int i = 0; i < list.Count; i++)
@@ -57,7 +58,7 @@ namespace GabinetPrints.Prints
                         line += ", " + list[++i];
                         --rest;
                     }
-                    linesBefore = list.Count / 3;
+                    linesBefore = Math.Max(list.Count / 3, 1);
                     unit.Text += line + "\r\n";
                     line = string.Empty;
                 }
