@@ -75,6 +75,11 @@ namespace GabinetPrints.Prints
             PrintsGenerator.GenearateSingleField(Label2, Dots2, null, patientParents, width, direc.PatientParents);
             PrintsGenerator.GenerateTwoFieldInLine(Label3, Dots3, null, patientBirth, Label4, Dots4, null, patientBirthPlace, direc.PatientBirth, direc.PatientBirthPlace, width);
             PrintsGenerator.CenterLabelWithDots(patientAddress, Dots5, null, direc.PatientAddress, width);
+            foreach (var mark in new UIElement[] { elLivingAlone, elMaritialOne, elMaritialTwo, elMaritialThree, elMaritialFour, elMaritialFive,
+                elWorkingOne, elWorkingTwo, elWorkingThree, elWorkingFour, elWorkingFive, elWorkingSix,
+                elEducationOne, elEducationTwo, elEducationThree, elEducationFour, elEducationFive, elEducationSix,
+                elIsNotSelf, elIsSelf, elIsNotSelfAddOne, elIsNotSelfAddTwo, elIsNotSelfAddThree })
+                mark.Visibility = Visibility.Hidden;
             if (direc.IsLivingAlone) elLivingAlone.Visibility = Visibility.Visible;
             // Each status marks at most one option. A value outside the listed cases marks
             // nothing.
