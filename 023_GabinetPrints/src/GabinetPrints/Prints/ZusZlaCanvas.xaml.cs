@@ -62,13 +62,18 @@ namespace GabinetPrints.Prints
             days.Content = getString(print.Days);
             hospitalDays.Content = getString(print.HospitalDays);
 
-            // Without a birth date these labels are not assigned, so they keep whatever content
-            // they already had.
+            // Without a birth date these labels are left blank.
             if (print.PatientBirthDate != null)
             {
                 patientBirthDay.Content = getString(print.PatientBirthDate.Value.ToString("dd"), 2);
                 patientBirthMonth.Content = getString(print.PatientBirthDate.Value.ToString("MM"), 2);
                 patientBirthYear.Content = getString(print.PatientBirthDate.Value.Year.ToString(), 4);
+            }
+            else
+            {
+                patientBirthDay.Content = string.Empty;
+                patientBirthMonth.Content = string.Empty;
+                patientBirthYear.Content = string.Empty;
             }
             // Undefined prints as a blank box; any other value prints its enum number, cut to one
             // character.
