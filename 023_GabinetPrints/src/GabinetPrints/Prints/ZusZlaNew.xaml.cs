@@ -36,6 +36,11 @@ namespace GabinetPrints.Prints {
         SetText(print.PatientBirthDate.Value.Month.ToString("00"), "patientBirthMonth", spPBM, 2); //mscur
         SetText(print.PatientBirthDate.Value.Year.ToString("0000"), "patientBirthYear", spPBY, 4); //rokur
       }
+      else {
+        SetText("  ", "patientBirthDay", spPBD, 2); //dzienur
+        SetText("  ", "patientBirthMonth", spPBM, 2); //mscur
+        SetText("    ", "patientBirthYear", spPBY, 4); //rokur
+      }
       // Replace runs before SetText's null check, so PatientTranscode must not be null. Dashes are
       // dropped so that "12-345" fills the five boxes as "12345".
       SetText(print.PatientTranscode.Replace("-", ""), "patientTranscode", spPT, 5); //kodpocza//za "-"
