@@ -571,7 +571,7 @@ namespace GabinetPrints
             int labelLinesDelta = labelLinesCount2 - labelLinesCount;
             if (labelLinesDelta != 0 && toMove != null)
             {
-                Canvas.SetTop(toMove, labelLinesDelta * label.LineHeight);
+                Canvas.SetTop(toMove, Canvas.GetTop(toMove) + labelLinesDelta * label.LineHeight);
             }
 
             Run text2 = new Run(" " + text);
