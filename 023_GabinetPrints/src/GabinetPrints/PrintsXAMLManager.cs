@@ -673,11 +673,10 @@ namespace GabinetPrints
             }
             else
             {
-                // This is reached only when the PESEL is empty. First throws
-                // InvalidOperationException if the patient has no identifier whose type code is
-                // "T".
-                PatientIdentifier ident = vEdit.PatientEdit.Idientifiers.First(i => i.SsnType.Code == "T");
-                if (!string.IsNullOrWhiteSpace(ident.Value))
+                // This is reached only when the PESEL is empty. ident is null if the patient has
+                // no identifier whose type code is "T".
+                PatientIdentifier ident = vEdit.PatientEdit.Idientifiers.FirstOrDefault(i => i.SsnType.Code == "T");
+                if (ident != null && !string.IsNullOrWhiteSpace(ident.Value))
                 {
                     // With identifier "AB123" and issuing country code "DE", the result is "AB123"
                     // labelled "Paszport [DE]". Without a country, the label is just "Paszport".
