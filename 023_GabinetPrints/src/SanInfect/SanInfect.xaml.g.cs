@@ -2708,8 +2708,8 @@ namespace SanInfect {
             this.SetText(data.InstituteTeryt, "teryt", this.spTeryt, 7);
             this.SetText(data.InstituteSubject, "subject", this.spSubject, 2);
             this.SetText(data.InstituteSpecjal, "specjal", this.spSpecjal, 4);
-            this.SetText(data.PatientFirstName, "patientName", this.spPatientName, 31);
-            this.SetText(data.PatientSurname, "patientFirstName", this.spPatientFirstName, 18);
+            this.SetText(data.PatientSurname, "patientName", this.spPatientName, 31);
+            this.SetText(data.PatientFirstName, "patientFirstName", this.spPatientFirstName, 18);
             if (data.PatientBirthDate != null)
                 this.SetText(((DateTime)data.PatientBirthDate).ToString("ddMMyyyy"), "patientBirthDate", this.spBirthDate, 8);
             this.SetText(data.PatientPesel, "patientPesel", this.spPesel, 11);
@@ -2732,14 +2732,17 @@ namespace SanInfect {
             this.SetText(data.PatientFlatForw, "patientLocalTwo", this.spLocalTwo, 5);
             if (data.SymptomDate.Year > 1)
                 this.SetText(data.SymptomDate.ToString("ddMMyy"), "diseaseDate", this.spDiseaseDate, 6);
+            this.chem1.Text = this.chem2.Text = string.Empty;
             if (data.ChemPoison)
                 this.chem1.Text = "x";
             else this.chem2.Text = "x";
             this.Chemical.Text = data.ChemSubs;
             this.WorkAddress.Text = data.PatientWorkAddress;
+            this.amb1.Text = this.amb2.Text = string.Empty;
             if (data.AmbulTreat)
                 this.amb1.Text = "x";
             else this.amb2.Text = "x";
+            this.hosp1.Text = this.hosp2.Text = string.Empty;
             if (data.HospitalDires)
                 this.hosp1.Text = "x";
             else this.hosp2.Text = "x";
