@@ -99,14 +99,14 @@ namespace SanInfect
             // the boxes untouched.
             if (data.SymptomDate.Year > 1)
                 SetText(data.SymptomDate.ToString("ddMMyy"), "diseaseDate", spDiseaseDate, 6);
-            if (data.ChemPoison) chem1.Text = "x";
-            else chem2.Text = "x";
+            chem1.Text = data.ChemPoison ? "x" : string.Empty;
+            chem2.Text = data.ChemPoison ? string.Empty : "x";
             Chemical.Text = data.ChemSubs;
             WorkAddress.Text = data.PatientWorkAddress;
-            if (data.AmbulTreat) amb1.Text = "x";
-            else amb2.Text = "x";
-            if (data.HospitalDires) hosp1.Text = "x";
-            else hosp2.Text = "x";
+            amb1.Text = data.AmbulTreat ? "x" : string.Empty;
+            amb2.Text = data.AmbulTreat ? string.Empty : "x";
+            hosp1.Text = data.HospitalDires ? "x" : string.Empty;
+            hosp2.Text = data.HospitalDires ? string.Empty : "x";
             HospitalAddress.Text = data.HospitalAddress;
             DocCity.Content = data.DoctorCity;
             DocStreet.Content = data.DoctorStreet;
