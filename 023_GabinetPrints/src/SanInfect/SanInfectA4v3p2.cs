@@ -49,6 +49,11 @@ namespace SanInfect
             // Adres zakładu
             this.WorkAddress.Text = data.PatientWorkAddress;
 
+            this.amb1.Text = this.amb2.Text = this.hosp1.Text = this.hosp2.Text = string.Empty;
+            this.vac1.Text = this.vac2.Text = this.Vaccination.Text = string.Empty;
+            this.hospinf1.Text = this.hospinf2.Text = string.Empty;
+            this.foreign1.Text = this.foreign2.Text = this.ForeignCauntries.Text = string.Empty;
+
             if (data.AmbulTreat)
             {
                 this.amb1.Text = "x";
