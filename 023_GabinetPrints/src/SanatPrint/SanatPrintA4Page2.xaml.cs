@@ -59,10 +59,12 @@ namespace SanatPrint
             if (direc.CanUseNatural)
             {
                 selfAble.Text = "x";
+                selfDisable.Text = "";
             }
             else
             {
                 selfDisable.Text = "x";
+                selfAble.Text = "";
             }
 
             // IsRehab sets each line's left offset and its X2 end. Both branches must set both
@@ -130,8 +132,9 @@ namespace SanatPrint
                     direc.PatientOther,
                     whiteSpaceLarge);
 
-            // A null TreatType leaves every place box unticked. The other checks use Contains, so
+            // A null TreatType leaves every place box unticked. The checks use Contains, so
             // a value holding several keywords ticks several boxes. Matching is case-sensitive.
+            sanat_1.Text = sanat_2.Text = sanat_3.Text = sanat_4.Text = "";
             if (direc.TreatType != null)
             {
                 // miejsce leczenia sanatoryjnego
@@ -147,9 +150,9 @@ namespace SanatPrint
                 {
                     sanat_3.Text = "x";
                 }
-                // StartsWith is used here because "podgórskie" also contains "górskie", so
-                // Contains would tick this box too.
-                if (direc.TreatType.StartsWith("górskie"))
+                // "podgórskie" is removed first because it also contains "górskie", so
+                // Contains alone would tick this box too.
+                if (direc.TreatType.Replace("podgórskie", "").Contains("górskie"))
                 {
                     sanat_4.Text = "x";
                 }
@@ -157,6 +160,7 @@ namespace SanatPrint
 
             // A null SanatType leaves every type box unticked. "szpitalne" and "szpitalu", and
             // "sanatoryjne" and "sanatorium", are separate keywords with their own boxes.
+            treat_1.Text = treat_2.Text = treat_3.Text = treat_4.Text = treat_5.Text = "";
             if (direc.SanatType != null)
             {
                 // rodzaj rehabilitacji
