@@ -124,8 +124,7 @@ namespace SanatPrint
             GabinetPrints.PrintsGenerator.GenerateTextBlock(this.MainCanvas, this.Label20, this.urinary, style, null, null, 1, 1, direc.Urinary, width);
             GabinetPrints.PrintsGenerator.GenerateTextBlock(this.MainCanvas, this.Label21, this.move, style, null, null, 1, 1, direc.Motion, width);
 
-            // When null, neither box is touched, so marks from an earlier reload stay as they
-            // were.
+            // When null, both boxes are cleared, so no mark from an earlier reload remains.
             if (direc.OncologicalTreatment.HasValue)
             {
                 if ((bool)direc.OncologicalTreatment)
@@ -138,6 +137,11 @@ namespace SanatPrint
                     this.oncologicalTreatmentFalse.Text = "X";
                     this.oncologicalTreatmentTrue.Text = string.Empty;
                 }
+            }
+            else
+            {
+                this.oncologicalTreatmentTrue.Text = string.Empty;
+                this.oncologicalTreatmentFalse.Text = string.Empty;
             }
         }
 
