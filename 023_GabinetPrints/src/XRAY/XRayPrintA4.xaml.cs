@@ -23,6 +23,8 @@ namespace XRAY
     {
         private int _numberOfSigns;
         private HeaderA4 header;
+        private bool _topsSaved;
+        private double _mainHeaderTop, _targetLabelTop, _targetDotsTop, _targetSmallTextTop;
         public XRayPrintA4()
         {
             InitializeComponent();
@@ -60,10 +62,24 @@ namespace XRAY
             // to 697.
             var width = (int)(flowDocument.PageWidth - flowDocument.PagePadding.Left - flowDocument.PagePadding.Right);
 
+            if (!_topsSaved)
+            {
+                _mainHeaderTop = Canvas.GetTop(MainHeader);
+                _targetLabelTop = Canvas.GetTop(targetLabel);
+                _targetDotsTop = Canvas.GetTop(targetDots);
+                _targetSmallTextTop = Canvas.GetTop(targetSmallText);
+                _topsSaved = true;
+            }
+            Canvas.SetTop(MainHeader, _mainHeaderTop);
+            Canvas.SetTop(targetLabel, _targetLabelTop);
+            Canvas.SetTop(targetDots, _targetDotsTop);
+            Canvas.SetTop(targetSmallText, _targetSmallTextTop);
+            phoneLabel.Visibility = phoneDots.Visibility = phoneSmallText.Visibility = Visibility.Visible;
+
             if (string.IsNullOrEmpty(direc.Phone))
             {
-                // Positions are read back from the canvas, so each call without a phone shifts
-                // these four rows down a further 10.
+                // Positions start from the saved originals, so a call without a phone shifts
+                // these four rows down 10.
                 Canvas.SetTop(MainHeader, Canvas.GetTop(MainHeader) + 10);
                 Canvas.SetTop(targetLabel, Canvas.GetTop(targetLabel) + 10);
                 Canvas.SetTop(targetDots, Canvas.GetTop(targetDots) + 10);
