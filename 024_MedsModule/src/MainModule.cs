@@ -12,6 +12,7 @@ namespace MedsModule
     public class MainModule : BookMainPanel
     {
         private bool _medsLoaded = false;
+        private volatile bool _medsLoadEnded = false;
         private MedsManagers.SubstAndItemInfo currentItem;
         private MedsManagers.IMedsManager manager;
 
@@ -59,9 +60,9 @@ namespace MedsModule
             panel.LoadInitialParams(false);
 			// Blocks the calling thread in 200 ms steps until the background load sets
 			// _medsLoaded, mirroring the main panel's progress into the new panel meanwhile. The
-			// flag is set only after every cache step succeeds, so a failed or cancelled load
-			// keeps this loop running.
-			while (!_medsLoaded)
+			// flag is set only after every cache step succeeds; a failed or cancelled load ends
+			// this loop through _medsLoadEnded.
+			while (!_medsLoaded && !_medsLoadEnded)
 			{
 				panel.ReportProgress(medsPanel1.Progress);
 				Thread.Sleep(200);
@@ -207,8 +208,8 @@ namespace MedsModule
                 renneMex.Controls.Dialogs.WaitCursorsManager.RaiseProgressChanged(100);
                 backgroundWorker1.ReportProgress(100);
                 renneMex.Controls.Dialogs.WaitCursorsManager.ResetTasks();
-				// Set last, after progress reaches 100, so GetNewMedsPanel only calls FillMeds
-				// once every cache step and MergeUniList have finished.
+				// Set last, after progress reaches 100, so _medsLoaded marks that every cache
+				// step and MergeUniList have finished.
 				_medsLoaded = true;
             }
             catch (Exception exc)
@@ -225,6 +226,10 @@ namespace MedsModule
                 }
                 SelteTix.SelteTix.LogError(exc, "Błąd podczas wczytywania listy leków");
                 renneMex.Controls.Dialogs.WaitCursorsManager.ResetTasks();
+            }
+            finally
+            {
+                _medsLoadEnded = true;
             }
         }
 
@@ -268,13 +273,15 @@ namespace MedsModule
             kryptonPanel.Controls.Clear();
             medsPanel1 = null;
 			// While the worker is busy, closing is left to DoWork through CancelAsync so the
-			// manager is not closed mid-step; otherwise it is closed here. Either way the field is
+			// manager is not closed mid-step; otherwise it is closed here and the field is
 			// cleared right after.
 			if (backgroundWorker1.IsBusy)
 				backgroundWorker1.CancelAsync();
 			else
+			{
             	manager.Close();
-			manager = null;
+				manager = null;
+			}
         }
 
         public void HandleRequest(RequestType request)
