@@ -89,7 +89,7 @@ namespace MedsModule
             {
                 // The whole name must match exactly and case-sensitively. The text box upper-cases
                 // input and takes at most 5 characters.
-                if ((node.Tag as MedsListItem).Name.Equals(text)){
+                if (node.Tag is MedsListItem && (node.Tag as MedsListItem).Name.Equals(text)){
                     // Setting SelectedNode raises AfterSelect, so a match also fires
                     // SelectionChanged.
                     kryptonTreeView1.SelectedNode = node;
