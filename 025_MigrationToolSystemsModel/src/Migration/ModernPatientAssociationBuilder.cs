@@ -321,11 +321,12 @@ namespace MigrationTool.Systems.Model.Migration
                     InvoicesModern correctedInvoice = new ServicesModernRepositoryFactory().GetInvoicesRepository().
                         FindInvoiceBySeriesAndNo(oldInvoice.CorrectInvoice.Series, oldInvoice.CorrectInvoice.No);
                     // If the corrected invoice is not migrated yet, it is migrated first through a
-                    // recursive call. The current invoice then falls through and is saved with no
-                    // corrected invoice set.
+                    // recursive call. The current invoice is then saved linked to it.
                     if(correctedInvoice == null)
                     {
-                        CreateInvoice(modernVisit, oldInvoice.CorrectInvoice);
+                        correctedInvoice = CreateInvoice(modernVisit, oldInvoice.CorrectInvoice);
+                        InvoicesModern linkedInvoice = new InvoicesModern(unit, modernVisit, modernVisit.Patient, correctedInvoice).CreateModernInvoice(oldInvoice);
+                        return new ServicesModernRepositoryFactory().GetInvoicesRepository().Save(linkedInvoice);
                     }
                     else
                     {
