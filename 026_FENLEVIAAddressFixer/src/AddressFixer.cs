@@ -54,7 +54,7 @@ namespace FENLEVIA.AddressFixer
 		{
 			if (city != null && !string.IsNullOrEmpty(city.Trim()))
 			{
-				var matching = FindMatchingByCity(city).ToArray();
+				var matching = FindMatchingByCity(FixUpperCase(city)).ToArray();
 				// Region filters run before the single-teryt check, so a city name repeated across
 				// counties can still resolve.
 				matching = matching.Where(m => AddressPartMatches(voivodeship, m.Voivodeship) && AddressPartMatches(county, m.County) && AddressPartMatches(commune, m.Commune)).ToArray();
