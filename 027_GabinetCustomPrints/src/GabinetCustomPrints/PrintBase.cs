@@ -584,14 +584,15 @@ namespace GabinetCustomPrints
         /// <summary>
         /// True when any tracked pair differs. Strings are compared by value and dates as nullable
         /// values, so a null original with an empty current string counts as changed. Fields that
-        /// have no Original counterpart are never checked.
+        /// have no Original counterpart are never checked, and an unset doctor surname original is
+        /// treated as equal to the current surname.
         /// </summary>
         public virtual bool IsChanged()
         {
             return
                 (_doctorIdOriginal != _doctorId ||
                 _doctorNameOriginal != DoctorName ||
-                _doctorSurnameOriginal != _doctorSurname ||
+                (_doctorSurnameOriginal ?? _doctorSurname) != _doctorSurname ||
                 _documentDateOriginal != _documentDate ||
                 _documentSerieOriginal != _documentSerie ||
                 _instituteNipOriginal != _instituteNip ||
