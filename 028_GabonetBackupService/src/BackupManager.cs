@@ -205,7 +205,7 @@ if (ShouldBeUpdate(s))
         
         /// <summary>
         /// Returns the most recent scheduled backup time for the chosen frequency. NotAssigned
-        /// returns now, so it would trigger a backup whenever LastBackup is older.
+        /// returns now; ShouldBeUpdate never starts a backup for it.
         /// </summary>
         public static DateTime CalculateLastUpdateDate(Settings s)
         {
@@ -228,7 +228,7 @@ if (ShouldBeUpdate(s))
         private static bool ShouldBeUpdate(Settings s)
         {
             
-            
+            if (s.BackupUnit == BackupFrequency.NotAssigned) return false;
             DateTime lastupdate = CalculateLastUpdateDate(s);
             
             return ( lastupdate > s.LastBackup);                
