@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Linq;
 using System.IO;
+using System.Xml;
 using System.Xml.Linq;
 using AlneLin.String;
 
@@ -50,7 +51,7 @@ namespace GabonetBackupService
         public static XElement GetException(Exception exception, bool omitStackTrace, string rootNodeName)
         {
              // Message, stack frames, type, date and data values are Base64 encoded, while data
-             // keys stay plain because they become element names.
+             // keys stay plain because they become element names, escaped only where a key is not a valid name.
              if (exception == null)
                 throw new ArgumentNullException(" Instancja bledu nie moze byc nullem");
             var xexception = new XElement(rootNodeName,
@@ -77,7 +78,7 @@ namespace GabonetBackupService
                 xexception.Add(
                     new XElement("Data",
                     from DictionaryEntry entry in exception.Data
-                    let key = entry.Key.ToString()
+                    let key = XmlConvert.EncodeLocalName(entry.Key.ToString())
                     let value = (entry.Value == null) ? "null" : entry.Value.ToString().Base64Encode()
                     select new XElement(key, value)));
             }
