@@ -332,6 +332,8 @@ namespace PrivaNo
             {
                 OICFiscalPrinterClass printer = GetPrinterObject();
                     
+                try
+                {
                 OICPrnInfo info = new OICPrnInfoClass();
                 if (printer.ReadPrinterInfo(info, OICFPInfoType.oicFPInfoLastFiscalRcptNum))
                 {
@@ -343,16 +345,21 @@ namespace PrivaNo
                     OICFPAmount e = info.TaxRates.FindByName("E");
                     OICFPAmount f = info.TaxRates.FindByName("F");
                     OICFPAmount g = info.TaxRates.FindByName("G");
-                    sb.Append(string.Format("{0} {1}\n", a.Name, a.Value));
-                    sb.Append(string.Format("{0} {1}\n", b.Name, b.Value));
-                    sb.Append(string.Format("{0} {1}\n", c.Name, c.Value));
-                    sb.Append(string.Format("{0} {1}\n", d.Name, d.Value));
-                    sb.Append(string.Format("{0} {1}\n", e.Name, e.Value));
-                    sb.Append(string.Format("{0} {1}\n", f.Name, f.Value));
-                    sb.Append(string.Format("{0} {1}\n", g.Name, g.Value));
+                    if (a != null) sb.Append(string.Format("{0} {1}\n", a.Name, a.Value));
+                    if (b != null) sb.Append(string.Format("{0} {1}\n", b.Name, b.Value));
+                    if (c != null) sb.Append(string.Format("{0} {1}\n", c.Name, c.Value));
+                    if (d != null) sb.Append(string.Format("{0} {1}\n", d.Name, d.Value));
+                    if (e != null) sb.Append(string.Format("{0} {1}\n", e.Name, e.Value));
+                    if (f != null) sb.Append(string.Format("{0} {1}\n", f.Name, f.Value));
+                    if (g != null) sb.Append(string.Format("{0} {1}\n", g.Name, g.Value));
                     MpMessageBox.ShowError(sb.ToString());
                 }
                 return info.ReceiptCount > 0;
+                }
+                finally
+                {
+                    ClosePrinterCommunication(printer);
+                }
 
             }
             catch (Exception ex) { throw;}
@@ -512,21 +519,31 @@ namespace PrivaNo
             bool fference = false;
             do
             {
+                if (printer != null)
+                {
+                    ClosePrinterCommunication(printer);
+                    printer = null;
+                }
                 try
                 {
                     printer = GetPrinterObject();
+                    fference = false;
                 }
                 catch (OpenPrinterCommunicationException ex)
                 {
                     fference = true;
                 }
 
-                // If GetPrinterObject threw, printer may still hold the object from an earlier
-                // pass, so the flag is checked before LastError.
+                // If GetPrinterObject threw, printer is null, so the flag is checked before
+                // LastError.
                 if (fference || printer.LastError > 0)
                 {
                     if ((fference || printer.LastError == 2) && MpMessageBox.Show("Błąd podczas łączenia z drukarką fiskalną. Czy chcesz ponownie spróbować połączyć się z drukarką?", "Gabinet", MessageBoxButtons.YesNo) == DialogResult.No)
+                    {
+                        if (printer != null)
+                            ClosePrinterCommunication(printer);
                         return false;
+                    }
                 }
                 else
                 {
@@ -563,6 +580,11 @@ namespace PrivaNo
                 // Rates are read after the receipt is open, so each item's TaxValue maps to the
                 // letter the printer currently uses for that percentage.
                 Dictionary<string, int> ptusFromPrinter = GetPtuFromPrinter(printer);
+                if (ptusFromPrinter == null)
+                {
+                    printer.AbortReceipt();
+                    return false;
+                }
                 foreach (ReceiptItem item in rec.Items)
                 {
                     // A rate the printer has no letter for aborts the whole receipt rather than
