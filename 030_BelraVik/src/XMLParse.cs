@@ -13,11 +13,11 @@ namespace BelraVik
 		public static double GetDouble( string value, double defaultValue )
 		{
 			double result;
-			if ( double.TryParse( value, NumberStyles.Any, CultureInfo.CurrentCulture, out result ) == false )
+			if ( double.TryParse( value, NumberStyles.Float, CultureInfo.InvariantCulture, out result ) == false )
 			{
-				if ( double.TryParse( value, NumberStyles.Any, CultureInfo.GetCultureInfo( "en-US" ), out result ) == false )
+				if ( double.TryParse( value, NumberStyles.Any, CultureInfo.CurrentCulture, out result ) == false )
 				{
-					if ( double.TryParse( value, NumberStyles.Any, CultureInfo.InvariantCulture, out result ) == false )
+					if ( double.TryParse( value, NumberStyles.Any, CultureInfo.GetCultureInfo( "en-US" ), out result ) == false )
 					{
 						result = defaultValue;
 					}
