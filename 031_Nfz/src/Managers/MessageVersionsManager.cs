@@ -226,10 +226,11 @@ namespace Nfz.Managers
                     loadAssembliesInfo();
 
                 List<MessageVersionInfo> result = NfzContextManager.MessageVersionInfos[QUEUESCODE];
-                // Every queue entry gets its DLL loaded and its type resolved on each call, not
-                // only the entry that is eventually used.
+                // Every queue entry without the queue type cached gets its DLL loaded and its type
+                // resolved, not only the entry that is eventually used.
                 foreach (MessageVersionInfo mi in result)
-                    mi.Type  = GetType(mi.DllName, QUEUESTYPENAME);
+                    if (mi.Type == null || mi.Type.FullName != QUEUESTYPENAME)
+                        mi.Type  = GetType(mi.DllName, QUEUESTYPENAME);
                 return result;
             }
             catch (Exception ex)
