@@ -76,17 +76,14 @@ namespace Nfz.Managers
                     {
                         for (int e = 0; e < nfzConfirmVisit.Errors.Count; e++)
                         {
-                            ws.Cells.Add(rowIndex + e, 16, nfzConfirmVisit.Errors[e].Weight);
-                            ws.Cells.Add(rowIndex + e, 17, nfzConfirmVisit.Errors[e].Code);
-                            ws.Cells.Add(rowIndex + e, 18, nfzConfirmVisit.Errors[e].Description);
+                            ws.Cells.Add(rowIndex + allRows + e, 16, nfzConfirmVisit.Errors[e].Weight);
+                            ws.Cells.Add(rowIndex + allRows + e, 17, nfzConfirmVisit.Errors[e].Code);
+                            ws.Cells.Add(rowIndex + allRows + e, 18, nfzConfirmVisit.Errors[e].Description);
                         }
                     }
 
-                    // sprawdzenie czy ilość błedów danego swiadczenia nie jest wieksza niz  pozostale wsrzystkie w tym zestawie czyli zapiszmy ile wieszy zajmie dany zestaw
-                    if (nfzConfirmVisit.Errors.Count > allRows)
-                    {
-                        allRows = nfzConfirmVisit.Errors.Count;
-                    }
+                    // dodajemy ilość wierszy zajętych przez dane swiadczenie (co najmniej jeden, lub tyle ile ma błędów) czyli zapiszmy ile wieszy zajmie dany zestaw
+                    allRows += Math.Max(1, nfzConfirmVisit.Errors.Count);
                 }
             }
 
