@@ -286,9 +286,10 @@ namespace Nfz.Managers
                 {
                     set = ConvertFromXml(el,true);                    
                 }
-                // Throws NullReferenceException when no default exists for the payer and date,
-                // since set is then null.
-                set.PayerCode = payerCode;
+                // When no default exists for the payer and date, set is null and is returned
+                // as is.
+                if (set != null)
+                    set.PayerCode = payerCode;
                 return set;
             }
             catch (Exception e)
