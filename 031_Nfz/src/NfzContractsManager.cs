@@ -212,6 +212,7 @@ namespace Nfz
                                     listOfContractsData[DataIdx].GroupsOfPositions = new List<NfzContractPOZGroup>();
                                 NfzContractPOZGroup group = new NfzContractPOZGroup();
                                 group.Code = reader.GetInt64Value("GROUPCODE");
+                                listOfContractsData[DataIdx].GroupsOfPositions.Add(group);
                             }
                         }
                         reader.NextResult();
@@ -247,8 +248,8 @@ namespace Nfz
                                     PositionType = NfzContextManager.Decrypt(reader.GetStringValue("SSPOSITIONTYPE"))
                                 };
                                 plan.Discriminant = reader.GetInt32Value("DISCRIMINANT");
-                                plan.Period = NfzContextManager.Decrypt("PERIOD");
-                                plan.SchemaType = NfzContextManager.Decrypt("SCHEMA");
+                                plan.Period = NfzContextManager.Decrypt(reader.GetStringValue("PERIOD"));
+                                plan.SchemaType = NfzContextManager.Decrypt(reader.GetStringValue("SCHEMA"));
                                 plan.Id = reader.GetInt32Value("ID");
                                 // Add throws on a repeated plan position ID, which aborts the
                                 // whole load. IDs must be unique across all agreements returned
@@ -689,6 +690,7 @@ namespace Nfz
                                     listOfContractsData[DataIdx].GroupsOfPositions = new List<NfzContractPOZGroup>();
                                 NfzContractPOZGroup group = new NfzContractPOZGroup();
                                 group.Code = reader.GetInt64Value("GROUPCODE");
+                                listOfContractsData[DataIdx].GroupsOfPositions.Add(group);
                             }
                         }
                         reader.NextResult();
@@ -720,8 +722,8 @@ namespace Nfz
                                     PositionType = NfzContextManager.Decrypt(reader.GetStringValue("SSPOSITIONTYPE"))
                                 };
                                 plan.Discriminant = reader.GetInt32Value("DISCRIMINANT");
-                                plan.Period = NfzContextManager.Decrypt("PERIOD");
-                                plan.SchemaType = NfzContextManager.Decrypt("SCHEMA");
+                                plan.Period = NfzContextManager.Decrypt(reader.GetStringValue("PERIOD"));
+                                plan.SchemaType = NfzContextManager.Decrypt(reader.GetStringValue("SCHEMA"));
                                 plan.Id = reader.GetInt32Value("ID");
                                 // Plan position IDs must be unique across the result, or Add
                                 // throws.
