@@ -603,9 +603,9 @@ namespace NfzContract_Common
     if (root.Attribute("ulica") != null)
         row.Street = root.GetStringAttribute("ulica");
     if (root.Attribute("nr-domu") != null)
-        row.Street = root.GetStringAttribute("nr-domu");
+        row.HouseNumber = root.GetStringAttribute("nr-domu");
     if (root.Attribute("nr-lokalu") != null)
-        row.Street = root.GetStringAttribute("nr-lokalu");
+        row.FlatNumber = root.GetStringAttribute("nr-lokalu");
 
     return row;
 }
