@@ -315,8 +315,8 @@ namespace NfzContract_Common
 
                 cP.NfzDb.date_from = cP.DateFrom;
                 cP.NfzDb.date_to = cP.DateTo;
-                cP.ResCode9 = NfzContextManager.Encrypt(cP.ResCode9);
-                cP.ResCode10 = NfzContextManager.Encrypt(cP.ResCode10);
+                cP.NfzDb.res_code_9 = NfzContextManager.Encrypt(cP.ResCode9);
+                cP.NfzDb.res_code_10 = NfzContextManager.Encrypt(cP.ResCode10);
             }
         }
 
