@@ -181,14 +181,14 @@ namespace NfzContract_Common.Validations
                         nfz.Name, string.IsNullOrEmpty(db.Name) ? "brak numeru nip" : db.Name);
                 }
 
-                if (!string.IsNullOrEmpty(nfz.ResCode7) && !nfz.ResCode7.Trim().Equals(db.ResCode7.Trim()))
+                if (!string.IsNullOrEmpty(nfz.ResCode7) && !nfz.ResCode7.Trim().Equals((db.ResCode7 ?? string.Empty).Trim()))
                 {
                     result.AppendFormat(
                         " - niepoprawna VII część kodu resortowego - w umowie: {0}, a w danych: {1}\n",
                         nfz.ResCode7, string.IsNullOrEmpty(db.ResCode7) ? "brak kodu" : db.ResCode7);
                 }
 
-                if (!string.IsNullOrEmpty(nfz.ResCode8) && !nfz.ResCode8.Trim().Equals(db.ResCode8.Trim()))
+                if (!string.IsNullOrEmpty(nfz.ResCode8) && !nfz.ResCode8.Trim().Equals((db.ResCode8 ?? string.Empty).Trim()))
                 {
                     result.AppendFormat(
                         " - niepoprawna VIII część kodu resortowego - w umowie: {0}, a w danych: {1}\n",
@@ -387,6 +387,7 @@ namespace NfzContract_Common.Validations
                     // Selecting it then links and re-validates through the SelectedIndexChanged
                     // handler.
                     _data.CellsData.Add(cellData);
+                    refreshCells();
                     
                     setCell(cellData);
                 }
