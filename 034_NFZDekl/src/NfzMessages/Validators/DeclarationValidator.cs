@@ -229,14 +229,15 @@ namespace NfzMessages.Validators
 					if(declaration.Error != null)
 					{
 						hasProblem = true;
-						// First() throws if the fund reports an error for a declaration that
-						// LoadDeclarations did not load. The outer catch then aborts validation.
-						var decl = declarationsValidateList.Where(d=>d.Id == declaration.DeclarationId).First();
-						decl.ValidationResults.Add(new ValidationResult()
-						{
-							LevelResult = ValidationResult.Level.Warning,
-							Message = declaration.Error.Description
-						});
+						// A declaration that LoadDeclarations did not load has no entry to annotate,
+						// so only the general warning below covers it.
+						var decl = declarationsValidateList.Where(d=>d.Id == declaration.DeclarationId).FirstOrDefault();
+						if(decl != null)
+							decl.ValidationResults.Add(new ValidationResult()
+							{
+								LevelResult = ValidationResult.Level.Warning,
+								Message = declaration.Error.Description
+							});
 					}
 				}
 			}
