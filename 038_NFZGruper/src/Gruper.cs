@@ -40,6 +40,8 @@ namespace NFZGruper
         /// </summary>
         public List<GruperSwiadczenie> FindGrupers(List<string> icd9List)
         {
+            Icd9Dict.Clear();
+            ListCodeDict.Clear();
             GetDictionaries(icd9List);
             List<GruperSwiadczenie> result = new List<GruperSwiadczenie>();
 
