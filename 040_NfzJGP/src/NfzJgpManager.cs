@@ -183,7 +183,7 @@ namespace NfzJGP
                         // (rank 2) give 2 + 1 = 3.
                         int amount = visit.Icd9List.CurrentList.Where(i => common.Contains(i.Code.Trim()))
                                                          .GroupBy(i => i.Code)
-                                                         .Select(i => list.First(ic => ic.Icd9Code == i.Key).Rank == 2 ? 1 : i.Count())
+                                                         .Select(i => list.First(ic => ic.Icd9Code.Trim() == i.Key.Trim()).Rank == 2 ? 1 : i.Count())
                                                          .Sum();
                         if (amount >= icd9.Min)
                         {
@@ -252,15 +252,15 @@ namespace NfzJGP
                                 if (icd10.Max == 0 || icd10.Max >= amount)
                                 {
                                     conditionsOk = true;
-                                    // This break leaves the ICD-10 loop after the first non-"same"
-                                    // rule that passes, so later ICD-10 rules of the condition are
-                                    // not checked.
-                                    break;
+                                    // A passing non-"same" rule moves on to the next ICD-10 rule
+                                    // of the condition.
+                                    continue;
                                 }
                             }
-                            // When a non-"same" ICD-10 rule fails, the loop still goes on, and a
-                            // later rule can turn the result back to true.
+                            // One failed non-"same" ICD-10 rule stops the remaining ICD-10 rules
+                            // of this condition.
                             conditionsOk = false;
+                            break;
                         }
                     }
                 }
