@@ -180,12 +180,13 @@ namespace NfzLiocz_Common
                             queue.ProcedureCode = fromTag.GetStringAttribute("kod-proc");
                         }
                         queue.Version = fromTag.GetInt32Attribute("wersja");
-                        // The per-list problem element is looked up without a namespace, unlike
-                        // the surrounding elements. The two "T" flags are read only when a problem
-                        // is present.
-                        if (fromTag.Element("lista-problem") != null)
+                        // The per-list problem element is looked up in the same namespace as
+                        // the surrounding elements, or else without one. The two "T" flags are
+                        // read only when a problem is present.
+                        XElement listProblem = fromTag.Element(NfzMessagesManager.MZ_NAMESPACE + "lista-problem") ?? fromTag.Element("lista-problem");
+                        if (listProblem != null)
                         {
-                            NfzMessageError error = NfzMessageReader.getError(fromTag.Element("lista-problem"));
+                            NfzMessageError error = NfzMessageReader.getError(listProblem);
                             queue.Error = new NfzConfirmQueueError
                             {
                                 Code = error.Code,
@@ -322,15 +323,14 @@ namespace NfzLiocz_Common
                             foreach (NfzQueueWeeklyReport report in queue.WeeklyReports.Where(r => r.ID < 0))
                             {
                                 nfz_queue_message_weekly queueMessage = nfz_queue_message_weekly.Createnfz_queue_message_weekly(-1, true);
-                                // The version always comes from the queue's first weekly report,
-                                // not from the report being looped over. The stable and non-stable
-                                // terms must both be set, because .Value throws on null.
+                                // The version comes from the report being looped over. The stable
+                                // and non-stable terms must both be set, because .Value throws on null.
                                 nfz_queue_weekly queueEval = nfz_queue_weekly.Createnfz_queue_weekly(
                                     -1,
                                     data.CreatedDate,
                                     mes.gen_date,
                                     true,
-                                    queue.WeeklyReports.First().Version,
+                                    report.Version,
                                     queue.FirstStableTerm.Value,
                                     queue.FirstNotStableTerm.Value
                                 );
