@@ -121,7 +121,7 @@ namespace NfzMessages.Contracts
                 // Only the first plan for the month counts. Any later plans for the same month are
                 // ignored.
                 var plan = pos.MonthlyPlans?.FirstOrDefault(m => m.Month == month);
-                if (plan != null)
+                if (plan != null && plan.Package != null)
                     if (plan.Package.NfzPackagePositions.Any(p => p.ProductUnit.Type == type)) return true;
             }
             return false;
