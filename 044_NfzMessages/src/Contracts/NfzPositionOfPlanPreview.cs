@@ -96,6 +96,8 @@ namespace NfzMessages.Contracts
                 {
                     foreach (var planPos in nfzContractData.Positions)
                     {
+                        if (planPos.MonthlyPlans == null || !planPos.MonthlyPlans.Any())
+                            continue;
                         var p = new NfzPositionOfPlanPreview();
 
                         p.Year = nfzContractData.DateFrom.Year;
@@ -129,9 +131,9 @@ namespace NfzMessages.Contracts
 
                                     foreach (var mp in month.MonthlyPlans)
                                     {
-                                        // Throws if contract is null in this branch. The month
-                                        // branch does check contract for null.
-                                        var cell = contract.Cells.FirstOrDefault(c => c.NfzCellId == mp.NfzCellIdx);
+                                        // No cell is looked up when contract is null, as in the
+                                        // month branch.
+                                        var cell = contract != null ? contract.Cells.FirstOrDefault(c => c.NfzCellId == mp.NfzCellIdx) : null;
                                         if (cell != null)
                                         {
                                             // Accepted points are summed from execution items that
@@ -162,9 +164,8 @@ namespace NfzMessages.Contracts
                             p.AmountLimit = Math.Round(contractLimit, 2);
                             p.PointsLimit = Math.Round(pointsLimit, 2);
                             // Average point price across the months. For example, 1000.00 / 200 =
-                            // 5.00. Throws when the points total is 0; the exception is caught
-                            // below.
-                            p.PointPrice = Math.Round(contractLimit / pointsLimit, 2);
+                            // 5.00. Left as null when the points total is 0.
+                            p.PointPrice = pointsLimit != 0 ? Math.Round(contractLimit / pointsLimit, 2) : (decimal?)null;
 
                             // Left as null when nothing is accepted, so PointsPercent also stays
                             // null.
@@ -184,8 +185,7 @@ namespace NfzMessages.Contracts
                         _positionOfPlanPreview.Add(p);
 
                         // Runs after the row is added, but the row object is shared, so it still
-                        // gets its month range. Min and Max throw on an empty MonthlyPlans
-                        // collection.
+                        // gets its month range.
                         var monthStart = planPos.MonthlyPlans.Min(m => m.Month);
                         var monthEnd = planPos.MonthlyPlans.Max(m => m.Month);
                         // A single month is shown as "3", a range as "1 - 12".
