@@ -1227,10 +1227,10 @@ namespace NfzMessages
 
                     set.Visits.Add(visit);
 
-                    // Only the first visit read for a given set confirmation and message goes into
+                    // Only the first visit read for a given visit id and message goes into
                     // visitConfirms. The error and position lookups below search by VisitId, so
-                    // they can reach only that first visit.
-                    if (!visitConfirms.Any(vv => vv.ConfirmationId == setID && messageSendID == vv.MessageId))
+                    // they reach that first visit.
+                    if (!visitConfirms.Any(vv => vv.VisitId == visit.VisitId && messageSendID == vv.MessageId))
                     {
                         visitConfirms.Add(visit);
                     }
