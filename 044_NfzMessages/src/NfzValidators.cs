@@ -153,12 +153,12 @@ namespace NfzMessages
                 }
                 if (!string.IsNullOrEmpty(patient.Address.CountryCode) && patient.Address.CountryCode != "PL")
                 {
-                    if (String.IsNullOrEmpty(patient.Address.City))
+                    if (patient.AddressPl != null && String.IsNullOrEmpty(patient.AddressPl.City))
                     {
                         ret.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = "Niepoprawna miejscowość adresu w Polsce" });
                     }
 
-                    if (String.IsNullOrEmpty(patient.Address.HouseNumber))
+                    if (patient.AddressPl != null && String.IsNullOrEmpty(patient.AddressPl.HouseNumber))
                     {
                         ret.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = "Niepoprawny numer domu adresu w Polsce" });
                     }
