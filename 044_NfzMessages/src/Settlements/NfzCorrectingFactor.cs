@@ -19,7 +19,7 @@ namespace NfzMessages.Settlements
         {
             get
             {
-                return string.Format("{0} - {1}", _value.ToString(), _name);
+                return string.Format("{0} - {1}", Value.ToString(), _name);
             }
         }
 
@@ -199,13 +199,13 @@ namespace NfzMessages.Settlements
             }
 
             /// <summary>
-            /// The start date is exclusive and the end date inclusive; e.g. DateTo 30 Sept 2019
-            /// covers that day, while an entry starting 1 Oct 2019 does not cover 1 Oct 00:00
+            /// The start date is inclusive and the end date covers its whole day; e.g. DateTo 30 Sept 2019
+            /// covers all of that day, and an entry starting 1 Oct 2019 covers 1 Oct 00:00
             /// itself.
             /// </summary>
             public bool isValid(DateTime checkedDate)
             {
-                return (DateFrom ?? DateTime.MinValue) < checkedDate && (DateTo ?? DateTime.MaxValue) >= checkedDate;
+                return (DateFrom ?? DateTime.MinValue) <= checkedDate && (DateTo ?? DateTime.MaxValue) >= checkedDate.Date;
             }
         }
     }
