@@ -154,9 +154,8 @@ namespace NfzMessages.Settlements
             xDanePoz.Add(new XAttribute("swiadcz-ratuj-zycie", (settlement.SaveLife) ? ("T") : ("N")));
 
             xDanePoz.Add(new XAttribute("data-od", StringsManager.GetDateString(settlement.StartDate)));
-            // EndDate must have a value here. Unlike getSettlement, this method does not check it
-            // before reading .Value.
-            xDanePoz.Add(new XAttribute("data-do", StringsManager.GetDateString(settlement.EndDate.Value)));
+            // An open-ended visit uses the settlement date as the end of the period.
+            xDanePoz.Add(new XAttribute("data-do", StringsManager.GetDateString(settlement.EndDate ?? settlement.DateToSettlement)));
 
             xDanePoz.Add(new XAttribute("cena", StringsManager.GetDecimal(nfzSettlementPosition.Price.Value, 4)));
             xDanePoz.Add(new XAttribute("waga-pkt", StringsManager.GetDecimal(nfzSettlementPosition.Weight.Value, 4)));
@@ -244,7 +243,7 @@ namespace NfzMessages.Settlements
                         if (NfzMessagesManager.IsStringNullOrEmpty(icd9.CellResCode7))
                             icd9.CellResCode7 = "000";
                         xIcd9.Add(new XAttribute(nfzNamespace + "id-kom-org", StringsManager.GetString(icd9.CellResCode7, 4)));
-                        xIcd9.Add(new XAttribute(nfzNamespace + "id-tech-kom-org", icd9.Code));
+                        xIcd9.Add(new XAttribute(nfzNamespace + "id-tech-kom-org", StringsManager.GetString(icd9.CellId.ToString(), 12)));
                     }
                     xIcd9List.Add(xIcd9);
                 }
@@ -335,7 +334,7 @@ namespace NfzMessages.Settlements
             NfzCell cell = settlement.GetNfzCell();
             if (NfzMessagesManager.IsStringNullOrEmpty(cell.ResCode7))//chwilowo od res kodu
                 settlement.CellResCode7 = "000";
-            xCell.Add(new XAttribute("id-kom-org", StringsManager.GetString(cell.ResCode7, 4)));
+            xCell.Add(new XAttribute("id-kom-org", StringsManager.GetString(NfzMessagesManager.IsStringNullOrEmpty(cell.ResCode7) ? settlement.CellResCode7 : cell.ResCode7, 4)));
             xCell.Add(new XAttribute(nfzNamespace + "id-tech-kom-org", StringsManager.GetString(cell.Code.ToString(), 12)));
 
             return xCell;
@@ -471,9 +470,8 @@ namespace NfzMessages.Settlements
 
                 xDanePat.Add(getXmlAddress(settlement.Patient.Address, "adres"));
                 // The Polish address is added only when any of its fields differs from the main
-                // address. Every compared field of the main address must be non-null for Equals to
-                // be called.
-                if (!settlement.Patient.Address.ZipCode.Equals(settlement.Patient.AddressPl.ZipCode) || !settlement.Patient.Address.City.Equals(settlement.Patient.AddressPl.City) || !settlement.Patient.Address.Street.Equals(settlement.Patient.AddressPl.Street) || !settlement.Patient.Address.HouseNumber.Equals(settlement.Patient.AddressPl.HouseNumber) || !settlement.Patient.Address.FlatNumber.Equals(settlement.Patient.AddressPl.FlatNumber) || !settlement.Patient.Address.Teryt.Equals(settlement.Patient.AddressPl.Teryt))//Jeżeli adres w Polsce jest inny to dodaj go do xmla
+                // address. A missing field equals only another missing field.
+                if (!string.Equals(settlement.Patient.Address.ZipCode, settlement.Patient.AddressPl.ZipCode) || !string.Equals(settlement.Patient.Address.City, settlement.Patient.AddressPl.City) || !string.Equals(settlement.Patient.Address.Street, settlement.Patient.AddressPl.Street) || !string.Equals(settlement.Patient.Address.HouseNumber, settlement.Patient.AddressPl.HouseNumber) || !string.Equals(settlement.Patient.Address.FlatNumber, settlement.Patient.AddressPl.FlatNumber) || !string.Equals(settlement.Patient.Address.Teryt, settlement.Patient.AddressPl.Teryt))//Jeżeli adres w Polsce jest inny to dodaj go do xmla
                     xDanePat.Add(getXmlAddress(settlement.Patient.AddressPl, "adres-w-polsce"));
                 
                 xPatientReal.Add(xDanePat);
