@@ -264,9 +264,9 @@ namespace NfzMessages.Settlements
                     .Sum(p => p.Value), 2);
                 if (ProfileSettings.GetBool("gabinetVisitNfzShowSum"))
                 {
-                    // The refund is points times price summed over exported priced positions. For
-                    // example, 10.5 points at 2.00 plus 4 points at 1.25 gives 26.00.
-                    string sumStr = Math.Round(_positions.CurrentList.Where(p => p.Export && (p.Price != null))
+                    // The refund is points times price summed over the same positions as the
+                    // points total. For example, 10.5 points at 2.00 plus 4 points at 1.25 gives 26.00.
+                    string sumStr = Math.Round(_positions.CurrentList.Where(p => p.Export && (p.Price != null) && !p.Removed)
                         .Sum(p => p.Value*(p.Price!=null?p.Price.Value:0.0m)), 2).ToString();
                     return String.Format("Ilość punktów: {0}, kwota refundacji: {1}",sum,sumStr);
                 }
@@ -925,11 +925,10 @@ namespace NfzMessages.Settlements
                         result.Add(new ValidationResult() { Message = String.Format("Instytucja występująca w skierowaniu powinna posiadać 7 część kodu resortowego składającą sie z 3 lub 4 cyfr(aktualnie :{0})", Referral.ResCode7), LevelResult = ValidationResult.Level.Error});
                     // For a medical institute without a type, the type is first copied from the
                     // other-institution record. The warning applies only when that fails and the
-                    // date is May to December of 2014 or later, because both the month and the
-                    // year are tested.
+                    // date is 1 May 2014 or later.
                     if (Referral.InstituteIsMed && String.IsNullOrEmpty(Referral.OtherInstituteMedType) && !TryUpdateRefferalFromOtherInstitute(Referral))
                     {
-                        if (DateToSettlement.Month >= 5)
+                        if (DateToSettlement >= new DateTime(2014, 5, 1))
                         {
                             if (DateToSettlement.Year >= 2014)
                             {
