@@ -135,9 +135,9 @@ namespace NfzMessages
         public static decimal FromDecimalString(this string obj)
         {
             decimal res;
-            // This parse uses the current culture, not the invariant one, so under a comma-decimal
-            // culture "1.5" is not read as one and a half, despite the dot rule stated above.
-            if (decimal.TryParse(obj, out res))
+            // This parse uses the invariant culture, so "1.5" is read as one and a half under any
+            // current culture, following the dot rule stated above.
+            if (decimal.TryParse(obj, NumberStyles.Number, CultureInfo.InvariantCulture, out res))
                 return res;
             else
                 return (decimal)-1;
