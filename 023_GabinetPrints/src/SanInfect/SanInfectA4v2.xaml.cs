@@ -69,8 +69,8 @@ namespace SanInfect
             SetText(data.InstituteTeryt, "teryt", spTeryt, 7);
             SetText(data.InstituteSubject, "subject", spSubject, 2);
             SetText(data.InstituteSpecjal, "specjal", spSpecjal, 4);
-            SetText(data.PatientFirstName, "patientName", spPatientName, 31);
-            SetText(data.PatientSurname, "patientFirstName", spPatientFirstName, 18);
+            SetText(data.PatientSurname, "patientName", spPatientName, 31);
+            SetText(data.PatientFirstName, "patientFirstName", spPatientFirstName, 18);
             if (data.PatientBirthDate != null)
                 SetText(data.PatientBirthDate.Value.ToString("ddMMyyyy"), "patientBirthDate", spBirthDate, 8);
             SetText(data.PatientPesel, "patientPesel", spPesel, 11);

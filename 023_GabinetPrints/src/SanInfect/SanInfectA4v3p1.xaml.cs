@@ -98,8 +98,8 @@ namespace SanInfect
             SetText(data.InstituteSubject, "subject", this.spSubject, 2);
             SetText(data.InstituteSpecjal, "specjal", this.spSpecjal, 4);
 
-            SetText(data.PatientFirstName, "patientName", this.spPatientName, 30);
-            SetText(data.PatientSurname, "patientFirstName", this.spPatientFirstName, 20);
+            SetText(data.PatientSurname, "patientName", this.spPatientName, 30);
+            SetText(data.PatientFirstName, "patientFirstName", this.spPatientFirstName, 20);
             // A null birth date leaves the date boxes as they were.
             if (data.PatientBirthDate != null)
             {
