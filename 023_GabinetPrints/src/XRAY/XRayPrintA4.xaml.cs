@@ -106,6 +106,7 @@ namespace XRAY
             PrintsGenerator.GenearateSingleField(LabelAdd18, DotsAdd18, null, icdCode, width, direc.IcdCode);
             PrintsGenerator.GenerateTextBlock(toMove2, LabelAdd5, aim, style, toMove3, null, 3, 5, direc.Aim, width);
             PrintsGenerator.GenerateTextBlock(toMove3, LabelAdd6, history, style, toMove4, null, 3, 5, direc.History, width);
+            Label10.Visibility = Additional.Visibility = Visibility.Visible;
             if (string.IsNullOrEmpty(direc.AdditionalInformation))
                 Label10.Visibility = Additional.Visibility = Visibility.Hidden;
             else PrintsGenerator.GenerateTextBlock(toMove4, Label10, Additional, style, toMove5, null,

@@ -31,6 +31,7 @@ namespace GabinetPrints.Prints
             PrintsGenerator.GenerateTextBlock(toMove2, Label3, MentalState, style, toMove3, null, 3, 4, direc.MentalState, width);
             PrintsGenerator.GenerateTextBlock(toMove3, Label4, Initial, style, toMove4, null, 3, 4, direc.InitialDiagnosis, width);
             // Values outside 0 to 2 mark no conclusion.
+            elOne.Visibility = elTwo.Visibility = elThree.Visibility = System.Windows.Visibility.Hidden;
             switch (direc.FinalConclusion)
             {
                 case 0: elOne.Visibility = System.Windows.Visibility.Visible; break;

@@ -43,9 +43,13 @@ namespace GabinetPrints.Prints.A5
             PrintsGenerator.GenearateSingleField(Label2, Dots2, null, patientParents, contentWidth, direc.PatientParents);
             PrintsGenerator.GenerateTwoFieldInLine(Label3, Dots3, null, patientBirth,Label4,Dots4,null,patientBirthPlace, direc.PatientBirth,direc.PatientBirthPlace, contentWidth);
             PrintsGenerator.CenterLabelWithDots(patientAddress, Dots5, null, direc.PatientAddress, contentWidth);
-            // Markers are only switched on here, never off. Calling ReloadPreview again on the
-            // same control keeps earlier marks, and a value outside the listed cases leaves its
-            // group unmarked.
+            // Every marker is hidden first, then those the data selects are shown, so a value
+            // outside the listed cases leaves its group unmarked.
+            foreach (var mark in new UIElement[] { elLivingAlone, elMaritialOne, elMaritialTwo, elMaritialThree, elMaritialFour, elMaritialFive,
+                elWorkingOne, elWorkingTwo, elWorkingThree, elWorkingFour, elWorkingFive, elWorkingSix,
+                elEducationOne, elEducationTwo, elEducationThree, elEducationFour, elEducationFive, elEducationSix,
+                elIsNotSelf, elIsSelf, elIsNotSelfAddOne, elIsNotSelfAddTwo, elIsNotSelfAddThree })
+                mark.Visibility = Visibility.Hidden;
             if(direc.IsLivingAlone)
             {
                 elLivingAlone.Visibility = Visibility.Visible;
@@ -200,6 +204,7 @@ namespace GabinetPrints.Prints.A5
             PrintsGenerator.GenerateTextBlock(toMove2, Label3, MentalState, style, toMove3, null, 3, 4, direc.MentalState, contentWidth);
             PrintsGenerator.GenerateTextBlock(toMove3, Label4, Initial, style, toMove4, null, 3, 4, direc.InitialDiagnosis, contentWidth);
 
+            elOne.Visibility = elTwo.Visibility = elThree.Visibility = Visibility.Hidden;
             switch(direc.FinalConclusion)
             {
                 case 0:

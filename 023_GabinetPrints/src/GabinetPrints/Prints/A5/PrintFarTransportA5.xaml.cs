@@ -79,8 +79,10 @@ namespace GabinetPrints.Prints.A5
             PrintsGenerator.GenearateSingleField(this.Label5, this.Dots6, null, this.from, width, direc.TransportFrom);
             PrintsGenerator.GenearateSingleField(this.Label6, this.Dots7, null, this.to, width, direc.TransportTo);
 
-            // The lines start Hidden in the markup and are only ever shown here, never hidden
-            // again.
+            // The lines start Hidden in the markup; all are hidden here first, then those the
+            // record needs are shown.
+            this.backLine.Visibility = this.contLine.Visibility = this.finishLine.Visibility = System.Windows.Visibility.Hidden;
+            this.attOneLine.Visibility = this.attTwoLineOne.Visibility = this.attTwoLineTwo.Visibility = System.Windows.Visibility.Hidden;
             if (direc.BackTransport)
             {
                 this.backLine.Visibility = System.Windows.Visibility.Visible;
