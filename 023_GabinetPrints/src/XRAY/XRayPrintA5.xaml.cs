@@ -18,6 +18,8 @@ namespace XRAY
     public partial class XRayPrintA5 : UserControl
     {
         private HeaderA5 header;
+        private bool _topsSaved;
+        private double _mainHeaderTop, _targetLabelTop, _targetDotsTop, _targetSmallTextTop;
 
         public XRayPrintA5()
         {
@@ -62,8 +64,21 @@ namespace XRAY
             // This is the printable width inside the margins, truncated to whole units, and every
             // field below is laid out to it.
             int fullWidth = (int)(flowDocument.PageWidth - flowDocument.PagePadding.Left - flowDocument.PagePadding.Right);
-            // With no phone, the header and target rows move 10 units down from wherever they are
-            // now, so each such call adds another 10.
+            if (!_topsSaved)
+            {
+                _mainHeaderTop = Canvas.GetTop(MainHeader);
+                _targetLabelTop = Canvas.GetTop(targetLabel);
+                _targetDotsTop = Canvas.GetTop(targetDots);
+                _targetSmallTextTop = Canvas.GetTop(targetSmallText);
+                _topsSaved = true;
+            }
+            Canvas.SetTop(MainHeader, _mainHeaderTop);
+            Canvas.SetTop(targetLabel, _targetLabelTop);
+            Canvas.SetTop(targetDots, _targetDotsTop);
+            Canvas.SetTop(targetSmallText, _targetSmallTextTop);
+            phoneLabel.Visibility = phoneDots.Visibility = phoneSmallText.Visibility = Visibility.Visible;
+            // With no phone, the header and target rows move 10 units down from their saved
+            // originals.
             if (string.IsNullOrEmpty(direc.Phone))
             {
                 Canvas.SetTop(MainHeader, Canvas.GetTop(MainHeader) + 10.0);
