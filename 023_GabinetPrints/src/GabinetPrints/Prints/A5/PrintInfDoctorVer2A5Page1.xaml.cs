@@ -34,11 +34,11 @@ namespace GabinetPrints.Prints.A5
             PrintsGenerator.GenerateMainHeader(MainHeader, "INFORMACJA DLA LEKARZA KIERUJĄCEGO", (int)(flowDocument.PageWidth - flowDocument.PagePadding.Left - flowDocument.PagePadding.Right));
 
             // The first word becomes the first name and the rest becomes the surname, so "Anna
-            // Maria Nowak" gives "Anna" and "Maria Nowak". A value without a space gives -1, and
-            // Substring throws.
+            // Maria Nowak" gives "Anna" and "Maria Nowak". A value without a space is all name,
+            // with an empty surname.
             int surnameLenth = med.PatientName.IndexOf(" ");
-            string name = med.PatientName.Substring(0, surnameLenth);
-            string surname = med.PatientName.Substring(surnameLenth + 1, med.PatientName.Length - surnameLenth - 1);
+            string name = surnameLenth < 0 ? med.PatientName : med.PatientName.Substring(0, surnameLenth);
+            string surname = surnameLenth < 0 ? "" : med.PatientName.Substring(surnameLenth + 1, med.PatientName.Length - surnameLenth - 1);
 
             // These counts match the TextBoxes in the XAML: 30 for surname, 18 for name, 11 for
             // PESEL and 5 for ICD-10.
