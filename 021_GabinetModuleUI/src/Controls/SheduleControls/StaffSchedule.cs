@@ -954,9 +954,9 @@ namespace GabinetModule.UI.Controls.SheduleControls
         private void addVisitOnTerm(Term te, int rowIndex, TimeSpan? to)
         {
             // Editing is allowed with access right "(10)", or when the displayed staff cell is the
-            // logged-in user's own; the comparison is by reference.
+            // logged-in user's own; the comparison is by ID.
             if (!ControlSettingsObject.CurrentHasPermission(ControlSettingsObject.AccessAction1Rights) &&
-                _staffCell != GabinetCurrent.CurrentStaffCell)
+                !(_staffCell == null ? GabinetCurrent.CurrentStaffCell == null : GabinetCurrent.CurrentStaffCell != null && _staffCell.StaffCellID == GabinetCurrent.CurrentStaffCell.StaffCellID))
             {
                 //permission denied
                 TaskDialogManager.ShowPermissionWarning(ControlSettingsObject.AccessAction1Description);
@@ -1090,7 +1090,7 @@ namespace GabinetModule.UI.Controls.SheduleControls
         private bool RemoveTerm(Term te)
         {
             if (!ControlSettingsObject.CurrentHasPermission(ControlSettingsObject.AccessAction1Rights) &&
-                _staffCell != GabinetCurrent.CurrentStaffCell)
+                !(_staffCell == null ? GabinetCurrent.CurrentStaffCell == null : GabinetCurrent.CurrentStaffCell != null && _staffCell.StaffCellID == GabinetCurrent.CurrentStaffCell.StaffCellID))
             {
                 //permission denied
                 TaskDialogManager.ShowPermissionWarning(ControlSettingsObject.AccessAction1Description);
@@ -1107,7 +1107,7 @@ namespace GabinetModule.UI.Controls.SheduleControls
         private bool RemoveTermFromQueue(Term te, NfzDeleteTermReason reason, string otherReason)
         {
             if (!ControlSettingsObject.CurrentHasPermission(ControlSettingsObject.AccessAction1Rights) &&
-                _staffCell != GabinetCurrent.CurrentStaffCell)
+                !(_staffCell == null ? GabinetCurrent.CurrentStaffCell == null : GabinetCurrent.CurrentStaffCell != null && _staffCell.StaffCellID == GabinetCurrent.CurrentStaffCell.StaffCellID))
             {
                 //permission denied
                 TaskDialogManager.ShowPermissionWarning(ControlSettingsObject.AccessAction1Description);
@@ -1123,8 +1123,8 @@ namespace GabinetModule.UI.Controls.SheduleControls
 
         private bool ChangeTermDate(Term te)
         {
-            // Unlike the other permission checks, this one compares StaffCellID values instead of
-            // StaffCell references, and it reads _staffCell directly.
+            // Like the other permission checks, this one compares StaffCellID values, but it reads
+            // _staffCell directly, without their null checks.
             if (!ControlSettingsObject.CurrentHasPermission(ControlSettingsObject.AccessAction1Rights)
                 && _staffCell.StaffCellID != GabinetCurrent.CurrentStaffCell.StaffCellID)
             {
