@@ -6,6 +6,11 @@ namespace GabinetModule.UI.Controls.StaffControls
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                GabinetModule.Events.GlobalEvents.OnTermsChanged -= GlobalEvents_OnTermsChanged;
+                GabinetModule.Events.GlobalEvents.OnRefreshTerms -= GlobalEvents_OnRefreshTerms;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -33,7 +33,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
         {
             InitializeComponent();
 
-            // Static events keep this instance reachable and call it for every raise from here on.
+            // Static events keep this instance reachable and call it for every raise until Dispose.
             GlobalEvents.OnVisitIcdAddClicked += GlobalEvents_OnVisitIcdAddClicked;
             GlobalEvents.OnVisitIcdChronicClicked += GlobalEvents_OnVisitIcdChronicClicked;
             GlobalEvents.OnVisitIcdMainClicked += GlobalEvents_OnVisitIcdMainClicked;
@@ -709,6 +709,14 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                GlobalEvents.OnVisitIcdAddClicked -= GlobalEvents_OnVisitIcdAddClicked;
+                GlobalEvents.OnVisitIcdChronicClicked -= GlobalEvents_OnVisitIcdChronicClicked;
+                GlobalEvents.OnVisitIcdMainClicked -= GlobalEvents_OnVisitIcdMainClicked;
+                GlobalEvents.OnPatientIcd10Deleted -= GlobalEvents_OnPatientIcd10Deleted;
+                GlobalEvents.OnPatientIcd10Changed -= GlobalEvents_OnPatientIcd10Changed;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

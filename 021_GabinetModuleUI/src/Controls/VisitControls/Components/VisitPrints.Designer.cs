@@ -39,6 +39,13 @@ namespace GabinetModule.UI.Controls.VisitControls.Components {
         /// </summary>
         /// <param name="disposing">prawda, jeżeli zarządzane zasoby powinny zostać zlikwidowane; Fałsz w przeciwnym wypadku.</param>
         protected override void Dispose(bool disposing) {
+            if (disposing) {
+                GlobalEvents.OnAddPrintClicked -= GlobalEvents_OnAddPrintClicked;
+                GlobalEvents.OnVisitPrintHistoryClicked -= GlobalEvents_OnVisitPrintHistoryClicked;
+                GlobalEvents.OnAddSelectedPrintClicked -= GlobalEvents_OnAddSelectedPrintClicked;
+                GlobalEvents.OnAddSelectedCustomPrintClicked -= GlobalEvents_OnAddSelectedCustomPrintClicked;
+                GlobalEvents.OnCustomPrintsListChanged -= GlobalEvents_OnCustomPrintsListChanged;
+            }
             if (disposing && (components != null)) {
                 components.Dispose();
             }
