@@ -324,6 +324,7 @@ namespace GabinetModule.UI.Controls.Settings
             }
             catch (Exception ex)
             {
+                WaitCursorsManager.RaiseFinishedTask();
                 ControlsManager.CatchException(ex, "Exception in RestoreDBFromEMPendium", "Wystąpił błąd podczas odtwarzania kopii zapasowej");
             }
         }
