@@ -5,8 +5,18 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using System.Xml.Linq;
+using AlneLin.Data;
+using AlneLin.String;
+using GabinetDAO.UIObjects;
+using GabinetDAO.UIObjects.UnitData;
+using GabinetDAO.UIObjects.Visits.VisitSchemas;
+using GabinetModule.UI.Controls.Structure;
+using GabinetModule.UI.Controls.VisitControls;
+using GabinetModule.UI.Controls.VisitControls.Components;
 using PluginBase;
 using Xunit;
+using Invoices = GabinetModule.UI.Controls.Settings.VisitSchemaControls.Invoices;
 
 namespace LorveZo.Tests.GabinetModuleUI
 {
@@ -55,6 +65,50 @@ namespace LorveZo.Tests.GabinetModuleUI
         {
             // The main window's search box counts and binds what it gets; no action is registered yet.
             Assert.Empty(GabinetModule.Managers.SearchActionsManager.SearchItems("wizyt"));
+        }
+
+        [Fact]
+        public void ExamPreview_ShowsADash_ForAFilledExamWithoutItsExaminationDate()
+        {
+            using (var preview = new ExaminationPreview())
+            {
+                preview.SetExamination(new VisitExamBase { IsFilled = true, FilledBy = 0, FilledDate = new DateTime(2024, 3, 5) });
+                var lines = (List<string>)((ListBox)preview.Controls.Find("detailsListBox", true)[0]).DataSource;
+                Assert.EndsWith("data badania: -;\n", lines[1]);
+            }
+        }
+
+        [Fact]
+        public void VisitSchemaInvoices_KeepTheQuantityUnit_WhenTheServicesAreWrittenBack()
+        {
+            var tab = new VisitSchema.VisitSchemaTabControl { XmlData = new XElement("services", new XElement("service",
+                new[] { "sww", "code", "name", "quanUnit" }.Zip(new[] { "86.21.Z", "P1", "Porada", "szt." }, (n, v) => new XAttribute(n, StringCoding.Base64Encode(v))))) };
+            using (var invoices = new Invoices())
+            {
+                invoices.SetSettings(tab);
+                invoices.ReadSettings();
+            }
+            Assert.Equal(StringCoding.Base64Encode("szt."), (string)tab.XmlData.Element("service").Attribute("quanUnit"));
+        }
+
+        [Fact]
+        public void LoadedPrescription_KeepsItsNumber_WhenReadBack()
+        {
+            var items = new AddRemoveList<PrescriptionItem>(new List<PrescriptionItem> { new PrescriptionItem { Name = "Polpiryna" } });
+            using (var preview = new PrescriptionPreview { Presc = new Prescription(false, false, null, "15", items) })
+                Assert.Equal("15", preview.Presc.Number);
+        }
+
+        [Fact]
+        public void ReferralPreview_ShowsAStructureWithoutAStaffMember()
+        {
+            using (var preview = new ReferralPreview())
+            {
+                preview.Referral.OtherInstitue = new OtherInstitute { NameShort = "Szpital Miejski" };
+                preview.Referral.OtherCell = new OtherCell { NameShort = "Poradnia kardiologiczna" };
+                preview.LoadStructure();
+                Assert.Equal("", preview.Controls.Find("staffLabel", true)[0].Text);
+            }
         }
     }
 }
