@@ -157,7 +157,7 @@ namespace NfzJGP
                             // A code whose dictionary rank is 2 counts once no matter how often it
                             // was entered; any other rank counts every occurrence. Example: three
                             // entries of one code score 1 at rank 2 and 3 at rank 1.
-                            int amount = visit.Icd9List.CurrentList.Where(i => i.Code.Trim() == icd).GroupBy(i => i.Code).Select(i => list.First(ic => ic.Icd9Code.Trim() == i.Key).Rank == 2 ? 1 : i.Count()).Sum();
+                            int amount = visit.Icd9List.CurrentList.Where(i => i.Code.Trim() == icd).GroupBy(i => i.Code).Select(i => list.First(ic => ic.Icd9Code.Trim() == i.Key.Trim()).Rank == 2 ? 1 : i.Count()).Sum();
                             // This "same" branch passes when any single matching code alone falls
                             // in [Min, Max]; the break leaves conditionsOk true, otherwise the
                             // last code tried leaves it false.
