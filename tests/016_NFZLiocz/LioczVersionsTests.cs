@@ -127,5 +127,17 @@ namespace LorveZo.Tests.NfzLiocz
                 confirmed.Queues.Select(q => q.NfzCellId + "|" + q.ProcedureCode + "|" + q.Version + "|" +
                     (q.Error == null ? "" : q.Error.Code + " " + (q.Error.NotAccepted ? "T" : "N") + " " + (q.Error.NotPublished ? "T" : "N"))));
         }
+
+        [Fact]
+        public void PerListProblemInTheMessagesNamespaceIsRead()
+        {
+            XNamespace mz = Liocz.Mz;
+            NfzQueuesConfirmResult confirmed = Liocz.Load(new DateTime(2016, 5, 6)).ReadQueuesConfirmation(new XElement(mz + "komunikat",
+                new XElement(mz + "potw-danych",
+                    new XElement(mz + "potw-lista-oczek", new XAttribute(Liocz.Nfz + "id-tech-kom-org", "7654321"), new XAttribute("wersja", "1"),
+                        new XElement(mz + "lista-problem", new XAttribute("kod", "L7"), new XAttribute("waga", "2"), new XAttribute("opis", "Brak statystyk"))))));
+
+            Assert.Equal("L7 Brak statystyk", confirmed.Queues.Single().Error.Code + " " + confirmed.Queues.Single().Error.Description);
+        }
     }
 }

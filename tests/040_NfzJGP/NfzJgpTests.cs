@@ -128,6 +128,28 @@ namespace LorveZo.Tests.NfzPlugins
         }
 
         [Fact]
+        public void ProcedureCode_WithPaddingSpaces_IsCountedUnderItsDictionaryRow()
+        {
+            IJGP jgp = Load();
+
+            Assert.Equal(string.Empty, jgp.Validate(Visit("89.00 "), Group(new NfzJgpIcd9Condition { ListCode = "P1", Min = 1 }, null)));
+            Assert.Equal(string.Empty, jgp.Validate(Visit("89.00 "), Group(new NfzJgpIcd9Condition { ListCode = "P1", Min = 1, Same = true }, null)));
+        }
+
+        [Fact]
+        public void DiagnosisRules_OfOneCondition_MustAllPass()
+        {
+            IJGP jgp = Load();
+            VisitSettlement visit = Visit("89.00");
+            visit.JgpIcd10["D2"] = new List<NfzIcd10Jgp> { new NfzIcd10Jgp { ListCode = "D2", Icd10Code = "I10", Rank = 1 } };
+            NfzJgp group = Group(new NfzJgpIcd9Condition { ListCode = "P1", Min = 1 }, new NfzJgpIcd10Condition { ListCode = "D1", Min = 1 });
+            group.Conditions[0].Icd10Conditions.Add(new NfzJgpIcd10Condition { ListCode = "D2", Min = 1 });
+
+            // J45.0 meets D1, but the visit has no diagnosis of D2.
+            Assert.Contains("J11", jgp.Validate(visit, group));
+        }
+
+        [Fact]
         public void Groups_WithoutADatabase_AreNull()
         {
             Assert.Null(Load().GetAll());

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Threading;
 using System.Xml.Linq;
 using AlneLin.Data;
 using NfzMessages;
@@ -158,6 +160,90 @@ namespace LorveZo.Tests.NfzMessages
         }
 
         [Fact]
+        public void SettlementMessage_OfAnOpenVisitOfAPatientWithoutPesel_IsWritten()
+        {
+            VisitSettlement settlement = Settlement();
+            settlement.EndDate = null;
+            settlement.Cells[0].ResCode7 = "";
+            settlement.Patient.Pesel = "";
+            settlement.Patient.SsnsList = new Dictionary<string, NfzPatient.PatientIDNumber> { { "T", new NfzPatient.PatientIDNumber { Code = "T", Value = "AB123456" } } };
+            settlement.Patient.Address = settlement.Patient.AddressPl = new NfzAddress { CountryCode = "PL", ZipCode = "00-950", City = "Warszawa", HouseNumber = "1" };
+
+            XElement set = new NfzSettlementsDataToXmlManager().ConvertSettlementToXml(settlement);
+
+            Assert.Equal("2015-03-02", (string)set.Descendants(Nfz + "dane-poz-rozl").Single().Attribute("data-do"));
+            Assert.Equal("000", (string)set.Descendants(Mz + "kom-org").Single().Attribute("id-kom-org"));
+            Assert.Equal("Warszawa", (string)set.Descendants(Mz + "adres").Single().Attribute("miejscowosc"));
+        }
+
+        [Fact]
+        public void DecimalFromXml_IsReadWithADot_UnderACommaCulture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
+            try
+            {
+                Assert.Equal(1.5m, XmlMessagesUtils.GetNullableDecimalFromXml("1.5"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void CorrectingFactor_TakesTheEntryOfTheVisitsDay()
+        {
+            var factor = new NfzCorrectingFactor
+            {
+                Name = "W3_MP",
+                Values = new List<NfzCorrectingFactor.ValueWithDates>
+                {
+                    new NfzCorrectingFactor.ValueWithDates { Value = 1.5m, DateTo = new DateTime(2019, 9, 30) },
+                    new NfzCorrectingFactor.ValueWithDates { Value = 1.6m, DateFrom = new DateTime(2019, 10, 1) }
+                },
+                SettlementDate = new DateTime(2019, 10, 1)
+            };
+
+            Assert.Equal(1.6m.ToString() + " - W3_MP", factor.CodeName);
+            factor.SettlementDate = new DateTime(2019, 9, 30, 14, 0, 0);
+            Assert.Equal(1.5m, factor.Value);
+        }
+
+        [Fact]
+        public void PlanPreview_InTotal_WithoutAContract_ShowsThePlannedPositions()
+        {
+            var data = new NfzContractData
+            {
+                DateFrom = new DateTime(2015, 1, 1),
+                Positions = new List<NfzPositionOfPlan>
+                {
+                    new NfzPositionOfPlan { SettlementSet = new NfzSettlementsSet { Code = "02.1010.001.02" } },
+                    new NfzPositionOfPlan
+                    {
+                        SettlementSet = new NfzSettlementsSet { Code = "02.1010.001.02" },
+                        MonthlyPlans = new List<NfzMonthPlan>
+                        {
+                            new NfzMonthPlan { Month = 1, ContractPrice = 1.00m, ContractNumber = 0m, MonthlyPlans = new List<NfzPlanMonthCellCurrent> { new NfzPlanMonthCellCurrent { NfzCellIdx = 1 } } }
+                        }
+                    }
+                }
+            };
+
+            NfzPositionOfPlanPreview row = data.GetPreview(true, null).Single();
+            Assert.Equal("1", row.MonthString);
+            Assert.Null(row.PointPrice);
+        }
+
+        [Fact]
+        public void ContractPosition_WithoutAPackageInTheMonth_GivesNoDoctorProducts()
+        {
+            var data = new NfzContractData { Positions = new List<NfzPositionOfPlan> { new NfzPositionOfPlan { MonthlyPlans = new List<NfzMonthPlan> { new NfzMonthPlan { Month = 3 } } } } };
+
+            Assert.False(data.HasPOZDoctorInMonth(3));
+        }
+
+        [Fact]
         public void XmlComparator_NamesTheChange_AndLeavesOutWhatItIsToIgnore()
         {
             XElement sent = new NfzSettlementsDataToXmlManager().ConvertSettlementToXml(Settlement());
@@ -201,6 +287,21 @@ namespace LorveZo.Tests.NfzMessages
             patient.Pesel = staff.Pesel = "44051401359";
             Assert.Empty(NfzValidators.ValidatePatient(patient, new DateTime(2015, 3, 2)));
             Assert.Empty(NfzValidators.ValidateStaff(staff));
+        }
+
+        [Fact]
+        public void Validation_OfAForeignResident_ChecksTheAddressInPoland()
+        {
+            var patient = new NfzPatient
+            {
+                Pesel = "44051401359", BirthDate = new DateTime(1944, 5, 14),
+                Address = new NfzAddress { CountryCode = "DE", City = "Berlin", HouseNumber = "1" },
+                AddressPl = new NfzAddress { CountryCode = "PL", ZipCode = "00-950", HouseNumber = "2", Teryt = "1465011" },
+                SsnsList = new Dictionary<string, NfzPatient.PatientIDNumber> { { "P", new NfzPatient.PatientIDNumber { Code = "P", Value = "44051401359" } } },
+                Entitlements = new List<NfzPatientEntitlement> { new NfzPatientEntitlement { EntitlementCode = "U", PayerCode = "07", ValidFrom = new DateTime(2015, 1, 1) } }
+            };
+
+            Assert.Equal("Niepoprawna miejscowość adresu w Polsce", NfzValidators.ValidatePatient(patient, new DateTime(2015, 3, 2)).Single().Message);
         }
 
         [Fact]
