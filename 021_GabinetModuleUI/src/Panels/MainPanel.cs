@@ -659,33 +659,45 @@ namespace GabinetModule.UI.Panels
                 {
                     WaitCursorsManager.RaiseAddTask();
                     CommonTools.BlockPaint(mainSplitContainer);
-                    if (_patientVisitControl == null)
+                    try
                     {
-                        CreatePatientVisitPanel();
-                    }
-                    if (_patientPanel == null)
-                    {
-                        CreatePatientPanel();
-                    }                        
-                    if (!_patientVisitControl.InitializeVisit(t, dialog.SelectedSchema.VisitSchemaID))
-                    {
+                        if (_patientVisitControl == null)
+                        {
+                            CreatePatientVisitPanel();
+                        }
+                        if (_patientPanel == null)
+                        {
+                            CreatePatientPanel();
+                        }                        
+                        if (!_patientVisitControl.InitializeVisit(t, dialog.SelectedSchema.VisitSchemaID))
+                        {
+                            CommonTools.ResumePaint(mainSplitContainer);
+                            mainSplitContainer.Refresh();
+                            WaitCursorsManager.RaiseFinishedTask();
+                            MpMessageBox.ShowError("Błąd podczas inicjowania wizyty");
+                            return;
+                        }
+                        CommonTools.BlockPaint(mainNavigator);
+                        this.mainNavigator.SelectedPage = this.visitPage;
+                        _patientVisitControl.SetPanelTitle();
+                        GlobalEvents.RaisePanelActivated(GabinetModule.Events.Delegates.Delegates.PanelView.VisitPanel);
+                        _currentControl = _patientVisitControl;
+                        mainSplitContainer.Panel1Collapsed = true;
                         CommonTools.ResumePaint(mainSplitContainer);
+                        CommonTools.ResumePaint(mainNavigator);
+                        mainNavigator.Refresh();
                         mainSplitContainer.Refresh();
                         WaitCursorsManager.RaiseFinishedTask();
-                        MpMessageBox.ShowError("Błąd podczas inicjowania wizyty");
-                        return;
                     }
-                    CommonTools.BlockPaint(mainNavigator);
-                    this.mainNavigator.SelectedPage = this.visitPage;
-                    _patientVisitControl.SetPanelTitle();
-                    GlobalEvents.RaisePanelActivated(GabinetModule.Events.Delegates.Delegates.PanelView.VisitPanel);
-                    _currentControl = _patientVisitControl;
-                    mainSplitContainer.Panel1Collapsed = true;
-                    CommonTools.ResumePaint(mainSplitContainer);
-                    CommonTools.ResumePaint(mainNavigator);
-                    mainNavigator.Refresh();
-                    mainSplitContainer.Refresh();
-                    WaitCursorsManager.RaiseFinishedTask();
+                    catch
+                    {
+                        CommonTools.ResumePaint(mainSplitContainer);
+                        CommonTools.ResumePaint(mainNavigator);
+                        mainNavigator.Refresh();
+                        mainSplitContainer.Refresh();
+                        WaitCursorsManager.RaiseFinishedTask();
+                        throw;
+                    }
                 }
                 dialog.Dispose();
             }
