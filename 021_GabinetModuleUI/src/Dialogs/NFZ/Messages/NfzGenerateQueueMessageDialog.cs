@@ -239,9 +239,8 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
             {
                 NfzCellQueue queue = (NfzCellQueue)queuesComboBox.SelectedItem;
                 var evaluations = queue.Evaluations.Where(ev => ev.Month == _message.Month && ev.Year == _message.Year);
-                // Max throws on an empty sequence, so a list with no evaluation for this month
-                // ends in the error handler of the selection event.
-                int max = evaluations.Max(ev => ev.Version);
+                // A list with no evaluation for this month finds no ev2 below and shows "b.d.".
+                int max = evaluations.Any() ? evaluations.Max(ev => ev.Version) : 0;
                 NfzQueueEvaluation ev2 = queue.Evaluations.FirstOrDefault(ev => ev.Month == _message.Month && ev.Year == _message.Year && ev.Version == max);
                 // Both data results must be present before any figure is shown. The user results
                 // are read without a null check, so they are expected to exist whenever the data
