@@ -177,9 +177,9 @@ namespace GabinetModule.UI.Dialogs.ImportBackups
                 step4Panel.Controls.Add(miu);
             }
             // Without users this is the last page, and OK runs the import.
+            nextStep4.Visible = _importedData.ImportUsers;
             if (!_importedData.ImportUsers)
             {
-                nextStep4.Visible = false;
                 okButton.Visible = true;
             }
             setCurrentPage(unitsMigrationPage);
@@ -348,9 +348,9 @@ namespace GabinetModule.UI.Dialogs.ImportBackups
         {
             loadStep6();
             // Without patients this is the last page, and OK runs the import.
+            nextStep6Button.Visible = _importedData.ImportPatients;
             if (!_importedData.ImportPatients)
             {
-                nextStep6Button.Visible = false;
                 okButton.Visible = true;
             }
             WaitCursorsManager.RaiseFinishedTask();
