@@ -9,12 +9,20 @@ using System.Xml.Linq;
 using AlneLin.Data;
 using AlneLin.String;
 using GabinetDAO.UIObjects;
+using GabinetDAO.UIObjects.Dictionaries;
+using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.UnitData;
+using GabinetDAO.UIObjects.Visits;
 using GabinetDAO.UIObjects.Visits.VisitSchemas;
 using GabinetModule.UI.Controls.Structure;
 using GabinetModule.UI.Controls.VisitControls;
 using GabinetModule.UI.Controls.VisitControls.Components;
+using GabinetModule.UI.Dialogs.ImportBackups;
+using GabinetModule.UI.Dialogs.NFZ;
+using GabinetModule.UI.Dialogs.OnlineServices;
+using GabinetModule.UI.Dialogs.PatientDialogs;
 using PluginBase;
+using renneMex.Controls.Dialogs;
 using Xunit;
 using Invoices = GabinetModule.UI.Controls.Settings.VisitSchemaControls.Invoices;
 
@@ -108,6 +116,92 @@ namespace LorveZo.Tests.GabinetModuleUI
                 preview.Referral.OtherCell = new OtherCell { NameShort = "Poradnia kardiologiczna" };
                 preview.LoadStructure();
                 Assert.Equal("", preview.Controls.Find("staffLabel", true)[0].Text);
+            }
+        }
+
+        [Fact]
+        public void OnlineTermsChooser_KeepsAStoredVisitDurationOf45Minutes()
+        {
+            var schedule = new ScheduleToDisplay { FromDay = new DateTime(2024, 3, 4, 8, 0, 0), ToDay = new DateTime(2024, 3, 4, 12, 0, 0), VisitDuration = 45 };
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (ChangeTermsToOnline form in Application.OpenForms.OfType<ChangeTermsToOnline>().Where(f => f.Visible).ToList())
+                    form.DialogResult = DialogResult.OK;
+            };
+            using (var dialog = new ChangeTermsToOnline())
+            {
+                timer.Start();
+                dialog.ShowChooseDialog(schedule);
+                timer.Stop();
+                Assert.Equal(45, dialog.VisitDuration);
+            }
+        }
+
+        [Fact]
+        public void PatientIdentifiers_KeepAPeselLockedAndAnotherNumberEditable()
+        {
+            var patient = new PatientToEdit { Idientifiers = new List<PatientIdentifier> {
+                new PatientIdentifier { SsnType = new SsnType { Code = "P" }, Value = "02070803628" },
+                new PatientIdentifier { SsnType = new SsnType { Code = "D" }, Value = "ABC123456" } } };
+            var locks = new List<bool>();
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (PatientIdentifiersEdit form in Application.OpenForms.OfType<PatientIdentifiersEdit>().Where(f => f.Visible).ToList())
+                {
+                    var grid = (DataGridView)form.Controls.Find("defaultDataGridView1", true)[0];
+                    locks.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].ReadOnly));
+                    form.DialogResult = DialogResult.Cancel;
+                }
+            };
+            using (var dialog = new PatientIdentifiersEdit())
+            {
+                timer.Start();
+                typeof(PatientIdentifiersEdit).GetMethod("ShowEditDialog", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { patient });
+                timer.Stop();
+            }
+            Assert.Equal(new[] { true, false }, locks);
+        }
+
+        [Fact]
+        public void ReferralChooser_ForAnUnsavedPatientOfIdZero_HandsBackItsNewReferrals()
+        {
+            var referrals = new AdvancedList<ReferralVisit> { new ReferralVisit { InstituteName = "Szpital Miejski", ReferralDate = new DateTime(2024, 3, 4) } };
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (SelectReferral form in Application.OpenForms.OfType<SelectReferral>().Where(f => f.Visible).ToList())
+                    ((Button)typeof(BaseDialog).GetField("okButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+            };
+            using (var dialog = new SelectReferral())
+            {
+                timer.Start();
+                Assert.Equal(DialogResult.OK, dialog.ShowSelectNonStaticDialog(0, 5, referrals));
+                timer.Stop();
+                Assert.Same(referrals, dialog.NewRefferals);
+                Assert.True(referrals[0].IsSelected);
+            }
+        }
+
+        [Fact]
+        public void XlsImport_OverwriteForAll_SavesAConflictedPatientOverItsMatch()
+        {
+            // The conflict that the file's patients meet in the database (no database answers here).
+            var imported = new PatientToEdit { Name = "Anna", Surname = "Nowak", Pesel = "02070803628" };
+            var match = new PatientSearchResult { PatientID = 7, Name = "Anna", Surname = "Nowak", Pesel = "02070803628" };
+            using (var dialog = new ImportXlsDlg())
+            {
+                void set(string name, object value) => typeof(ImportXlsDlg).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dialog, value);
+                set("_patients", new List<PatientToEdit> { imported });
+                set("_rowIds", new Dictionary<int, PatientToEdit> { { 1, imported } });
+                set("conflictedPatients", new Dictionary<PatientToEdit, PatientSearchResult> { { imported, match } });
+                set("_patientsInDB", new List<PatientSearchResult> { match });
+                dialog.Show();
+                dialog.LoadConflictedData();
+                ((Button)typeof(ImportXlsDlg).GetField("setOverwriteButton1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+                var saved = (List<PatientToEdit>)typeof(ImportXlsDlg).GetMethod("getPatientsToSave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, null);
+                Assert.Equal(new[] { 7 }, saved.Select(p => p.PatientD));
             }
         }
     }

@@ -7,6 +7,7 @@ using GabinetDAO.Common;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
+using GabinetDAO.UIObjects.Prescriptions;
 using GabinetModule.Events;
 using GabinetModule.UI.Controls.PatientsControls;
 using GabinetModule.UI.Controls.PatientsControls.MedicalDataControls;
@@ -21,7 +22,7 @@ namespace LorveZo.Tests.GabinetModuleUI
     /// The ribbon's "add chronic disease" on the patient's prescription data. The chronic diseases come from
     /// DiseasesManager's cache, as no database answers here; Patient, which stores the chosen disease
     /// (AddPatientDisease), needs SQL Server, so the test takes that event itself. And the ribbon's "add
-    /// allergy" on the patient's medical data.
+    /// allergy" on the patient's medical data, and the dialog that adds a chronic drug.
     /// </summary>
     [Collection("Meds panel")]
     public class PatientDiseaseTests
@@ -100,6 +101,34 @@ namespace LorveZo.Tests.GabinetModuleUI
             {
                 timer.Stop();
                 GabinetCurrent.PermissionsList = rights;
+            }
+        }
+
+        static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        [Fact]
+        public void ChronicMed_SwitchingLagToNo_CountsAPackOfTwoCharacters()
+        {
+            using (var dialog = new AddChronicMed())
+            {
+                dialog.SelectedMed = new PatientMed { Tradename = "Nitromint", Pack = "30" };
+                Field<RadioButton>(dialog, "noRadioButton").Checked = true;
+                Assert.Equal(30, Field<NumericUpDown>(dialog, "noNumericUpDown").Value);
+            }
+        }
+
+        [Fact]
+        public void ChronicMed_ADrugOfTheOwnList_ShowsItsTradeName()
+        {
+            using (var dialog = new AddChronicMed())
+            {
+                // As the own list's panel reports the drug picked in it.
+                typeof(AddChronicMed).GetMethod("ownMed_SelectionChanged", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(dialog, new object[] { new OwnMed { TradeName = "Maść salicylowa 2%", Pack = "1 op." } });
+                Assert.Equal("Maść salicylowa 2%", Field<TextBox>(dialog, "nameTextBox").Text);
             }
         }
     }
