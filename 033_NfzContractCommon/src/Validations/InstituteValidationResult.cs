@@ -132,9 +132,9 @@ namespace NfzContract_Common.Validations
 
         /// <summary>
         /// Returns an empty string when all checked fields match, otherwise one " - ..." line per
-        /// difference. nfz.Name, db.Name, nfz.Nip and db.Nip must be non-null, and db.Regon too
-        /// when the contract has a REGON, because Trim and Replace are called on them before any
-        /// null check.
+        /// difference. nfz.Name, db.Name, nfz.Nip and db.Nip must be non-null, because Trim and
+        /// Replace are called on them before any null check; a missing stored REGON counts as
+        /// empty.
         /// </summary>
         private static string Validate(NfzInstitute nfz, NfzInstituteDataInDB db)
         {
@@ -160,7 +160,7 @@ namespace NfzContract_Common.Validations
             }
 
             //regon musi być taki jak w danych
-            if(!String.IsNullOrEmpty(nfz.Regon) &&  nfz.Regon.Trim() != db.Regon.Trim())
+            if(!String.IsNullOrEmpty(nfz.Regon) &&  nfz.Regon.Trim() != (db.Regon ?? string.Empty).Trim())
             {
                 sb.AppendFormat(" - niepoprawny numer REGON - w umowie: {0}, a w danych: {1}\n", nfz.Regon, String.IsNullOrEmpty(db.Regon)?"brak numeru REGON":db.Regon);
             }
