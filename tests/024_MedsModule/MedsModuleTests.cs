@@ -147,6 +147,46 @@ namespace LorveZo.Tests.Meds
             Assert.Equal(SearchSettings.DefaultLayouts, run.Layouts);
         }
 
+        // A database whose medicines cannot be read.
+        class UnreadableDatabase : MedsDatabase
+        {
+            public override void CacheCommons() { throw new InvalidOperationException("brak bazy leków"); }
+        }
+
+        [Fact]
+        public void NewPanel_IsGivenAfterTheLoadFailed()
+        {
+            OpenModule();
+            var module = new MedsModule.MainModule(new UnreadableDatabase());
+
+            var request = System.Threading.Tasks.Task.Run(() => module.GetNewMedsPanel(false));
+
+            Assert.True(request.Wait(TimeSpan.FromSeconds(30)));
+        }
+
+        // An ATC tree with a group node (no Tag) above a substance.
+        class AtcDatabase : MedsDatabase
+        {
+            public override TreeNode GetAtcTree()
+            {
+                var root = new TreeNode("ATC");
+                root.Nodes.Add("A - Przewód pokarmowy").Nodes.Add(new TreeNode("A01") { Tag = new MedsListItem(1, "A01", CommonModule.MedsItemType.Subst, 1) });
+                return root;
+            }
+        }
+
+        [Fact]
+        public void AtcSearch_FindsACodeBelowAGroupNode()
+        {
+            var panel = new MedsModule.SearchTreePanel();
+            panel.SetManager(new AtcDatabase());
+            panel.fillList();
+
+            ((Control)Private(panel, "kryptonTextBox1")).Text = "A01";
+
+            Assert.Equal("A01", ((TreeView)Private(panel, "kryptonTreeView1")).SelectedNode.Text);
+        }
+
         [Fact]
         public void SearchHits_SubstancesAndTradeNamesOfTheIndex_ByNamePrefix_InTitleOrder()
         {

@@ -83,6 +83,23 @@ namespace LorveZo.Tests.Migration
         }
 
         [Fact]
+        public void AnInvoiceCorrectingOneNotYetMigrated_IsLinkedToIt()
+        {
+            // The correcting invoice (no. 2) is stored, and so read, before the one it corrects.
+            Execute(_obsolete,
+                "insert into VisitKind (ID, Code, Name) values (1, 'P', 'Porada')",
+                "insert into PatientVisits (ID, Patient, Staff, Unit, VisitKind) values (1, 1, 1, 1, 1)",
+                "insert into Invoices (ID, Unit, Visit, Series, \"No\") values (1, 1, 1, 1, 2)",
+                "insert into Invoices (ID, Unit, Visit, Series, \"No\") values (2, 1, 1, 1, 1)",
+                "update Invoices set CorrectInvoice = 2 where ID = 1");
+
+            new MigrationTool.Systems.Model.Migration.Migration(_modern, _obsolete).Execute();
+
+            var correcting = new ServicesModernRepositoryFactory().GetInvoicesRepository().FindInvoiceBySeriesAndNo(1, 2);
+            Assert.Equal(1, correcting.CorrectInvoice.No);
+        }
+
+        [Fact]
         public void AFailingStepRollsBackTheWholeMigration()
         {
             // A timetable row without its staff member fails the timetable step.

@@ -69,5 +69,11 @@ namespace LorveZo.Tests.AddressFixer
             Assert.Equal("1206152", _fixer.TryFixAddressWithoutPostalCode(null, "Kraków", "Zielonki", null, null).Teryt);
             Assert.Null(_fixer.TryFixAddressWithoutPostalCode("Długa", "  ", null, null, null));
         }
+
+        [Fact]
+        public void TryFixAddressWithoutPostalCode_FindsACityWrittenInCapitals()
+        {
+            Assert.Equal("1261029", _fixer.TryFixAddressWithoutPostalCode("Krótka", "KRAKÓW", null, null, null).Teryt);
+        }
     }
 }

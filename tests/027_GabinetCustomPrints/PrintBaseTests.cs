@@ -18,6 +18,13 @@ namespace LorveZo.Tests.GabinetCustomPrints
         }
 
         [Fact]
+        public void IsChanged_IsFalseForAPrintWithADoctorSurnameAndNoEdits()
+        {
+            var print = new PrintBase { PatientSurnameOriginal = "Nowak", DoctorSurname = "Kowalski" };
+            Assert.False(print.IsChanged());
+        }
+
+        [Fact]
         public void Unit_AppendsTheNfzContractNumberOnce()
         {
             var print = new PrintBase { Unit = "Poradnia", NfzContractNumber = "123" };

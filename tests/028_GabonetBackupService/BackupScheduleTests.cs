@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using GabonetBackupService;
 using Xunit;
 
@@ -33,6 +34,15 @@ namespace LorveZo.Tests.BackupService
             Assert.Equal(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("brak kopii")), log.Element("Message").Value);
             Assert.Equal("c2Vyd2Vy", log.Element("InnerException").Element("Message").Value);
             Assert.Null(log.Element("StackTrace"));
+        }
+
+        [Fact]
+        public void ErrorLog_KeepsDataWhoseKeyIsNotAnXmlName()
+        {
+            var exception = new InvalidOperationException("brak kopii");
+            exception.Data["backup dir"] = "kopie";
+            var log = CustomLogger.GetException(exception, true, "Exception");
+            Assert.Equal(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("kopie")), log.Element("Data").Elements().Single().Value);
         }
     }
 }

@@ -32,5 +32,20 @@ namespace LorveZo.Tests.BelraVik
             Assert.Equal("1234.50", XMLParse.DoubleToString(1234.5));
             Assert.Equal("0", XMLParse.DoubleToString(0));
         }
+
+        [Fact]
+        public void XMLParse_ReadsADotDecimal_WhereTheCultureGroupsWithADot()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(2.5, XMLParse.GetDouble("2.50", -1));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 }

@@ -46,22 +46,41 @@ namespace LorveZo.Tests.Nfz
                 Assert.Equal("Id. zestawu", cell(4, 2).StringCellValue);
                 Assert.Equal("Opis błędu pozycji", cell(4, 27).StringCellValue);
                 // The first set: its fields, its two errors on rows 5 and 6, its visit after them
-                // (row 7), the visit's error beside the set's first error.
+                // (row 7), the visit's error on the visit's row.
                 Assert.Equal(101, cell(5, 2).NumericCellValue);
                 Assert.Equal("INST-7", cell(5, 3).StringCellValue);
                 Assert.Equal(CellType.Blank, cell(5, 5).CellType);
                 Assert.Equal(new[] { "B", "E1", "Brak PESEL" }, new[] { cell(5, 12).StringCellValue, cell(5, 13).StringCellValue, cell(5, 14).StringCellValue });
                 Assert.Equal("W2", cell(6, 13).StringCellValue);
                 Assert.Equal(5001, cell(7, 15).NumericCellValue);
-                Assert.Equal("Świadczenie powtórzone", cell(5, 18).StringCellValue);
-                // The second set starts one row below the rows that the first took.
-                Assert.Equal(102, cell(8, 2).NumericCellValue);
-                Assert.Equal(1, cell(8, 5).NumericCellValue);
+                Assert.Equal("Świadczenie powtórzone", cell(7, 18).StringCellValue);
+                // The second set starts after the rows that the first took and one empty row.
+                Assert.Equal(102, cell(9, 2).NumericCellValue);
+                Assert.Equal(1, cell(9, 5).NumericCellValue);
             }
             finally
             {
                 File.Delete(path);
             }
+        }
+
+        [Fact]
+        public void EachVisitOfASet_GetsItsOwnRows_WithItsErrorsBesideIt()
+        {
+            var set = new NfzConfirmSet
+            {
+                OriginalSetId = 101, InstalationId = "INST-7", Version = 1, Errors = new List<NfzMessageError>(),
+                Visits = new List<NfzConfirmVisit>
+                {
+                    new NfzConfirmVisit { VisitId = 5001, Errors = new List<NfzMessageError> { Error("B", "E1", "Brak PESEL"), Error("O", "W2", "Data wizyty") } },
+                    new NfzConfirmVisit { VisitId = 5002, Errors = new List<NfzMessageError> { Error("I", "I3", "Świadczenie powtórzone") } }
+                }
+            };
+
+            var rows = NfzExportDataManager.ConvertToDataSheet(new List<NfzConfirmSet> { set }).Workbook.Worksheets[0].Rows;
+
+            Assert.Equal(new object[] { 5001d, "E1", null, "W2", 5002d, "I3" },
+                new object[] { rows[5].CellAtCol(15).Value, rows[5].CellAtCol(17).Value, rows[6].CellAtCol(15).Value, rows[6].CellAtCol(17).Value, rows[7].CellAtCol(15).Value, rows[7].CellAtCol(17).Value });
         }
 
         [Fact]

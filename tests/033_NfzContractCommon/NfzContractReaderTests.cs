@@ -3,6 +3,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Xml.Linq;
+using AlneLin.Data;
 using NfzContract_Common;
 using NfzContract_Common.Validations;
 using NfzMessages;
@@ -126,6 +127,32 @@ namespace LorveZo.Tests.NfzContract
             stored.Nip = "5261020305";
             Assert.Equal(ValidationResult.Level.Error, InstituteValidationResult.ValidateInstitute(institute, stored).GetValidationResult());
             Assert.Equal(" - niepoprawny numer NIP - w umowie: 526-10-20-304, a w danych: 5261020305", institute.ValidationText);
+        }
+
+        [Fact]
+        public void ProvidersStreetHouseAndFlatNumber_AreReadApart()
+        {
+            XElement message = ContractMessage();
+            message.Element("slowniki").Element("swiadcz").Add(
+                new XAttribute("ulica", "Długa"), new XAttribute("nr-domu", "5"), new XAttribute("nr-lokalu", "3"));
+
+            NfzInstitute institute = NfzContractReader.ParseContract(message).Contract.Institute;
+
+            Assert.Equal(new[] { "Długa", "5", "3" }, new[] { institute.Street, institute.HouseNumber, institute.FlatNumber });
+        }
+
+        [Fact]
+        public void StoredDataWithoutACodeThatTheContractGives_IsAMismatch()
+        {
+            NfzContractImport import = NfzContractReader.ParseContract(ContractMessage());
+            NfzCell cell = import.Contract.Cells.Keys.First();
+            var stored = new NfzCellDataInDB { CellId = 12, Name = "Poradnia kardiologiczna", ResCode8 = "1100" };
+            import.CellsData = new AdvancedList<NfzCellDataInDB> { stored };
+
+            Assert.Equal(ValidationResult.Level.Error, CellValidationResult.ValidateCell(cell, stored, import, null).GetValidationResult());
+
+            var institute = new NfzInstituteDataInDB { Name = "Przychodnia Zdrowie", Nip = "5261020304" };
+            Assert.Equal(ValidationResult.Level.Error, InstituteValidationResult.ValidateInstitute(import.Contract.Institute, institute).GetValidationResult());
         }
     }
 }
