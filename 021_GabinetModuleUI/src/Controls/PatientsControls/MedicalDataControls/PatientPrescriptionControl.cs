@@ -145,13 +145,13 @@ namespace GabinetModule.UI.Controls.PatientsControls.MedicalDataControls
                     IsOne = item.IsOne
                 };
 
-                // Components of a locally defined medicine are copied as number/name pairs; a null
+                // Components of a locally defined medicine are copied as name/number pairs; a null
                 // list leaves OwnMedElements as the PatientMed constructor set it.
                 if (item.ItemsList != null)
                 {
                     foreach (var itemList in item.ItemsList)
                     {
-                        med.OwnMedElements.Add(new KeyValuePair<string, string>(itemList.Number, itemList.Name));
+                        med.OwnMedElements.Add(new KeyValuePair<string, string>(itemList.Name, itemList.Number));
                     }
                 }
 

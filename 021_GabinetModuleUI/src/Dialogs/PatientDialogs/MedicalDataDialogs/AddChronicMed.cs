@@ -217,7 +217,7 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs.MedicalDataDialogs
 			{
 				foreach (PrescriptionItem.OwnMedElement element in ownMed.Items.CurrentList)
 				{
-					_selectedMed.OwnMedElements.Add(new KeyValuePair<string, string>(element.Number, element.Name));
+					_selectedMed.OwnMedElements.Add(new KeyValuePair<string, string>(element.Name, element.Number));
 				}
 			}
 			this.refreshPreview();
