@@ -691,12 +691,11 @@ namespace GabinetModule.UI.Dialogs.Visits
                 verballyCheckBox.Checked = true;
                 ownDosageRadioButton.Checked = true;
                 _isPsycho = true;
+                _isLz = args.ItemInfo.LZ > 0;
             }
             else
             {
                 _isPsycho = false;
-                // _isLz is updated only on the non-psychotropic branch, so a psychotropic
-                // selection keeps the previous value.
                 _isLz = args.ItemInfo.LZ > 0;
 
                 if (_isLz)
