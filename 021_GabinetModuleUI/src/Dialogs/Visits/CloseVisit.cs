@@ -326,6 +326,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                                 ? XAMLManager.GeneratePreview(pp, _visitEdit, null)
                                 : XAMLManager.GeneratePreview(pp, _visitEdit, (PrintSetting)printProfilesComboBox.SelectedItem), string.Format("Podgląd druku :{0}", pp.Name));
                         }
+                        renneMex.Controls.Dialogs.WaitCursorsManager.RaiseFinishedTask();
                     }
                 }
                 catch (Exception ex)
