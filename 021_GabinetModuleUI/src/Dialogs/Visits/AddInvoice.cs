@@ -678,6 +678,9 @@ namespace GabinetModule.UI.Dialogs.Visits
 
         private void dgInvoice_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            // Clicks on the header row come with RowIndex -1 and are ignored.
+            if (e.RowIndex < 0) return;
+
             if (e.ColumnIndex == clInvRemove.Index)
             {
                 // The item is removed only after the user confirms, and only if it is still in the
