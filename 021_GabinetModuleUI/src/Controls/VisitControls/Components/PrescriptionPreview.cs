@@ -538,11 +538,10 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
                 else
                 {
                     // Without a PESEL, the identifier with SsnType code "T" is printed as a
-                    // passport, with the issuing country code in brackets when known. First throws
-                    // when no such identifier exists, and the catch turns that into the preview
-                    // error. A blank value leaves the number unset.
-                    var pass = patient.Idientifiers.First(i => i.SsnType.Code == "T");
-                    if (!string.IsNullOrWhiteSpace(pass.Value))
+                    // passport, with the issuing country code in brackets when known. Without
+                    // such an identifier, or with a blank value, the number stays unset.
+                    var pass = patient.Idientifiers.FirstOrDefault(i => i.SsnType.Code == "T");
+                    if (pass != null && !string.IsNullOrWhiteSpace(pass.Value))
                     {
                         p.Pesel = pass.Value;
                         p.PeselLabel = "Paszport" + (patient.CountryIssuingDocument == null ? string.Empty : " [" + patient.CountryIssuingDocument.Code + "]");

@@ -614,8 +614,8 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
             // issuing country.
             if (String.IsNullOrEmpty(EditVisitObject.PatientEdit.Pesel))
             {
-                PatientIdentifier patIdent = EditVisitObject.PatientEdit.Idientifiers.First(i => i.SsnType.Code == "T");
-                if (!String.IsNullOrWhiteSpace(patIdent.Value))
+                PatientIdentifier patIdent = EditVisitObject.PatientEdit.Idientifiers.FirstOrDefault(i => i.SsnType.Code == "T");
+                if (patIdent != null && !String.IsNullOrWhiteSpace(patIdent.Value))
                 {
                     if (EditVisitObject.PatientEdit.CountryIssuingDocument==null)
                         notSetDataFields.Add("Pesel lub kraj wydający paszport");
