@@ -60,7 +60,7 @@ namespace NFZRef
                 // changes the settlement. If several positions match, the last one processed wins.
                 // If none match, BasePrice, Ratio and Sum keep their defaults, and the refund
                 // computed later comes from that Sum.
-                var packagePosition = monthlyPlan.Package.NfzPackagePositions.FirstOrDefault(m => m.ProductUnit.Code == settlement.Code);
+                var packagePosition = monthlyPlan.Package?.NfzPackagePositions.FirstOrDefault(m => m.ProductUnit.Code == settlement.Code);
 
                 if (packagePosition != null)
                 {

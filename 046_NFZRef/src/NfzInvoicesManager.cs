@@ -901,7 +901,7 @@ namespace NFZRef
                 //Wyszukiwanie planu miesięcznego dla zadanego miesiąca
                 var monthPlan = plan.MonthlyPlans.First(m => m.Month == month);
                 //Wyszukiwanie package'a zawierającego pozycje świadczeń
-                var package = monthPlan.Package.NfzPackagePositions.FirstOrDefault(m => m.ProductUnit.Code == settlement.Code);
+                var package = monthPlan.Package?.NfzPackagePositions.FirstOrDefault(m => m.ProductUnit.Code == settlement.Code);
                 //Jeżli dane poprawne, nastąpi updatowanie
                 if (package != null)
                 {

@@ -137,8 +137,8 @@ namespace GabinetModule.UI.Controls.Nfz
             foreach (var m in monthPlans)
             {
                 var monthNumber = m.Month;
-                var packages = m.Package.NfzPackagePositions;
-                if (packages.Where(p => p.ProductUnit.Code == packageCode).Count() > 0)
+                var packages = m.Package?.NfzPackagePositions;
+                if (packages != null && packages.Where(p => p.ProductUnit.Code == packageCode).Count() > 0)
                 {
                     monthes.Add(monthNumber);
                 }
