@@ -220,10 +220,10 @@ namespace GabinetModule.UI.Dialogs.Visits
                     WaitCursorsManager.RaiseAddTask();
 
                     //get the print data for staff cell
-                    if (GabinetCurrent.CurrentStaffCell.StaffRecData == null)
+                    if (GabinetCurrent.CurrentStaffCell != null && GabinetCurrent.CurrentStaffCell.StaffRecData == null)
                         GabinetCurrent.CurrentStaffCell.StaffRecData = StaffManager.GetStaffCellRecCard(GabinetCurrent.CurrentStaffCell.StaffCellID);
 
-                    if (GabinetCurrent.CurrentStaffCell.StaffRecData != null)
+                    if (GabinetCurrent.CurrentStaffCell != null && GabinetCurrent.CurrentStaffCell.StaffRecData != null)
                     {
                         var PrintBackground = GabinetCurrent.CurrentStaffCell.StaffRecData.PrintBackground;
                     }
