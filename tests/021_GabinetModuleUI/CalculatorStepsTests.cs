@@ -20,7 +20,7 @@ namespace LorveZo.Tests.GabinetModuleUI
     [Collection("Meds panel")]
     public class CalculatorStepsTests
     {
-        static T Field<T>(object owner, string name)
+        internal static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }

@@ -104,19 +104,14 @@ namespace LorveZo.Tests.GabinetModuleUI
             }
         }
 
-        static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
         [Fact]
         public void ChronicMed_SwitchingLagToNo_CountsAPackOfTwoCharacters()
         {
             using (var dialog = new AddChronicMed())
             {
                 dialog.SelectedMed = new PatientMed { Tradename = "Nitromint", Pack = "30" };
-                Field<RadioButton>(dialog, "noRadioButton").Checked = true;
-                Assert.Equal(30, Field<NumericUpDown>(dialog, "noNumericUpDown").Value);
+                CalculatorStepsTests.Field<RadioButton>(dialog, "noRadioButton").Checked = true;
+                Assert.Equal(30, CalculatorStepsTests.Field<NumericUpDown>(dialog, "noNumericUpDown").Value);
             }
         }
 
@@ -128,7 +123,7 @@ namespace LorveZo.Tests.GabinetModuleUI
                 // As the own list's panel reports the drug picked in it.
                 typeof(AddChronicMed).GetMethod("ownMed_SelectionChanged", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(dialog, new object[] { new OwnMed { TradeName = "Maść salicylowa 2%", Pack = "1 op." } });
-                Assert.Equal("Maść salicylowa 2%", Field<TextBox>(dialog, "nameTextBox").Text);
+                Assert.Equal("Maść salicylowa 2%", CalculatorStepsTests.Field<TextBox>(dialog, "nameTextBox").Text);
             }
         }
     }

@@ -174,7 +174,6 @@ namespace GabinetModule.UI.Dialogs.Settings
             if (PrintDocsManager.PrintEmptyPrescs(_currentDoc, SelectedPrintSetting))
             {
                 _result = true;
-                this.DialogResult = DialogResult.OK;
                 Close();
             }
         }
