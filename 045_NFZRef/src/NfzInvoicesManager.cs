@@ -781,9 +781,9 @@ namespace NFZRef
 
                     invoicePosition.PatientSurcharge = 0;
 
-                    // Example: a unit price of 12.50 for 4 units gives 50.00. The patient
-                    // surcharge is always 0 here.
-                    invoicePosition.RefundAccount = pos.UnitPrice * pos.Number;
+                    // Example: a unit price of 12.50 for 4 units gives 50.00. A payment order
+                    // template carries only its total. The patient surcharge is always 0 here.
+                    invoicePosition.RefundAccount = data.CountingKind == NfzTemplateBaseMessage.CountingKinds.ZPOSP ? pos.TotalPrice : pos.UnitPrice * pos.Number;
 
                     invoicePosition.Unit = "PUNKT";
 
@@ -907,8 +907,9 @@ namespace NFZRef
 
                     invoicePosition.PatientSurcharge = 0;
 
-                    // Example: a unit price of 12.50 for 4 units gives 50.00.
-                    invoicePosition.RefundAccount = pos.UnitPrice * pos.Number;
+                    // Example: a unit price of 12.50 for 4 units gives 50.00. A payment order
+                    // template carries only its total.
+                    invoicePosition.RefundAccount = data.CountingKind == NfzTemplateBaseMessage.CountingKinds.ZPOSP ? pos.TotalPrice : pos.UnitPrice * pos.Number;
 
                     invoicePosition.Unit = "PUNKT";
 
