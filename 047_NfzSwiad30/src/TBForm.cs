@@ -1338,6 +1338,7 @@ namespace NfzSwiad3_0
             this.defaultRadioButton2AY.Size = new System.Drawing.Size(44, 20);
             this.defaultRadioButton2AY.TabIndex = 0;
             this.defaultRadioButton2AY.Values.Text = "TAK";
+            this.defaultRadioButton2AY.CheckedChanged += new System.EventHandler(this.secondPartRadioButton_CheckedChanged);
             // 
             // defaultPanel3
             // 
