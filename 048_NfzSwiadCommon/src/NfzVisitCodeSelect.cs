@@ -78,6 +78,11 @@ namespace NfzSwiad_Common
 
                 if (index >= 0)
                 {
+                    DataGridViewColumn firstColumn = visitCodesDataGridView.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+                    if (firstColumn != null)
+                    {
+                        visitCodesDataGridView.CurrentCell = visitCodesDataGridView.Rows[index].Cells[firstColumn.Index];
+                    }
                     visitCodesDataGridView.Rows[index].Selected = true;
                 }
             }
