@@ -65,10 +65,10 @@ namespace NfzSwiad_Common
             // cleared.
             Referral.OtherInstituteMedType = MedTypes.First(mt => mt.Value == typeComboBox.Text).Key;
 
-            // The dialog closes with OK even when the update fails, because the result is ignored.
-            TryUpdateRefferal(Referral);
+            // The dialog closes with Abort when the update fails, otherwise with OK.
+            bool updated = TryUpdateRefferal(Referral);
 
-            this.DialogResult = DialogResult.OK;
+            this.DialogResult = updated ? DialogResult.OK : DialogResult.Abort;
             this.Close();
         }
 
