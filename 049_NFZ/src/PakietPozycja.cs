@@ -130,7 +130,7 @@ namespace NFZ
             Waga_efekt = reader.GetDoubleValue("WAGA_EFEKT");
             _kod_jedn = reader.GetStringValue("#KOD_JEDN");
             _schemat_krot = reader.GetStringValue("#SCHEMAT_KROT");
-            _schemat_mies = reader.GetStringValue("#MIES");
+            _schemat_mies = reader.GetStringValue("#SCHEMAT_MIES");
             _tryb_real = reader.GetStringValue("#TRYB_REAL");
 
         }
