@@ -209,8 +209,11 @@ namespace NFZ
 
             using (ZipFile zip1 = ZipFile.Read(umxfn))
             {
+                string katalogDocelowy = Path.GetFullPath(".").TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
                 foreach (ZipEntry e in zip1)
                 {
+                    if (!Path.GetFullPath(Path.Combine(".", e.FileName)).StartsWith(katalogDocelowy, StringComparison.OrdinalIgnoreCase))
+                        continue;
                     e.Extract(".", ExtractExistingFileAction.OverwriteSilently);
                     umowaxmlfn = e.FileName;
                 }
