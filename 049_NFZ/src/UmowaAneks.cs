@@ -78,7 +78,7 @@ namespace NFZ
                     command.Parameters.AddWithValue("@Umowa_IDX", Umowa_idx);
                     // The encrypted form of the annex code is sent.
                     command.Parameters.AddWithValue("@kod_aneksu", KodAneksuHashed);
-                    command.Parameters.AddWithValue("@kod_pierw_anek", KodPierwAnek);
+                    command.Parameters.AddWithValue("@kod_pierw_anek", KodPierwAnekHashed);
                     command.Parameters.AddWithValue("@data_podpisania", Data_podpisania);
                     command.Parameters.AddWithValue("@data_od", Data_od);
                     command.Parameters.AddWithValue("@data_do", Data_do);
