@@ -117,6 +117,7 @@ namespace PluginBase
                 {
                     XElement root = new XElement("Settings", new XElement("Setting", new XAttribute("code", code), new XAttribute("value", value)));
                     root.Save(file.FullName);
+                    ProfilesStore.GetProfilesStore().CurrentProfile.ProfileSettins[code] = value;
                     return true;
                 }
                 XElement doc = XElement.Load(file.FullName);
