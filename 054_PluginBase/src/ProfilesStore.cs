@@ -41,12 +41,12 @@ namespace PluginBase
 
                     Profile defaultProfile = _profiles.FirstOrDefault(p => p.Name == ProfilesStoreSettings.DEFAULT_PROFILE_NAME);
 
-                    LoadProfileSettings(defaultProfile);
-                    loadFormSettings(defaultProfile);
                     if (defaultProfile != null)
                     {
                         _currentProfile = defaultProfile;
                     }
+                    LoadProfileSettings(_currentProfile);
+                    loadFormSettings(_currentProfile);
                 }
                 else
                 {
