@@ -71,7 +71,7 @@ namespace PluginBase.SettingsProfile.Controls
                 ProfilesStore.GetProfilesStore().CurrentProfile.ProfileSettins = _dictSettings;               
                 foreach (string key in _dictSettings.Keys)
                 {
-                    if (_dictSettings[key] != _oldtSettings[key])
+                    if (!_oldtSettings.ContainsKey(key) || _dictSettings[key] != _oldtSettings[key])
                     {
 
                         EventDispatcher.FireProfileSettingChangedEvent(this, new CommonModule.commonevents.ProfileSettingChangedEventArgs(key, _dictSettings[key]));
