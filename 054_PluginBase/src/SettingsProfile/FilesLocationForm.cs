@@ -27,6 +27,8 @@ public class FilesLocationForm : OsDependantForm
 	private bool _isDvd;
 
 	private long _size;
+
+	private bool _rescan;
     private System.ComponentModel.IContainer components;
     private KryptonGroup kryptonGroup1;
     private ProgressBar progressBar1;
@@ -98,14 +100,12 @@ public class FilesLocationForm : OsDependantForm
 
             progressBar1.Visible = true;
             // RunWorkerAsync throws while the worker is busy, so a scan that is still running is
-            // cancelled before a new one starts.
+            // cancelled, and the new one starts when it has completed.
             if (backgroundWorker1.IsBusy)
             {
+                _rescan = true;
                 backgroundWorker1.CancelAsync();
-            }
-            while (backgroundWorker1.CancellationPending)
-            {
-                Thread.Sleep(10);
+                return;
             }
             backgroundWorker1.RunWorkerAsync();
         }
@@ -122,6 +122,7 @@ public class FilesLocationForm : OsDependantForm
     private void FilesLocationForm_FormClosing(object sender, FormClosingEventArgs e)
     {
         // DoWork checks for cancellation before each file, so the scan stops at the next file.
+        _rescan = false;
         backgroundWorker1.CancelAsync();
     }
 
@@ -170,6 +171,12 @@ public class FilesLocationForm : OsDependantForm
 
     private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        if (_rescan)
+        {
+            _rescan = false;
+            backgroundWorker1.RunWorkerAsync();
+            return;
+        }
         progressBar1.Visible = false;
         if (_size == -1L)
         {
@@ -212,6 +219,10 @@ public class FilesLocationForm : OsDependantForm
     {
         // Files are listed again at click time instead of reusing the scan result. A missing disc
         // or drive is reported here.
+        if (string.IsNullOrEmpty(_moviesPath))
+        {
+            return;
+        }
         DirectoryInfo directoryInfo2 = new DirectoryInfo(_moviesPath);
         FileInfo[] array = null;
         try
