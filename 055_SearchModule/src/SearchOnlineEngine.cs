@@ -89,9 +89,8 @@ namespace SearchModule
     }
 
     /// <summary>
-    /// Any exception is swallowed and whatever text was read so far is returned, so a failure
-    /// midway can leave partial XML. Bytes are decoded as ASCII per buffer, so non-ASCII characters
-    /// do not survive.
+    /// Any exception is swallowed and an empty string is returned, discarding any text read so
+    /// far. Bytes are decoded as UTF-8 across buffers.
     /// </summary>
     private string getResponse(string strRequest)
     {
@@ -111,13 +110,15 @@ namespace SearchModule
           using(Stream resStream = response.GetResponseStream())
           {
             string tempString = null;
+            Decoder decoder = Encoding.UTF8.GetDecoder();
+            char[] chars = new char[Encoding.UTF8.GetMaxCharCount(buffer.Length)];
             int count = 0;
             do
             {
               count = resStream.Read(buffer, 0, buffer.Length);
               if(count != 0)
               {
-                tempString = ASCIIEncoding.ASCII.GetString(buffer, 0, count);
+                tempString = new string(chars, 0, decoder.GetChars(buffer, 0, count, chars, 0));
                 strResponse.Append(tempString);
               }
             }
@@ -127,6 +128,7 @@ namespace SearchModule
       }
       catch
       {
+        strResponse.Length = 0;
       }
 
       return strResponse.ToString();
