@@ -173,6 +173,25 @@ namespace LorveZo.Tests.NfzPlugins
         }
 
         [Fact]
+        public void PaymentOrderTemplate_GivesAnInvoiceOfItsTotal_OnScreenAndInPrint()
+        {
+            NfzContractInDB contract = Contract();
+            XElement message = TemplateMessage(1);
+            XElement position = message.Descendants(Nfz + "poz-umowy").Single();
+            // A payment order line carries only its total, no unit price or count.
+            position.Element(Nfz + "wartosc-poz-dok").ReplaceNodes(new XElement(Nfz + "poz-umowy-wart", new XAttribute("oplata-plat", "1234.56")));
+            position.Element(Nfz + "poz-rozlicz").ReplaceNodes(new XElement(Nfz + "poz-zposp",
+                new XAttribute("id-inst", "GAB-1"), new XAttribute("id-poz-rozl", "78"), new XAttribute("refundacja", "1234.56")));
+            NfzInvoiceTemplate template = Load(templates: true).ReadInvoiceTemplateMessages(message, contract).Templates.Single();
+            // As 031 reads the stored template back: with its message's counting kind.
+            template.CountingKind = NfzTemplateBaseMessage.CountingKinds.ZPOSP;
+
+            IInvoices invoices = Load();
+            Assert.Equal(1234.56m, invoices.GenerateInvoiceFromTemplate(template, contract).Amount);
+            Assert.Equal(1234.56m, invoices.GenerateInvoiceFromTemplateForPrint(template, contract).Amount);
+        }
+
+        [Fact]
         public void CorrectingInvoice_IsSentAsK_WithTheCorrectedNumberAndItsFirstValues()
         {
             NfzContractInDB contract = Contract();

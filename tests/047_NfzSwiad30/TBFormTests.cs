@@ -64,6 +64,10 @@ namespace LorveZo.Tests.NfzSwiad30
 
             Tak(form, "3N");
             Assert.Equal("1", Result(form));
+
+            // Each answer counts as it is given, 2a's two points too.
+            Tak(form, "2AY");
+            Assert.Equal("3", Result(form));
         }
 
         [Fact]

@@ -61,6 +61,8 @@ namespace LorveZo.Tests.PluginBase
             Assert.True(Store.Login("lekarz", "tajne"));
             Assert.Equal("lekarz", Store.CurrentProfile.Name);
             Assert.True(ProfileSettings.SaveSetting(ProfileSettings.START_SPEC, "7"));
+            // The profile's first setting makes its settings.xml and is read at once.
+            Assert.Equal(7, ProfileSettings.GetInt(ProfileSettings.START_SPEC));
 
             Assert.True(Store.Login(ProfilesStoreSettings.DEFAULT_PROFILE_NAME, ""));
             Assert.Equal(string.Empty, ProfileSettings.GetString(ProfileSettings.START_SPEC));
