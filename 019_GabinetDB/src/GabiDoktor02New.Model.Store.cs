@@ -49,6 +49,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 // The partial hook runs before change tracking is told anything. An implementation
                 // in another part of this class can inspect or reject the incoming key while the
                 // old value is still in place.
@@ -372,6 +373,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 this.OnidChanging(value);
                 this.ReportPropertyChanging("id");
                 

@@ -50,6 +50,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_visit_note_id == value) return;
                 this.ReportPropertyChanging("visit_note_id");
                 _visit_note_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("visit_note_id");
@@ -301,6 +302,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_inoculation_item1 == value) return;
                 this.ReportPropertyChanging("inoculation_item1");
                 _inoculation_item1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("inoculation_item1");

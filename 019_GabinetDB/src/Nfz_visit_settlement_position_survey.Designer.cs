@@ -39,6 +39,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 this._id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");

@@ -42,6 +42,7 @@ namespace GabinetDB {
                 return _id;
             }
             set {
+                if (_id == value) return;
                 this.OnidChanging(value);
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -210,6 +211,7 @@ namespace GabinetDB {
                 return _id;
             }
             set {
+                if (_id == value) return;
                 this.OnidChanging(value);
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -319,6 +321,7 @@ namespace GabinetDB {
                 return _id;
             }
             set {
+                if (_id == value) return;
                 this.OnidChanging(value);
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);

@@ -63,6 +63,7 @@ namespace GabinetDB {
                 return _declaration_id;
             }
             set {
+                if (_declaration_id == value) return;
                 // Changing is reported before the field is written so Entity Framework can record
                 // the old value. Entity Framework rejects a new key on an object it already
                 // tracks, so set this before attaching or adding.

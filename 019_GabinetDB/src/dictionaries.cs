@@ -16,6 +16,7 @@ namespace GabinetDB {
                 return this._dictionary_id;
             }
             set {
+                if (_dictionary_id == value) return;
                 this.ReportPropertyChanging("dictionary_id");
                 this._dictionary_id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("dictionary_id");

@@ -37,6 +37,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_examination_lab_sets1 == value) return;
                 this.OnExamination_lab_sets1Changing(value);
                 this.ReportPropertyChanging("examination_lab_sets1");
                 _examination_lab_sets1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
@@ -245,6 +246,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_examination_lab_sets_items_id == value) return;
                 this.Onexamination_lab_sets_items_idChanging(value);
                 this.ReportPropertyChanging("examination_lab_sets_items_id");
                 _examination_lab_sets_items_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
@@ -491,6 +493,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_finance_form_idx == value) return;
                 this.Onfinance_form_idxChanging(value);
                 this.ReportPropertyChanging("finance_form_idx");
                 _finance_form_idx = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);

@@ -85,7 +85,6 @@ namespace GabinetDB
             }
             set
             {
-                if (_contract_code == value) return;
                 ReportPropertyChanging("contract_code");
                 // The false argument marks the value as non-nullable, so assigning null here
                 // throws at once rather than failing later at SaveChanges. The same rule holds for

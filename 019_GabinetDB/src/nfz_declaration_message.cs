@@ -48,6 +48,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 // ReportPropertyChanging must come before the field write and
                 // ReportPropertyChanged after it. The change tracker takes the original value on
                 // Changing and marks the property modified on Changed. Swapping or dropping either
@@ -353,6 +354,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 // Key property. The same tracking order applies, and the key must not change after
                 // the entity is attached.
                 this.ReportPropertyChanging("id");
@@ -515,6 +517,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 // Key property. The same rule applies: do not change it once the entity is
                 // attached.

@@ -47,10 +47,10 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 // The order is fixed. The partial hook runs first and can throw to veto the value
                 // before anything is reported or stored, and OnidChanged runs only after the
                 // change tracker has recorded the new value.
-                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 // For an int, SetValidValue passes the value through unchanged. The call keeps the

@@ -45,6 +45,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 // Changing must be reported before the field is written and Changed after it, so
                 // the state manager can record the original value; skipping either leaves the
                 // change unseen and unsaved.

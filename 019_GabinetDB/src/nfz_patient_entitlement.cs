@@ -42,6 +42,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 idChanging(value);
                 // ReportPropertyChanging must come before the field write so the original value
                 // can be captured. Swapping it with the assignment would record the new value as

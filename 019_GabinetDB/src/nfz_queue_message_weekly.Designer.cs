@@ -35,6 +35,7 @@ namespace GabinetDB {
                 return _id;
             }
             set {
+                if (_id == value) return;
                 this.OnidChanging(value);
                 this.ReportPropertyChanging("id");
                 this._id = StructuralObject.SetValidValue(value);

@@ -60,6 +60,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_id == value) return;
                 // The Changing notification must come before the field is overwritten. Change
                 // tracking reads the original value at this point, so reversing the order would
                 // record the new value as the original and lose the modification.

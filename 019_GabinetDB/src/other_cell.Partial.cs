@@ -78,6 +78,7 @@ namespace GabinetDB
             get { return _id; }
             set
             {
+                if (_id == value) return;
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("id");

@@ -46,6 +46,7 @@ namespace GabinetDB {
                 return this._id;
             }
             set {
+                if (_id == value) return;
                 // Changing/Changed must wrap the assignment in this order so the object state
                 // manager records the original key value; the id is the entity key, and changing
                 // it on an attached entity is rejected.

@@ -53,6 +53,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_person_id == value) return;
                 ReportPropertyChanging("person_id");
                 _person_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("person_id");

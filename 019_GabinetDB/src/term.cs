@@ -57,6 +57,7 @@ namespace GabinetDB {
                 return _term1;
             }
             set {
+                if (_term1 == value) return;
                 // ReportPropertyChanging has to run before the field is written so the change
                 // tracker can capture the old key. Entity Framework throws when the key of an
                 // entity already tracked by a context is changed, so term1 can only be set before
@@ -197,7 +198,6 @@ namespace GabinetDB {
             }
             set
             {
-                if (_timestamp == value) return;
                 ReportPropertyChanging("timestamp");
                 // Passing false makes null throw, which keeps this property non-nullable as the
                 // mapping requires. The array itself is stored, not copied, so the caller should

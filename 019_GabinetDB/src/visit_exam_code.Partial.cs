@@ -47,6 +47,7 @@ public class visit_exam_code : System.Data.Objects.DataClasses.EntityObject
         get { return _id; }
         set
         {
+            if (_id == value) return;
             this.ReportPropertyChanging("id");
             _id = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
             this.ReportPropertyChanged("id");

@@ -64,6 +64,7 @@ namespace GabinetDB
             }
             set
             {
+                if (_visit_img_examination_id == value) return;
                 // Every setter follows the same order: the partial Changing hook, then
                 // ReportPropertyChanging, then the assignment, then ReportPropertyChanged, then
                 // the Changed hook. The change tracker needs the Changing report before the field
