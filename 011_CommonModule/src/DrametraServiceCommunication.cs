@@ -252,9 +252,6 @@ namespace CommonModule
                       XElement xansw = XElement.Parse(answer);
                       if (xansw.Element("type") == null || (xansw.Element("type") != null && xansw.Element("type").Value.ToString() != "4"))
                         return new GBSAnswer(answer, GBSAnswer.AnswerType.ProperAnswer);
-                      Thread.Sleep(500);
-                      timeCounter += 500;
-                      continue;
                     }
                   }
                 }

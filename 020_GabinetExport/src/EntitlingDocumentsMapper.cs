@@ -426,9 +426,9 @@ namespace GabinetExport
 
       /// <summary>
       /// The type-specific data is built by the caller before this method runs, so an exception
-      /// thrown in a MapXxx method is not caught here (for statements and pensioners' cards,
-      /// TryCreateEntitlingDocument turns it into a note); only scan mapping, attachment
-      /// registration and title resolution are turned into a note.
+      /// thrown in a MapXxx method is not caught here (for statements, insurance registrations and
+      /// pensioners' cards, TryCreateEntitlingDocument turns it into a note); only scan mapping,
+      /// attachment registration and title resolution are turned into a note.
       /// </summary>
       private Either<EntitlingDocument<T>, Note> CreateEntitlingDocument<T>(PatientCertifyingDocument doc,
                                                                             List<ExportFile> attachements,

@@ -108,7 +108,7 @@ namespace NFZ
              Ulica = node.GetAttribute("ulica");
             // Starts with the contract's code; a matching institute row overwrites it with the
             // code stored there.
-            KodSwiadHashed = Encryption.EncryptString(Umowa.kod_swd);
+            KodSwiad = Umowa.kod_swd;
             using (SqlConnection con = new SqlConnection(ConnectionSQL.Connect.ConnectionString))
             {
                 if (con.State == System.Data.ConnectionState.Closed)

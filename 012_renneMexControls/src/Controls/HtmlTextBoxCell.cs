@@ -110,13 +110,10 @@ namespace renneMex.Controls.Controls
                 {
                     graphics.DrawString(drawingText, cellStyle.Font, brushColor, drawingRect, stringFormat);
                 }
+                stringFormat.Dispose();
             }
 
-            brushColor.Dispose();
-            italicFont.Dispose();
-            boldFont.Dispose();
-            symbolFont.Dispose();
-            superscript.Dispose();
+            DefaultHtmlWrapLabel.disposeAll(brushColor, italicFont, boldFont, symbolFont, superscript);
         }
 
         /// <summary>

@@ -22,13 +22,9 @@ namespace GabinetDAO.DataManagers
                 var r = XmlRequestWrapper.XmlRequest(mplogin, mppassword, message);
                 // A nonzero transport error code is reported as ConnectionError before the output
                 // is parsed.
-                if (r.Err.iCode != 0)
-                {
-                    result = null;
-                    return SendMailResult.ConnectionError;
-                }
-                result = XElement.Parse(r.Output);
-                return getResult(r);
+                SendMailResult status = getResult(r);
+                result = status == SendMailResult.ConnectionError ? null : XElement.Parse(r.Output);
+                return status;
             }
             catch (Exception ex)
             {

@@ -204,7 +204,7 @@ namespace GabinetDAO.UIObjects {
                     throw new InvalidOperationException("Cannot convert file to image!!!");
                 }
                 if(_image == null) {
-                    // GDI+ may need the stream for the whole life of the image, so the stream is
+                    // The image decoder may need the stream for the whole life of the image, so the stream is
                     // left open and lives as long as the cached image.
                     MemoryStream ms = new MemoryStream(GetFileContent());
                     _image = Image.FromStream(ms);

@@ -715,13 +715,12 @@ namespace GabinetExport.Mappers
 
                 // An organization form of type "9" selects the BranoMex stamp source.
                 bool isBranoMex = institute.organization_form.type == "9";
-                // stampData is reset for each visit, so a visit that matches neither branch
-                // gets no stamp.
-                string stampData = null;
                   return context.patients.Include("visits")
                     .First(p => p.patient_id == patientId).visits.ToArray().Select(v =>
                     {
-                        stampData = null;
+                        // stampData is declared for each visit, so a visit that matches neither
+                        // branch gets no stamp.
+                        string stampData = null;
                         if (!v.staff_cellsReference.IsLoaded)
                         {
                             v.staff_cellsReference.Load();

@@ -325,16 +325,11 @@ namespace MigrationTool.Systems.Model.Migration
                     if(correctedInvoice == null)
                     {
                         correctedInvoice = CreateInvoice(modernVisit, oldInvoice.CorrectInvoice);
-                        InvoicesModern linkedInvoice = new InvoicesModern(unit, modernVisit, modernVisit.Patient, correctedInvoice).CreateModernInvoice(oldInvoice);
-                        return new ServicesModernRepositoryFactory().GetInvoicesRepository().Save(linkedInvoice);
                     }
-                    else
-                    {
-                        // The corrected invoice already exists, so the new invoice refers to it
-                        // and is saved right away.
-                        InvoicesModern invoice = new InvoicesModern(unit, modernVisit, modernVisit.Patient, correctedInvoice).CreateModernInvoice(oldInvoice);
-                        return new ServicesModernRepositoryFactory().GetInvoicesRepository().Save(invoice);
-                    }
+                    // The corrected invoice now exists, so the new invoice refers to it and is
+                    // saved right away.
+                    InvoicesModern invoice = new InvoicesModern(unit, modernVisit, modernVisit.Patient, correctedInvoice).CreateModernInvoice(oldInvoice);
+                    return new ServicesModernRepositoryFactory().GetInvoicesRepository().Save(invoice);
                 }
                 InvoicesModern invoiceModern = new InvoicesModern(unit, modernVisit, modernVisit.Patient, null).CreateModernInvoice(oldInvoice);
                 return new ServicesModernRepositoryFactory().GetInvoicesRepository().Save(invoiceModern);

@@ -243,7 +243,7 @@ namespace NfzMessages.Settlements
                         if (NfzMessagesManager.IsStringNullOrEmpty(icd9.CellResCode7))
                             icd9.CellResCode7 = "000";
                         xIcd9.Add(new XAttribute(nfzNamespace + "id-kom-org", StringsManager.GetString(icd9.CellResCode7, 4)));
-                        xIcd9.Add(new XAttribute(nfzNamespace + "id-tech-kom-org", StringsManager.GetString(icd9.CellId.ToString(), 12)));
+                        xIcd9.Add(new XAttribute(nfzNamespace + "id-tech-kom-org", StringsManager.GetString(settlement.Cells.First(c => c.CellId == icd9.CellId).Code.ToString(), 12)));
                     }
                     xIcd9List.Add(xIcd9);
                 }

@@ -176,6 +176,7 @@ namespace GabinetDAO.DataManagers.Migrations
                         {
                             imp.Rollback();
                             SelteTix.SelteTix.LogError(ex, "Error in MPSystemManager.ImportPatientsFromMPSystem()");
+                            GabinetDAO.Common.CommonGabinetSettings.IsTransactionActive = false;
                             return false;
                         }
                         GabinetDAO.Common.CommonGabinetSettings.IsTransactionActive = false;
@@ -193,6 +194,7 @@ namespace GabinetDAO.DataManagers.Migrations
                     catch(Exception ex)
                     {
                         SelteTix.SelteTix.LogError(ex, "Error in MPSystemManager.ImportPatientsFromMPSystem() migartion.Patients.Add");
+                        GabinetDAO.Common.CommonGabinetSettings.IsTransactionActive = false;
                         return false;
                     }
                     try
@@ -209,6 +211,7 @@ namespace GabinetDAO.DataManagers.Migrations
                     catch (Exception ex)
                     {
                         SelteTix.SelteTix.LogError(ex, "Error in MPSystemManager.ImportPatientsFromMPSystem() migration.Visits.Add");
+                        GabinetDAO.Common.CommonGabinetSettings.IsTransactionActive = false;
                         return false;
                     }
                     try
@@ -276,6 +279,7 @@ namespace GabinetDAO.DataManagers.Migrations
                             {
                                 imp.Rollback();
                                 SelteTix.SelteTix.LogError(ex, "Error in MPSystemManager.ImportPatientsFromMPSystem() saveFileId");
+                                GabinetDAO.Common.CommonGabinetSettings.IsTransactionActive = false;
                                 return false;
                             }
                         }
@@ -1667,7 +1671,8 @@ lekarz: \i <<LEKARZ_IMIE>> <<LEKARZ_NAZWISKO>>\i0\par
                 visitDB.institute_header = ContextManager.EncryptString(visit.InstituteHeaderToVisit);
                 // A patient saved without a fixed institute but whose visit maps to a migrated
                 // institute takes the staff cell created during this run. The doctor name is
-                // rebuilt as surname then name. Otherwise the name from the source visit is kept
+                // rebuilt as surname then name, or kept from the source visit when the doctor was
+                // mapped to an existing cell. Otherwise the name from the source visit is kept
                 // as "name surname".
                 if (visit.Patient.Institute == null && visit.Institute != null)
                 {

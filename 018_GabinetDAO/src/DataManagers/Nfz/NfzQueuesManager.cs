@@ -1276,10 +1276,7 @@ namespace GabinetDAO.DataManagers.Nfz
             }
             finally
             {
-                if (reader != null)
-                    reader.Dispose();
-                if (connection != null)
-                    connection.Dispose();
+                SQLConnectionManager.CloseConnectionReader(connection, reader);
             }
         }
 

@@ -157,7 +157,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                                     // An active entitlement that already exists is reused.
                                     // Otherwise a new one is created with the -1 placeholder key
                                     // and attached to the context through its patient link.
-                                    patient_entitlements ent = context.patient_entitlements.Include("patients").Where(c => c.active == true).Where(c => c.patients.patient_id == patient.patient_id).FirstOrDefault() != null ? context.patient_entitlements.Include("patients").Where(c => c.active == true).Where(c => c.patients.patient_id == patient.patient_id).FirstOrDefault() : patient_entitlements.Createpatient_entitlements(-1, true, ContextManager.EmptyTimeStamp);
+                                    patient_entitlements ent = context.patient_entitlements.Include("patients").Where(c => c.active == true).Where(c => c.patients.patient_id == patient.patient_id).FirstOrDefault() ?? patient_entitlements.Createpatient_entitlements(-1, true, ContextManager.EmptyTimeStamp);
                                     ent.patients = patient;
 
                                     ent.entitlements = context.entitlements.Where(c => c.code == "U").FirstOrDefault();

@@ -27,7 +27,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
         /// <summary>
         /// Registers a patient in the current institute with all personal and address fields
         /// encrypted; returns the search view of the new patient, or null after logging any
-        /// failure, in which case nothing from the second save is stored.
+        /// failure, in which case nothing is stored: both saves run in one transaction.
         /// </summary>
         public static UIObjects.Patients.PatientSearchResult QuickAddPatient(string name, string surname, string pesel, string city, string transCode, string street, string homeNuber, string flatNumber, UIObjects.Dictionaries.Payer payer, UIObjects.Patients.Sexes sex, DateTime? birthDate, string phoneNr, string fileID, NfzeWUS.NfzEwusResponse res, bool isMobile, string email)
         {

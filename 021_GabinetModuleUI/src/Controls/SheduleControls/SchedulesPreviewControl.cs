@@ -1239,8 +1239,7 @@ namespace GabinetModule.UI.Controls.SheduleControls
 
 		protected override void Dispose(bool disposing)
 		{
-			// Removes the staff combo handler so it does not fire while child controls are
-			// disposed.
+			// The program-wide events let go of this control.
 			if(disposing)
 			{
 				GlobalEvents.OnTermsDoctorHarmClicked -= GlobalEvents_OnTermsDoctorHarmClicked;
@@ -1254,6 +1253,8 @@ namespace GabinetModule.UI.Controls.SheduleControls
 				GlobalEvents.OnOnlineSettingsChanged -= CheckOS;
 				GlobalEvents.OnOnlineSettingsChanged -= ReloadCells;
 			}
+			// Removes the staff combo handler so it does not fire while child controls are
+			// disposed.
 			if(disposing && (components != null))
 			{
 				// Odsubskrybowanie zdarzenia zmiany obiektu ze staffami na prawej zakładce.

@@ -160,7 +160,7 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
             tbPhone.Text = patientPhone;
             // The window handle must exist before the credit check thread starts, so that its
             // control updates are marshalled to this thread.
-            IntPtr formHandle = this.Handle;
+            if (!IsHandleCreated) CreateHandle();
             ChangeStep(SendStep.Patient);
             currentStep = SendStep.Patient;
             return ShowDialog();

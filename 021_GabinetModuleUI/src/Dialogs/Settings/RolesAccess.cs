@@ -138,7 +138,8 @@ namespace GabinetModule.UI.Dialogs.Settings
         /// </summary>
         private void RolesAccess_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Detaches the handlers attached in the constructor and the designer.
+            // Detaches the handlers attached in the constructor and the designer; ShowEditDialog
+            // attaches them again for the next showing.
             FormClosing -= RolesAccess_FormClosing;
             OnOKButtonClicked -= RolesAccess_OnOKButtonClicked;
         }

@@ -682,6 +682,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             {
                 _isRpw = false;
             }
+            _isLz = args.ItemInfo.LZ > 0;
             // Psychotropic drugs force a separate prescription, a verbal quantity and an own
             // dosage, and remember the Polish substance name for the verbal text.
             if (args.ItemInfo.IsPsycho)
@@ -691,12 +692,10 @@ namespace GabinetModule.UI.Dialogs.Visits
                 verballyCheckBox.Checked = true;
                 ownDosageRadioButton.Checked = true;
                 _isPsycho = true;
-                _isLz = args.ItemInfo.LZ > 0;
             }
             else
             {
                 _isPsycho = false;
-                _isLz = args.ItemInfo.LZ > 0;
 
                 if (_isLz)
                 {

@@ -735,7 +735,7 @@ namespace GabinetModule.Managers
             }
             else
             {
-                vdbl.flowDocument.Blocks.Remove(vdbl.imgs.ContentStart.Paragraph);
+                vdbl.flowDocument.Blocks.Remove(vdbl.imgP);
                 vdbl.ShowImgs = false;
             }
 

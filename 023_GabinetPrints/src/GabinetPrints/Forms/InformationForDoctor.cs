@@ -79,7 +79,8 @@ namespace GabinetPrints.Forms
 			// Requires SetPrint to have run first, since it writes back into the object loaded
 			// there.
 			_infForDoctor.RecomendationDetails = recomendationDetailsTextBox.Text;
-			_infForDoctor.Recomendation = recComboBox.SelectedItem != null ? recComboBox.SelectedItem.ToString() : _infForDoctor.Recomendation;
+			if (recComboBox.SelectedItem != null)
+				_infForDoctor.Recomendation = recComboBox.SelectedItem.ToString();
 			_infForDoctor.Description = descriptionTextBox.Text;
 		}
 

@@ -41,8 +41,8 @@ namespace GabinetPrints.Forms
         /// <summary>
         /// Merges several documents into one, each starting on its own page. The base page is
         /// 374.08 x 264.64, swapped when the orientation is not vertical. It is scaled by 2 when
-        /// CustomPrintA5 is set and by 3 otherwise. For example, vertical with A5 gives 748.16 high
-        /// and 529.28 wide.
+        /// CustomPrintA5 is set and by 3 otherwise; without a setting the page size is left as is.
+        /// For example, vertical with A5 gives 748.16 high and 529.28 wide.
         /// </summary>
         public static FlowDocument ConvertToOne(List<FlowDocument> docs, PrintSetting setting)
         {

@@ -177,13 +177,10 @@ namespace GabinetPrints.Forms
             this.stringAutoCOmplete2.Text = _sanInfect.PatientNationality;
             this.defaultTextBox2.Text = _sanInfect.PatientOtherDoc;
             this.icdCodeTextBox.Text = _sanInfect.IcdCode;
-            // Index 4 is "inne" in the designer's item list. Any other stored base selects the
-            // item with the same text, or index 0, the first item, when none matches. Reordering
-            // the items breaks this mapping and the one in the SelectedIndexChanged handler.
-            int baseIndex = 0;
-            for (int i = 0; i < this.defaultComboBoxCheckList1.Items.Count; i++)
-                if (this.defaultComboBoxCheckList1.Items[i].ToString() == _sanInfect.Base) { baseIndex = i; break; }
-            this.defaultComboBoxCheckList1.SelectedIndex = (_sanInfect.Base == "inne" ? 4 : baseIndex);
+            // The stored base restores the index of the item it was saved from. A base that matches
+            // no item restores index 0.
+            int baseIndex = this.defaultComboBoxCheckList1.Items.Cast<object>().Select(item => item.ToString()).ToList().IndexOf(_sanInfect.Base);
+            this.defaultComboBoxCheckList1.SelectedIndex = baseIndex >= 0 ? baseIndex : 0;
             this.tbBaseOther.Text = _sanInfect.OtherBase;
             if (_sanInfect.Vaccinated != null)
             {

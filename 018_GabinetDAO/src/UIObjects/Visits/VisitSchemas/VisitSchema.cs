@@ -33,19 +33,7 @@ namespace GabinetDAO.UIObjects.Visits.VisitSchemas
         /// </summary>
         internal VisitSchema(int visitSchemaID)
         {
-            base.VisitSchemaID = visitSchemaID;
-        }
-
-        public bool IsPublic
-        {
-            get { return base.IsPublic; }
-            set { base.IsPublic = value; }
-        }
-
-        public int VisitSchemaID
-        {
-            get { return base.VisitSchemaID; }
-            set { base.VisitSchemaID = value; }
+            VisitSchemaID = visitSchemaID;
         }
 
         public List<VisitSchemaTabControl> SchemaControls
