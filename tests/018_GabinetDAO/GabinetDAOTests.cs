@@ -193,8 +193,8 @@ namespace LorveZo.Tests.GabinetDAO
             var unit = new UnitDataToPrint { InstituteNameFull = "Przychodnia Zdrowie", UnitNameFull = "Poradnia Ogólna" };
             Assert.Contains("Poradnia Ogólna\n", unit.UnitHeaderToPrint);
 
-            // A staff member without PESEL or work number is found by name, and the row just
-            // fails to match other text.
+            // A staff member without a PESEL or without a work number is found by the number it
+            // has, and the row just fails to match other text.
             var ins = new OtherInstitute { NameShort = "Szpital", Regon = "123456785", ResCodePart1 = "000000012345" };
             var noPesel = new OtherStructureSearchResult(ins, null, new OtherStaff { Name = "Anna", Surname = "Nowak", WorkNumber = "7654321" });
             var noNumber = new OtherStructureSearchResult(ins, null, new OtherStaff { Name = "Jan", Surname = "Kowalski", Pesel = "44051401359" });

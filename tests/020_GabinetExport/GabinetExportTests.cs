@@ -326,7 +326,7 @@ namespace LorveZo.Tests.GabinetExport
         [Fact]
         public void Prescription_WithRegularAndCompoundedItems_ExportsEachItemOnce()
         {
-            var regular = new PrescriptionItem { Name = "Apap" };
+            var regular = new PrescriptionItem { Name = "Paracetamol" };
             var compounded = new PrescriptionItem
             {
                 Name = "Maść",
@@ -340,7 +340,7 @@ namespace LorveZo.Tests.GabinetExport
             var mapped = (EHR.Import.Api.Orders.Prescription[])Call(visitsMapper, "MapPrescriptions",
                 new AddRemoveList<global::GabinetDAO.UIObjects.Prescription>(new List<global::GabinetDAO.UIObjects.Prescription> { prescription }));
 
-            Assert.Equal(new[] { "Apap" }, mapped.SelectMany(p => p.RegularDrugs).Select(d => d.Drug.Name));
+            Assert.Equal(new[] { "Paracetamol" }, mapped.SelectMany(p => p.RegularDrugs).Select(d => d.Drug.Name));
             Assert.Equal(new[] { "Maść" }, mapped.Where(p => p.CustomisedDrug != null).Select(p => p.CustomisedDrug.Drug.Name));
         }
 

@@ -20,23 +20,18 @@ namespace LorveZo.Tests.GabinetModuleUI
     [Collection("Meds panel")]
     public class CalculatorStepsTests
     {
-        internal static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
         [Fact]
         public void DiabetesFootExam_NotPerformedAfterAResult_IsStoredAsNotPerformed()
         {
             var data = new DiabData();
             using (var step = new DStep15 { Data = data })
             {
-                Field<DefaultRadioButton>(step, "defaultRadioButton1").Checked = true;
-                Field<DefaultRadioButton>(step, "defaultRadioButton5").Checked = true;
+                ((DefaultRadioButton)Meds.MedsModuleTests.Private(step, "defaultRadioButton1")).Checked = true;
+                ((DefaultRadioButton)Meds.MedsModuleTests.Private(step, "defaultRadioButton5")).Checked = true;
                 Assert.True(step.ValidateData());
 
                 // The user comes back and chooses "nie wykonano", which opens the foot-exam guidance; the user closes it.
-                var notPerformed = Field<DefaultRadioButton>(step, "defaultRadioButton3");
+                var notPerformed = (DefaultRadioButton)Meds.MedsModuleTests.Private(step, "defaultRadioButton3");
                 var timer = new Timer { Interval = 200 };
                 timer.Tick += (s, e) =>
                 {
@@ -57,8 +52,8 @@ namespace LorveZo.Tests.GabinetModuleUI
             var data = new DiabData();
             using (var step = new DStep16 { Data = data })
             {
-                var hypertension = Field<DefaultCheckBox>(step, "defaultCheckBox1");
-                var stroke = Field<DefaultCheckBox>(step, "defaultCheckBox4");
+                var hypertension = (DefaultCheckBox)Meds.MedsModuleTests.Private(step, "defaultCheckBox1");
+                var stroke = (DefaultCheckBox)Meds.MedsModuleTests.Private(step, "defaultCheckBox4");
                 hypertension.Checked = stroke.Checked = true;
                 Assert.True(step.ValidateData());
 
@@ -83,7 +78,7 @@ namespace LorveZo.Tests.GabinetModuleUI
             using (var control = new ValueInputControl { ParentCalculator = calculator, Results = results, Step = 1, ValueInput = input })
             {
                 control.Units = input.Units;
-                var box = Field<DefaultTextBox>(control, "defaultTextBox1");
+                var box = (DefaultTextBox)Meds.MedsModuleTests.Private(control, "defaultTextBox1");
                 MethodInfo unitClick = typeof(ValueInputControl).GetMethod("buttonMain_Click", BindingFlags.NonPublic | BindingFlags.Instance);
                 box.Text = "2";
 

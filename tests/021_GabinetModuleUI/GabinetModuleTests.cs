@@ -102,7 +102,7 @@ namespace LorveZo.Tests.GabinetModuleUI
         [Fact]
         public void LoadedPrescription_KeepsItsNumber_WhenReadBack()
         {
-            var items = new AddRemoveList<PrescriptionItem>(new List<PrescriptionItem> { new PrescriptionItem { Name = "Polpiryna" } });
+            var items = new AddRemoveList<PrescriptionItem>(new List<PrescriptionItem> { new PrescriptionItem { Name = "Kwas acetylosalicylowy" } });
             using (var preview = new PrescriptionPreview { Presc = new Prescription(false, false, null, "15", items) })
                 Assert.Equal("15", preview.Presc.Number);
         }

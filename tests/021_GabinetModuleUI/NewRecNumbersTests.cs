@@ -1,4 +1,3 @@
-using System.Reflection;
 using GabinetModule.UI.Dialogs.Structure;
 using renneMex.Controls.Controls;
 using Xunit;
@@ -16,12 +15,11 @@ namespace LorveZo.Tests.GabinetModuleUI
         {
             using (var dialog = new NewRecNumbers())
             {
-                BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
                 // A range (not one number), given by its count.
-                ((DefaultRadioButton)typeof(NewRecNumbers).GetField("defaultRadioButton2", flags).GetValue(dialog)).Checked = true;
-                ((DefaultRadioButton)typeof(NewRecNumbers).GetField("countRadioButton", flags).GetValue(dialog)).Checked = true;
-                ((DefaultTextBox)typeof(NewRecNumbers).GetField("startNumberTextBox", flags).GetValue(dialog)).Text = "0101000000000000009850";
-                ((DefaultNumericUpDown)typeof(NewRecNumbers).GetField("countNumericUpDown", flags).GetValue(dialog)).Value = 3;
+                ((DefaultRadioButton)Meds.MedsModuleTests.Private(dialog, "defaultRadioButton2")).Checked = true;
+                ((DefaultRadioButton)Meds.MedsModuleTests.Private(dialog, "countRadioButton")).Checked = true;
+                ((DefaultTextBox)Meds.MedsModuleTests.Private(dialog, "startNumberTextBox")).Text = "0101000000000000009850";
+                ((DefaultNumericUpDown)Meds.MedsModuleTests.Private(dialog, "countNumericUpDown")).Value = 3;
 
                 // The third number of the range, as the NFZ's numbers file lists it (PrescNumbersFileTests).
                 Assert.Equal("0101000000000000010056", dialog.LastNumber);

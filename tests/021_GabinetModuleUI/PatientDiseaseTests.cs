@@ -109,9 +109,9 @@ namespace LorveZo.Tests.GabinetModuleUI
         {
             using (var dialog = new AddChronicMed())
             {
-                dialog.SelectedMed = new PatientMed { Tradename = "Nitromint", Pack = "30" };
-                CalculatorStepsTests.Field<RadioButton>(dialog, "noRadioButton").Checked = true;
-                Assert.Equal(30, CalculatorStepsTests.Field<NumericUpDown>(dialog, "noNumericUpDown").Value);
+                dialog.SelectedMed = new PatientMed { Tradename = "Nitrogliceryna", Pack = "30" };
+                ((RadioButton)Meds.MedsModuleTests.Private(dialog, "noRadioButton")).Checked = true;
+                Assert.Equal(30, ((NumericUpDown)Meds.MedsModuleTests.Private(dialog, "noNumericUpDown")).Value);
             }
         }
 
@@ -123,7 +123,7 @@ namespace LorveZo.Tests.GabinetModuleUI
                 // As the own list's panel reports the drug picked in it.
                 typeof(AddChronicMed).GetMethod("ownMed_SelectionChanged", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(dialog, new object[] { new OwnMed { TradeName = "Maść salicylowa 2%", Pack = "1 op." } });
-                Assert.Equal("Maść salicylowa 2%", CalculatorStepsTests.Field<TextBox>(dialog, "nameTextBox").Text);
+                Assert.Equal("Maść salicylowa 2%", ((TextBox)Meds.MedsModuleTests.Private(dialog, "nameTextBox")).Text);
             }
         }
     }

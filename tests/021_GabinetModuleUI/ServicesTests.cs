@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GabinetDAO.UIObjects;
 using GabinetModule.UI.Dialogs.Settings;
@@ -23,7 +22,7 @@ namespace LorveZo.Tests.GabinetModuleUI
             using (var dialog = new Services())
             {
                 ((ComboBox)dialog.Controls.Find("vatComboBox", true)[0]).DataSource = VatValue.GetAllList();
-                ((BindingSource)typeof(Services).GetField("serviceBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).DataSource = services;
+                ((BindingSource)Meds.MedsModuleTests.Private(dialog, "serviceBindingSource")).DataSource = services;
                 dialog.Show();
                 var grid = (DataGridView)dialog.Controls.Find("servicesDataGridView", true)[0];
                 grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);

@@ -119,7 +119,7 @@ namespace LorveZo.Tests.Meds
                 .Invoke(text, new object[] { new KeyEventArgs(Keys.Return) });
         }
 
-        static object Private(object owner, string field) =>
+        internal static object Private(object owner, string field) =>
             owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
 
         [Fact]

@@ -68,11 +68,7 @@ namespace LorveZo.Tests.AddressFixer
 
             Assert.Equal("1206152", _fixer.TryFixAddressWithoutPostalCode(null, "Kraków", "Zielonki", null, null).Teryt);
             Assert.Null(_fixer.TryFixAddressWithoutPostalCode("Długa", "  ", null, null, null));
-        }
-
-        [Fact]
-        public void TryFixAddressWithoutPostalCode_FindsACityWrittenInCapitals()
-        {
+            // A city written in capitals is found as well.
             Assert.Equal("1261029", _fixer.TryFixAddressWithoutPostalCode("Krótka", "KRAKÓW", null, null, null).Teryt);
         }
     }

@@ -31,11 +31,8 @@ namespace LorveZo.Tests.BelraVik
             Assert.Equal(-1, XMLParse.GetDouble("brak", -1));
             Assert.Equal("1234.50", XMLParse.DoubleToString(1234.5));
             Assert.Equal("0", XMLParse.DoubleToString(0));
-        }
 
-        [Fact]
-        public void XMLParse_ReadsADotDecimal_WhereTheCultureGroupsWithADot()
-        {
+            // A dot decimal is read as such where the culture groups with a dot.
             var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
             try
