@@ -37,8 +37,7 @@ namespace GabinetDAO
             {
                 // Textual replace of the catalog name. It also rewrites any other occurrence of
                 // that text in the string, such as a matching login or server name.
-                var master = _connectionString.Replace(CommonGabinetSettings.InitialCatalog, "master");
-                return master;
+                return _connectionString.Replace(CommonGabinetSettings.InitialCatalog, "master");
             }
         }
 
@@ -46,8 +45,7 @@ namespace GabinetDAO
         {
             get
             {
-                var gambinet = _connectionString.Replace(CommonGabinetSettings.InitialCatalog, "gambinet");
-                return gambinet;
+                return _connectionString.Replace(CommonGabinetSettings.InitialCatalog, "gambinet");
             }
         }
 

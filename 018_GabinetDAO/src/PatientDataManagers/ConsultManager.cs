@@ -21,8 +21,7 @@ namespace GabinetDAO.PatientDataManagers
                 {
                     // Only active consults are returned; fields stay encrypted and IsChanged
                     // starts false, so a freshly loaded list counts as unmodified.
-                    var consults = context.patient_consults.Include("patients").Where(pc => pc.patients.patient_id == patientID && pc.active).Select(pc => new PatientConsultation() { ConsultID = pc.consult_id, IsChanged = false, PatientID = patientID, StartDate = pc.date, RecognitionEncrypt = pc.description, SpecialityEncrypt = pc.speciality }).ToList();
-                    return consults;
+                    return context.patient_consults.Include("patients").Where(pc => pc.patients.patient_id == patientID && pc.active).Select(pc => new PatientConsultation() { ConsultID = pc.consult_id, IsChanged = false, PatientID = patientID, StartDate = pc.date, RecognitionEncrypt = pc.description, SpecialityEncrypt = pc.speciality }).ToList();
                 }
 
             }

@@ -662,8 +662,7 @@ namespace GabinetDAO.UIObjects
             /// </summary>
             public object Clone()
             {
-                var sr = MemberwiseClone();
-                return sr;
+                return MemberwiseClone();
             }
 
             #endregion

@@ -257,8 +257,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                 // Loads every entitlement and its document mappings from the database on each
                 // call, with no cache. Codes match case-insensitively. A null code throws, and so
                 // does an entitlement with a null Code.
-                var ent = EntitlementsManager.GetAllWithHistoricData().Where(e => e.Code.ToLower() == code.ToLower()).FirstOrDefault();
-                return ent;
+                return EntitlementsManager.GetAllWithHistoricData().Where(e => e.Code.ToLower() == code.ToLower()).FirstOrDefault();
             }
             catch (Exception e)
             {

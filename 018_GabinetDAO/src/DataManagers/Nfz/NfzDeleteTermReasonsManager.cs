@@ -35,9 +35,7 @@ namespace GabinetDAO.DataManagers.Nfz
                     CacheData();
                 // First throws when no reason has code "5". The catch logs it and returns null, so
                 // a missing row reaches the caller as null.
-                var reason = _reasons.Where(c => c.Code == "5").First();
-
-                return reason;
+                return _reasons.Where(c => c.Code == "5").First();
             }
             catch (Exception Error) { SelteTix.SelteTix.LogError(Error, "Błąd w NfzDeleteReasonsManager.GetChangeForUrgentReason"); return null; }
         }
@@ -49,11 +47,7 @@ namespace GabinetDAO.DataManagers.Nfz
                 if (_reasons == null)
                     CacheData();
                 // If no row has code "9", First throws and the method returns null.
-                var reason = _reasons.Where(c => c.Code == "9").First();
-
-                
-
-                return reason;
+                return _reasons.Where(c => c.Code == "9").First();
             }
             catch (Exception Error) { SelteTix.SelteTix.LogError(Error, "Błąd w NfzDeleteReasonsManager.GetOtherReason"); return null; }
 
@@ -67,9 +61,7 @@ namespace GabinetDAO.DataManagers.Nfz
                     CacheData();
 
                 // If no row has code "1", First throws and the method returns null.
-                var reason = _reasons.Where(c => c.Code == "1").First();
-
-                return reason;
+                return _reasons.Where(c => c.Code == "1").First();
             }
             catch (Exception Error) { SelteTix.SelteTix.LogError(Error, "Błąd w NfzDeleteReasonsManager.GetPatientQuitReason"); return null; }
 

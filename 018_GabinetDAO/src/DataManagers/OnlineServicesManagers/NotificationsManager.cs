@@ -193,8 +193,7 @@ namespace GabinetDAO.DataManagers.OnlineServicesManagers
                     if (dr.Read())
                     {
                         // A NULL value in online_activated is read as false.
-                        bool oaSetting = dr.GetBoolWithDefaultValue("OA", false);
-                        return oaSetting;
+                        return dr.GetBoolWithDefaultValue("OA", false);
                     }
                     else
                         return null;

@@ -337,9 +337,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                         return "Seria 1";
                     }
 
-                    string rv = GetNextSerieName(lista);
-
-                    return rv;
+                    return GetNextSerieName(lista);
                 }
             }
             catch (Exception ex)

@@ -1270,8 +1270,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                 }
                 // Result sets and generated slots are appended out of order, so they are sorted by
                 // start time.
-                List<Term> terms_prim = terms.OrderBy(t => t.TermStart).ToList();
-                return terms_prim;
+                return terms.OrderBy(t => t.TermStart).ToList();
             }
             catch (Exception ex)
             {

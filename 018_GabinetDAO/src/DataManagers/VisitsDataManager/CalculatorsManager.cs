@@ -264,8 +264,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                             
                             if (string.IsNullOrEmpty(currentValue))
                             {
-                                List<string> r1 = new List<string> {"Uzupełnij wszystkie dane."};
-                                return r1;
+                                return new List<string> {"Uzupełnij wszystkie dane."};
                             }
 
                             if (!MatchCondition(currentValue, v))
