@@ -18,8 +18,7 @@ namespace PrivaRex
                 entityBuilder.Metadata = "res://*/DbModel.csdl|res://*/DbModel.ssdl|res://*/DbModel.msl";
                 entityBuilder.Provider = "System.Data.SqlClient";
                 entityBuilder.ProviderConnectionString = connectionString;
-                var entityString = entityBuilder.ConnectionString;
-                return new welronexEntities(entityString);
+                return new welronexEntities(entityBuilder.ConnectionString);
             }
             catch (Exception e)
             {
