@@ -136,9 +136,9 @@ namespace GabinetCustomPrints
             {
                 // "m" gives day and month in pl-PL form. The year is added separately because that
                 // pattern doesn't include it.
-                var tmpDateText = Date.ToString("m",  System.Globalization.CultureInfo.CreateSpecificCulture("pl-PL")) + " " + Date.ToString("yyyy");
+                var dateText = Date.ToString("m",  System.Globalization.CultureInfo.CreateSpecificCulture("pl-PL")) + " " + Date.ToString("yyyy");
 
-                return String.Format("{0}, dnia {1}", City, tmpDateText);
+                return String.Format("{0}, dnia {1}", City, dateText);
             }
         }
 
