@@ -81,7 +81,7 @@ namespace GabinetDAO.DictionaresDataManagers
                     {
                         Code = dbFinForm.code,
                         FromDate = dbFinForm.from_date,
-                        ID = (int)dbFinForm.finance_form_idx,
+                        ID = dbFinForm.finance_form_idx,
                         Info = dbFinForm.info,
                         Name = dbFinForm.name,
                         ReplacedByIDX = dbFinForm.replaced_by_idx,

@@ -69,7 +69,7 @@ namespace GabinetDAO.DictionaresDataManagers
 			{
 				// Reads the given context directly, not the cache, so inactive forms are found
 				// too; First throws when no row matches, which ends up as a logged error and null.
-				result = ((gabonetEntities)entity).organization_form.Where<organization_form>(o => o.code == code).First();
+				result = entity.organization_form.Where<organization_form>(o => o.code == code).First();
 			}
 			catch (Exception e)
 			{
@@ -114,7 +114,7 @@ namespace GabinetDAO.DictionaresDataManagers
 				using (gabonetEntities context = ContextManager.GetContext())
 				{
 					// Only active forms are kept in the cache.
-					IQueryable<organization_form> organizationForms = ((gabonetEntities)context).organization_form.Where(o => o.active);
+					IQueryable<organization_form> organizationForms = context.organization_form.Where(o => o.active);
 
 					_organiozationForms = organizationForms.Select(o => new OrganizationForm()
 					{

@@ -46,8 +46,8 @@ namespace GabinetDAO.PatientDataManagers
             dbdec.patients1 = decl.PersonID <= 0 ? null : PatientsManager.GetPatientById(decl.PersonID, entity);
             dbdec.declarationtypes = decl.DeclarationTypeObject == null ? null : DeclarationTypesManager.GetByID(decl.DeclarationTypeObject.DeclarationTypeID, entity);
             dbdec.declaration_accurance_title = decl.DeclAssuranceTitleObject == null ? null : DeclarationAssuranceTitleManager.GetByID(decl.DeclAssuranceTitleObject.DeclTitleID, entity);
-            dbdec.declaration_charge_category = decl.DeclChargeCategoryObject == null ? null : DeclarationChargeCategoryManager.GetByID((int)decl.DeclChargeCategoryObject.DeclartionChargeCategoryID, entity);
-            dbdec.declaration_school_kind = decl.IsSchool && decl.DeclSchoolKind != null ? DeclarationSchoolKindManager.GetByID((int)decl.DeclSchoolKind.DeclarationSchoolKindID, entity) : null;
+            dbdec.declaration_charge_category = decl.DeclChargeCategoryObject == null ? null : DeclarationChargeCategoryManager.GetByID(decl.DeclChargeCategoryObject.DeclartionChargeCategoryID, entity);
+            dbdec.declaration_school_kind = decl.IsSchool && decl.DeclSchoolKind != null ? DeclarationSchoolKindManager.GetByID(decl.DeclSchoolKind.DeclarationSchoolKindID, entity) : null;
             dbdec.school_regon = decl.IsSchool ? ContextManager.EncryptString(decl.SchoolRegon) : string.Empty;
             dbdec.school_type = decl.IsSchool && decl.DeclSchoolType != null ? SchoolsManager.GetSchoolTypeByID(decl.DeclSchoolType.SchoolTypeID, entity) : null;
             dbdec.staff = decl.StaffID > 0 ? StaffManager.GetStaffByID(decl.StaffID, entity) : null;

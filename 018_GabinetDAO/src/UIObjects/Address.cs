@@ -109,7 +109,7 @@ namespace GabinetDAO.UIObjects
             }
             if (orAddress.counties != null)
             {
-                nfzAddress._county = DictionaresDataManagers.CountiesManager.GetByID((int)orAddress.counties.county_id);
+                nfzAddress._county = DictionaresDataManagers.CountiesManager.GetByID(orAddress.counties.county_id);
             }
             else
             {
@@ -126,7 +126,7 @@ namespace GabinetDAO.UIObjects
             }
             if (orAddress.states != null)
             {
-                nfzAddress._state = DictionaresDataManagers.StatesManager.GetByID((int)orAddress.states.state_id);
+                nfzAddress._state = DictionaresDataManagers.StatesManager.GetByID(orAddress.states.state_id);
             }
             else
             {

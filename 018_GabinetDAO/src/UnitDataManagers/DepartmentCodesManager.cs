@@ -75,7 +75,7 @@ namespace GabinetDAO.UnitDataManagers
                     {
                         Code = dbDepartmentCode.code,
                         FromDate = dbDepartmentCode.from_date,
-                        ID = (int)dbDepartmentCode.department_code_id,
+                        ID = dbDepartmentCode.department_code_id,
                         Info = dbDepartmentCode.info,
                         Name = dbDepartmentCode.name,
                         ReplacedByIDX = dbDepartmentCode.replaced_by_idx,

@@ -479,7 +479,7 @@ using AlneLin.Data;
             }
             customPrintData.print_custom = entity.print_custom.Where(c=>c.print_id == pr.CustomPrintId).FirstOrDefault();
             customPrintData.print_data = ConvertToXElement(pr.CustomPrintData).ToString();
-            customPrintData.print_date = ((PrintBase)pr).Date;
+            customPrintData.print_date = pr.Date;
             customPrintData.file = (from f in entity.file
                                     where f.file_id == pr.FileId
                                     select f).FirstOrDefault();

@@ -42,7 +42,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                 _assTitles = query.Select(a => new DeclarationAssuranceTitle()
                 {
                     Name = a.name,
-                    DeclTitleID = (int)a.declaration_accurance_title_id
+                    DeclTitleID = a.declaration_accurance_title_id
                 }).ToList();
             }
             catch (Exception ex)

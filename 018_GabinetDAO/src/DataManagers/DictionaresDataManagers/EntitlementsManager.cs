@@ -106,7 +106,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                 if (id <= 0)
                     return null;
 
-                GabinetDB.gabonetEntities gabEnt = (GabinetDB.gabonetEntities)entity;
+                GabinetDB.gabonetEntities gabEnt = entity;
                 // First throws when no row matches; the error is logged and rethrown, unlike the
                 // null returned for a non-positive ID.
                 return gabEnt.entitlements.Where(c => c.id == id).First();
@@ -126,7 +126,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                 List<Entitlement> entitlements;
                 using (GabinetDB.gabonetEntities entity = ContextManager.GetContext())
                 {
-                    GabinetDB.gabonetEntities gabEnt = (GabinetDB.gabonetEntities)entity;
+                    GabinetDB.gabonetEntities gabEnt = entity;
                     // Reads every row with no date filter, so expired entitlements are included as
                     // well.
                     entitlements = gabEnt.entitlements.Select(e => new Entitlement
@@ -214,7 +214,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             {
                 using (GabinetDB.gabonetEntities entity = ContextManager.GetContext())
                 {
-                    GabinetDB.gabonetEntities gabEnt = (GabinetDB.gabonetEntities)entity;
+                    GabinetDB.gabonetEntities gabEnt = entity;
                     // Matches on ID only, with no date filter, so it also finds entitlements no
                     // longer valid today.
                     return gabEnt.entitlements.Where(e => e.id == id).Select(e => new Entitlement

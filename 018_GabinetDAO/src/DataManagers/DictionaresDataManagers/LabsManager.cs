@@ -403,7 +403,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                     {
                         var all = (from vl in entity.visit_lab_examination.Include("visits").Include("visits.staff_cells").Include("visits.staff_cells.staff")
                                   where (
-                                  (long)vl.visits.staff_cells.staff.person_id == staff)
+                                  vl.visits.staff_cells.staff.person_id == staff)
                                   && vl.name == exName && (String.IsNullOrEmpty(vl.unit) == false)
                                   orderby vl.visits.vbegin descending
                                   select vl.unit);
@@ -452,7 +452,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                     {
                         var all = (from vl in entity.visit_lab_examination.Include("visits").Include("visits.staff_cells").Include("visits.staff_cells.staff")
                                    where (
-                                   (long)vl.visits.staff_cells.staff.person_id == staff)
+                                   vl.visits.staff_cells.staff.person_id == staff)
                                    && vl.name == exName && (String.IsNullOrEmpty(vl.unit) == false)
                                    orderby vl.visits.vbegin descending
                                    select vl.norm_max);
@@ -496,7 +496,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                     {
                         var all = (from vl in entity.visit_lab_examination.Include("visits").Include("visits.staff_cells").Include("visits.staff_cells.staff")
                                    where (
-                                   (long)vl.visits.staff_cells.staff.person_id == staff)
+                                   vl.visits.staff_cells.staff.person_id == staff)
                                    && vl.name == exName && (String.IsNullOrEmpty(vl.unit) == false)
                                    orderby vl.visits.vbegin descending
                                    select vl.norm_min);

@@ -114,7 +114,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                 // from the database.
                 if (group == null)
                 {
-                    group = (from sp in ((gabonetEntities) entity).unit_kind
+                    group = (from sp in entity.unit_kind
                         where sp.id == id
                         select new PracticeKind
                         {
@@ -151,7 +151,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             {
                 // First throws when no row matches. The exception is logged and rethrown, never
                 // turned into null.
-                return (from i in ((gabonetEntities) entity).practice_kind where i.id == id select i).First();
+                return (from i in entity.practice_kind where i.id == id select i).First();
             }
             catch (Exception ex)
             {

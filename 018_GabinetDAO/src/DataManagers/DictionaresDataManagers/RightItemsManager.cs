@@ -51,7 +51,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                 {
                     // Only active items are cached, so inactive items never appear in any access
                     // or settings dictionary.
-                    _rights_items = (from r in (entity as gabonetEntities).rights_item
+                    _rights_items = (from r in entity.rights_item
                                      where r.active
                                      select new RightItem
                                      {
@@ -109,7 +109,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                 {
                     // Both the row and its item must be active. A deactivated row behaves as if it
                     // were absent, which is how the save methods remove rights.
-                    return (from o in (entities as gabonetEntities).object_right.Include("rights_item")
+                    return (from o in entities.object_right.Include("rights_item")
                             where o.active
                             where o.rights_item.active
                             where o.staff_group == groupCode
@@ -169,7 +169,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                 {
                     // Personal rows are matched through the linked staff person_id, not through
                     // staff_group.
-                    return (from o in (entities as gabonetEntities).object_right.Include("rights_item").Include("staff")
+                    return (from o in entities.object_right.Include("rights_item").Include("staff")
                             where o.active
                             where o.rights_item.active
                             where o.staff.person_id == staffID
@@ -334,7 +334,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                             {
                                 // First() throws if the row was deleted meanwhile, and the whole
                                 // transaction then rolls back.
-                                object_right right = (entities as gabonetEntities).object_right.Where(o => o.object_right_id == acc.OwnObject.ObjectRightID).First();
+                                object_right right = entities.object_right.Where(o => o.object_right_id == acc.OwnObject.ObjectRightID).First();
                                 right.value = acc.Value;
                                 right.active = true;
                             }
@@ -345,7 +345,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                                 // context, so the new row links to tracked entities.
                                 right.rights_item = GetByID(acc.RigtsObject.RightItemID, entities);
                                 right.staff = StaffManager.GetStaffByID(staffID, entities);
-                                (entities as gabonetEntities).AddToobject_right(right);                                
+                                entities.AddToobject_right(right);                                
                             }                            
                         }
                         entities.SaveChanges();
@@ -371,7 +371,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                         // or a negative ID gets a new row instead.
                         if (acc.OwnObject != null && acc.OwnObject.ObjectRightID > 0)
                         {
-                            object_right right = (entity as gabonetEntities).object_right.Where(o => o.object_right_id == acc.OwnObject.ObjectRightID).First();
+                            object_right right = entity.object_right.Where(o => o.object_right_id == acc.OwnObject.ObjectRightID).First();
                             right.value = acc.Value;
                             right.active = true;
                         }
@@ -380,7 +380,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                             object_right right = object_right.Createobject_right(-1, true, acc.Value, ContextManager.EmptyTimeStamp);
                             right.rights_item = GetByID(acc.RigtsObject.RightItemID, entity);
                             right.staff = staff;                            
-                            (entity as gabonetEntities).AddToobject_right(right);
+                            entity.AddToobject_right(right);
                         }
                     }   
                 
@@ -399,7 +399,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         /// </summary>
         private static rights_item GetByID(short p, gabonetEntities entity)
         {
-            return (entity as gabonetEntities).rights_item.Where(r => r.rights_item_id == p).First();
+            return entity.rights_item.Where(r => r.rights_item_id == p).First();
         }
 
         public static bool SaveRigthsWithoutTransaction(List<AccessSettings> list, int staffID, bool useDefaultValues)
@@ -410,7 +410,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                 {
                     // Throws if the staff row is missing; the rethrow below rolls back the
                     // caller's transaction.
-                    staff staffObject = (entities as gabonetEntities).staff.Where(s => s.person_id == staffID).First();
+                    staff staffObject = entities.staff.Where(s => s.person_id == staffID).First();
                     foreach (AccessSettings acc in list)
                     {
                         // Per-item rows are written only when useDefaultValues is true. When it is
@@ -421,7 +421,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                             // default applies. This takes precedence over OwnNewValue.
                             if (acc.OwnObject != null && acc.OwnObject.ObjectRightID > 0)
                             {
-                                object_right right = (entities as gabonetEntities).object_right.Where(o => o.object_right_id == acc.OwnObject.ObjectRightID).First();
+                                object_right right = entities.object_right.Where(o => o.object_right_id == acc.OwnObject.ObjectRightID).First();
                                 right.active = false;
                             }
                             else if (acc.OwnNewValue)
@@ -431,7 +431,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                                 // First() throws.
                                 if (acc.OwnObject != null)
                                 {
-                                    object_right right = (entities as gabonetEntities).object_right.Where(o => o.object_right_id == acc.OwnObject.ObjectRightID).First();
+                                    object_right right = entities.object_right.Where(o => o.object_right_id == acc.OwnObject.ObjectRightID).First();
                                     right.active = true;
                                     right.value = true;
                                 }
@@ -443,12 +443,12 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                                     object_right right = object_right.Createobject_right(-1, true, acc.OwnNewValue, ContextManager.EmptyTimeStamp);
                                     right.rights_item = GetByID(acc.RightsItem.RightItemID, entities);                                    
                                     right.staff = staffObject;                                    
-                                    (entities as gabonetEntities).AddToobject_right(right);
+                                    entities.AddToobject_right(right);
                                 }
                             }
                             else if (acc.OwnObject != null && acc.OwnObject.ObjectRightID > 0)
                             {
-                                object_right right = (entities as gabonetEntities).object_right.Where(o => o.object_right_id == acc.OwnObject.ObjectRightID).First();
+                                object_right right = entities.object_right.Where(o => o.object_right_id == acc.OwnObject.ObjectRightID).First();
                                 right.value = false;
                                 right.active = true;
                             }
@@ -457,7 +457,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                                 object_right right = object_right.Createobject_right(-1, true, acc.OwnNewValue, ContextManager.EmptyTimeStamp);
                                 right.rights_item = GetByID(acc.RightsItem.RightItemID, entities);                                                                
                                 right.staff = staffObject;                                
-                                (entities as gabonetEntities).AddToobject_right(right);
+                                entities.AddToobject_right(right);
                             }
                         }
                         // SaveChanges runs inside the loop, once per item. Each item's changes
@@ -495,7 +495,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                             {
                                 if (acc.DefaultObject != null && acc.DefaultObject.ObjectRightID > 0)
                                 {
-                                    object_right right = (entities as gabonetEntities).object_right.Where(o => o.object_right_id == acc.DefaultObject.ObjectRightID).First();
+                                    object_right right = entities.object_right.Where(o => o.object_right_id == acc.DefaultObject.ObjectRightID).First();
                                     right.active = true;
                                     right.value = acc.DefaultNewValue;
                                 }
@@ -508,7 +508,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                             }
                             else if(acc.DefaultObject != null)
                             {
-                                object_right right = (entities as gabonetEntities).object_right.Where(o => o.object_right_id == acc.DefaultObject.ObjectRightID).First();
+                                object_right right = entities.object_right.Where(o => o.object_right_id == acc.DefaultObject.ObjectRightID).First();
                                 right.active = false;
                             }
                         }

@@ -107,7 +107,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                 {
                     using (gabonetEntities entity = ContextManager.GetContext())
                     {
-                        IQueryable<staff_prof_groups> entitys = ((gabonetEntities)entity).staff_prof_groups.Where(s => s.code == code);
+                        IQueryable<staff_prof_groups> entitys = entity.staff_prof_groups.Where(s => s.code == code);
                         // Entries read from the table get OutOfUse from to_date, while cached
                         // entries from the stored procedure never set it.
                         staffProfGroup = entitys.Select(sp => new StaffProfGroup
@@ -152,7 +152,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
 
                 if (staffProfGroup == null)
                 {
-                    IQueryable<staff_prof_groups> entitys = ((gabonetEntities)entity).staff_prof_groups.Where(sp => sp.staff_prof_group_id == id);
+                    IQueryable<staff_prof_groups> entitys = entity.staff_prof_groups.Where(sp => sp.staff_prof_group_id == id);
                     staffProfGroup = entitys.Select(sp => new StaffProfGroup
                     {
                         Code = sp.code,
@@ -231,7 +231,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         internal static staff_prof_groups GetByID(int id, gabonetEntities entity)
         {
             // First throws if the id is not found, unlike the public GetByID, which returns null.
-            return ((gabonetEntities)entity).staff_prof_groups.Where(s => s.staff_prof_group_id == id).First();
+            return entity.staff_prof_groups.Where(s => s.staff_prof_group_id == id).First();
         }
 
 

@@ -37,9 +37,9 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers {
                                       // A missing county or state becomes -1 in the result, not 0,
                                       // so callers can tell "no link" apart from a real ID.
                                       City = t.city,
-                                      CountyID = t.counties == null ? -1 : (int)t.counties.county_id,
+                                      CountyID = t.counties == null ? -1 : t.counties.county_id,
                                       Zip = t.zip,
-                                      StateID = t.states == null ? -1 : (int)t.states.state_id,
+                                      StateID = t.states == null ? -1 : t.states.state_id,
                                       TransCodeID = t.id
                                   }).FirstOrDefault();
                     return result;

@@ -36,7 +36,7 @@ namespace GabinetDAO.DataManagers.History
                 var result = new List<Change<VisitEdit>>();
                 if (visitId >= 0)
                 {
-                    foreach (history_visits h in ((gabonetEntities)entity).history_visits.Include("visits").Where(h => h.visits.visit_id == visitId).OrderBy(h => h.id))
+                    foreach (history_visits h in entity.history_visits.Include("visits").Where(h => h.visits.visit_id == visitId).OrderBy(h => h.id))
                     {
                         var change = new Change<VisitEdit>();
                         change.Id = h.id;
@@ -47,8 +47,8 @@ namespace GabinetDAO.DataManagers.History
 
                         change.Content = decompressedBytes.ToUTF8String();
 
-                        change.StaffId = (int)h.staff_idx;
-                        change.Date = (DateTime)h.date;
+                        change.StaffId = h.staff_idx;
+                        change.Date = h.date;
                         if (!String.IsNullOrEmpty(change.Content))
                             result.Add(change);
                     }
@@ -104,7 +104,7 @@ namespace GabinetDAO.DataManagers.History
             var entity = ContextManager.GetContext();
             try
             {
-                var visit = ((gabonetEntities)entity).visits.Where(v => v.visit_id == ve.VisitID).First();
+                var visit = entity.visits.Where(v => v.visit_id == ve.VisitID).First();
                 saveChanges(ve, visit, entity);
                 entity.SaveChanges();
             }
@@ -122,7 +122,7 @@ namespace GabinetDAO.DataManagers.History
             var hv = history_visits.Createhistory_visits(-1, GabinetCurrent.CurrentStaffID, initial, bytes, DateTime.Now);
             hv.visits = visit;
             hv.host = ContextManager.EncryptString(SystemInformation.ComputerName);
-            ((gabonetEntities)entity).AddTohistory_visits(hv);
+            entity.AddTohistory_visits(hv);
         }
 
         /// <summary>

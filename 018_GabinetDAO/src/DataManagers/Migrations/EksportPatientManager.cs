@@ -616,14 +616,14 @@ namespace GabinetDAO.DataManagers.Migrations
             {
                 id.AddAttributeIfValueNotEmptyx64("STAN_CYWILNY", patient.MaritalStatus.Name);
                 // Dictionary IDs are cast to Int32 and written without base64 next to their names.
-                id.AddAttributeValue("STAN_CYWILNY_ID", (Int32)patient.MaritalStatus.MaritalStatusID);
+                id.AddAttributeValue("STAN_CYWILNY_ID", patient.MaritalStatus.MaritalStatusID);
             }
             // ILOSC_DZIECI is always written, even when it is 0.
-            id.AddAttributeValue("ILOSC_DZIECI", (Int32)patient.ChildrenCount);
+            id.AddAttributeValue("ILOSC_DZIECI", patient.ChildrenCount);
             if (patient.EducationLevel != null)
             {
                 id.AddAttributeIfValueNotEmptyx64("WYKSZTALCENIE", patient.EducationLevel.Name);
-                id.AddAttributeValue("WYKSZTALCENIE_ID", (Int32)patient.EducationLevel.EducationLevelID);
+                id.AddAttributeValue("WYKSZTALCENIE_ID", patient.EducationLevel.EducationLevelID);
             }
 
             return id;

@@ -1416,10 +1416,10 @@ lekarz: \i <<LEKARZ_IMIE>> <<LEKARZ_NAZWISKO>>\i0\par
             if (!_polandID.HasValue)
                 _polandID = CountriesManager.GetPoland().ID;
             address.countries = CountriesManager.GetByID(_polandID.Value,entity);
-            address.counties = addressStructure.County == null ? null : CountiesManager.GetByID((int)addressStructure.County.CountyID,entity);
+            address.counties = addressStructure.County == null ? null : CountiesManager.GetByID(addressStructure.County.CountyID,entity);
             address.flat_number = ContextManager.EncryptString(addressStructure.FlatNumber) ?? string.Empty;
             address.house_number = ContextManager.EncryptString(addressStructure.HouseNumber) ?? string.Empty;
-            address.states = addressStructure.State == null ? null : StatesManager.GetByID((int)addressStructure.State.StateID,entity);
+            address.states = addressStructure.State == null ? null : StatesManager.GetByID(addressStructure.State.StateID,entity);
             address.street = ContextManager.EncryptString(addressStructure.Street) ?? string.Empty;
             address.transcode = ContextManager.EncryptString(addressStructure.TransCode) ?? string.Empty;
             address1.Active = true;
@@ -1429,10 +1429,10 @@ lekarz: \i <<LEKARZ_IMIE>> <<LEKARZ_NAZWISKO>>\i0\par
             address1.city = ContextManager.EncryptString(addressStructure.CityForw) ?? string.Empty;
             address1.commmune = ContextManager.EncryptString(addressStructure.CommuneForw) ?? string.Empty;
             address1.countries = CountriesManager.GetByID(_polandID.Value,entity);
-            address1.counties = addressStructure.CountyForw == null ? null : CountiesManager.GetByID((int)addressStructure.CountyForw.CountyID,entity);
+            address1.counties = addressStructure.CountyForw == null ? null : CountiesManager.GetByID(addressStructure.CountyForw.CountyID,entity);
             address1.flat_number = ContextManager.EncryptString(addressStructure.FlatNumberForw) ?? string.Empty;
             address1.house_number = ContextManager.EncryptString(addressStructure.HouseNumberForw) ?? string.Empty;
-            address1.states = addressStructure.StateForw == null ? null : StatesManager.GetByID((int)addressStructure.StateForw.StateID,entity);
+            address1.states = addressStructure.StateForw == null ? null : StatesManager.GetByID(addressStructure.StateForw.StateID,entity);
             address1.street = ContextManager.EncryptString(addressStructure.StreetForw) ?? string.Empty;
             address1.transcode = ContextManager.EncryptString(addressStructure.TransCodeForw) ?? string.Empty;
             }
@@ -1725,7 +1725,7 @@ lekarz: \i <<LEKARZ_IMIE>> <<LEKARZ_NAZWISKO>>\i0\par
                 if (visit.BP1 > 0) exam.bp1 = (byte) visit.BP1;
                 if (visit.BP2 > 0) exam.bp2 = (byte) visit.BP2;
                 if (visit.Height > 0) exam.height = (byte) visit.Height;
-                if (visit.Pulse > 0) exam.pulse = (short) visit.Pulse;
+                if (visit.Pulse > 0) exam.pulse = visit.Pulse;
                 if (visit.Temp > 0) exam.tempr = (double) visit.Temp;
                 exam.text = ContextManager.EncryptString(visit.PhysicalExam);
                 if (visit.Weight > 0) exam.wight = (double) visit.Weight;
@@ -1950,7 +1950,7 @@ lekarz: \i <<LEKARZ_IMIE>> <<LEKARZ_NAZWISKO>>\i0\par
                 v.icd10_kind = icd.Icd10Kind == null
                                    ? null
                                    : GabinetDAO.DataManagers.DictionaresDataManagers.ICD10KindsManager.GetByID(
-                                       (int) icd.Icd10Kind.Icd10KindID, entity);
+                                       icd.Icd10Kind.Icd10KindID, entity);
                 v.patients_icd10 = icd.DBPatientICD10;
             }
             // Entries attached to the visit are written without a link to patients_icd10, unlike
@@ -1967,7 +1967,7 @@ lekarz: \i <<LEKARZ_IMIE>> <<LEKARZ_NAZWISKO>>\i0\par
                 v.icd10_kind = icd.Icd10Kind == null
                                    ? null
                                    : GabinetDAO.DataManagers.DictionaresDataManagers.ICD10KindsManager.GetByID(
-                                       (int) icd.Icd10Kind.Icd10KindID, entity);
+                                       icd.Icd10Kind.Icd10KindID, entity);
                 }
             }
             catch (Exception e)

@@ -142,7 +142,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
         {
             if (!patient.instituteReference.IsLoaded) 
                 patient.instituteReference.Load();
-            return CreateNewPatientFileId((int)patient.institute.institute_id, entity);
+            return CreateNewPatientFileId(patient.institute.institute_id, entity);
         }
 
         internal static string CreateNewPatientFileId(int insID, gabonetEntities entity)

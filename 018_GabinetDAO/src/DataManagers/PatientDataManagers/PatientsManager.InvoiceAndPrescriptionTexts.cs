@@ -21,7 +21,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
             using (var entities = ContextManager.GetContext())
             {
                 var patientIQ =
-                    ((gabonetEntities)entities)
+                    entities
                     .patients
                     .Include("Address")
                     .Where(p => p.patient_id == patientID);
@@ -182,7 +182,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                     var patientDocumentation = new StringBuilder();
 
                     var patientIQ =
-                        ((gabonetEntities)entities)
+                        entities
                         .patients
                         .Include("Address")
                         .Include("Address1")

@@ -262,7 +262,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                     // null. This is a different flag from is_active, which is copied into IsActive
                     // below.
                     var patient =
-                        ((gabonetEntities)(c)).patients.Where(e => e.active == true && e.patient_id == patientId)
+                        c.patients.Where(e => e.active == true && e.patient_id == patientId)
                         .FirstOrDefault();
                     if (patient == null)
                     {
@@ -352,7 +352,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                     // At most one permissions row is used. With no row, all three online
                     // permissions default to false.
                     var _onlinePermissions =
-                        ((gabonetEntities)(c)).patient_online_permissions.Include("patients")
+                        c.patient_online_permissions.Include("patients")
                         .Where(e => e.patients.patient_id == patientId)
                         .FirstOrDefault();
                     if (_onlinePermissions != null)

@@ -100,7 +100,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                 dbi.date = d.DateFrom;
                 dbi.date_to = d.DateTo;
                 dbi.icd10 = Icd10Manager.GetByCode(d.Icd10Code, entity);
-                dbi.icd10_kind = ICD10KindsManager.GetByID((int)d.Icd10KindObject.Icd10KindID, entity);
+                dbi.icd10_kind = ICD10KindsManager.GetByID(d.Icd10KindObject.Icd10KindID, entity);
                 dbi.notes = ContextManager.EncryptString(d.Informations);
                 dbi.is_suspicion = d.IsSuspiction;
                 dbi.patients = patient;
@@ -121,7 +121,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                     if (icd.KindChanged)
                     {
                         dbi.date_to = icd.DateTo;
-                        dbi.icd10_kind = ICD10KindsManager.GetByID((int)icd.Icd10KindObject.Icd10KindID, entity);
+                        dbi.icd10_kind = ICD10KindsManager.GetByID(icd.Icd10KindObject.Icd10KindID, entity);
                     }
                     if (icd.InformationsChanged)
                     {
@@ -248,12 +248,12 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                     dbdec = entity.declarations.Where(de => de.declaration_id == decl.DeclarationID).First();
                     dbdec.begin = decl.DeclBegin;
                     dbdec.declaration_accurance_title = decl.DeclAssuranceTitleObject == null ? null : DeclarationAssuranceTitleManager.GetByID(decl.DeclAssuranceTitleObject.DeclTitleID, entity);
-                    dbdec.declaration_charge_category = decl.DeclChargeCategoryObject == null ? null : DeclarationChargeCategoryManager.GetByID((int)decl.DeclChargeCategoryObject.DeclartionChargeCategoryID, entity);
+                    dbdec.declaration_charge_category = decl.DeclChargeCategoryObject == null ? null : DeclarationChargeCategoryManager.GetByID(decl.DeclChargeCategoryObject.DeclartionChargeCategoryID, entity);
                     // School fields are updated only for school declarations. Other declarations
                     // keep whatever school values they had.
                     if (decl.IsSchool)
                     {
-                        dbdec.declaration_school_kind = decl.DeclSchoolKind == null ? null : DeclarationSchoolKindManager.GetByID((int)decl.DeclSchoolKind.DeclarationSchoolKindID, entity);
+                        dbdec.declaration_school_kind = decl.DeclSchoolKind == null ? null : DeclarationSchoolKindManager.GetByID(decl.DeclSchoolKind.DeclarationSchoolKindID, entity);
                         dbdec.fluor = decl.Fluor;
                         dbdec.school_regon = ContextManager.EncryptString(decl.SchoolRegon);
                         dbdec.school_type = decl.DeclSchoolType == null ? null : SchoolsManager.GetSchoolTypeByID(decl.DeclSchoolType.SchoolTypeID, entity);

@@ -43,7 +43,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
         private static void SaveIDData(PatientToEdit pat, patients patient, gabonetEntities entity)
         {
             patient.assurance_number = ContextManager.EncryptString(pat.AssuranceNumber);
-            patient.patient_blood_grp = pat.BloodGroup == null ? null : BloodGroupManager.GetByID((int)pat.BloodGroup.PatientBloodGroupID, entity);
+            patient.patient_blood_grp = pat.BloodGroup == null ? null : BloodGroupManager.GetByID(pat.BloodGroup.PatientBloodGroupID, entity);
             patient.ekd = ContextManager.EncryptString(pat.Ekd);
             patient.education_level = pat.EducationLevel == null ? null : EducationLevelManager.GetByID(pat.EducationLevel.EducationLevelID, entity);
             patient.marital_status = pat.MaritalStatus == null ? null : MaritalStatusManager.GetByID(pat.MaritalStatus.MaritalStatusID, entity);
@@ -181,7 +181,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                     // The entity is added to the context here and again below after its references
                     // are set. Keep both calls in the same order when changing this block.
                     entity.AddTopatients_diseases(disease);
-                    disease.diseases = DiseasesManager.GetById((int)dis.DiseaseObject.DiseaseID, entity);
+                    disease.diseases = DiseasesManager.GetById(dis.DiseaseObject.DiseaseID, entity);
                     disease.refund_end = dis.RefundEnd;
 
                     disease.patients = patient;

@@ -48,7 +48,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                 using (GabinetDB.gabonetEntities entity = ContextManager.GetContext())
                 {
                     var series = (from p in
-                                     ((GabinetDB.gabonetEntities)entity).
+                                     entity.
                                          prescription_serie.Include("staff_cells")
                                  where (p.staff_cells.staff_units_idx == staffCellID) && p.active
                                  select new PrescriptionSerie() { NameEncrypted = p.name, PrescSerieID = p.prescription_serie_idx, StaffCellID = p.staff_cells.staff_units_idx }).ToList();
@@ -58,7 +58,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                     {
                         serie.PrescNumbers = new AddRemoveList<PrescriptionNumber>(
                              (from p in
-                                                   ((GabinetDB.gabonetEntities)entity).prescription_number.Include("prescription_serie").Include("prescription_serie.staff_cells").Include("prescription_serie.staff_cells.cells")
+                                                   entity.prescription_number.Include("prescription_serie").Include("prescription_serie.staff_cells").Include("prescription_serie.staff_cells.cells")
                               where (p.prescription_serie.prescription_serie_idx == serie.PrescSerieID) && p.active && p.used == false
                               select new PrescriptionNumber()
                               {
@@ -160,7 +160,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                         // Only the first active row with this encrypted value is reported, so a
                         // number held by several cells names just one of them. Numbers not found
                         // add nothing.
-                        var info = ((GabinetDB.gabonetEntities)context).
+                        var info = context.
                                    prescription_number.Include("prescription_serie").
                                    Include("staff_cells").Include("cells").
                                    Where(c => c.active && (c.number == numEnc)).Select(c => c.prescription_serie.staff_cells.cells).FirstOrDefault();
@@ -238,7 +238,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                 using (GabinetDB.gabonetEntities entity = ContextManager.GetContext())
                 {
                     var series = (from p in
-                                     ((GabinetDB.gabonetEntities)entity).
+                                     entity.
                                          prescription_serie.Include("staff_cells").Include("staff_cells.staff")
                                   where (p.staff_cells.staff.person_id == staffID) && p.active
                                   select new PrescriptionSerie() { NameEncrypted = p.name, PrescSerieID = p.prescription_serie_idx, StaffCellID = p.staff_cells.staff_units_idx }).ToList();
@@ -248,7 +248,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                     {
                         serie.PrescNumbers = new AddRemoveList<PrescriptionNumber>(
                              (from p in
-                                  ((GabinetDB.gabonetEntities)entity).prescription_number.Include("prescription_serie.staff_cells.cells").Include("prescription_serie")
+                                  entity.prescription_number.Include("prescription_serie.staff_cells.cells").Include("prescription_serie")
                               where (p.prescription_serie.prescription_serie_idx == serie.PrescSerieID) && p.active
                               select new PrescriptionNumber()
                               {
@@ -282,7 +282,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
             {
                 using (GabinetDB.gabonetEntities entity = ContextManager.GetContext())
                 {
-                    var result = (from p in ((GabinetDB.gabonetEntities)entity).prescription_serie.Include("staff_cells")
+                    var result = (from p in entity.prescription_serie.Include("staff_cells")
                                   where p.staff_cells.staff_units_idx == staffCellID && p.active
                                   select new PrescriptionSerie() { NameEncrypted = p.name, PrescSerieID = p.prescription_serie_idx, StaffCellID = p.staff_cells.staff_units_idx }).FirstOrDefault();
 
@@ -293,7 +293,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
 
                     //elementy wymagane załadowane powyżej
                     result.PrescNumbers = new AddRemoveList<PrescriptionNumber>((from p in
-                                                                                    ((GabinetDB.gabonetEntities)entity).
+                                                                                    entity.
                                                                                         prescription_number.Include("prescription_serie.staff_cells.cells").Include("prescription_serie")
                                                                                 where (p.prescription_serie.prescription_serie_idx == result.PrescSerieID) && p.active
                                                                                 select new PrescriptionNumber()
@@ -323,8 +323,8 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
             {
                 using (GabinetDB.gabonetEntities entity = ContextManager.GetContext())
                 {
-                    var result = (from p in ((GabinetDB.gabonetEntities)entity).prescription_serie
-                                  join sc in ((GabinetDB.gabonetEntities)entity).staff_cells on p.staff_cells equals sc
+                    var result = (from p in entity.prescription_serie
+                                  join sc in entity.staff_cells on p.staff_cells equals sc
                                   select new { p, sc }).Where(h => h.p.active && (h.sc.staff_units_idx == staffCellID)).
                                   OrderBy(h => h.p.name).Select(h => h.p.name);
 
@@ -353,8 +353,8 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
             {
                 using (GabinetDB.gabonetEntities entity = ContextManager.GetContext())
                 {
-                    var result = ((from p in ((GabinetDB.gabonetEntities)entity).prescription_serie
-                                   join sc in ((GabinetDB.gabonetEntities)entity).staff_cells on p.staff_cells equals sc
+                    var result = ((from p in entity.prescription_serie
+                                   join sc in entity.staff_cells on p.staff_cells equals sc
                                    select new { p, sc }).Where(h => h.p.active && (h.sc.staff_units_idx == staffCellID)).
                                   OrderBy(h => h.p.name).Select(h => h.p.name).ToList()).
                                   Select(s => ContextManager.DecryptString(s)).Union(currentSeries.Select(s => s.Name)).Where(s => s.StartsWith("Seria")).ToList();
@@ -424,7 +424,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
         {
             using (GabinetDB.gabonetEntities context = ContextManager.GetContext())
             {
-                var numbers = from p in ((GabinetDB.gabonetEntities)context).prescription_number.Include("prescription_serie")
+                var numbers = from p in context.prescription_number.Include("prescription_serie")
                               where (p.active && p.prescription_serie.prescription_serie_idx == prescription_serie.PrescSerieID
                               && p.used == false)
                               select p.prescription_number_id;
@@ -442,7 +442,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
             using (GabinetDB.gabonetEntities context = ContextManager.GetContext())
             {
                 List<string> numbers =
-                   (from p in ((GabinetDB.gabonetEntities)context).prescription_number.Include("prescription_serie")
+                   (from p in context.prescription_number.Include("prescription_serie")
                     where (p.active && p.prescription_serie.prescription_serie_idx == prescription_serie.PrescSerieID
                     && p.used == false)
                     select p.number).ToList().Select(p => ContextManager.DecryptString(p)).ToList();
@@ -494,7 +494,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                 // First() throws when the ID does not exist. The catch logs the error and
                 // rethrows, so callers get the exception rather than null. IDs of zero or below
                 // return null without a query.
-                GabinetDB.prescription_number result = (((GabinetDB.gabonetEntities)entity).prescription_number.Where(p => p.prescription_number_id == prescNumberID).First());
+                GabinetDB.prescription_number result = (entity.prescription_number.Where(p => p.prescription_number_id == prescNumberID).First());
 
                 if (!Validators.IsCorrectPrescNumber(ContextManager.DecryptString(result.number)))
                 {
@@ -556,7 +556,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
             using (GabinetDB.gabonetEntities context = ContextManager.GetContext())
             {
                 var numbers =
-                    (from p in ((GabinetDB.gabonetEntities)context).prescription_number.Include("prescription_serie").Include("prescription_serie.staff_cells")
+                    (from p in context.prescription_number.Include("prescription_serie").Include("prescription_serie.staff_cells")
                      where (p.prescription_serie.prescription_serie_idx == prescription_serie.PrescSerieID
                      && p.active && p.used == false)
                      select new PrescriptionNumber()
@@ -595,7 +595,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                     // Finds the stored row by its encrypted value, so the row and the in-memory
                     // copy must still match before the number is rewritten. The repaired value is
                     // saved at once, inside this context.
-                    GabinetDB.prescription_number number = ((GabinetDB.gabonetEntities)context).prescription_number.First(c => c.number == nrEncr);
+                    GabinetDB.prescription_number number = context.prescription_number.First(c => c.number == nrEncr);
 
                     numbers.First().Number = CorrectNumber(numbers.First().Number);
 
@@ -630,7 +630,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                 using (GabinetDB.gabonetEntities entity = ContextManager.GetContext())
                 {
                     var result = (from sc in
-                                     ((GabinetDB.gabonetEntities)entity).
+                                     entity.
                                          staff_cells.Include("prescription_serie1")
                                   where (sc.staff_units_idx == staffCellID) && sc.prescription_serie1 != null && sc.prescription_serie1.active
                                   select new PrescriptionSerie() { NameEncrypted = sc.prescription_serie1.name, PrescSerieID = sc.prescription_serie1.prescription_serie_idx, StaffCellID = sc.staff_units_idx }).FirstOrDefault();
@@ -642,7 +642,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                     }
 
                     result.PrescNumbers = new AddRemoveList<PrescriptionNumber>((from p in
-                                                                                    ((GabinetDB.gabonetEntities)entity).
+                                                                                    entity.
                                                                                         prescription_number.Include("prescription_serie").Include("prescription_serie.staff_cells.cells")
                                                                                 where (p.prescription_serie.prescription_serie_idx == result.PrescSerieID) && p.active
                                                                                 select new PrescriptionNumber()
@@ -677,7 +677,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
 
                 using (GabinetDB.gabonetEntities entity = ContextManager.GetContext())
                 {
-                    GabinetDB.prescription_number numberObject = ((GabinetDB.gabonetEntities)entity).prescription_number.Include("prescription_serie").Include("prescription_serie.staff_cells.cells").
+                    GabinetDB.prescription_number numberObject = entity.prescription_number.Include("prescription_serie").Include("prescription_serie.staff_cells.cells").
                                                                  Where(p => p.prescription_serie.staff_cells.staff_units_idx == staffCellID && p.number == number).FirstOrDefault();
 
                     PrescriptionNumber result = null;
@@ -699,7 +699,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                     if (result != null && !Validators.IsCorrectPrescNumber(result.Number))
                     {
                         string nrEncr = ContextManager.EncryptString(result.Number);
-                        GabinetDB.prescription_number number1 = ((GabinetDB.gabonetEntities)entity).prescription_number.First(c => c.number == nrEncr);
+                        GabinetDB.prescription_number number1 = entity.prescription_number.First(c => c.number == nrEncr);
 
                         result.Number = CorrectNumber(result.Number);
 

@@ -152,7 +152,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                                    ScheduleID = s.schedule_id,
                                    StaffCellID = s.staff_cells.staff_units_idx,
                                    CellID = s.staff_cells.cells.cell_id,
-                                   VisitKindID = s.visitkinds == null ? (short)-1 : (short)s.visitkinds.visitkind_id,
+                                   VisitKindID = s.visitkinds == null ? (short)-1 : s.visitkinds.visitkind_id,
                                    CellNameEncrypted = s.staff_cells.cells.name,
                                    VisitDuration = ((short?)(int?)s.visit_duration) != null ? (short?)s.visit_duration : s.staff_cells.staff.visit_time,
                                    StablePercentage = s.stable_percentage,

@@ -47,7 +47,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
             {
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    return ((gabonetEntities)entities)
+                    return entities
                         .term
                         .Include("staff_cells")
                         .Include("visitkinds")
@@ -68,7 +68,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                             TermEnd = t.term_end,
                             TermStart = t.term_start,
                             TermID = t.term1,
-                            VisitKindSetter = t.visitkinds != null ? (short)t.visitkinds.visitkind_id : (short)-1,
+                            VisitKindSetter = t.visitkinds != null ? t.visitkinds.visitkind_id : (short)-1,
                         }).ToList();
                 }
             }
@@ -94,7 +94,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                 DateTime endDate = date.AddDays(1);
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    return ((gabonetEntities)entities)
+                    return entities
                         .term
                         .Include("staff_cells")
                         .Include("visitkinds")
@@ -120,7 +120,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                             TermEnd = t.term_end,
                             TermStart = t.term_start,
                             TermID = t.term1,
-                            VisitKindSetter = t.visitkinds != null ? (short)t.visitkinds.visitkind_id : (short)-1,
+                            VisitKindSetter = t.visitkinds != null ? t.visitkinds.visitkind_id : (short)-1,
                         }).ToList();
                 }
             }
@@ -145,7 +145,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
             {
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    return ((gabonetEntities)entities)
+                    return entities
                         .term
                         .Include("staff_cells")
                         .Include("visitkinds")
@@ -203,7 +203,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                 List<term> dbTerms;
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    dbTerms = ((gabonetEntities)entities)
+                    dbTerms = entities
                         .term
                         .Include("staff_cells")
                         .Include("visitkinds")
@@ -1611,7 +1611,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     List<term> dbTerms = null;
                     try
                     {
-                        dbTerms = ((gabonetEntities)entities)
+                        dbTerms = entities
                             .term
                             .Include("staff_cells")
                             .Include("patients")
@@ -1700,7 +1700,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                 {
                     // Soft delete: the row stays and is only deactivated. An unknown TermID makes
                     // First throw, and the method returns false.
-                    term te = ((gabonetEntities)entities).term.Where(te1 => te1.term1 == term.TermID).First();
+                    term te = entities.term.Where(te1 => te1.term1 == term.TermID).First();
                     te.active = false;
                     entities.SaveChanges();
                     return true;
@@ -1720,7 +1720,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                 using(gabonetEntities entities = ContextManager.GetContext())
                 {
                     // An unknown ID is a no-op. SaveChanges then has nothing to write.
-                    invalidated_term inv = ((gabonetEntities)entities).invalidated_term.Where(c => c.id == invId).FirstOrDefault();
+                    invalidated_term inv = entities.invalidated_term.Where(c => c.id == invId).FirstOrDefault();
 
                     if (inv != null)
                     {
@@ -1754,7 +1754,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     te.visitkinds = VisitKindsManager.GetByID((Byte)Visit.VisitKindGab.Wizyta, entities);
                     // Stored inactive, so the term is kept but excluded by every active filter.
                     te.active = false;
-                    ((gabonetEntities)entities).AddToterm(te);
+                    entities.AddToterm(te);
                     entities.SaveChanges();
                     return true;
                 }
@@ -1782,7 +1782,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     te.staff_cells = StaffCellsManager.GetByID(staffCellId, entities);
                     te.commentary = string.Empty;
                     te.visitkinds = VisitKindsManager.GetByID((Byte)Visit.VisitKindGab.Wizyta, entities);
-                    ((gabonetEntities)entities).AddToterm(te);
+                    entities.AddToterm(te);
                     entities.SaveChanges();
                     return true;
                 }
@@ -1812,7 +1812,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     if (visitKind != null)
                         te.visitkinds = VisitKindsManager.GetByID(visitKind.VisitKindID, entities);
 
-                    ((gabonetEntities)entities).AddToterm(te);
+                    entities.AddToterm(te);
                     entities.SaveChanges();
                     return true;
                 }
@@ -1918,7 +1918,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
             if (tTerm.VisitKind != null)
                 te.visitkinds = VisitKindsManager.GetByID(tTerm.VisitKind.VisitKindID, entity);
 
-            ((gabonetEntities)entity).AddToterm(te);
+            entity.AddToterm(te);
             tTerm.DbTerm = te;
         }
 
@@ -1928,7 +1928,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                                               ContextManager.EmptyTimeStamp, tTerm.ExportNfz, DateTime.Now, false);
             te.patients = patient;
             te.staff_cells = StaffCellsManager.GetByID(tTerm.StaffCellIDX, entity);
-            te.staff = ((gabonetEntities)entity).staff.First(s => s.person_id == GabinetCurrent.CurrentStaffID);
+            te.staff = entity.staff.First(s => s.person_id == GabinetCurrent.CurrentStaffID);
             te.export_nfz = tTerm.ExportNfz;
             te.commentary = tTerm.Commentary;
             te.is_first = tTerm.IsFirst;
@@ -1938,7 +1938,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
             if (tTerm.VisitKind != null)
                 te.visitkinds = VisitKindsManager.GetByID(tTerm.VisitKind.VisitKindID, entity);
 
-            ((gabonetEntities)entity).AddToterm(te);
+            entity.AddToterm(te);
             tTerm.DbTerm = te;
 
             // Queue entries are numbered per queue, per year and per stable flag (category code
@@ -1948,7 +1948,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
             {
                 int year = DateTime.Now.Year;
                 List<int> numbers =
-                    ((gabonetEntities)entity).nfz_term_queue.Include("nfz_queue").Where(
+                    entity.nfz_term_queue.Include("nfz_queue").Where(
                         q => q.nfz_queue.id == tTerm.CellQueue.ID && q.id_year == year && q.is_stable == (tTerm.MedicalCategory.Code == "01")).Select(q => q.id_no).
                         ToList();
                 int newId;
@@ -1957,11 +1957,11 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                 else
                     newId = numbers.Max() + 1;
                 nfz_term_queue queue = nfz_term_queue.Createnfz_term_queue(-1, true, DateTime.Now, tTerm.MedicalCategory.Code == "01", year, newId);
-                queue.nfz_queue = ((gabonetEntities)entity).nfz_queue.First(q => q.id == tTerm.CellQueue.ID);
+                queue.nfz_queue = entity.nfz_queue.First(q => q.id == tTerm.CellQueue.ID);
                 queue.term = te;
                 queue.added_by_staff =
-                    ((gabonetEntities)entity).staff.First(s => s.person_id == GabinetCurrent.CurrentStaffID);
-                ((gabonetEntities)entity).AddTonfz_term_queue(queue);
+                    entity.staff.First(s => s.person_id == GabinetCurrent.CurrentStaffID);
+                entity.AddTonfz_term_queue(queue);
             }
         }
 
@@ -1982,7 +1982,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                         // Any active hour-bound term of the same staff cell that overlaps the
                         // requested interval blocks the booking. The general catch below turns the
                         // resulting exception into false.
-                        var termDb = ((gabonetEntities)entities).term.Include("staff_cells")
+                        var termDb = entities.term.Include("staff_cells")
                             .Where(c => c.staff_cells.staff_units_idx == tTerm.StaffCellIDX &&
                                         c.active && c.HasHour && c.term_start < tTerm.TermEnd &&
                                         c.term_end > tTerm.TermStart).FirstOrDefault();
@@ -1992,7 +1992,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                             throw new System.Data.DBConcurrencyException("W bazie danych istnieje już termin o podanych parametrach");
                         }
 
-                        patients pat = ((gabonetEntities)entities).patients.Where(c => c.patient_id == tTerm.PatientIDX && c.active).FirstOrDefault();
+                        patients pat = entities.patients.Where(c => c.patient_id == tTerm.PatientIDX && c.active).FirstOrDefault();
 
                         // An inactive or unknown patient aborts the booking without an exception.
                         if (pat == null)
@@ -2004,7 +2004,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                                               ContextManager.EmptyTimeStamp, tTerm.ExportNfz, DateTime.Now, false);
                         te.patients = pat;
                         te.staff_cells = StaffCellsManager.GetByID(tTerm.StaffCellIDX, entities);
-                        te.staff = ((gabonetEntities)entities).staff.First(s => s.person_id == GabinetCurrent.CurrentStaffID);
+                        te.staff = entities.staff.First(s => s.person_id == GabinetCurrent.CurrentStaffID);
                         te.export_nfz = tTerm.ExportNfz;
                         te.commentary = tTerm.Commentary;
                         te.is_first = tTerm.IsFirst;
@@ -2028,7 +2028,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                         // A negative refferalId leaves the term without a referral.
                         if (refferalId >= 0)
                         {
-                            te.referral = ((gabonetEntities)entities).referral.Where(c => c.id == refferalId && c.active).FirstOrDefault();
+                            te.referral = entities.referral.Where(c => c.id == refferalId && c.active).FirstOrDefault();
                         }
 
                         if (tTerm.MedicalCategory != null)
@@ -2037,7 +2037,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                         if (tTerm.VisitKind != null)
                             te.visitkinds = VisitKindsManager.GetByID(tTerm.VisitKind.VisitKindID, entities);
 
-                        ((gabonetEntities)entities).AddToterm(te);
+                        entities.AddToterm(te);
                         tTerm.DbTerm = te;
 
                         DateTime earliest = DateTime.MinValue;
@@ -2064,7 +2064,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                             {
                                 int year = DateTime.Now.Year;
                                 List<int> numbers =
-                                    ((gabonetEntities)entities).nfz_term_queue.Include("nfz_queue").Where(
+                                    entities.nfz_term_queue.Include("nfz_queue").Where(
                                         q => q.nfz_queue.id == queueId && q.id_year == year && q.is_stable == (tTerm.MedicalCategory.Code == "01")).Select(q => q.id_no).
                                         ToList();
                                 int newId;
@@ -2075,11 +2075,11 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                                 nfz_term_queue queue = nfz_term_queue.Createnfz_term_queue(-1, true, DateTime.Now,
                                                                                            tTerm.MedicalCategory.Code ==
                                                                                            "01", year, newId);
-                                queue.nfz_queue = ((gabonetEntities)entities).nfz_queue.First(q => q.id == queueId);
+                                queue.nfz_queue = entities.nfz_queue.First(q => q.id == queueId);
                                 queue.term = te;
                                 queue.added_by_staff =
-                                    ((gabonetEntities)entities).staff.First(s => s.person_id == GabinetCurrent.CurrentStaffID);
-                                ((gabonetEntities)entities).AddTonfz_term_queue(queue);
+                                    entities.staff.First(s => s.person_id == GabinetCurrent.CurrentStaffID);
+                                entities.AddTonfz_term_queue(queue);
                             }
                         }
 
@@ -2092,7 +2092,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                         {
                             term nt = te;
                             nfz_term_queue t =
-                                ((gabonetEntities)entities).nfz_term_queue.Where(c => c.term.term1 == oldTermId).First();
+                                entities.nfz_term_queue.Where(c => c.term.term1 == oldTermId).First();
                             t.changed_date = DateTime.Now;
                             t.change_term_reason = reason.Reason;
                             t.change_term_is_medical = reason.IsMedical;
@@ -2188,10 +2188,10 @@ namespace GabinetDAO.DataManagers.StafDataManagers
 
                     // Without a visit kind, the first one in the table is used.
                     te.visitkinds = t.VisitKind == null
-                                        ? ((gabonetEntities)entities).visitkinds.First()
+                                        ? entities.visitkinds.First()
                                         : VisitKindsManager.GetByID(t.VisitKind.VisitKindID, entities);
 
-                    ((gabonetEntities)entities).AddToterm(te);
+                    entities.AddToterm(te);
                     entities.SaveChanges();
                     return true;
                 }
@@ -2221,7 +2221,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     te.is_first = t.IsFirst;
 
                     te.visitkinds = t.VisitKind == null
-                                        ? ((gabonetEntities)entities).visitkinds.First()
+                                        ? entities.visitkinds.First()
                                         : VisitKindsManager.GetByID(t.VisitKind.VisitKindID, entities);
 
                     if (CommonGabinetSettings.UseNfzQueues)
@@ -2229,7 +2229,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                         te.visit_medical_category = VisitMedicalCategoriesManager.GetEntityByCode(t.VisitCategoryCode, entities);
                     }
 
-                    ((gabonetEntities)entities).AddToterm(te);
+                    entities.AddToterm(te);
                     entities.SaveChanges();
                     return true;
                 }
@@ -2259,12 +2259,12 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                     te.is_first = t.IsFirst;
 
                     te.visitkinds = t.VisitKind == null
-                                        ? ((gabonetEntities)entities).visitkinds.First()
+                                        ? entities.visitkinds.First()
                                         : VisitKindsManager.GetByID(t.VisitKind.VisitKindID, entities);
 
                     te.visit_medical_category = VisitMedicalCategoriesManager.GetEntityByCode(t.VisitCategoryCode, entities);
 
-                    ((gabonetEntities)entities).AddToterm(te);
+                    entities.AddToterm(te);
                     entities.SaveChanges();
                     // 0 is the failure result, so a valid term ID is expected to be non-zero.
                     return (int)te.term1;
@@ -2283,7 +2283,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
             {
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    term te = ((gabonetEntities)entities).term.Where(te1 => te1.term1 == _term.TermID).First();
+                    term te = entities.term.Where(te1 => te1.term1 == _term.TermID).First();
                     te.commentary = commentary;
                     te.is_first = isFirst;
                     // A null visitKind clears the term's visit kind.
@@ -2310,7 +2310,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                         // Same overlap rule as the wizard above. Here the exception is mapped to
                         // DataNotUnique instead of a generic error.
                         term termTemp =
-                            ((gabonetEntities)entities).term.Include("staff_cells")
+                            entities.term.Include("staff_cells")
                                 .FirstOrDefault(
                                     t => t.staff_cells.staff_units_idx == data.StaffCellIDX && t.active && t.HasHour &&
                                          t.term_start < data.TermEnd && t.term_end > data.TermStart);
@@ -2327,7 +2327,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                         if (data.PatientIDX > 0)
                         {
                             pat =
-                                 ((gabonetEntities)entities).patients.FirstOrDefault(
+                                 entities.patients.FirstOrDefault(
                                      p => p.patient_id == data.PatientIDX);
                         }
                         else

@@ -53,20 +53,20 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
                                         // follows.
                                         SaveSmsSettingsForCell(cell.Settings.SmsSettings, cell.Cell.CellID, entities);
                                         SaveMailSettingsForCell(cell.Settings.MailSettings, cell.Cell.CellID, entities);
-                                        ((ObjectContext)entities).SaveChanges();
+                                        entities.SaveChanges();
 
                                         // The SaveChanges just above stores any newly added SMS
                                         // and mail rows. The .First() lookups further down query
                                         // the database, and they only find a new cell's
                                         // notification rows after that save.
-                                        online_global_settings globalSettings = ((gabonetEntities)entities).online_global_settings.Include("cells").Where(c => c.active.HasValue && c.active.Value && c.cells.cell_id == cell.Cell.CellID).FirstOrDefault();
+                                        online_global_settings globalSettings = entities.online_global_settings.Include("cells").Where(c => c.active.HasValue && c.active.Value && c.cells.cell_id == cell.Cell.CellID).FirstOrDefault();
 
                                         if (globalSettings == null)
                                         {
                                             // -1 is only a placeholder key for a new row; the
                                             // database assigns the real one on SaveChanges.
                                             globalSettings = online_global_settings.Createonline_global_settings(-1);
-                                            ((gabonetEntities)entities).AddToonline_global_settings(globalSettings);
+                                            entities.AddToonline_global_settings(globalSettings);
                                         }
                                         else
                                             if ((cell.Settings.MailActive || cell.Settings.SmsActive || cell.Settings.BookingActive)
@@ -79,14 +79,14 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
                                                 // it. It only happens for a cell that already had
                                                 // active global settings and whose flags are
                                                 // changing.
-                                                online_synch_timestamps systs = ((gabonetEntities)entities).online_synch_timestamps.Where(c => c.cell_idx == (int?)cell.Cell.CellID && c.table_name == "patients").FirstOrDefault();
+                                                online_synch_timestamps systs = entities.online_synch_timestamps.Where(c => c.cell_idx == (int?)cell.Cell.CellID && c.table_name == "patients").FirstOrDefault();
                                                 if (systs != null)
-                                                    ((ObjectContext)entities).DeleteObject(systs);
+                                                    entities.DeleteObject(systs);
                                             }
                                         // This throws if the cell is inactive or missing. The
                                         // catch below then ends the whole save, and cells already
                                         // saved stay saved.
-                                        globalSettings.cells = ((gabonetEntities)entities).cells.Where(c => c.active && c.cell_id == cell.Cell.CellID).First();
+                                        globalSettings.cells = entities.cells.Where(c => c.active && c.cell_id == cell.Cell.CellID).First();
 
                                         // These flags are copied after the marker check above,
                                         // which compares the stored values against the incoming
@@ -97,12 +97,12 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
                                         // This throws if the cell has no mail settings row.
                                         // SaveMailSettingsForCell normally guarantees one, unless
                                         // it failed and only logged.
-                                        globalSettings.notification_cell_settings_mail = ((gabonetEntities)entities).notification_cell_settings_mail.Include("cells").Where(c => c.cells.cell_id == cell.Cell.CellID).First();
-                                        globalSettings.notification_cell_settings_sms = ((gabonetEntities)entities).notification_cell_settings_sms.Include("cells").Where(c => c.cells.cell_id == cell.Cell.CellID).First();
+                                        globalSettings.notification_cell_settings_mail = entities.notification_cell_settings_mail.Include("cells").Where(c => c.cells.cell_id == cell.Cell.CellID).First();
+                                        globalSettings.notification_cell_settings_sms = entities.notification_cell_settings_sms.Include("cells").Where(c => c.cells.cell_id == cell.Cell.CellID).First();
 
                                         globalSettings.sms_active = cell.Settings.SmsActive;
 
-                                        ((ObjectContext)entities).SaveChanges();
+                                        entities.SaveChanges();
                                     }
                                 }
                         }
@@ -129,7 +129,7 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
 
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    List<institute> institutes = ((gabonetEntities)entities).institute.Where(c => c.active).ToList();
+                    List<institute> institutes = entities.institute.Where(c => c.active).ToList();
 
                     if (institutes != null && institutes.Count > 0)
                     {
@@ -203,7 +203,7 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
 
                     // reply_to and send_from are stored encrypted, so they are decrypted before
                     // being returned.
-                    institute_pat_notifications_settings settings = ((gabonetEntities)entities).institute_pat_notifications_settings.Include("institute").Where(c => c.active && c.institute.institute_id == instituteId).FirstOrDefault();
+                    institute_pat_notifications_settings settings = entities.institute_pat_notifications_settings.Include("institute").Where(c => c.active && c.institute.institute_id == instituteId).FirstOrDefault();
 
                     if (settings == null)
                         return new OnlineSettingPatientNotification()
@@ -244,7 +244,7 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
             {
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    online_global_settings settings = ((gabonetEntities)entities).online_global_settings.Include("institute").Where(c => c.active.HasValue && c.active.Value && c.institute.institute_id == instiuteId).FirstOrDefault();
+                    online_global_settings settings = entities.online_global_settings.Include("institute").Where(c => c.active.HasValue && c.active.Value && c.institute.institute_id == instiuteId).FirstOrDefault();
 
                     if (settings != null)
                         return new GlobalSettingsOnline()
@@ -278,7 +278,7 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
             {
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    online_global_settings settings = ((gabonetEntities)entities).online_global_settings.Include("cells").Where(c => c.active.HasValue && c.active.Value && c.cells.cell_id == cellId).FirstOrDefault();
+                    online_global_settings settings = entities.online_global_settings.Include("cells").Where(c => c.active.HasValue && c.active.Value && c.cells.cell_id == cellId).FirstOrDefault();
 
                     if (settings != null)
                         return new GlobalSettingsOnline()
@@ -314,22 +314,22 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
             {
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    patient_online_permissions perm = ((gabonetEntities)entities).patient_online_permissions.Include("patients").Where(c => c.patients.patient_id == popp.PatientId).FirstOrDefault();
+                    patient_online_permissions perm = entities.patient_online_permissions.Include("patients").Where(c => c.patients.patient_id == popp.PatientId).FirstOrDefault();
                     if (perm == null)
                     {
                         perm = patient_online_permissions.Createpatient_online_permissions(-1, false, false, false, true, ContextManager.EmptyTimeStamp);
-                        ((gabonetEntities)entities).AddTopatient_online_permissions(perm);
+                        entities.AddTopatient_online_permissions(perm);
                     }
 
                     // This throws for an inactive or unknown patient. The exception is logged and
                     // nothing is saved.
-                    perm.patients = ((gabonetEntities)entities).patients.Where(c => c.patient_id == popp.PatientId && c.active).First();
+                    perm.patients = entities.patients.Where(c => c.patient_id == popp.PatientId && c.active).First();
                     perm.allow_booking = popp.AllowBooking;
                     perm.active = true;
                     perm.allow_mail = popp.AllowMail;
                     perm.allow_sms = popp.AllowSms;
 
-                    ((ObjectContext)entities).SaveChanges();
+                    entities.SaveChanges();
 
                 }
             }
@@ -349,7 +349,7 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
             {
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    patient_online_permissions perm = ((gabonetEntities)entities).patient_online_permissions.Include("patients").Where(c => c.patients.patient_id == patientId && c.active).FirstOrDefault();
+                    patient_online_permissions perm = entities.patient_online_permissions.Include("patients").Where(c => c.patients.patient_id == patientId && c.active).FirstOrDefault();
                     if (perm != null)
                         return new PatientOnlinePermission()
                         {
@@ -385,7 +385,7 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
             {
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                        notification_cell_settings_mail settings = ((gabonetEntities)entities).notification_cell_settings_mail.Include("cells").Include("staff_mail")
+                        notification_cell_settings_mail settings = entities.notification_cell_settings_mail.Include("cells").Include("staff_mail")
                             .Where(c => c.active == true).Where(c => c.cells.cell_id == cellId).FirstOrDefault();
                         if (settings != null)
                         {
@@ -434,16 +434,16 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
                 {
                     // This throws if no active row exists for the cell. The error is logged here
                     // and the entity stays unmodified.
-                    cellSettings = ((gabonetEntities)entities).notification_cell_settings_mail.Include("cells").Where(c => c.cells.cell_id == cellId).Where(c => c.active == true).First();
+                    cellSettings = entities.notification_cell_settings_mail.Include("cells").Where(c => c.cells.cell_id == cellId).Where(c => c.active == true).First();
                 }
                 else
                 {
                     cellSettings = notification_cell_settings_mail.Createnotification_cell_settings_mail(-1, true, true, string.Empty, 2, true, false);
-                    ((gabonetEntities)entities).AddTonotification_cell_settings_mail(cellSettings);
+                    entities.AddTonotification_cell_settings_mail(cellSettings);
                 }
 
                 cellSettings.active = settings.Active;
-                cellSettings.cells = ((gabonetEntities)entities).cells.Where(c => c.cell_id == cellId).First();
+                cellSettings.cells = entities.cells.Where(c => c.cell_id == cellId).First();
                 // The text, addresses and title are encrypted before storage; the readers decrypt
                 // the same fields.
                 cellSettings.notification_text = ContextManager.EncryptString(settings.NotificationText);
@@ -472,15 +472,15 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
             {
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    online_global_settings settings = ((gabonetEntities)entities).online_global_settings.Include("institute").Where(c => c.institute.institute_id == instituteId).FirstOrDefault();
+                    online_global_settings settings = entities.online_global_settings.Include("institute").Where(c => c.institute.institute_id == instituteId).FirstOrDefault();
                     if (settings == null)
                     {
                         settings = online_global_settings.Createonline_global_settings(-1);
-                        ((gabonetEntities)entities).AddToonline_global_settings(settings);
+                        entities.AddToonline_global_settings(settings);
                     }
-                    settings.institute = ((gabonetEntities)entities).institute.Where(c => c.active && c.institute_id == instituteId).First();
+                    settings.institute = entities.institute.Where(c => c.active && c.institute_id == instituteId).First();
                     settings.active = true;
-                    ((ObjectContext)entities).SaveChanges();
+                    entities.SaveChanges();
 
                     return true;
                 }
@@ -502,16 +502,16 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
             {
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    online_global_settings settings = ((gabonetEntities)entities).online_global_settings.Include("cells").Where(c => c.cells.cell_id == cellId).FirstOrDefault();
+                    online_global_settings settings = entities.online_global_settings.Include("cells").Where(c => c.cells.cell_id == cellId).FirstOrDefault();
                     if (settings == null)
                     {
                         settings = online_global_settings.Createonline_global_settings(-1);
-                        ((gabonetEntities)entities).AddToonline_global_settings(settings);
+                        entities.AddToonline_global_settings(settings);
                     }
-                    settings.cells = ((gabonetEntities)entities).cells.Where(c => c.active && c.cell_id == cellId).First();
+                    settings.cells = entities.cells.Where(c => c.active && c.cell_id == cellId).First();
                     settings.active = true;
                     settings.mail_active = true;
-                    ((ObjectContext)entities).SaveChanges();
+                    entities.SaveChanges();
                 }
             }
             catch (Exception e)
@@ -531,16 +531,16 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
             {
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    List<online_synch_timestamps> ost = ((gabonetEntities)entities).online_synch_timestamps.Where(c => c.institute_idx.HasValue && c.institute_idx.Value == instituteId).ToList();
+                    List<online_synch_timestamps> ost = entities.online_synch_timestamps.Where(c => c.institute_idx.HasValue && c.institute_idx.Value == instituteId).ToList();
 
                     List<CellBase> cells = CellsManager.GetAllByInstitute(instituteId);
 
                     // This issues one query per cell. Markers are matched on cell_idx only, so any
                     // table's markers for that cell are removed.
-                    cells.ForEach(d=>ost.AddRange(((gabonetEntities)entities).online_synch_timestamps.Where(c=>c.cell_idx.HasValue&&c.cell_idx==(int?)d.CellID).ToList()));
+                    cells.ForEach(d=>ost.AddRange(entities.online_synch_timestamps.Where(c=>c.cell_idx.HasValue&&c.cell_idx==(int?)d.CellID).ToList()));
 
-                    ost.ForEach(c=>((ObjectContext)entities).DeleteObject(c));
-                    ((ObjectContext)entities).SaveChanges();
+                    ost.ForEach(c=>entities.DeleteObject(c));
+                    entities.SaveChanges();
                 }
             }
             catch (Exception e)
@@ -567,32 +567,32 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
                 using (gabonetEntities tr = ContextManager.GetContext())
                 {
                     //activate institute
-                    online_global_settings globalSettings = ((gabonetEntities)tr).online_global_settings.Include("institute").Where(c => c.institute.institute_id == instituteId).FirstOrDefault();
+                    online_global_settings globalSettings = tr.online_global_settings.Include("institute").Where(c => c.institute.institute_id == instituteId).FirstOrDefault();
                     if (globalSettings == null)
                     {
                         globalSettings = online_global_settings.Createonline_global_settings(-1);
-                        ((gabonetEntities)tr).AddToonline_global_settings(globalSettings);
+                        tr.AddToonline_global_settings(globalSettings);
                     }
                     // This throws for an inactive institute, which aborts the whole activation.
-                    globalSettings.institute = ((gabonetEntities)tr).institute.Where(c => c.active && c.institute_id == instituteId).First();
+                    globalSettings.institute = tr.institute.Where(c => c.active && c.institute_id == instituteId).First();
                     globalSettings.active = true;
 
                     //unit admin for institute
-                    online_admin_institute admin = ((gabonetEntities)tr).online_admin_institute.Include("institute").Where(c => c.institute.institute_id == instituteId).Where(c => c.active == true).FirstOrDefault(); ;
+                    online_admin_institute admin = tr.online_admin_institute.Include("institute").Where(c => c.institute.institute_id == instituteId).Where(c => c.active == true).FirstOrDefault(); ;
                     if (admin == null)
                     {
                         admin = online_admin_institute.Createonline_admin_institute(-1, ContextManager.EncryptString(adminMail), true);
                     }
-                    admin.institute = ((gabonetEntities)tr).institute.Where(c => c.institute_id == instituteId).First();
+                    admin.institute = tr.institute.Where(c => c.institute_id == instituteId).First();
 
                     foreach (FirstActivationObject fao in cellSettings)
                     {
                         //activate cell
-                        globalSettings = ((gabonetEntities)tr).online_global_settings.Include("cells").Where(c => c.active.Value && c.cells.cell_id == fao.CellId).FirstOrDefault();
+                        globalSettings = tr.online_global_settings.Include("cells").Where(c => c.active.Value && c.cells.cell_id == fao.CellId).FirstOrDefault();
                         if (globalSettings == null)
                         {
                             globalSettings = online_global_settings.Createonline_global_settings(-1);
-                            ((gabonetEntities)tr).AddToonline_global_settings(globalSettings);
+                            tr.AddToonline_global_settings(globalSettings);
                         }
 
                         globalSettings.active = true;
@@ -601,17 +601,17 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
                         globalSettings.booking_active = fao.AllowSchedule;
 
                         //cell loactor
-                        globalSettings.cells = ((gabonetEntities)tr).cells.Where(c => c.cell_id == fao.CellId).FirstOrDefault();
+                        globalSettings.cells = tr.cells.Where(c => c.cell_id == fao.CellId).FirstOrDefault();
 
                         //mail notif settings        
-                        notification_cell_settings_mail emailSetting = ((gabonetEntities)tr).notification_cell_settings_mail.Include("cells").Where(c => c.cells.cell_id == fao.CellId).Where(c => c.active == true).FirstOrDefault();
+                        notification_cell_settings_mail emailSetting = tr.notification_cell_settings_mail.Include("cells").Where(c => c.cells.cell_id == fao.CellId).Where(c => c.active == true).FirstOrDefault();
                         if (emailSetting == null)
                         {
                             emailSetting = notification_cell_settings_mail.Createnotification_cell_settings_mail(-1, true, true, string.Empty, 2, true, false);
-                            ((gabonetEntities)tr).AddTonotification_cell_settings_mail(emailSetting);
+                            tr.AddTonotification_cell_settings_mail(emailSetting);
                         }
                         emailSetting.active = fao.MailSetting.Active;
-                        emailSetting.cells = ((gabonetEntities)tr).cells.Where(c => c.cell_id == fao.CellId).First();
+                        emailSetting.cells = tr.cells.Where(c => c.cell_id == fao.CellId).First();
                         emailSetting.notifications_active = fao.MailSetting.NotificationActive;
                         emailSetting.send_term = fao.MailSetting.SendTerm;
                         // First activation always starts from the default text, whatever the
@@ -623,24 +623,24 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
                         globalSettings.notification_cell_settings_mail = emailSetting;
 
                         //sms notif settings
-                        notification_cell_settings_sms smsSetting = ((gabonetEntities)tr).notification_cell_settings_sms.Include("cells").Where(c => c.cells.cell_id == fao.CellId).Where(c => c.active).FirstOrDefault();
+                        notification_cell_settings_sms smsSetting = tr.notification_cell_settings_sms.Include("cells").Where(c => c.cells.cell_id == fao.CellId).Where(c => c.active).FirstOrDefault();
                         if (smsSetting == null)
                         {
                             smsSetting = notification_cell_settings_sms.Createnotification_cell_settings_sms(-1, true, true, string.Empty, 2, true, false);
-                            ((gabonetEntities)tr).AddTonotification_cell_settings_sms(smsSetting);
+                            tr.AddTonotification_cell_settings_sms(smsSetting);
                         }
 
                         globalSettings.notification_cell_settings_sms = smsSetting;
 
                         smsSetting.active = fao.SmsSetting.Active;
-                        smsSetting.cells = ((gabonetEntities)tr).cells.Where(c => c.cell_id == fao.CellId).First();
+                        smsSetting.cells = tr.cells.Where(c => c.cell_id == fao.CellId).First();
                         smsSetting.notifications_active = fao.SmsSetting.NotificationActive;
                         smsSetting.send_term = fao.SmsSetting.SendTerm;
                         smsSetting.use_default_notif = true;
                         smsSetting.send_automatically = fao.SmsSetting.SendAutomatically;
                     }
 
-                    ((ObjectContext)tr).SaveChanges();
+                    tr.SaveChanges();
                     // This is reached only after SaveChanges succeeds. Any earlier exception
                     // leaves the scope uncompleted.
                     scope.Complete();
@@ -687,21 +687,21 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
             {
                 using (gabonetEntities entites = ContextManager.GetContext())
                 {
-                    online_global_settings globalSettings = ((gabonetEntities)entites).online_global_settings.Include("cells").Where(c => c.active.Value && c.cells.cell_id == cellId).FirstOrDefault();
+                    online_global_settings globalSettings = entites.online_global_settings.Include("cells").Where(c => c.active.Value && c.cells.cell_id == cellId).FirstOrDefault();
 
                     if (globalSettings == null)
                         return;
 
-                    notification_cell_settings_mail cellSettings = ((gabonetEntities)entites).notification_cell_settings_mail.Include("cells").Where(c => c.cells.cell_id == cellId).Where(c => c.active == true).FirstOrDefault();
+                    notification_cell_settings_mail cellSettings = entites.notification_cell_settings_mail.Include("cells").Where(c => c.cells.cell_id == cellId).Where(c => c.active == true).FirstOrDefault();
 
                     if (cellSettings == null)
                     {
                         cellSettings = notification_cell_settings_mail.Createnotification_cell_settings_mail(-1, true, true, string.Empty, 2, true, false);
-                        ((gabonetEntities)entites).AddTonotification_cell_settings_mail(cellSettings);
+                        entites.AddTonotification_cell_settings_mail(cellSettings);
                     }
 
                     cellSettings.active = settings.Active;
-                    cellSettings.cells = ((gabonetEntities)entites).cells.Where(c => c.cell_id == cellId).First();
+                    cellSettings.cells = entites.cells.Where(c => c.cell_id == cellId).First();
                     cellSettings.notification_text = ContextManager.EncryptString(settings.NotificationText);
                     cellSettings.notifications_active = settings.NotificationActive;
                     cellSettings.send_term = settings.SendTerm;
@@ -711,7 +711,7 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
                     cellSettings.send_from = ContextManager.EncryptString(settings.SendFrom);
                     cellSettings.reply_to = ContextManager.EncryptString(settings.ReplyTo);
                     globalSettings.notification_cell_settings_mail = cellSettings;
-                    ((ObjectContext)entites).SaveChanges();
+                    entites.SaveChanges();
                 }
             }
             catch (Exception e)
@@ -802,7 +802,7 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
                 {
                     using (gabonetEntities entities = ContextManager.GetContext())
                     {
-                        notification_cell_settings_sms smsSetting = ((gabonetEntities)entities).notification_cell_settings_sms.Include("cells")
+                        notification_cell_settings_sms smsSetting = entities.notification_cell_settings_sms.Include("cells")
                             .Where(c => c.cells.cell_id == cellId).Where(c => c.active == true).Where(c => c.notifications_active == true).FirstOrDefault();
 
                         if (smsSetting != null)
@@ -832,7 +832,7 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
                 {
                     using (gabonetEntities entities = ContextManager.GetContext())
                     {
-                        notification_cell_settings_mail mailSetting = ((gabonetEntities)entities).notification_cell_settings_mail.Include("cells")
+                        notification_cell_settings_mail mailSetting = entities.notification_cell_settings_mail.Include("cells")
                             .Where(c => c.cells.cell_id == cellId).Where(c => c.active == true).Where(c => c.notifications_active == true).FirstOrDefault();
 
                         if (mailSetting != null)
@@ -909,7 +909,7 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
                 
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    notification_cell_settings_sms settings = ((gabonetEntities)entities).notification_cell_settings_sms.Include("cells")
+                    notification_cell_settings_sms settings = entities.notification_cell_settings_sms.Include("cells")
                         .Where(c => c.active == true).Where(c => c.cells.cell_id == cellId).FirstOrDefault();
                     if (settings != null)
                     {
@@ -952,7 +952,7 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
             {
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    online_global_settings settings = ((gabonetEntities)entities).online_global_settings.Where(c => c.institute.institute_id == instituteId && c.active.Value).FirstOrDefault();
+                    online_global_settings settings = entities.online_global_settings.Where(c => c.institute.institute_id == instituteId && c.active.Value).FirstOrDefault();
                     if (settings != null)
                         return true;
                     return false;
@@ -972,7 +972,7 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
             {
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
-                    online_global_settings gsos = ((gabonetEntities)entities).online_global_settings.Where(c => c.institute.institute_id == instituteId && c.active.Value).FirstOrDefault();
+                    online_global_settings gsos = entities.online_global_settings.Where(c => c.institute.institute_id == instituteId && c.active.Value).FirstOrDefault();
 
                     // A null patient_notifications value counts as off.
                     if (gsos != null && gsos.patient_notifications != null && gsos.patient_notifications.Value)
@@ -999,7 +999,7 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
                 using (gabonetEntities entities = ContextManager.GetContext())
                 {
                     InstituteBase inst = InstituteManager.GetByCell(cellId);
-                    online_global_settings settings = ((gabonetEntities)entities).online_global_settings.Where(c => c.institute.institute_id == inst.InstituteID && c.active.Value).FirstOrDefault();
+                    online_global_settings settings = entities.online_global_settings.Where(c => c.institute.institute_id == inst.InstituteID && c.active.Value).FirstOrDefault();
                     if (settings != null)
                         return true;
                     return false;
@@ -1028,16 +1028,16 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
                 {
                     // This throws if Id >= 0 but no active row exists. The error is only logged,
                     // and the caller still saves.
-                    cellSettings = ((gabonetEntities)entities).notification_cell_settings_sms.Include("cells").Where(c => c.cells.cell_id == cellId).Where(c => c.active == true).First();
+                    cellSettings = entities.notification_cell_settings_sms.Include("cells").Where(c => c.cells.cell_id == cellId).Where(c => c.active == true).First();
                 }
                 else
                 {
                     cellSettings = notification_cell_settings_sms.Createnotification_cell_settings_sms(-1, true, true, string.Empty, 2, true, false);
-                    ((gabonetEntities)entities).AddTonotification_cell_settings_sms(cellSettings);
+                    entities.AddTonotification_cell_settings_sms(cellSettings);
                 }
 
                 cellSettings.active = settings.Active;
-                cellSettings.cells = ((gabonetEntities)entities).cells.Where(c => c.cell_id == cellId).First();
+                cellSettings.cells = entities.cells.Where(c => c.cell_id == cellId).First();
                 cellSettings.notification_text = settings.NotificationText;
                 cellSettings.notifications_active = settings.NotificationActive;
                 cellSettings.send_term = settings.SendTerm;
@@ -1063,18 +1063,18 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
                 institute_pat_notifications_settings patNotifSettings;
                 if (settings.Id >= 0)
                 {
-                    patNotifSettings = ((gabonetEntities)entities).institute_pat_notifications_settings.Include("institute").Where(c => c.institute.institute_id == instituteId).Where(c => c.active == true).First();
+                    patNotifSettings = entities.institute_pat_notifications_settings.Include("institute").Where(c => c.institute.institute_id == instituteId).Where(c => c.active == true).First();
                 }
                 else
                 {
                     patNotifSettings = institute_pat_notifications_settings.Createinstitute_pat_notifications_settings(-1, true, string.Empty, string.Empty, false);
                     // With FirstOrDefault, an unknown institute leaves the link null instead of
                     // throwing here.
-                    patNotifSettings.institute = ((gabonetEntities)entities).institute.Where(c => c.institute_id == instituteId).FirstOrDefault();
-                    ((gabonetEntities)entities).AddToinstitute_pat_notifications_settings(patNotifSettings);
+                    patNotifSettings.institute = entities.institute.Where(c => c.institute_id == instituteId).FirstOrDefault();
+                    entities.AddToinstitute_pat_notifications_settings(patNotifSettings);
                 }
 
-                online_global_settings global = ((gabonetEntities)entities).online_global_settings.Include("institute").Where(c => c.institute.institute_id == instituteId).FirstOrDefault();
+                online_global_settings global = entities.online_global_settings.Include("institute").Where(c => c.institute.institute_id == instituteId).FirstOrDefault();
                 if (global != null)
                 {
                     global.institute_pat_notifications_settings = patNotifSettings;

@@ -109,7 +109,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
 
             try
             {
-                byte[] byteContents = (byte[])fi.GetFileContent();
+                byte[] byteContents = fi.GetFileContent();
 
                 if (byteContents == null)
                 {

@@ -26,7 +26,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                     // Lines carry no unit of measure.
                     receiptItem.Unit = string.Empty;
                     // The receipt model takes quantity as a double.
-                    receiptItem.Quantity = (double)item.Quantity;
+                    receiptItem.Quantity = item.Quantity;
                     // GrossPrice is the whole line's; the printer takes the unit's and multiplies it by the quantity.
                     receiptItem.Price = Math.Round(item.GrossPrice / item.Quantity, 2);
                     receiptItem.Name = item.Name;

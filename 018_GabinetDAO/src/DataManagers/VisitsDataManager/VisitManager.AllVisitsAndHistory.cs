@@ -23,7 +23,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
         {
             try
             {
-                using (gabonetEntities context = (gabonetEntities)ContextManager.GetContext())
+                using (gabonetEntities context = ContextManager.GetContext())
                 {
                     if (visitID >= 0)
                     {
@@ -323,7 +323,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             {
                 if (patientID > 0)
                 {
-                    using (gabonetEntities context = (gabonetEntities)ContextManager.GetContext())
+                    using (gabonetEntities context = ContextManager.GetContext())
                     {
                         // The Include chain loads the visit, patient and staff navigation used by
                         // the projection in one query.
@@ -365,7 +365,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             try
             {
 
-                using (gabonetEntities context = (gabonetEntities)ContextManager.GetContext())
+                using (gabonetEntities context = ContextManager.GetContext())
                 {
                     // Both active flags are checked, so deactivating either the interview or its
                     // visit hides the entry.

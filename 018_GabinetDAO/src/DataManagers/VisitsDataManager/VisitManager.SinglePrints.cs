@@ -135,7 +135,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                     PrintName = "Zlecenie dla pielęgniarki",
                     CommisionId = zus.print_commission_id,
                     Unit = ContextManager.DecryptString(zus.unit),
-                    Date = (DateTime)zus.date,
+                    Date = zus.date,
                     PatientPesel = ContextManager.DecryptString(zus.pt_pesel),
                     City = ContextManager.DecryptString(zus.city),
                     PatientName = ContextManager.DecryptString(zus.pt_name),
@@ -161,7 +161,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                     PrintName = "Zaświadczenie przed zabiegiem",
                     ExtCertId = zus.print_extcert_id,
                     Unit = ContextManager.DecryptString(zus.unit),
-                    Date = (DateTime)zus.date,                    
+                    Date = zus.date,                    
                     City = ContextManager.DecryptString(zus.city),
                     PatientName = ContextManager.DecryptString(zus.pt_name),
                     PatientPesel = ContextManager.DecryptString(zus.pt_pesel),
@@ -343,12 +343,12 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             if (d.month.HasValue)
             {
                 // The stored month is narrowed to int with an explicit cast.
-                toRet.Add((int)d.month.Value);
+                toRet.Add(d.month.Value);
                 if (d.month2.HasValue)
                 {
-                    toRet.Add((int)d.month2.Value);
+                    toRet.Add(d.month2.Value);
                     if (d.month3.HasValue)
-                        toRet.Add((int)d.month3.Value);
+                        toRet.Add(d.month3.Value);
                 }
             }
             return toRet;

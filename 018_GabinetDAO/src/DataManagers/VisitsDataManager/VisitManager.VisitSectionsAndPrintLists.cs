@@ -243,7 +243,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             using (gabonetEntities ctx = ContextManager.GetContext())
             {
                 //get all prints
-                List<GabinetDB.print_direction_hospital> items = ((GabinetDB.gabonetEntities)ctx)
+                List<GabinetDB.print_direction_hospital> items = ctx
                     .print_direction_hospital
                     .Include("visits")
                     .Include("visits.patients")
@@ -290,7 +290,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             using (gabonetEntities ctx = ContextManager.GetContext())
             {
                 //get all prints
-                var items = ((GabinetDB.gabonetEntities)ctx)
+                var items = ctx
                     .print_custom_data
                     .Include("print_custom")
                     .Include("visits")
@@ -332,7 +332,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             using (gabonetEntities ctx = ContextManager.GetContext())
             {
                 //get all prints
-                var items = ((GabinetDB.gabonetEntities)ctx)
+                var items = ctx
                     .print_direction_spec
                     .Include("visits")
                     .Include("visits.patients")
@@ -377,7 +377,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             using (gabonetEntities ctx = ContextManager.GetContext())
             {
                 //get all prints
-                var items = ((GabinetDB.gabonetEntities)ctx)
+                var items = ctx
                     .print_direction_transport
                     .Include("visits")
                     .Include("visits.patients")
@@ -423,7 +423,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             using (gabonetEntities ctx = ContextManager.GetContext())
             {
                 //get all prints
-                var items = ((GabinetDB.gabonetEntities)ctx)
+                var items = ctx
                     .print_information_doctor
                     .Include("visits")
                     .Include("visits.patients")
@@ -463,7 +463,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             using (gabonetEntities ctx = ContextManager.GetContext())
             {
                 //get all prints
-                var items = ((GabinetDB.gabonetEntities)ctx)
+                var items = ctx
                     .print_medical_certificate
                     .Include("visits")
                     .Include("visits.patients")
@@ -505,7 +505,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             using (gabonetEntities ctx = ContextManager.GetContext())
             {
                 //get all prints
-                var items = ((GabinetDB.gabonetEntities)ctx)
+                var items = ctx
                     .print_template
                     .Include("visits")
                     .Where(p => p.visits.patients.patient_id == patientID && p.active == true && p.visits.active == true)
@@ -535,7 +535,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             using (gabonetEntities ctx = ContextManager.GetContext())
             {
                 //get all prints
-                var items = ((GabinetDB.gabonetEntities)ctx)
+                var items = ctx
                     .print_zuszla
                     .Include("visits")
                     .Include("visits.patients")

@@ -39,7 +39,7 @@ namespace GabinetDAO.UIObjects.History
         if (trackedObject is renneMex.Controls.Controls.DefaultHeaderPanel)
         {
             renneMex.Controls.Controls.DefaultHeaderPanel panel = (renneMex.Controls.Controls.DefaultHeaderPanel)trackedObject;
-            addButtonSpec(((ComponentFactory.Krypton.Toolkit.KryptonHeaderGroup)panel).ButtonSpecs);
+            addButtonSpec(panel.ButtonSpecs);
             return;
         }
         if (trackedObject is ComponentFactory.Krypton.Navigator.KryptonPage)

@@ -1541,7 +1541,7 @@ namespace GabinetDAO.UIObjects.Migration
             foreach (var d in p.Diseases)
             {
                 disease = GabinetDB.patients_diseases.Createpatients_diseases(-1, true, ContextManager.EmptyTimeStamp);
-                disease.diseases = d == null ? null : DiseasesManager.GetById((int)d.DiseaseID, entity);
+                disease.diseases = d == null ? null : DiseasesManager.GetById(d.DiseaseID, entity);
                 disease.patients = patient;
                 entity.AddTopatients_diseases(disease);
                 imp.PatientDiseases.Add(disease);

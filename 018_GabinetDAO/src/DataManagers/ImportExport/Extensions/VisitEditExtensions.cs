@@ -137,7 +137,7 @@ namespace GabinetDAO.DataManagers.ImportExport.Extensions
 				// fits in Int32.
 				if (it.MedIdx != null)
 				{
-					result.id = (int)it.MedIdx.Value;
+					result.id = it.MedIdx.Value;
 					result.idSpecified = true;
 				}
 			}
