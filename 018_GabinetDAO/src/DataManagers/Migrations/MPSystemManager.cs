@@ -340,7 +340,7 @@ namespace GabinetDAO.DataManagers.Migrations
                 {
                     // Decimal division keeps the fraction before the truncating cast. For example,
                     // 3 of 8 units gives 37.
-                    RaiseTaskChanged((int)((decimal)index / (decimal)importedData.UnitsToImport.Keys.Count * (decimal)100));
+                    RaiseTaskChanged((int)((decimal)index / (decimal)importedData.UnitsToImport.Keys.Count * 100));
                     migration.Institutes.Add(getInstitute(unit, importedData.UnitsToImport[unit]));
                     ++index;
                 }
@@ -352,7 +352,7 @@ namespace GabinetDAO.DataManagers.Migrations
                     index = 1;
                     foreach (Staff staff in importedData.StaffsToImport.Keys)
                     {
-                        RaiseTaskChanged((int)((decimal)index / (decimal)importedData.StaffsToImport.Keys.Count * (decimal)100));
+                        RaiseTaskChanged((int)((decimal)index / (decimal)importedData.StaffsToImport.Keys.Count * 100));
                         migration.Users.Add(getUser(staff,importedData.StaffsToImport[staff],migration));
                         ++index;
                     }
@@ -372,7 +372,7 @@ namespace GabinetDAO.DataManagers.Migrations
                             int counter = 1;
                             foreach (Patient patient in importedData.PatientsToImport.Keys)
                             {
-                                RaiseTaskChanged((int)((decimal)index / (decimal)(importedData.UnitsToImport.Keys.Count * importedData.PatientsToImport.Keys.Count) * (decimal)100));
+                                RaiseTaskChanged((int)((decimal)index / (decimal)(importedData.UnitsToImport.Keys.Count * importedData.PatientsToImport.Keys.Count) * 100));
                                 migration.Patients.Add(PatientStructure.GetPatient(patient,importedData.PatientsToImport[patient],migration,unit, imp,string.Format("{0}/{1}",counter+1,DateTime.Today.Year)));
                                 ++index;
                                 ++counter;
@@ -406,7 +406,7 @@ namespace GabinetDAO.DataManagers.Migrations
                         if (visit.Unit.ID == str.Unit.ID)
                             migration.Visits.Add(getVisit(visit, str, migration, importedData, rtb));
                         }
-                        RaiseTaskChanged((int)((decimal)index / (decimal)migration.Patients.Count * (decimal)100));
+                        RaiseTaskChanged((int)((decimal)index / (decimal)migration.Patients.Count * 100));
                         ++index;
                 }
                     i = 4;
@@ -422,7 +422,7 @@ namespace GabinetDAO.DataManagers.Migrations
                     CommonGabinetSettings.IsTransactionActive = true;
                     foreach (InstituteStructure institute in migration.Institutes)
                     {
-                        RaiseTaskChanged((int)((decimal)index / (decimal)migration.Institutes.Count * (decimal)100));
+                        RaiseTaskChanged((int)((decimal)index / (decimal)migration.Institutes.Count * 100));
                         saveInstitute(institute, imp, entity);
                         entity.SaveChanges();
                         ++index;
@@ -437,7 +437,7 @@ namespace GabinetDAO.DataManagers.Migrations
                         RaiseTaskListChanged("Zapisywanie danych użytkowników", 60);
                         foreach (UserStructure user in migration.Users)
                         {
-                            RaiseTaskChanged((int)((decimal)index / (decimal)migration.Users.Count * (decimal)100));
+                            RaiseTaskChanged((int)((decimal)index / (decimal)migration.Users.Count * 100));
                             saveUser(user, imp,migration, entity);
                             entity.SaveChanges();
                             ++index;
@@ -450,7 +450,7 @@ namespace GabinetDAO.DataManagers.Migrations
                         RaiseTaskListChanged("Zapisywanie danych pacjentów", 70);
                         foreach (PatientStructure patient in migration.Patients)
                         {
-                            RaiseTaskChanged((int)((decimal)index / (decimal)migration.Patients.Count * (decimal)100));
+                            RaiseTaskChanged((int)((decimal)index / (decimal)migration.Patients.Count * 100));
                             savePatient(patient, imp,migration,entity);
                             ++index;
                         }
@@ -476,7 +476,7 @@ namespace GabinetDAO.DataManagers.Migrations
                         RaiseTaskListChanged("Zapisywanie danych o wizytach", 85);
                         foreach (VisitStructure visit in migration.Visits)
                         {
-                            RaiseTaskChanged((int)((decimal)index / (decimal)migration.Visits.Count * (decimal)100));
+                            RaiseTaskChanged((int)((decimal)index / (decimal)migration.Visits.Count * 100));
                             saveVisit(visit, imp, migration, entity);
                             index++;
                         }
@@ -491,7 +491,7 @@ namespace GabinetDAO.DataManagers.Migrations
                 // then rolls back the rows already committed.
                 foreach (var user in migration.Users)
                 {
-                    RaiseTaskChanged((int) ((decimal) index/(decimal) migration.Users.Count*(decimal) 100));
+                    RaiseTaskChanged((int) ((decimal) index/(decimal) migration.Users.Count*100));
                     // Only users marked as new logins are sent to AddLogin, which then checks
                     // ExistLogin too.
                     if (user.IsNewLogin)

@@ -331,7 +331,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
 
             // Weeks are what is left after taking off the whole months at 4.3482 weeks per month.
             // Example: 100 days is 14.29 weeks, and with 3 months that leaves about 1.24 weeks.
-            float weeks = (float)((((float)span.Days / (float)7) - (month1Int * 4.3482)));
+            float weeks = (float)((((float)span.Days / 7) - (month1Int * 4.3482)));
             int weeksInt = (int)weeks;
 
             // Days come from the fractional week. Example: 1.24 weeks leaves about 1.7 days, so

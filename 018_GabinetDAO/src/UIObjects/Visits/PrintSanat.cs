@@ -843,8 +843,8 @@ namespace GabinetDAO.UIObjects.Visits
           {
             if (value != null)
             {
-              _oncologicalTreatmentOriginal = (bool?) value;
-              _oncologicalTreatment = (bool?) value;
+              _oncologicalTreatmentOriginal = value;
+              _oncologicalTreatment = value;
             }
             else
             {
