@@ -73,13 +73,13 @@ namespace GabinetDAO
                     {
                         object ver = cmd1.ExecuteScalar();
                         cmd1.CommandText = "select top 1 login from staff ";
-                        object login1 = cmd1.ExecuteScalar();
+                        object firstStaffLogin = cmd1.ExecuteScalar();
                         // An empty staff table is what marks the database as clean, whatever the
                         // version row says.
-                        cleanDB = login1 == null || login1 == DBNull.Value;
+                        cleanDB = firstStaffLogin == null || firstStaffLogin == DBNull.Value;
 
                         cmd1.CommandText = "select top 1 no from gambinet..version ";
-                        object medLevel1 = cmd1.ExecuteScalar();
+                        object medsVersion = cmd1.ExecuteScalar();
                         cmd1.CommandText = @"IF NOT EXISTS (
                             select *
                             from Information_SCHEMA.columns
@@ -99,7 +99,7 @@ namespace GabinetDAO
                         // The medicines version is parsed before ver is tested, so a missing row
                         // in gambinet..version throws here and the method returns false with every
                         // out value zeroed.
-                        dbMedVersion = int.Parse(medLevel1.ToString());
+                        dbMedVersion = int.Parse(medsVersion.ToString());
                         if (ver != null)
                         {
                             dBVersion = int.Parse(ver.ToString());
@@ -110,10 +110,10 @@ namespace GabinetDAO
                             {
                                 cmd1.CommandText = "select top 1 staff_group from staff join staff_type on staff_type_idx = staff_type_id where login = @login";
                                 cmd1.Parameters.AddWithValue("login", login);
-                                object isAdmin1 = cmd1.ExecuteScalar();
-                                if (isAdmin1 != null)
+                                object staffGroup = cmd1.ExecuteScalar();
+                                if (staffGroup != null)
                                 {
-                                    string adminString = isAdmin1.ToString();
+                                    string adminString = staffGroup.ToString();
                                     // Staff groups "4" and "5" count as admin, the same rule LogIn
                                     // applies to StaffGroup.
                                     isAdmin = adminString == "4" || adminString == "5";

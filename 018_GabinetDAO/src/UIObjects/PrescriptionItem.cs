@@ -326,28 +326,28 @@ namespace GabinetDAO.UIObjects
                 // op." that gives "30 op.", then "30", so the result is 30.
                 if (lag.StartsWith("la"))
                 {
-                    var tmpString = lag.Substring(4);
+                    var afterPrefix = lag.Substring(4);
 
-                    int tmpInt;
+                    int packs;
 
                     // When there is no space, or the space is first, the whole remainder is
                     // parsed. Any text that is not a number gives -1.
-                    if (int.TryParse(tmpString.Substring(0, tmpString.IndexOf(" ") > 0 ? tmpString.IndexOf(" ") : tmpString.Length), out tmpInt))
+                    if (int.TryParse(afterPrefix.Substring(0, afterPrefix.IndexOf(" ") > 0 ? afterPrefix.IndexOf(" ") : afterPrefix.Length), out packs))
                     {
-                        return tmpInt;
+                        return packs;
                     }
 
                     return -1;
                 }
 
-                int tmpInt2;
+                int countAfterNo;
                 // With a "no" prefix, everything after the first three characters must be a
                 // number. "no 5" gives 5, while "no 5 op." gives -1.
                 if (lag.StartsWith("no"))
                 {
-                    if (int.TryParse(lag.Substring(3), out tmpInt2))
+                    if (int.TryParse(lag.Substring(3), out countAfterNo))
                     {
-                        return tmpInt2;
+                        return countAfterNo;
                     }
 
                     return -1;
@@ -381,10 +381,10 @@ namespace GabinetDAO.UIObjects
                 }
 
                 // -1 means no count was found, so a bare ", " is used instead of the package part.
-                var tmpInt = this.GetLag(this.Lag);
+                var packs = this.GetLag(this.Lag);
                 // For Name "X", Form "tabl.", Lag "la: 30", Dose "10 mg", Pack "30 szt." and
                 // Dosage "1x1", the text is "X tabl. (30 op.),  10 mg, 30 szt. dawkowanie: 1x1".
-                return string.Format("{0} {1}{2} {3}, {4} dawkowanie: {5}", this.Name, this.Form, tmpInt != -1 ? string.Format(" ({0} op.), ", tmpInt) : ", ", this.Dose, this.Pack, this.Dosage);
+                return string.Format("{0} {1}{2} {3}, {4} dawkowanie: {5}", this.Name, this.Form, packs != -1 ? string.Format(" ({0} op.), ", packs) : ", ", this.Dose, this.Pack, this.Dosage);
             }
         }
 

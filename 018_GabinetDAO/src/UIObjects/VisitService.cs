@@ -42,11 +42,11 @@ namespace GabinetDAO.UIObjects
         {
             get
             {
-                decimal tempGross = 0;
+                decimal unitGross = 0;
                 // Example: net 100.00, VAT 23, count 3 gives 123.00 per unit and 369.00 total.
-                tempGross = _netPrice + ((decimal)(_vat < 0 ? 0 : _vat) / 100) * _netPrice;
+                unitGross = _netPrice + ((decimal)(_vat < 0 ? 0 : _vat) / 100) * _netPrice;
                 // Rounding to two places is applied to the total, not to each unit price.
-                return Math.Round(tempGross * _count, 2);
+                return Math.Round(unitGross * _count, 2);
             }
         }
 

@@ -83,26 +83,26 @@ namespace GabinetDAO.DataManagers.OnlineServicesManagers
                         {
                             // The new link stores the online name encrypted, as the update branch
                             // below does.
-                            var match1 = online_plac_matching.Createonline_plac_matching(-1, match.PlacUnitId,true, ContextManager.EncryptString(match.OnlineName));
+                            var newMatch = online_plac_matching.Createonline_plac_matching(-1, match.PlacUnitId,true, ContextManager.EncryptString(match.OnlineName));
   
                             switch (match.Type)
                             {
                                 case PlacMatching.LocalType.Cell:
                                     // First throws when the local item does not exist. That lands
                                     // in the outer catch and stops the batch.
-                                    match1.cells = context.cells.Where(c => c.cell_id == match.LocalId).First();
+                                    newMatch.cells = context.cells.Where(c => c.cell_id == match.LocalId).First();
                                     break;
                                 case PlacMatching.LocalType.Unit:
-                                    match1.units = context.units.Where(c => c.unit_id == match.LocalId).First();
+                                    newMatch.units = context.units.Where(c => c.unit_id == match.LocalId).First();
                                     break;
                                 case PlacMatching.LocalType.Institute:
-                                    match1.institute = context.institute.Where(c => c.institute_id == match.LocalId).First();
+                                    newMatch.institute = context.institute.Where(c => c.institute_id == match.LocalId).First();
                                     break;
                                 default:
                                     break;
                             }
                            
-                            context.AddToonline_plac_matching(match1);
+                            context.AddToonline_plac_matching(newMatch);
                         }
                         else
                         {

@@ -330,7 +330,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
             }
         }
 
-        public static bool SavePatientMed(PatientMed med1)
+        public static bool SavePatientMed(PatientMed patientMed)
         {
             try
             {
@@ -340,16 +340,16 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                     // false. Only these fields are overwritten; the others keep their stored
                     // values.
                     GabinetDB.patient_meds med = (from m in context.patient_meds
-                                                  where m.patient_meds_id == med1.PatientMedID
+                                                  where m.patient_meds_id == patientMed.PatientMedID
                                                   select m).First();
 
-                    med.pack = ContextManager.EncryptString(med1.Pack);
-                    med.dosage = ContextManager.EncryptString(med1.Dosage);
-                    med.dose = ContextManager.EncryptString(med1.Dose);
-                    med.form = ContextManager.EncryptString(med1.Form);
-                    med.tradename = ContextManager.EncryptString(med1.Tradename);
-                    med.med_type = med1.MedType;
-                    med.lag = ContextManager.EncryptString(med1.Lag);
+                    med.pack = ContextManager.EncryptString(patientMed.Pack);
+                    med.dosage = ContextManager.EncryptString(patientMed.Dosage);
+                    med.dose = ContextManager.EncryptString(patientMed.Dose);
+                    med.form = ContextManager.EncryptString(patientMed.Form);
+                    med.tradename = ContextManager.EncryptString(patientMed.Tradename);
+                    med.med_type = patientMed.MedType;
+                    med.lag = ContextManager.EncryptString(patientMed.Lag);
                     context.SaveChanges();
                     return true;
                 }

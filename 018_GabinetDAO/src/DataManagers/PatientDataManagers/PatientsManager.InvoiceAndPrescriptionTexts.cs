@@ -310,28 +310,28 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
             // months.
             float years = (float)(span.Days / 365.25);
             int yearsInt = (int)years;
-            float month1 = (years - (int)years) * 12;
-            int month1Int = (int)month1;
+            float months = (years - (int)years) * 12;
+            int monthsInt = (int)months;
 
             // Months are rounded to the nearest whole only when at least one year has passed. A
             // carry to 12 rolls into the next year, so 1 year 11.6 months prints as "2 lata".
             if (yearsInt >= 1)
             {
-                if (month1 - month1Int >= 0.5)
+                if (months - monthsInt >= 0.5)
                 {
-                    month1Int++;
+                    monthsInt++;
                 }
-                if (month1Int == 12)
+                if (monthsInt == 12)
                 {
                     yearsInt++;
-                    month1Int -= 12;
+                    monthsInt -= 12;
                 }
             }
 
 
             // Weeks are what is left after taking off the whole months at 4.3482 weeks per month.
             // Example: 100 days is 14.29 weeks, and with 3 months that leaves about 1.24 weeks.
-            float weeks = (float)((((float)span.Days / 7) - (month1Int * 4.3482)));
+            float weeks = (float)((((float)span.Days / 7) - (monthsInt * 4.3482)));
             int weeksInt = (int)weeks;
 
             // Days come from the fractional week. Example: 1.24 weeks leaves about 1.7 days, so
@@ -350,21 +350,21 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                     {
                         weeksInt++;
                     }
-                    month1Int++;
+                    monthsInt++;
                     weeksInt -= 4;
                 }
                 // Days are rounded up only when no whole month has passed, because days are
                 // printed only for a child under one month.
-                if (month1Int == 0 && weeksInt < 4 && days - daysInt >= 0.5)
+                if (monthsInt == 0 && weeksInt < 4 && days - daysInt >= 0.5)
                 {
                     daysInt++;
                 }
                 // A month carry that reaches 12 is turned into a year, the same as in the rounding
                 // above.
-                if (month1Int >= 12)
+                if (monthsInt >= 12)
                 {
                     yearsInt++;
-                    month1Int -= 12;
+                    monthsInt -= 12;
                 }
             }
 
@@ -372,7 +372,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
             {
                 // Polish plural rules: "rok" for 1, "lat" for 10 to 20, "lata" when the last digit
                 // is 2 to 4, and "lat" otherwise. Example: 22 gives "lata" and 25 gives "lat".
-                var years1 = yearsInt % 10;
+                var yearsLastDigit = yearsInt % 10;
                 if (yearsInt == 1)
                 {
                     formatedAge = String.Format("{0} rok", yearsInt);
@@ -381,7 +381,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                 {
                     formatedAge = String.Format("{0} lat", yearsInt);
                 }
-                else if (years1 == 2 || years1 == 3 || years1 == 4)
+                else if (yearsLastDigit == 2 || yearsLastDigit == 3 || yearsLastDigit == 4)
                 {
                     formatedAge = String.Format("{0} lata", yearsInt);
                 }
@@ -392,7 +392,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
             }
 
             // Months are shown only under 14 years. Older patients get the years part alone.
-            if (yearsInt < 14 && month1Int > 0)
+            if (yearsInt < 14 && monthsInt > 0)
             {
                 if (yearsInt > 0)
                 {
@@ -400,22 +400,22 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                 }
                 // Months use the same plural pattern as years: miesiąc, then miesiące for 2 to 4,
                 // then miesięcy for 10 to 20 and the rest.
-                var month1Ones = month1Int % 10;
-                if (month1Int == 1)
+                var month1Ones = monthsInt % 10;
+                if (monthsInt == 1)
                 {
-                    formatedAge += String.Format("{0} miesiąc", month1Int);
+                    formatedAge += String.Format("{0} miesiąc", monthsInt);
                 }
-                else if (month1Int >= 10 && month1Int <= 20)
+                else if (monthsInt >= 10 && monthsInt <= 20)
                 {
-                    formatedAge += String.Format("{0} miesięcy", month1Int);
+                    formatedAge += String.Format("{0} miesięcy", monthsInt);
                 }
                 else if (month1Ones == 2 || month1Ones == 3 || month1Ones == 4)
                 {
-                    formatedAge += String.Format("{0} miesiące", month1Int);
+                    formatedAge += String.Format("{0} miesiące", monthsInt);
                 }
                 else
                 {
-                    formatedAge += String.Format("{0} miesięcy", month1Int);
+                    formatedAge += String.Format("{0} miesięcy", monthsInt);
                 }
             }
 
@@ -423,7 +423,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
             // weeks prints "12 tygodnie".
             if (yearsInt == 0 && weeksInt > 0)
             {
-                if (month1Int > 0)
+                if (monthsInt > 0)
                 {
                     formatedAge += " ";
                 }
@@ -444,7 +444,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
 
             // Days are shown only for a child under one month. The space before them depends on
             // weeks having been printed.
-            if (yearsInt == 0 && month1Int == 0 && daysInt > 0)
+            if (yearsInt == 0 && monthsInt == 0 && daysInt > 0)
             {
                 if (weeksInt > 0)
                 {

@@ -22,7 +22,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
         /// transaction. Returns true only if every batch saved; a failure returns false, but
         /// batches committed before it stay saved.
         /// </summary>
-        public static bool SavePatientFromXls(List<PatientToEdit> patList2)
+        public static bool SavePatientFromXls(List<PatientToEdit> patientsToSave)
         {
 
             // File numbers are counted from here in memory for the whole import, so every row
@@ -33,16 +33,16 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
             CommonGabinetSettings.IsTransactionActive = true;
             try
             {
-                int count2 = 0;
+                int nextIndex = 0;
                 int count = 0;
                 do
                 {
                     List<PatientToEdit> patList = new List<PatientToEdit>();
-                    // count2 runs across all batches, so each pass takes the next slice. Example:
+                    // nextIndex runs across all batches, so each pass takes the next slice. Example:
                     // 2500 rows give slices of 1000, 1000 and 500.
-                    for (int i = 0; count2 < patList2.Count && i < 1000; i++,count2++)
+                    for (int i = 0; nextIndex < patientsToSave.Count && i < 1000; i++,nextIndex++)
                     {
-                        patList.Add(patList2[count2]);
+                        patList.Add(patientsToSave[nextIndex]);
                     }
 
                     using (gabonetEntities context = ContextManager.GetContext())
@@ -72,10 +72,10 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
 
                         using (TransactionScope transactionScope = ContextManager.GetNewTransaction())
                         {
-                            int ctr1 = 0;
+                            int savedInBatch = 0;
                             // This is the total over all rows, not the batch size, so the progress
                             // text reads as "count of total" for the whole import.
-                            int ctr2 = patList2.Count();
+                            int totalCount = patientsToSave.Count();
                             institute i = InstituteManager.GetByID(GabinetCurrent.CurrentInstituteID, context);
 
                             foreach (var pat in patList)
@@ -85,7 +85,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                                 {
                                     // count is cumulative across batches, so progress keeps rising
                                     // instead of restarting at each batch.
-                                    ReportProgress(count, string.Format("{0} z {1}", count, ctr2));
+                                    ReportProgress(count, string.Format("{0} z {1}", count, totalCount));
                                 }
 
                                 patients patient = null;
@@ -238,17 +238,17 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                                 patient.workplace = ContextManager.EncryptString(pat.WorkPlace);
                                 patient.livecond = ContextManager.EncryptString(pat.ConditionalLife);
 
-                                ctr1++;
+                                savedInBatch++;
                             }
                             // Saves the whole batch in one call, then completes the transaction.
                             // If anything fails before Complete, only this batch rolls back.
                             context.SaveChanges();
                             transactionScope.Complete();
                             if (ReportProgress != null)
-                                ReportProgress(-1, string.Format("{0} z {1}", count, ctr2));
+                                ReportProgress(-1, string.Format("{0} z {1}", count, totalCount));
                         }
                     }
-                } while (count2 < patList2.Count);
+                } while (nextIndex < patientsToSave.Count);
                 return true;
             }
             catch (Exception ex)

@@ -732,20 +732,20 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                 // For 20 characters the 18-digit body starts at index 0. For 22 characters it
                 // starts at index 2, after the prefix. Because it is parsed to decimal, leading
                 // zeros are lost here and restored by the 18-zero format below.
-                decimal nr2 = inNumber.Length == 20 ? decimal.Parse(inNumber.Substring(0, 18)) : decimal.Parse(inNumber.Substring(2, 18));
+                decimal numberBody = inNumber.Length == 20 ? decimal.Parse(inNumber.Substring(0, 18)) : decimal.Parse(inNumber.Substring(2, 18));
                 if (inNumber.Length == 20)
                 {
                     // For example, "12345678901234567895" gives body 123456789012345678 and keeps
                     // '9'. The check digit is then computed from 1234567890123456789, with an
                     // empty prefix.
-                    return string.Format("{0}{1}{2}", string.Format("{0:000000000000000000}", nr2), inNumber.Substring(18, 1), Validators.GetLastPrescNumberDigit(nr2 * 10 + Decimal.Parse(inNumber.Substring(18, 1)), string.Empty));
+                    return string.Format("{0}{1}{2}", string.Format("{0:000000000000000000}", numberBody), inNumber.Substring(18, 1), Validators.GetLastPrescNumberDigit(numberBody * 10 + Decimal.Parse(inNumber.Substring(18, 1)), string.Empty));
                 }
                 else
                 {
                     // In the format string {3} is the prefix, so the output starts with it. The
                     // prefix is also passed to the check-digit routine, so the same body can get a
                     // different last digit under a different prefix.
-                    return string.Format("{3}{0}{1}{2}", string.Format("{0:000000000000000000}", nr2), inNumber.Substring(20, 1), Validators.GetLastPrescNumberDigit(nr2 * 10 + Decimal.Parse(inNumber.Substring(20, 1)), inNumber.Substring(0, 2)), inNumber.Substring(0, 2));
+                    return string.Format("{3}{0}{1}{2}", string.Format("{0:000000000000000000}", numberBody), inNumber.Substring(20, 1), Validators.GetLastPrescNumberDigit(numberBody * 10 + Decimal.Parse(inNumber.Substring(20, 1)), inNumber.Substring(0, 2)), inNumber.Substring(0, 2));
                 }
             }
             catch (Exception ex)

@@ -424,16 +424,16 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                         {
                             // -1 marks a failed parse, so a real value of -1 is treated like an
                             // unparsed one.
-                            double d1 = -1;
-                            double d2 = -1;
+                            double resultNumber = -1;
+                            double currentNumber = -1;
                             bool isDecimal = true;
                             // Commas are turned into dots so that "1,5" parses the same as "1.5".
-                            if (!double.TryParse(val.ResultValue.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d1))
+                            if (!double.TryParse(val.ResultValue.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out resultNumber))
                             {
                                 isDecimal = false;
                             }
 
-                            if (!double.TryParse(currentValue.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d2))
+                            if (!double.TryParse(currentValue.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out currentNumber))
                             {
                                 isDecimal = false;
                             }
@@ -442,7 +442,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                             // "2.0". Under "and" this branch never sets res, so a typed comparison
                             // has to decide the group.
                             if ((currentValue == val.ResultValue || (
-                                        d2 != -1 && isDecimal && d1 == d2)) && !andCond)
+                                        currentNumber != -1 && isDecimal && resultNumber == currentNumber)) && !andCond)
                             {
                                 res = true;
                                 break;

@@ -665,13 +665,13 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                             ret = string.Empty;
                         break;
                     case "<<WIZYTA_LEKI>>":
-                        var meds1 = new List<String>();
+                        var prescribedMeds = new List<String>();
                         // With no subscriber to this event, the list stays empty and the result is
                         // "". A subscriber that returns null makes Count throw, and the
                         // placeholder is kept.
                         if (GabonetDaoEvents.GetRecipesListFromVisit != null)
-                            meds1 = GabonetDaoEvents.GetRecipesListFromVisit();
-                        if (meds1.Count == 0)
+                            prescribedMeds = GabonetDaoEvents.GetRecipesListFromVisit();
+                        if (prescribedMeds.Count == 0)
                             ret = "";
                         else
                         {
@@ -681,7 +681,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                             sb = new StringBuilder();
                             sb.Append("Przepisane leki:");
                             sb.Append(@"\line ");
-                            foreach (var item in meds1)
+                            foreach (var item in prescribedMeds)
                             {
                                 sb.Append(i + ". ");
                                 sb.Append(item);

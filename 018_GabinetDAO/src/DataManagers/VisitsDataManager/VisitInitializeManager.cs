@@ -592,7 +592,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                 string opakowanie = chm.Pack;
                 int? idx = chm.MedIdx;
 
-                var lek1 = new PrescriptionItem()
+                var prescItem = new PrescriptionItem()
                 {
                     Ct = false,
                     Dosage = string.IsNullOrEmpty(chm.Dosage) ? "wiadomo" : chm.Dosage,
@@ -628,28 +628,28 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                     // the chosen refund price.
                     AbstractMedsManager.RefundItem found = refunds.FirstOrDefault(c => c.RefundKind == 0);
                     if (found != null)
-                        lek1.FullPrice = found.Price;
+                        prescItem.FullPrice = found.Price;
                     // Throws if refunds is empty, because index 0 is then out of range.
-                    lek1.RefundItem = refunds[indexOfRefund];
+                    prescItem.RefundItem = refunds[indexOfRefund];
                 }
                 else
                 {
                    // Medicines without a MedIdx get the general refund list, and the entry with
                    // RefundKind 0 is used, or null if there is none.
                    refunds = AbstractMedsManager.GetRefundItems();
-                    lek1.RefundItem = refunds.FirstOrDefault(c => c.RefundKind == 0);
+                    prescItem.RefundItem = refunds.FirstOrDefault(c => c.RefundKind == 0);
                 }
 
-                lek1.SelectedRight = ve.PatientEdit.PatientRight;
+                prescItem.SelectedRight = ve.PatientEdit.PatientRight;
 
 
-                lek1.PrescSerieObject = prescSerie;
+                prescItem.PrescSerieObject = prescSerie;
 
                 // Reuses an existing prescription only if it holds fewer than 5 items, has no
                 // IsOne item, and has the same Refund. An IsPsycho or IsOne item never joins an
                 // existing prescription, so each one gets its own.
                 recepta = ve.PrescList.CurrentList.FirstOrDefault(
-                    presc => presc.PrescList.CurrentList.Count < 5 && !presc.PrescList.CurrentList.Any(p => p.IsOne) && presc.Refund == lek1.Refund &&!lek1.IsPsycho && !lek1.IsOne);
+                    presc => presc.PrescList.CurrentList.Count < 5 && !presc.PrescList.CurrentList.Any(p => p.IsOne) && presc.Refund == prescItem.Refund &&!prescItem.IsPsycho && !prescItem.IsOne);
 
                 if (recepta == null)
                 {
@@ -657,9 +657,9 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                     // number when the series has no unused number left.
                     recepta = new Prescription(false, false, null, chk.ToString());
                     recepta.RightObject = ve.PatientEdit.PatientRight;
-                    var pn = lek1.PrescSerieObject == null
+                    var pn = prescItem.PrescSerieObject == null
                                  ? null
-                                 : lek1.PrescSerieObject.PrescNumbers.CurrentList.FirstOrDefault(number => !number.IsUsed);
+                                 : prescItem.PrescSerieObject.PrescNumbers.CurrentList.FirstOrDefault(number => !number.IsUsed);
                     if (pn == null)
                     {
                         recepta.Number = chk.ToString();
@@ -682,7 +682,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                     ve.PrescList.AddObject(recepta);
                     chk++;
                 }
-                recepta.PrescList.AddObject(lek1);
+                recepta.PrescList.AddObject(prescItem);
             }
         }
         #endregion

@@ -327,13 +327,13 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                 // the InvoiceID values set in the overload above.
                 if (visitEdit.InvoicesList != null)
                 {
-                    using (TransactionScope t1 = ContextManager.GetNewTransaction())
+                    using (TransactionScope scope = ContextManager.GetNewTransaction())
                     {
-                        using (var e1 = ContextManager.GetContext())
+                        using (var context = ContextManager.GetContext())
                         {
                             foreach (InvoiceObject item in visitEdit.InvoicesList.AddedList)
                             {
-                                item.InvNumber = e1.invoice.First(inv => inv.invoice_id == item.InvoiceID).number_dec.ToString();
+                                item.InvNumber = context.invoice.First(inv => inv.invoice_id == item.InvoiceID).number_dec.ToString();
                             }
                         }
                     }
