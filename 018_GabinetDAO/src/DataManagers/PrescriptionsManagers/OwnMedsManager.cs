@@ -157,7 +157,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
             {
                 using (gabonetEntities db = ContextManager.GetContext())
                 {
-                    var q2 = from ow in db.own_med.Include("staff")
+                    var privateMeds = from ow in db.own_med.Include("staff")
                              where ow.rec == rec && ow.is_public == false && ow.staff.person_id == GabinetCurrent.CurrentStaffID && ow.active
                              select new OwnMed
                              {
@@ -172,7 +172,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                                  TradeName = ow.tradename
                              };
                          
-                    var q3 = from ow2 in db.own_med
+                    var sharedMeds = from ow2 in db.own_med
                              where ow2.rec == rec && ow2.is_public == true && ow2.active 
                              select new OwnMed
                              {
@@ -190,8 +190,8 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                     // The first query covers the current user's private entries and the second
                     // covers shared entries from everyone. Union merges them, then the result is
                     // sorted by trade name.
-                    var q4 = q2.Union(q3);
-                    List<OwnMed> outList = q4.OrderBy(o => o.TradeName).ToList();
+                    var allMeds = privateMeds.Union(sharedMeds);
+                    List<OwnMed> outList = allMeds.OrderBy(o => o.TradeName).ToList();
 
                     // Ingredients are loaded only for compounded lists, with one query per entry,
                     // ordered by row_order.
@@ -199,7 +199,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                     {
                         foreach (OwnMed item in outList)
                         {
-                            var q1 = from owe2 in db.own_med_element.Include("own_med")
+                            var elements = from owe2 in db.own_med_element.Include("own_med")
                                      where owe2.own_med.own_med_id == item.OwnMedID && owe2.active
                                      orderby owe2.row_order
                                      select new OwnMedElement
@@ -210,7 +210,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                                          Order = owe2.row_order
                                      };
 
-                            item.Items = new AlneLin.Data.AddRemoveList<OwnMedElement>(q1.ToList());
+                            item.Items = new AlneLin.Data.AddRemoveList<OwnMedElement>(elements.ToList());
                         }
                     }
 
@@ -267,7 +267,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
             {
                 using (gabonetEntities db = ContextManager.GetContext())
                 {
-                    var q2 = from ow in db.own_med.Include("staff")
+                    var ownMeds = from ow in db.own_med.Include("staff")
                              where ow.own_med_id == ownMedID
                              select new OwnMed
                              {
@@ -282,13 +282,13 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                                  TradeName = ow.tradename
                              };
 
-                    OwnMed ownMed = q2.First();
+                    OwnMed ownMed = ownMeds.First();
 
                     // Ingredients are attached only to compounded entries, so Items stays unset
                     // for all others.
                     if (ownMed.Rec)
                     {
-                        var q1 = from owe2 in db.own_med_element.Include("own_med")
+                        var elements = from owe2 in db.own_med_element.Include("own_med")
                                  where owe2.own_med.own_med_id == ownMed.OwnMedID && owe2.active
                                  orderby owe2.row_order
                                  select new OwnMedElement
@@ -299,7 +299,7 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                                      Order = owe2.row_order
                                  };
 
-                        ownMed.Items = new AlneLin.Data.AddRemoveList<OwnMedElement>(q1.ToList());
+                        ownMed.Items = new AlneLin.Data.AddRemoveList<OwnMedElement>(elements.ToList());
                     }
 
                     return ownMed;

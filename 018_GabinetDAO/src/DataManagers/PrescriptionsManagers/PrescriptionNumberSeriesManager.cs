@@ -699,11 +699,11 @@ namespace GabinetDAO.DataManagers.PrescriptionsManagers
                     if (result != null && !Validators.IsCorrectPrescNumber(result.Number))
                     {
                         string nrEncr = ContextManager.EncryptString(result.Number);
-                        GabinetDB.prescription_number number1 = entity.prescription_number.First(c => c.number == nrEncr);
+                        GabinetDB.prescription_number storedNumber = entity.prescription_number.First(c => c.number == nrEncr);
 
                         result.Number = CorrectNumber(result.Number);
 
-                        number1.number = ContextManager.EncryptString(result.Number);
+                        storedNumber.number = ContextManager.EncryptString(result.Number);
 
                         entity.SaveChanges();
                     }
