@@ -144,25 +144,25 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             getVisitPrints_MedicalCertificate(reader, visit, prints);
             reader.NextResult();
 
-            getVistiPrints_Commision(reader, visit, prints);
+            getVisitPrints_Commision(reader, visit, prints);
             reader.NextResult();
 
-            getVistiPrints_Statement(reader, visit, prints);
+            getVisitPrints_Statement(reader, visit, prints);
             reader.NextResult();
 
-            getVistiPrints_Prefuse(reader, visit, prints);
+            getVisitPrints_Prefuse(reader, visit, prints);
             reader.NextResult();
 
-            getVistiPrints_N9N14(reader, visit, prints);
+            getVisitPrints_N9N14(reader, visit, prints);
             reader.NextResult();
 
-            getVistiPrints_XRay(reader, visit, prints);
+            getVisitPrints_XRay(reader, visit, prints);
             reader.NextResult();
 
-            getVistiPrints_SanInfect(reader, visit, prints);
+            getVisitPrints_SanInfect(reader, visit, prints);
             reader.NextResult();
 
-            getVistiPrints_ExtCert(reader, visit, prints);
+            getVisitPrints_ExtCert(reader, visit, prints);
             reader.NextResult();
 
             getVisitPrints_Sanat(reader, visit, prints);

@@ -136,7 +136,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
         /// fill PatientID if it needs one; the spa referral reader is the only one here that sets
         /// PatientID. An empty result set adds nothing.
         /// </summary>
-        private static void getVistiPrints_Commision(SqlDataReader reader, VisitEdit edit, List<GabinetCustomPrints.PrintBase> list)
+        private static void getVisitPrints_Commision(SqlDataReader reader, VisitEdit edit, List<GabinetCustomPrints.PrintBase> list)
         {
             while (reader.Read())
             {
@@ -158,7 +158,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
         /// Appends one PrintStatement per row. PatientAge is stored as encrypted text, so it is
         /// kept as a string and never parsed to a number.
         /// </summary>
-        private static void getVistiPrints_Statement(SqlDataReader reader, VisitEdit edit, List<GabinetCustomPrints.PrintBase> list)
+        private static void getVisitPrints_Statement(SqlDataReader reader, VisitEdit edit, List<GabinetCustomPrints.PrintBase> list)
         {
             while (reader.Read())
             {
@@ -184,7 +184,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
         /// <summary>
         /// Appends one PrintPrefuse per row, taking the refusal text from the PREFUSE column.
         /// </summary>
-        private static void getVistiPrints_Prefuse(SqlDataReader reader, VisitEdit edit, List<GabinetCustomPrints.PrintBase> list)
+        private static void getVisitPrints_Prefuse(SqlDataReader reader, VisitEdit edit, List<GabinetCustomPrints.PrintBase> list)
         {
             while (reader.Read())
             {
@@ -206,7 +206,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
         /// Appends one PrintN9N14 per row. Each row holds a single form, and the N9 flag records
         /// which of the two form kinds it is.
         /// </summary>
-        private static void getVistiPrints_N9N14(SqlDataReader reader, VisitEdit edit, List<GabinetCustomPrints.PrintBase> list)
+        private static void getVisitPrints_N9N14(SqlDataReader reader, VisitEdit edit, List<GabinetCustomPrints.PrintBase> list)
         {
             while (reader.Read())
             {
@@ -243,7 +243,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
         /// Appends one PrintXRay per row. TEMPLATENAME and FOOTER are encrypted like the patient
         /// data and are decrypted the same way.
         /// </summary>
-        private static void getVistiPrints_XRay(SqlDataReader reader, VisitEdit edit, List<GabinetCustomPrints.PrintBase> list)
+        private static void getVisitPrints_XRay(SqlDataReader reader, VisitEdit edit, List<GabinetCustomPrints.PrintBase> list)
         {
             while (reader.Read())
             {

@@ -22,7 +22,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
         /// calls NextResult, so the caller must move the reader to the matching result set before
         /// the call and move it on afterwards.
         /// </summary>
-        private static void getVistiPrints_SanInfect(SqlDataReader reader, VisitEdit edit, List<PrintBase> list)
+        private static void getVisitPrints_SanInfect(SqlDataReader reader, VisitEdit edit, List<PrintBase> list)
         {
             while (reader.Read())
             {
@@ -104,7 +104,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
         /// It consumes all remaining rows of the current result set and leaves the reader at its
         /// end.
         /// </summary>
-        private static void getVistiPrints_ExtCert(SqlDataReader reader, VisitEdit edit, List<PrintBase> list)
+        private static void getVisitPrints_ExtCert(SqlDataReader reader, VisitEdit edit, List<PrintBase> list)
         {
             while (reader.Read())
             {
