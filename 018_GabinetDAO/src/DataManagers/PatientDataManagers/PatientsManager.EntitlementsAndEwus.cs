@@ -123,12 +123,12 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                     // The counter is shared across every year and every patient of the current
                     // institute for this identifier type, so it never restarts when the year
                     // changes. The year in the output is only a label.
-                    var dbx = (from p in ce.patient_ids
+                    var usedNumbers = (from p in ce.patient_ids
                                where p.ssn_type.ssn_type_id == SelectedIdientifier.SsnType.SsnTypeID &&
                                      p.patients.institute.institute_id == GabinetCurrent.CurrentInstituteID
                                select p.value).ToArray().Select(s => ContextManager.DecryptString(s)).Select(p => p.Substring(0, p.IndexOf("-"))).Select(p => int.Parse(p)).ToList();
 
-                    if (dbx.Count == 0)
+                    if (usedNumbers.Count == 0)
                     {
                         // First identifier of this type in the institute starts at 1, e.g.
                         // "00001-<current year>-<type code>".
@@ -140,7 +140,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                         // result is "00013-<current year>-<type code>". Past 99999 the format
                         // simply widens to six digits. Two callers running at once can read the
                         // same maximum and produce the same number.
-                        return String.Format("{0:00000}-{1}-{2}", dbx.Max() + 1, DateTime.Now.Year, SelectedIdientifier.SsnType.Code);
+                        return String.Format("{0:00000}-{1}-{2}", usedNumbers.Max() + 1, DateTime.Now.Year, SelectedIdientifier.SsnType.Code);
                     }
                 }
                   

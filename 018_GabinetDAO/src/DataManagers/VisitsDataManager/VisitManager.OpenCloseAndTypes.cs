@@ -162,7 +162,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
 				{
 					foreach (int item in vi)
 					{
-						var q = entity.visits.Where(v => v.visit_id == item).First();
+						var visit = entity.visits.Where(v => v.visit_id == item).First();
 						
 						// Waiting-list entries are withdrawn only when NFZ queues are enabled in
 						// settings.
@@ -180,10 +180,10 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
 							}
 						}
 
-						q.closed = true;
+						visit.closed = true;
 						// The history entry is recorded on the same context, so it is saved
 						// together with the closed flag.
-						HistoryVisitManager.closeVisit(q, entity);
+						HistoryVisitManager.closeVisit(visit, entity);
 					};
 					entity.SaveChanges();
 				}
@@ -210,9 +210,9 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
 				{
 					foreach (int item in vi)
 					{
-						var q = entity.visits.Where(v => v.visit_id == item).First();
-						q.closed = false;
-						HistoryVisitManager.openVisit(q, entity);
+						var visit = entity.visits.Where(v => v.visit_id == item).First();
+						visit.closed = false;
+						HistoryVisitManager.openVisit(visit, entity);
 					};
 					// One SaveChanges for all ids, so a missing id reopens none of them.
 					entity.SaveChanges();

@@ -19,21 +19,21 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             using (var db = ContextManager.GetContext())
             {
                 // Takes the first row with this id.
-                var zus = db.print_medical_certificate.Where(c => c.print_medical_certificate1 == id).FirstOrDefault();
+                var row = db.print_medical_certificate.Where(c => c.print_medical_certificate1 == id).FirstOrDefault();
                 PrintMedicalCertificate result = new PrintMedicalCertificate
                 {
                     PrintName = "Zaświadczenie lekarskie",
-                    PatientAddress = ContextManager.DecryptString(zus.address),
-                    PatientAge = ContextManager.DecryptString(zus.age),
-                    Date = zus.print_date,
-                    IcdOriginal = zus.icd,
-                    PatientName = ContextManager.DecryptString(zus.patient_name),
-                    PatientPesel = ContextManager.DecryptString(zus.pesel),
-                    PatientPhone = ContextManager.DecryptString(zus.phone),
-                    TargetOriginal = zus.target,
-                    Unit = ContextManager.DecryptString(zus.unit),
-                    PrintMedicalCertificateID = zus.print_medical_certificate1,
-                    DoctorName = zus.visits != null ? ContextManager.DecryptString(zus.visits.doctor_name) : string.Empty,
+                    PatientAddress = ContextManager.DecryptString(row.address),
+                    PatientAge = ContextManager.DecryptString(row.age),
+                    Date = row.print_date,
+                    IcdOriginal = row.icd,
+                    PatientName = ContextManager.DecryptString(row.patient_name),
+                    PatientPesel = ContextManager.DecryptString(row.pesel),
+                    PatientPhone = ContextManager.DecryptString(row.phone),
+                    TargetOriginal = row.target,
+                    Unit = ContextManager.DecryptString(row.unit),
+                    PrintMedicalCertificateID = row.print_medical_certificate1,
+                    DoctorName = row.visits != null ? ContextManager.DecryptString(row.visits.doctor_name) : string.Empty,
                 };
                 return result;
             }
@@ -47,32 +47,32 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
         {
             using (var db = ContextManager.GetContext())
             {
-                var zus = db.print_information_doctor.Where(c => c.print_information_doctor_id == id).FirstOrDefault();
+                var row = db.print_information_doctor.Where(c => c.print_information_doctor_id == id).FirstOrDefault();
                 PrintInformationForDoctor result = new PrintInformationForDoctor
                 {
                     PrintName = "Informacja dla lekarza kierującego",
-                    InformationID = zus.print_information_doctor_id,
-                    PatientAddress = ContextManager.DecryptString(zus.address),
-                    PatientAge = ContextManager.DecryptString(zus.age),
-                    Date = zus.print_date,
-                    DescriptionOriginal = ContextManager.DecryptString(zus.description1),
-                    PatientBirth = ContextManager.DecryptString(zus.patient_birth),
-                    PatientName = ContextManager.DecryptString(zus.patient_name),
-                    PatientPesel = ContextManager.DecryptString(zus.pesel),
-                    PatientPhone = ContextManager.DecryptString(zus.phone),
-                    RecomendationOriginal = ContextManager.DecryptString(zus.recomendation),
-                    Unit = ContextManager.DecryptString(zus.unit),
-                    RecomendationDetailsOriginal = ContextManager.DecryptString(zus.recomendation_details1),
-                    DoctorName = zus.visits != null ? ContextManager.DecryptString(zus.visits.doctor_name) : string.Empty,
-                    IcdCodeOriginal = ContextManager.DecryptString(zus.icd_code),
-                    ChosenOptionOriginal = zus.choice == null ? 0 : (int)zus.choice,
+                    InformationID = row.print_information_doctor_id,
+                    PatientAddress = ContextManager.DecryptString(row.address),
+                    PatientAge = ContextManager.DecryptString(row.age),
+                    Date = row.print_date,
+                    DescriptionOriginal = ContextManager.DecryptString(row.description1),
+                    PatientBirth = ContextManager.DecryptString(row.patient_birth),
+                    PatientName = ContextManager.DecryptString(row.patient_name),
+                    PatientPesel = ContextManager.DecryptString(row.pesel),
+                    PatientPhone = ContextManager.DecryptString(row.phone),
+                    RecomendationOriginal = ContextManager.DecryptString(row.recomendation),
+                    Unit = ContextManager.DecryptString(row.unit),
+                    RecomendationDetailsOriginal = ContextManager.DecryptString(row.recomendation_details1),
+                    DoctorName = row.visits != null ? ContextManager.DecryptString(row.visits.doctor_name) : string.Empty,
+                    IcdCodeOriginal = ContextManager.DecryptString(row.icd_code),
+                    ChosenOptionOriginal = row.choice == null ? 0 : (int)row.choice,
 
-                    NeedTreatOrig = ContextManager.DecryptString(zus.require),
-                    DoNotNeedOriginal = ContextManager.DecryptString(zus.doNotRequire),
-                    DiagOriginal = ContextManager.DecryptString(zus.diag),
-                    FarmaOriginal = ContextManager.DecryptString(zus.farm),
-                    OthersOriginal = ContextManager.DecryptString(zus.others),
-                    NewVer = zus.newVer == null ? false : (bool)zus.newVer,
+                    NeedTreatOrig = ContextManager.DecryptString(row.require),
+                    DoNotNeedOriginal = ContextManager.DecryptString(row.doNotRequire),
+                    DiagOriginal = ContextManager.DecryptString(row.diag),
+                    FarmaOriginal = ContextManager.DecryptString(row.farm),
+                    OthersOriginal = ContextManager.DecryptString(row.others),
+                    NewVer = row.newVer == null ? false : (bool)row.newVer,
                 };
                 
                 return result;
@@ -129,18 +129,18 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
         {
             using (var db = ContextManager.GetContext())
             {
-                var zus = db.print_commision.Where(c => c.print_commission_id == id).FirstOrDefault();
+                var row = db.print_commision.Where(c => c.print_commission_id == id).FirstOrDefault();
                 PrintCommision result = new PrintCommision()
                 {
                     PrintName = "Zlecenie dla pielęgniarki",
-                    CommisionId = zus.print_commission_id,
-                    Unit = ContextManager.DecryptString(zus.unit),
-                    Date = zus.date,
-                    PatientPesel = ContextManager.DecryptString(zus.pt_pesel),
-                    City = ContextManager.DecryptString(zus.city),
-                    PatientName = ContextManager.DecryptString(zus.pt_name),
-                    ProceduresOriginal = ContextManager.DecryptString(zus.procedures),
-                    DoctorStamp = ContextManager.DecryptString(zus.dct_stamp),
+                    CommisionId = row.print_commission_id,
+                    Unit = ContextManager.DecryptString(row.unit),
+                    Date = row.date,
+                    PatientPesel = ContextManager.DecryptString(row.pt_pesel),
+                    City = ContextManager.DecryptString(row.city),
+                    PatientName = ContextManager.DecryptString(row.pt_name),
+                    ProceduresOriginal = ContextManager.DecryptString(row.procedures),
+                    DoctorStamp = ContextManager.DecryptString(row.dct_stamp),
                 };
 
                 return result;
@@ -155,24 +155,24 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
         {
             using (var db = ContextManager.GetContext())
             {
-                var zus = db.print_extcert.Where(c => c.print_extcert_id == id).FirstOrDefault();
+                var row = db.print_extcert.Where(c => c.print_extcert_id == id).FirstOrDefault();
                 PrintExtCert result = new PrintExtCert()
                 {
                     PrintName = "Zaświadczenie przed zabiegiem",
-                    ExtCertId = zus.print_extcert_id,
-                    Unit = ContextManager.DecryptString(zus.unit),
-                    Date = zus.date,                    
-                    City = ContextManager.DecryptString(zus.city),
-                    PatientName = ContextManager.DecryptString(zus.pt_name),
-                    PatientPesel = ContextManager.DecryptString(zus.pt_pesel),
-                    DoctorStamp = ContextManager.DecryptString(zus.dct_stamp),
-                    PatientAddress = ContextManager.DecryptString(zus.pt_address),
-                    IcdOriginal = ContextManager.DecryptString(zus.icd),
-                    MedsOriginal = ContextManager.DecryptString(zus.pt_meds),
-                    AllergiesOriginal = ContextManager.DecryptString(zus.pt_allergies),
-                    CarrierOriginal = ContextManager.DecryptString(zus.pt_carrier),
-                    AddictionsOriginal = ContextManager.DecryptString(zus.pt_addictions),
-                    NotesOriginal = ContextManager.DecryptString(zus.pt_notes),
+                    ExtCertId = row.print_extcert_id,
+                    Unit = ContextManager.DecryptString(row.unit),
+                    Date = row.date,                    
+                    City = ContextManager.DecryptString(row.city),
+                    PatientName = ContextManager.DecryptString(row.pt_name),
+                    PatientPesel = ContextManager.DecryptString(row.pt_pesel),
+                    DoctorStamp = ContextManager.DecryptString(row.dct_stamp),
+                    PatientAddress = ContextManager.DecryptString(row.pt_address),
+                    IcdOriginal = ContextManager.DecryptString(row.icd),
+                    MedsOriginal = ContextManager.DecryptString(row.pt_meds),
+                    AllergiesOriginal = ContextManager.DecryptString(row.pt_allergies),
+                    CarrierOriginal = ContextManager.DecryptString(row.pt_carrier),
+                    AddictionsOriginal = ContextManager.DecryptString(row.pt_addictions),
+                    NotesOriginal = ContextManager.DecryptString(row.pt_notes),
                 };
 
                 return result;
