@@ -510,14 +510,14 @@ namespace GabinetDAO.UnitDataManagers
                 {
                     using (var entity = ContextManager.GetContext())
                     {
-                        var tmpName = insToAdd.NameShort;
-                        var tmpSurname = insToAdd.NameFull;
+                        var firstName = insToAdd.NameShort;
+                        var surname = insToAdd.NameFull;
                         // For this form, NameShort carries the first name and NameFull carries the
                         // surname. Both are rewritten here before SaveInstitute reads them. For
                         // example, "Jan" and "Kowalski" become NameFull "Jan Kowalski" and
                         // NameShort "J.Kowalski".
-                        insToAdd.NameFull = string.Format("{0} {1}", tmpName, tmpSurname);
-                        insToAdd.NameShort = string.Format("{0}.{1}", tmpName.Length > 0 ? tmpName.Substring(0, 1) : string.Empty, tmpSurname);
+                        insToAdd.NameFull = string.Format("{0} {1}", firstName, surname);
+                        insToAdd.NameShort = string.Format("{0}.{1}", firstName.Length > 0 ? firstName.Substring(0, 1) : string.Empty, surname);
                         // NameShort is cut to at most 30 characters. Only the short name is
                         // capped; NameFull keeps its full length.
                         if (insToAdd.NameShort.Length > 30)
@@ -545,9 +545,9 @@ namespace GabinetDAO.UnitDataManagers
                         if (insToAdd.NewLogin)
                         {
                             newStaff = StaffManager.GetNewStaff(insToAdd.NameShort, insToAdd.NameFull, insToAdd.Login, insToAdd.Password, null, null);
-                            newStaff.name = ContextManager.EncryptString(tmpName);
+                            newStaff.name = ContextManager.EncryptString(firstName);
                             newStaff.pass = CommonTools.Encrypt(CommonGabinetSettings.CryptKey, insToAdd.Password);
-                            newStaff.surname = ContextManager.EncryptString(tmpSurname);
+                            newStaff.surname = ContextManager.EncryptString(surname);
                             newStaff.login = insToAdd.Login;
                             newStaff.visitkinds = entity.visitkinds.First();
                             newStaff.visit_time = 20;
@@ -576,9 +576,9 @@ namespace GabinetDAO.UnitDataManagers
                         else
                         {
                             newStaff = StaffManager.GetStaffByID(GabinetCurrent.CurrentStaffID, entity);
-                            newStaff.name = ContextManager.EncryptString(tmpName);
+                            newStaff.name = ContextManager.EncryptString(firstName);
                             newStaff.worknumber = ContextManager.EncryptString(insToAdd.MedNumber);
-                            newStaff.surname = ContextManager.EncryptString(tmpSurname);
+                            newStaff.surname = ContextManager.EncryptString(surname);
                             newContract = GabinetDB.staff_med_contract.Createstaff_med_contract(-1, ContextManager.EncryptString(insToAdd.MedRecNumber), true, ContextManager.EmptyTimeStamp);
                             newContract.staff = newStaff;
                             newStaff.staff_type = StaffTypesManager.GetByCode("97", entity);
@@ -935,16 +935,16 @@ namespace GabinetDAO.UnitDataManagers
                             AccountName = i.account_name
                         }).First();
                 strBuilder.Append(string.Format("{0}\n", ContextManager.DecryptString(institute.FullName)));
-                string tmpStreet = ContextManager.DecryptString(institute.Street);
-                if (string.IsNullOrEmpty(tmpStreet) && !string.IsNullOrEmpty(ContextManager.DecryptString(institute.City)))
+                string streetOrCity = ContextManager.DecryptString(institute.Street);
+                if (string.IsNullOrEmpty(streetOrCity) && !string.IsNullOrEmpty(ContextManager.DecryptString(institute.City)))
                 {
-                    tmpStreet = ContextManager.DecryptString(institute.City);
+                    streetOrCity = ContextManager.DecryptString(institute.City);
                 }
-                if (!string.IsNullOrEmpty(tmpStreet) || !string.IsNullOrEmpty(ContextManager.DecryptString(institute.TransCode)) || !string.IsNullOrEmpty(ContextManager.DecryptString(institute.City)))
+                if (!string.IsNullOrEmpty(streetOrCity) || !string.IsNullOrEmpty(ContextManager.DecryptString(institute.TransCode)) || !string.IsNullOrEmpty(ContextManager.DecryptString(institute.City)))
                 {
-                    if (!string.IsNullOrEmpty(tmpStreet))
+                    if (!string.IsNullOrEmpty(streetOrCity))
                     {
-                        strBuilder.Append(string.Format("{0} {1}", tmpStreet, ContextManager.DecryptString(institute.HouseNumber)));
+                        strBuilder.Append(string.Format("{0} {1}", streetOrCity, ContextManager.DecryptString(institute.HouseNumber)));
                         if (!string.IsNullOrEmpty(ContextManager.DecryptString(institute.FlatNumber)))
                         {
                             strBuilder.Append(string.Format("/ {0}", ContextManager.DecryptString(institute.FlatNumber)));
@@ -1203,17 +1203,17 @@ namespace GabinetDAO.UnitDataManagers
                 if (string.IsNullOrEmpty(cellStreet) || string.IsNullOrEmpty(cellCity) || string.IsNullOrEmpty(cellhouseNr) ||
                     (string.IsNullOrEmpty(cellPhone) && string.IsNullOrEmpty(cellPhone2)))
                 {
-                    string tmpStreet = insStreet;
-                    if (string.IsNullOrEmpty(tmpStreet) && !string.IsNullOrEmpty(insCity))
+                    string streetOrCity = insStreet;
+                    if (string.IsNullOrEmpty(streetOrCity) && !string.IsNullOrEmpty(insCity))
                     {
-                        tmpStreet = insCity;
+                        streetOrCity = insCity;
                     }
                    
-                    if (!string.IsNullOrEmpty(tmpStreet) || !string.IsNullOrEmpty(insTransCode) || !string.IsNullOrEmpty(insCity))
+                    if (!string.IsNullOrEmpty(streetOrCity) || !string.IsNullOrEmpty(insTransCode) || !string.IsNullOrEmpty(insCity))
                     {
-                        if (!string.IsNullOrEmpty(tmpStreet))
+                        if (!string.IsNullOrEmpty(streetOrCity))
                         {
-                            strBuilder.Append(string.Format("{0} {1}", tmpStreet, insHouseNr));
+                            strBuilder.Append(string.Format("{0} {1}", streetOrCity, insHouseNr));
 
                             if (!string.IsNullOrEmpty(insFlatNr))
                             {
@@ -1241,16 +1241,16 @@ namespace GabinetDAO.UnitDataManagers
                 }
                 else
                 {
-                    string tmpCellStreet = cellStreet;
-                    if (string.IsNullOrEmpty(tmpCellStreet) && !string.IsNullOrEmpty(cellCity))
+                    string cellStreetOrCity = cellStreet;
+                    if (string.IsNullOrEmpty(cellStreetOrCity) && !string.IsNullOrEmpty(cellCity))
                     {
-                        tmpCellStreet = cellCity;
+                        cellStreetOrCity = cellCity;
                     }
-                    if (!string.IsNullOrEmpty(tmpCellStreet) || !string.IsNullOrEmpty(cellTransCode) || !string.IsNullOrEmpty(cellCity))
+                    if (!string.IsNullOrEmpty(cellStreetOrCity) || !string.IsNullOrEmpty(cellTransCode) || !string.IsNullOrEmpty(cellCity))
                     {
-                        if (!string.IsNullOrEmpty(tmpCellStreet))
+                        if (!string.IsNullOrEmpty(cellStreetOrCity))
                         {
-                            strBuilder.Append(string.Format("{0} {1}", tmpCellStreet, cellhouseNr));
+                            strBuilder.Append(string.Format("{0} {1}", cellStreetOrCity, cellhouseNr));
                             if (!string.IsNullOrEmpty(cellFlatNr))
                             {
                                 strBuilder.Append(string.Format("/ {0}", cellFlatNr));
@@ -1575,16 +1575,16 @@ namespace GabinetDAO.UnitDataManagers
                             Phone = i.phone
                         }).First();
                 strBuilder.Append(string.Format("{0}\n", ContextManager.DecryptString(institute.FullName)));
-                string tmpStreet = ContextManager.DecryptString(institute.Street);
-                if (string.IsNullOrEmpty(tmpStreet) && !string.IsNullOrEmpty(ContextManager.DecryptString(institute.City)))
+                string streetOrCity = ContextManager.DecryptString(institute.Street);
+                if (string.IsNullOrEmpty(streetOrCity) && !string.IsNullOrEmpty(ContextManager.DecryptString(institute.City)))
                 {
-                    tmpStreet = ContextManager.DecryptString(institute.City);
+                    streetOrCity = ContextManager.DecryptString(institute.City);
                 }
-                if (!string.IsNullOrEmpty(tmpStreet) || !string.IsNullOrEmpty(ContextManager.DecryptString(institute.TransCode)) || !string.IsNullOrEmpty(ContextManager.DecryptString(institute.City)))
+                if (!string.IsNullOrEmpty(streetOrCity) || !string.IsNullOrEmpty(ContextManager.DecryptString(institute.TransCode)) || !string.IsNullOrEmpty(ContextManager.DecryptString(institute.City)))
                 {
-                    if (!string.IsNullOrEmpty(tmpStreet))
+                    if (!string.IsNullOrEmpty(streetOrCity))
                     {
-                        strBuilder.Append(string.Format("{0} {1}", tmpStreet, ContextManager.DecryptString(institute.HouseNumber)));
+                        strBuilder.Append(string.Format("{0} {1}", streetOrCity, ContextManager.DecryptString(institute.HouseNumber)));
                         if (!string.IsNullOrEmpty(ContextManager.DecryptString(institute.FlatNumber)))
                         {
                             strBuilder.Append(string.Format("/ {0}", ContextManager.DecryptString(institute.FlatNumber)));

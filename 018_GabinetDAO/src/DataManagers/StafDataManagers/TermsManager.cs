@@ -403,26 +403,26 @@ namespace GabinetDAO.DataManagers.StafDataManagers
 
                             foreach (StaffSchedule sch in list)
                             {
-                                DateTime tempDate = sch.WorkFrom;
-                                // Slot scan: try a VisitDuration-long slot at tempDate. If any
+                                DateTime slotStart = sch.WorkFrom;
+                                // Slot scan: try a VisitDuration-long slot at slotStart. If any
                                 // term overlaps it, jump to the latest end among the overlapping
                                 // terms and retry. Example: work 8:00–10:00, 20 min, one term
                                 // 8:10–8:40: the 8:00 slot is blocked, the scan jumps to 8:40, and
                                 // 8:40–9:00 is free. A slot that would run past WorkTo is never
                                 // offered.
-                                while (tempDate.AddMinutes(sch.VisitDuration.Value) <= sch.WorkTo)
+                                while (slotStart.AddMinutes(sch.VisitDuration.Value) <= sch.WorkTo)
                                 {
-                                    var l = ExistTerm(terms, tempDate, tempDate.AddMinutes(sch.VisitDuration.Value), sch.StaffCellID);
+                                    var l = ExistTerm(terms, slotStart, slotStart.AddMinutes(sch.VisitDuration.Value), sch.StaffCellID);
                                     if (l.Count > 0)
                                     {
-                                        tempDate = l[l.Count - 1].TermEnd;
+                                        slotStart = l[l.Count - 1].TermEnd;
                                     }
                                     else
                                     {
                                         // A free slot found before today is not returned.
                                         // startDate plus one day is returned instead, which is
                                         // also the "nothing found" and error result here.
-                                        return tempDate >= DateTime.Now.Date ? tempDate : startDate.AddDays(1);
+                                        return slotStart >= DateTime.Now.Date ? slotStart : startDate.AddDays(1);
                                     }
                                 }
                             }
@@ -536,26 +536,26 @@ namespace GabinetDAO.DataManagers.StafDataManagers
 
                             foreach (StaffSchedule sch in list)
                             {
-                                DateTime tempDate = sch.WorkFrom;
+                                DateTime slotStart = sch.WorkFrom;
 
                                 // For today's schedule the scan starts at the current time, unless
                                 // the work window starts later. This keeps an already-passed slot
                                 // from being offered.
-                                if (tempDate.Date == DateTime.Today)
+                                if (slotStart.Date == DateTime.Today)
                                 {
-                                    tempDate = tempDate > DateTime.Now ? tempDate : DateTime.Now;
+                                    slotStart = slotStart > DateTime.Now ? slotStart : DateTime.Now;
                                 }
 
-                                while (tempDate.AddMinutes(sch.VisitDuration.Value) <= sch.WorkTo)
+                                while (slotStart.AddMinutes(sch.VisitDuration.Value) <= sch.WorkTo)
                                 {
-                                    var l = ExistTerm(terms, tempDate, tempDate.AddMinutes(sch.VisitDuration.Value), sch.StaffCellID);
+                                    var l = ExistTerm(terms, slotStart, slotStart.AddMinutes(sch.VisitDuration.Value), sch.StaffCellID);
                                     if (l.Count > 0)
                                     {
-                                        tempDate = l[l.Count - 1].TermEnd;
+                                        slotStart = l[l.Count - 1].TermEnd;
                                     }
                                     else
                                     {
-                                        return tempDate;
+                                        return slotStart;
                                     }
                                 }
                             }
@@ -631,19 +631,19 @@ namespace GabinetDAO.DataManagers.StafDataManagers
 
                             foreach (StaffSchedule sch in list)
                             {
-                                DateTime tempDate = sch.WorkFrom;
-                                while (tempDate.AddMinutes(sch.VisitDuration.Value) <= sch.WorkTo)
+                                DateTime slotStart = sch.WorkFrom;
+                                while (slotStart.AddMinutes(sch.VisitDuration.Value) <= sch.WorkTo)
                                 {
                                     // Passing -1 disables the cell filter. Every term from the
                                     // procedure counts, because they all belong to one staff cell.
-                                    var l = ExistTerm(terms, tempDate, tempDate.AddMinutes(sch.VisitDuration.Value), -1);
+                                    var l = ExistTerm(terms, slotStart, slotStart.AddMinutes(sch.VisitDuration.Value), -1);
                                     if (l.Count > 0)
                                     {
-                                        tempDate = l[l.Count - 1].TermEnd;
+                                        slotStart = l[l.Count - 1].TermEnd;
                                     }
                                     else
                                     {
-                                        return tempDate;
+                                        return slotStart;
                                     }
                                 }
                             }
@@ -707,19 +707,19 @@ namespace GabinetDAO.DataManagers.StafDataManagers
 
                             foreach (StaffSchedule sch in list)
                             {
-                                DateTime tempDate = sch.WorkFrom;
-                                while (tempDate.AddMinutes(sch.VisitDuration.Value) <= sch.WorkTo)
+                                DateTime slotStart = sch.WorkFrom;
+                                while (slotStart.AddMinutes(sch.VisitDuration.Value) <= sch.WorkTo)
                                 {
-                                    var l = ExistTerm(terms, tempDate, tempDate.AddMinutes(sch.VisitDuration.Value), -1);
+                                    var l = ExistTerm(terms, slotStart, slotStart.AddMinutes(sch.VisitDuration.Value), -1);
                                     if (l.Count > 0)
                                     {
-                                        tempDate = l[l.Count - 1].TermEnd;
+                                        slotStart = l[l.Count - 1].TermEnd;
                                     }
                                     else
                                     {
                                         // Only the date is compared with today, so a slot earlier
                                         // today is still returned.
-                                        return tempDate.Date >= DateTime.Now.Date ? tempDate : startDate.AddDays(1);
+                                        return slotStart.Date >= DateTime.Now.Date ? slotStart : startDate.AddDays(1);
                                     }
                                 }
                             }
@@ -754,20 +754,20 @@ namespace GabinetDAO.DataManagers.StafDataManagers
 
                 foreach (StaffSchedule sch in staffSchedules)
                 {
-                    DateTime tempDate = sch.WorkFrom;
+                    DateTime slotStart = sch.WorkFrom;
 
-                    while (tempDate.AddMinutes(defaultDuration) <= sch.WorkTo)
+                    while (slotStart.AddMinutes(defaultDuration) <= sch.WorkTo)
                     {
-                        var l = ExistTerm(visitsWithHour, tempDate, tempDate.AddMinutes(defaultDuration), sch.StaffCellID);
+                        var l = ExistTerm(visitsWithHour, slotStart, slotStart.AddMinutes(defaultDuration), sch.StaffCellID);
                         if (l.Count > 0)
                         {
-                            tempDate = l[l.Count - 1].TermEnd;
+                            slotStart = l[l.Count - 1].TermEnd;
                         }
                         else
                         {
                             Term term = new Term();
-                            term.TermStart = tempDate;
-                            term.TermEnd = tempDate.AddMinutes(defaultDuration);
+                            term.TermStart = slotStart;
+                            term.TermEnd = slotStart.AddMinutes(defaultDuration);
                             term.HasHour = true;
                             // Each generated free slot is added to the occupied list. Later
                             // schedules in the loop therefore see it as taken and do not emit an
@@ -775,7 +775,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                             visitsWithHour.Add(term);
                             if (sch.VisitKind != null) term.VisitKind = sch.VisitKind;
                             emptyTerms.Add(term);
-                            tempDate = tempDate.AddMinutes(defaultDuration);
+                            slotStart = slotStart.AddMinutes(defaultDuration);
                         }
                     }
                 }
@@ -892,23 +892,23 @@ namespace GabinetDAO.DataManagers.StafDataManagers
 
                             foreach (StaffSchedule sch in list)
                             {
-                                DateTime tempDate = sch.WorkFrom;
-                                while (tempDate.AddMinutes(sch.VisitDuration.Value) <= sch.WorkTo)
+                                DateTime slotStart = sch.WorkFrom;
+                                while (slotStart.AddMinutes(sch.VisitDuration.Value) <= sch.WorkTo)
                                 {
-                                    var l = ExistTerm(terms, tempDate, tempDate.AddMinutes(sch.VisitDuration.Value), sch.StaffCellID);
+                                    var l = ExistTerm(terms, slotStart, slotStart.AddMinutes(sch.VisitDuration.Value), sch.StaffCellID);
                                     if (l.Count > 0)
                                     {
-                                        tempDate = l[l.Count - 1].TermEnd;
+                                        slotStart = l[l.Count - 1].TermEnd;
                                     }
                                     else
                                     {
                                         // Only the first free slot of each schedule matters here,
                                         // because the loop breaks right after. A day is listed
                                         // once and never before today.
-                                        if (!dates.Contains(tempDate.Date))
+                                        if (!dates.Contains(slotStart.Date))
                                         {
-                                            if (tempDate.Date >= DateTime.Now.Date)
-                                                dates.Add(new DateTime(tempDate.Year, tempDate.Month, tempDate.Day));
+                                            if (slotStart.Date >= DateTime.Now.Date)
+                                                dates.Add(new DateTime(slotStart.Year, slotStart.Month, slotStart.Day));
                                         }
                                         break;
                                     }
@@ -1206,29 +1206,29 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                         s = StaffManager.GetStableTermsNumber(staffcell, sch.WorkFrom) > 0;
                     }
 
-                    DateTime tempDate = sch.WorkFrom;
+                    DateTime slotStart = sch.WorkFrom;
                     double visitLength = sch.VisitDuration.Value;
 
-                    while (tempDate.AddMinutes(visitLength) <= sch.WorkTo)
+                    while (slotStart.AddMinutes(visitLength) <= sch.WorkTo)
                     {
                         // Only terms of this schedule's staff cell can block its slots.
                         IEnumerable<Term> ter = terms
                             .Where(t => t.StaffCellIDX == sch.StaffCellID);
 
-                        List<Term> l = BusinessObjects.Extenders.TermEditExtender.ExistTerm(ter.ToList(), tempDate, tempDate.AddMinutes(visitLength));
+                        List<Term> l = BusinessObjects.Extenders.TermEditExtender.ExistTerm(ter.ToList(), slotStart, slotStart.AddMinutes(visitLength));
 
                         if (l.Count > 0)
                         {
-                            tempDate = l[l.Count - 1].TermEnd;
+                            slotStart = l[l.Count - 1].TermEnd;
                         }
                         else
                         {
                             Term t1 = new Term();
                             t1.TermStatus = Term.VisitStatus.New;
                             t1.ScheduleId = sch.ScheduleID;
-                            t1.TermStart = tempDate;
+                            t1.TermStart = slotStart;
                             t1.IsOnlineTerm = sch.IsOnlineSchedule;
-                            t1.TermEnd = tempDate.AddMinutes(visitLength);
+                            t1.TermEnd = slotStart.AddMinutes(visitLength);
                             t1.HasHour = true;
                             t1.DoctorName = sch.Name;
                             t1.DoctorSurname = sch.Surname;
@@ -1238,22 +1238,22 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                             t1.StaffCellIDX = sch.StaffCellID;
                             if (sch.VisitKind != null) t1.VisitKind = sch.VisitKind;
                             terms.Add(t1);
-                            tempDate = tempDate.AddMinutes(visitLength);
+                            slotStart = slotStart.AddMinutes(visitLength);
 
                         }
 
                         // Adds the one hour-less (day-level) placeholder per staff cell per day,
                         // timed at 23:00. Only generated entries (TermID <= 0) count as an
                         // existing placeholder, so stored hour-less terms do not suppress it.
-                        var otherTerm = terms.Any(t => t.TermStart.Date == tempDate.Date && t.StaffCellIDX == sch.StaffCellID && !t.HasHour && t.TermID <= 0);
+                        var otherTerm = terms.Any(t => t.TermStart.Date == slotStart.Date && t.StaffCellIDX == sch.StaffCellID && !t.HasHour && t.TermID <= 0);
 
                         if (!otherTerm)
                         {
                             Term t2 = new Term();
                             t2.TermStatus = Term.VisitStatus.New;
-                            t2.TermStart = new DateTime(tempDate.Year, tempDate.Month, tempDate.Day, 23, 0, 0);
+                            t2.TermStart = new DateTime(slotStart.Year, slotStart.Month, slotStart.Day, 23, 0, 0);
                             t2.ScheduleId = sch.ScheduleID;
-                            t2.TermEnd = tempDate.AddMinutes(visitLength);
+                            t2.TermEnd = slotStart.AddMinutes(visitLength);
                             t2.IsOnlineTerm = false;
                             t2.HasHour = false;
                             t2.DoctorName = sch.Name;
@@ -1528,47 +1528,47 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                         s = StaffManager.GetStableTermsNumber(staffcell, sch.WorkFrom) > 0;
                     }
 
-                    DateTime tempDate = sch.WorkFrom;
+                    DateTime slotStart = sch.WorkFrom;
                     // Duration choice: the schedule's value, else visitTime. Anything not positive
                     // becomes 20 minutes.
                     double visitLength = sch.VisitDuration == null || sch.VisitDuration.Value == -1 ? visitTime : sch.VisitDuration.Value;
                     if (visitLength <= 0)
                         visitLength = 20;
 
-                    while (tempDate.AddMinutes(visitLength) <= sch.WorkTo)
+                    while (slotStart.AddMinutes(visitLength) <= sch.WorkTo)
                     {
                         // No cell filter here: every collected term belongs to this one staff
                         // cell.
-                        var l = BusinessObjects.Extenders.TermEditExtender.ExistTerm(terms, tempDate, tempDate.AddMinutes(visitLength));
+                        var l = BusinessObjects.Extenders.TermEditExtender.ExistTerm(terms, slotStart, slotStart.AddMinutes(visitLength));
                         if (l.Count > 0)
                         {
-                            tempDate = l[l.Count - 1].TermEnd;
+                            slotStart = l[l.Count - 1].TermEnd;
                         }
                         else
                         {
                             Term t1 = new Term();
                             t1.TermStatus = Term.VisitStatus.New;
                             t1.ScheduleId = sch.ScheduleID;
-                            t1.TermStart = tempDate;
+                            t1.TermStart = slotStart;
                             t1.IsOnlineTerm = sch.IsOnlineSchedule;
-                            t1.TermEnd = tempDate.AddMinutes(visitLength);
+                            t1.TermEnd = slotStart.AddMinutes(visitLength);
                             t1.HasHour = true;
                             t1.StablePossible = s;
                             t1.StaffCellIDX = staffCellID;
                             if (sch.VisitKind != null) t1.VisitKind = sch.VisitKind;
                             terms.Add(t1);
-                            tempDate = tempDate.AddMinutes(visitLength);
+                            slotStart = slotStart.AddMinutes(visitLength);
                         }
 
-                        var otherTerm = terms.Any(t => t.TermStart.Date == tempDate.Date && t.StaffCellIDX == sch.StaffCellID && !t.HasHour && t.TermID <= 0);
+                        var otherTerm = terms.Any(t => t.TermStart.Date == slotStart.Date && t.StaffCellIDX == sch.StaffCellID && !t.HasHour && t.TermID <= 0);
 
                         if (!otherTerm)
                         {
                             Term t2 = new Term();
                             t2.TermStatus = Term.VisitStatus.New;
-                            t2.TermStart = new DateTime(tempDate.Year, tempDate.Month, tempDate.Day, 23, 0, 0);
+                            t2.TermStart = new DateTime(slotStart.Year, slotStart.Month, slotStart.Day, 23, 0, 0);
                             t2.ScheduleId = sch.ScheduleID;
-                            t2.TermEnd = tempDate.AddMinutes(visitLength);
+                            t2.TermEnd = slotStart.AddMinutes(visitLength);
                             t2.IsOnlineTerm = false;
                             t2.HasHour = false;
                             t2.DoctorName = sch.Name;

@@ -61,39 +61,39 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
                     {
                         foreach (var serv in services.CurrentList)
                         {
-                            service temp;
+                            service serviceRow;
                             // An ID of zero or less marks a new service not yet in the database.
                             if (serv.ServiceID <= 0)
                             {
-                                temp = service.Createservice(-1, serv.Code, serv.Name, serv.NetPrice, serv.Vat, serv.Vat >= 0, serv.Sww, serv.GrossPrice, true, ContextManager.EmptyTimeStamp);
+                                serviceRow = service.Createservice(-1, serv.Code, serv.Name, serv.NetPrice, serv.Vat, serv.Vat >= 0, serv.Sww, serv.GrossPrice, true, ContextManager.EmptyTimeStamp);
                                 // New services are tied to the institute given by insIDX.
-                                temp.institute = entity.institute.Where(i=> i.institute_id == insIDX).First();
-                                entity.AddToservice(temp);
+                                serviceRow.institute = entity.institute.Where(i=> i.institute_id == insIDX).First();
+                                entity.AddToservice(serviceRow);
                             }
                             else
                             {
                                 // First throws if the ID no longer exists, which aborts the whole
                                 // save.
-                                temp = entity.service.Where(se => se.service_id == serv.ServiceID).First();
+                                serviceRow = entity.service.Where(se => se.service_id == serv.ServiceID).First();
                             }
                             // Fields are copied for both new and existing rows, so values passed
                             // to Createservice are overwritten here.
-                            temp.code = serv.Code;
-                            temp.gross_price = serv.GrossPrice;
-                            temp.name = serv.Name;
-                            temp.net_price = serv.NetPrice;
-                            temp.sww = serv.Sww;
-                            temp.quantity_unit = serv.QuantityUnit;
-                            temp.vat = serv.Vat;
-                            temp.vat_off = serv.Vat_off;
+                            serviceRow.code = serv.Code;
+                            serviceRow.gross_price = serv.GrossPrice;
+                            serviceRow.name = serv.Name;
+                            serviceRow.net_price = serv.NetPrice;
+                            serviceRow.sww = serv.Sww;
+                            serviceRow.quantity_unit = serv.QuantityUnit;
+                            serviceRow.vat = serv.Vat;
+                            serviceRow.vat_off = serv.Vat_off;
                         }
 
                         // Deleted services are only marked inactive, so rows that refer to them
                         // stay valid and GetAll hides them.
                         foreach (var serv in services.DeletedList)
                         {
-                            service temp = entity.service.Where(se => se.service_id == serv.ServiceID).First();
-                            temp.active = false;
+                            service serviceRow = entity.service.Where(se => se.service_id == serv.ServiceID).First();
+                            serviceRow.active = false;
                         }
                         
                         entity.SaveChanges();

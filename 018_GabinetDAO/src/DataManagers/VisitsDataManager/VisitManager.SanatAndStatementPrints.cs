@@ -91,14 +91,14 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                 print.PatientSex = ContextManager.DecryptString(reader.GetStringValue("PATIENTSEX"));
                 // Initialised only because an out argument needs a variable; TryParse overwrites
                 // it either way.
-                DateTime tmpBirthDate = new DateTime();
+                DateTime birthDate = new DateTime();
                 // The birth date is stored as encrypted text, not as a date column, so it is
                 // decrypted and then parsed. If the text does not parse, PatientBirthDateOriginal
                 // is left untouched rather than set to DateTime.MinValue, and no exception is
                 // raised.
-                if(DateTime.TryParse(ContextManager.DecryptString(reader.GetStringValue("PATIENTBIRTHDATE")), out tmpBirthDate))
+                if(DateTime.TryParse(ContextManager.DecryptString(reader.GetStringValue("PATIENTBIRTHDATE")), out birthDate))
                 {
-                    print.PatientBirthDateOriginal = tmpBirthDate; 
+                    print.PatientBirthDateOriginal = birthDate; 
                 }
                 print.PatientFirstNameOriginal = ContextManager.DecryptString(reader.GetStringValue("PATIENTFIRSTNAME"));
                 print.PatientSurnameOriginal = ContextManager.DecryptString(reader.GetStringValue("PATIENTSURNAME"));
