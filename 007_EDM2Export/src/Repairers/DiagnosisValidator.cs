@@ -75,7 +75,7 @@ namespace EDM2Export.Repairers
                     {
                         Description = "Rozpoznanie nie istnieje w nowej wersji renneMex EDM",
                         Path = errorPath,
-                        TranslatedPath = ((IImportData) element.Element).TranslatePath(errorPath),
+                        TranslatedPath = element.Element.TranslatePath(errorPath),
                         Value = oldCode
                     }, element.DisplayText
                         , element.Element

@@ -32,8 +32,6 @@ namespace EDM2Export.Repairers
                 // Notes are gathered in a copy and written back only at the end. A null patient
                 // still gets a list here, but it is never stored.
                 var patientNotes = p != null && p.Element != null && p.Element.Notes != null ? p.Element.Notes.ToList() : new List<Note>();
-                InternalValidationError[] ivReturn;
-                
                 var ivList = new List<InternalValidationError>();
                 
                 List<Prescription> newPrescriptions = new List<Prescription>();
@@ -78,8 +76,7 @@ namespace EDM2Export.Repairers
                     p.Element.Notes = patientNotes.ToArray();
                 }
 
-                ivReturn = ivList.ToArray();
-                return ivReturn;
+                return ivList.ToArray();
             }
             return null;
         }

@@ -66,8 +66,7 @@ namespace EDM2Export.Repairers
                 into grp
                 select grp.Select(g => g.diag).First();
 
-            Diagnosis[] groupedDiagnosisArray = groupedDiagnosis.ToArray();
-            return groupedDiagnosisArray;
+            return groupedDiagnosis.ToArray();
         }
     }
 }

@@ -271,7 +271,7 @@ namespace EDM2Export.Controls.Main
                     Path = path;
                     // A new GUID in the name keeps repeated runs into one folder from overwriting
                     // an earlier log.
-                    logPath = string.Format(@"{0}\EDM2_EXPORT_Verification_LOG_{1}.csv", Path, Guid.NewGuid().ToString().ToString());
+                    logPath = string.Format(@"{0}\EDM2_EXPORT_Verification_LOG_{1}.csv", Path, Guid.NewGuid().ToString());
                 }
             }
 
@@ -303,7 +303,7 @@ namespace EDM2Export.Controls.Main
                 Path = path;
                 // Each export gets its own GUID-named folder under the chosen path; the CSV log
                 // later uses the same name with a .csv suffix beside it.
-                FolderPath = string.Format(@"{0}\EDM2_EXPORT_{1}", Path, Guid.NewGuid().ToString().ToString());
+                FolderPath = string.Format(@"{0}\EDM2_EXPORT_{1}", Path, Guid.NewGuid().ToString());
                 if (!Directory.Exists(FolderPath))
                 {
                     Directory.CreateDirectory(FolderPath);
@@ -442,8 +442,7 @@ namespace EDM2Export.Controls.Main
             string caption = "Zapis logu";
             MessageBoxButton button = MessageBoxButton.YesNoCancel;
             MessageBoxImage icon = MessageBoxImage.Exclamation;
-            var p = System.Windows.MessageBox.Show(messageBoxText, caption, button, icon);
-            var result = p;
+            var result = System.Windows.MessageBox.Show(messageBoxText, caption, button, icon);
             if (result == MessageBoxResult.Yes)
             {
                 return true;
