@@ -87,15 +87,15 @@ namespace EDM2Export.Repairers
                 
                 // Strictly inside a kept block, for example 10:00-11:00 inside 08:00-12:00: only
                 // the appointments move, and the span stays the same.
-                var proc1 = groupedWorkhours.FirstOrDefault(
+                var enclosingProc = groupedWorkhours.FirstOrDefault(
                     proc => 
                         proc.Workhours.Element.From < sameDay.Workhours.Element.From 
                         && proc.Workhours.Element.To > sameDay.Workhours.Element.To);
                 
-                if(proc1 != null)
+                if(enclosingProc != null)
                 {
-                    proc1.Workhours.Element.Appointments = 
-                        proc1.Workhours.Element.Appointments.Concat(sameDay.Workhours.Element.Appointments).ToArray();
+                    enclosingProc.Workhours.Element.Appointments = 
+                        enclosingProc.Workhours.Element.Appointments.Concat(sameDay.Workhours.Element.Appointments).ToArray();
                     
                     sameDay.Workhours.Dispose();
                     continue;
