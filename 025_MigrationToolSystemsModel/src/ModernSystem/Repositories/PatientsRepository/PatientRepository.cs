@@ -36,8 +36,7 @@ namespace MigrationTool.Systems.Model.ModernSystem.Repositories.PatientsReposito
         {
             // The query name must match a named query in the mappings, or the call fails at
             // runtime.
-            IList<PatientModern> _model = NHibernateSession.GetNamedQuery("PeopleByName").List<PatientModern>();
-            return _model;
+            return NHibernateSession.GetNamedQuery("PeopleByName").List<PatientModern>();
         }
     }
 }

@@ -44,14 +44,12 @@ namespace MigrationTool.Systems.Model.ObsoleteSystem.Repositories.InvoiceReposit
 
         public IList<InvoiceService> FindInvoiceServicesByInvoice(Invoices invoice)
         {
-            IList<InvoiceService> result = (from i in NHibernateSession.Linq<InvoiceService>() where i.Invoice.ID == invoice.ID select i).ToList();
-            return result;
+            return (from i in NHibernateSession.Linq<InvoiceService>() where i.Invoice.ID == invoice.ID select i).ToList();
         }
 
         public IList<InvoiceService> FindInvoiceServicesByInvoice(int invID)
         {
-            IList<InvoiceService> result = (from i in NHibernateSession.Linq<InvoiceService>() where i.Invoice.ID == invID select i).ToList();
-            return result;
+            return (from i in NHibernateSession.Linq<InvoiceService>() where i.Invoice.ID == invID select i).ToList();
         }
 
         /// <summary>
@@ -59,15 +57,12 @@ namespace MigrationTool.Systems.Model.ObsoleteSystem.Repositories.InvoiceReposit
         /// </summary>
         public IList<InvoiceService> GetAll(int invID)
         {
-            IList<InvoiceService> result = NHibernateSession.Linq<InvoiceService>().ToList();
-
-            return result;
+            return NHibernateSession.Linq<InvoiceService>().ToList();
         }
 
         public InvoiceService FindInvoiceServicesByInvoiceAndService(Invoices invoice, Domain.InvoiceAssociation.Services service)
         {
-            InvoiceService result = (from i in NHibernateSession.Linq<InvoiceService>() where i.Invoice.ID == invoice.ID && i.Service.ID == service.ID select i).FirstOrDefault();
-            return result;
+            return (from i in NHibernateSession.Linq<InvoiceService>() where i.Invoice.ID == invoice.ID && i.Service.ID == service.ID select i).FirstOrDefault();
         }
 
         /// <summary>
@@ -75,8 +70,7 @@ namespace MigrationTool.Systems.Model.ObsoleteSystem.Repositories.InvoiceReposit
         /// </summary>
         public int GetInvoicesCount(Invoices invoice)
         {
-            int result = (from i in NHibernateSession.Linq<Invoices>() where i.ID == invoice.ID select i).ToList().Count();
-            return result;
+            return (from i in NHibernateSession.Linq<Invoices>() where i.ID == invoice.ID select i).ToList().Count();
         }
 
         /// <summary>

@@ -17,8 +17,7 @@ namespace MigrationTool.Systems.Model.ObsoleteSystem.Repositories.PrescriptionsR
 
         public IList<Prescriptions> FindByVisit(int visitId)
         {
-            var result = NHibernateSession.Linq<Prescriptions>().Where<Prescriptions>(prescription => prescription.PatientVisit.ID == visitId).ToList();
-            return result;
+            return NHibernateSession.Linq<Prescriptions>().Where<Prescriptions>(prescription => prescription.PatientVisit.ID == visitId).ToList();
         }
 
         /// <summary>
