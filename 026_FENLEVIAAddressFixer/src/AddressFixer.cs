@@ -87,22 +87,22 @@ namespace FENLEVIA.AddressFixer
 			}
 		}
 
-		private bool StreetMatches(string street1, string street2)
+		private bool StreetMatches(string suggestionStreet, string patientStreet)
 		{
 			// Two nulls count as equal here; after lowering, Contains needs both non-null.
-			if (street1 == street2)
+			if (suggestionStreet == patientStreet)
 			{
 				return true;
 			}
 
-			street1 = street1?.ToLower();
-			street2 = street2?.ToLower();
-			if (street1 == street2)
+			suggestionStreet = suggestionStreet?.ToLower();
+			patientStreet = patientStreet?.ToLower();
+			if (suggestionStreet == patientStreet)
 			{
 				return true;
 			}
 
-			return street1 != null && street2 != null && street1.Contains(street2);
+			return suggestionStreet != null && patientStreet != null && suggestionStreet.Contains(patientStreet);
 		}
 
 		/// <summary>
