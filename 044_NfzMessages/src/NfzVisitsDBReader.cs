@@ -39,7 +39,7 @@ namespace NfzMessages
             // A first set that has an EMPTY column means there is nothing to edit, and callers
             // treat the null as that case. InitializeVisit then falls back to building a new
             // visit.
-            if (((System.Data.Common.DbDataReader)reader).HasColumn("EMPTY"))
+            if (reader.HasColumn("EMPTY"))
             {
                 return null;
             }
@@ -48,53 +48,53 @@ namespace NfzMessages
             // from the second set.
             VisitSettlement visitSettlement =
                 new VisitSettlement {
-                    LatestOriginalId = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("LATEST_ORIGINAL_ID")
+                    LatestOriginalId = reader.GetNullableInt32Value("LATEST_ORIGINAL_ID")
                 };
 
             reader.NextResult();
             reader.Read();
 
-            visitSettlement.VisitSettlementSetVersion = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VISITSETVERSION");
-            visitSettlement.VisitSettlementsPositionsVersion = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VISITSETPOSITIONSVERSION");
-            visitSettlement.Export = ((System.Data.Common.DbDataReader)reader).GetBoolValue("SETEXPORT");
+            visitSettlement.VisitSettlementSetVersion = reader.GetInt32Value("VISITSETVERSION");
+            visitSettlement.VisitSettlementsPositionsVersion = reader.GetInt32Value("VISITSETPOSITIONSVERSION");
+            visitSettlement.Export = reader.GetBoolValue("SETEXPORT");
             visitSettlement.ContractId = reader.GetInt32Value("CONTRACTID");
-            visitSettlement.StartDate = ((System.Data.Common.DbDataReader)reader).GetDateTimeValue("NFZFROMDATE");
+            visitSettlement.StartDate = reader.GetDateTimeValue("NFZFROMDATE");
             // A NULL end date keeps the default EndDate from the constructor, so EndDate is never
             // set to null here.
-            visitSettlement.EndDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("NFZTODATE") ?? visitSettlement.EndDate;
+            visitSettlement.EndDate = reader.GetNullableDateTimeValue("NFZTODATE") ?? visitSettlement.EndDate;
             visitSettlement.PatientId = reader.GetInt32Value("PATIENTID");
             visitSettlement.SettlementId = reader.GetInt32Value("NFZVISITID");
-            visitSettlement.SettlementStatus = (VisitSettlement.SettlementStatusses)(((System.Data.Common.DbDataReader)reader).GetInt32Value("SETTLEMENTSTATUS"));
-            visitSettlement.VisitSettlementSetId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("NFZVISITSETID");
-            visitSettlement.CellId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("CELLID");
-            visitSettlement.SaveLife = ((System.Data.Common.DbDataReader)reader).GetBoolValue("SAVELIFE");
-            visitSettlement.OriginalVisitSettlementId = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("NFZMESSAGEORIGINALIDX");
-            visitSettlement.PreviousVisitSettlementId = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("NFZVISITSSETPREVIOUSIDX");
-            visitSettlement.VisitId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VISITID");
-            visitSettlement.SettlementRegisterDate = ((System.Data.Common.DbDataReader)reader).GetDateTimeValue("VISITDATE");
-            visitSettlement.ForceUpdate = ((System.Data.Common.DbDataReader)reader).GetBoolValue("FORCEUPDATE");
-            visitSettlement.Removed = ((System.Data.Common.DbDataReader)reader).GetBoolValue("REMOVED");
-            visitSettlement.ContinuationCode = (VisitSettlement.ContinuationCodes?)(((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("CONTINUATION"));
-            visitSettlement.IsPaperPrescription = ((System.Data.Common.DbDataReader)reader).GetNullableBoolValue("ISPAPERPRESCRIPTION");
-            visitSettlement.IsFirstVisit = ((System.Data.Common.DbDataReader)reader).GetBoolValue("ISFIRST");
+            visitSettlement.SettlementStatus = (VisitSettlement.SettlementStatusses)(reader.GetInt32Value("SETTLEMENTSTATUS"));
+            visitSettlement.VisitSettlementSetId = reader.GetInt32Value("NFZVISITSETID");
+            visitSettlement.CellId = reader.GetInt32Value("CELLID");
+            visitSettlement.SaveLife = reader.GetBoolValue("SAVELIFE");
+            visitSettlement.OriginalVisitSettlementId = reader.GetNullableInt32Value("NFZMESSAGEORIGINALIDX");
+            visitSettlement.PreviousVisitSettlementId = reader.GetNullableInt32Value("NFZVISITSSETPREVIOUSIDX");
+            visitSettlement.VisitId = reader.GetInt32Value("VISITID");
+            visitSettlement.SettlementRegisterDate = reader.GetDateTimeValue("VISITDATE");
+            visitSettlement.ForceUpdate = reader.GetBoolValue("FORCEUPDATE");
+            visitSettlement.Removed = reader.GetBoolValue("REMOVED");
+            visitSettlement.ContinuationCode = (VisitSettlement.ContinuationCodes?)(reader.GetNullableInt32Value("CONTINUATION"));
+            visitSettlement.IsPaperPrescription = reader.GetNullableBoolValue("ISPAPERPRESCRIPTION");
+            visitSettlement.IsFirstVisit = reader.GetBoolValue("ISFIRST");
             // ICD-10 codes are stored encrypted. An empty decrypted value leaves the property
             // null, so no code object is made with an empty Code.
-            string icd = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("MAINICD10"));
+            string icd = NfzContextManager.Decrypt(reader.GetStringValue("MAINICD10"));
             if (!string.IsNullOrEmpty(icd))
             {
                 visitSettlement.Icd10Main = new NfzIcd10 { Code = icd };
             }
-            icd = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("ICD101"));
+            icd = NfzContextManager.Decrypt(reader.GetStringValue("ICD101"));
             if (!string.IsNullOrEmpty(icd))
             {
                 visitSettlement.Icd10Coexisting1 = new NfzIcd10 { Code = icd };
             }
-            icd = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("ICD102"));
+            icd = NfzContextManager.Decrypt(reader.GetStringValue("ICD102"));
             if (!string.IsNullOrEmpty(icd))
             {
                 visitSettlement.Icd10Coexisting2 = new NfzIcd10 { Code = icd };
             }
-            icd = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("ICD103"));
+            icd = NfzContextManager.Decrypt(reader.GetStringValue("ICD103"));
             if (!string.IsNullOrEmpty(icd))
             {
                 visitSettlement.Icd10Coexisting3 = new NfzIcd10 { Code = icd };
@@ -102,83 +102,83 @@ namespace NfzMessages
             // Each dictionary block is filled only when its ID column is not NULL. A settlement
             // with no visit code therefore keeps VisitCode null, and consumers must check for
             // that.
-            if (((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("VCID") != null)
+            if (reader.GetNullableInt32Value("VCID") != null)
             {
                 visitSettlement.VisitCode = new NfzVisitCode();
-                visitSettlement.VisitCode.ID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VCID");
-                visitSettlement.VisitCode.Name = ((System.Data.Common.DbDataReader)reader).GetStringValue("VCNAME");
-                visitSettlement.VisitCode.Code = ((System.Data.Common.DbDataReader)reader).GetStringValue("VCCODE");
-                visitSettlement.VisitCode.FromDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("VCFROMDATE");
-                visitSettlement.VisitCode.ToDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("VCTODATE");
-                visitSettlement.VisitCode.DictFromDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("VCDICTFROMDATE");
+                visitSettlement.VisitCode.ID = reader.GetInt32Value("VCID");
+                visitSettlement.VisitCode.Name = reader.GetStringValue("VCNAME");
+                visitSettlement.VisitCode.Code = reader.GetStringValue("VCCODE");
+                visitSettlement.VisitCode.FromDate = reader.GetNullableDateTimeValue("VCFROMDATE");
+                visitSettlement.VisitCode.ToDate = reader.GetNullableDateTimeValue("VCTODATE");
+                visitSettlement.VisitCode.DictFromDate = reader.GetNullableDateTimeValue("VCDICTFROMDATE");
                 // DictToDate is read from VCTODATE, the same column as ToDate, not from a
                 // dictionary-specific column.
-                visitSettlement.VisitCode.DictToDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("VCTODATE");
+                visitSettlement.VisitCode.DictToDate = reader.GetNullableDateTimeValue("VCTODATE");
             }
-            if (((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("VCEID") != null)
+            if (reader.GetNullableInt32Value("VCEID") != null)
             {
                 visitSettlement.VisitCodeExam = new NfzVisitCodeExam();
-                visitSettlement.VisitCodeExam.ID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VCEID");
-                visitSettlement.VisitCodeExam.Name = ((System.Data.Common.DbDataReader)reader).GetStringValue("VCENAME");
-                visitSettlement.VisitCodeExam.Code = ((System.Data.Common.DbDataReader)reader).GetStringValue("VCECODE");
-                visitSettlement.VisitCodeExam.FromDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("VCEFROMDATE");
-                visitSettlement.VisitCodeExam.ToDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("VCETODATE");
-                visitSettlement.VisitCodeExam.DictFromDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("VCEDICTFROMDATE");
+                visitSettlement.VisitCodeExam.ID = reader.GetInt32Value("VCEID");
+                visitSettlement.VisitCodeExam.Name = reader.GetStringValue("VCENAME");
+                visitSettlement.VisitCodeExam.Code = reader.GetStringValue("VCECODE");
+                visitSettlement.VisitCodeExam.FromDate = reader.GetNullableDateTimeValue("VCEFROMDATE");
+                visitSettlement.VisitCodeExam.ToDate = reader.GetNullableDateTimeValue("VCETODATE");
+                visitSettlement.VisitCodeExam.DictFromDate = reader.GetNullableDateTimeValue("VCEDICTFROMDATE");
                 // DictToDate takes VCETODATE here, the same value as ToDate.
-                visitSettlement.VisitCodeExam.DictToDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("VCETODATE");
-                visitSettlement.VisitCodeExam.ExamType = NfzVisitCodeExam.GetExamType(((System.Data.Common.DbDataReader)reader).GetStringValue("VCECODETYPE"));
-                visitSettlement.VisitCodeExam.ParentId = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("VCEPARENTIDX");
+                visitSettlement.VisitCodeExam.DictToDate = reader.GetNullableDateTimeValue("VCETODATE");
+                visitSettlement.VisitCodeExam.ExamType = NfzVisitCodeExam.GetExamType(reader.GetStringValue("VCECODETYPE"));
+                visitSettlement.VisitCodeExam.ParentId = reader.GetNullableInt32Value("VCEPARENTIDX");
                 // Selectable is stored as an integer, and any positive value counts as true.
-                visitSettlement.VisitCodeExam.Selectable = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VCESELECTABLE") > 0;
-                visitSettlement.VisitCodeExam.VisitCodeIdx = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("VCEVISITCODEIDX");
+                visitSettlement.VisitCodeExam.Selectable = reader.GetInt32Value("VCESELECTABLE") > 0;
+                visitSettlement.VisitCodeExam.VisitCodeIdx = reader.GetNullableInt32Value("VCEVISITCODEIDX");
             }
-            if (((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("VCSID") != null)
+            if (reader.GetNullableInt32Value("VCSID") != null)
             {
                 visitSettlement.VisitCodeStat = new NfzVisitCodeStat {
-                    ID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VCSID"),
-                    Code = ((System.Data.Common.DbDataReader)reader).GetStringValue("VCSCODE"),
-                    Name = ((System.Data.Common.DbDataReader)reader).GetStringValue("VCSNAME"),
-                    Type = NfzVisitCodeStat.GetType(((System.Data.Common.DbDataReader)reader).GetStringValue("VCSTYPE"))
+                    ID = reader.GetInt32Value("VCSID"),
+                    Code = reader.GetStringValue("VCSCODE"),
+                    Name = reader.GetStringValue("VCSNAME"),
+                    Type = NfzVisitCodeStat.GetType(reader.GetStringValue("VCSTYPE"))
                 };
             }
-            if (((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("AMID") != null)
+            if (reader.GetNullableInt32Value("AMID") != null)
             {
                 visitSettlement.AdmissionMode = new AdmissionMode {
-                    ID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("AMID"),
-                    Name = ((System.Data.Common.DbDataReader)reader).GetStringValue("AMNAME"),
-                    Code = ((System.Data.Common.DbDataReader)reader).GetStringValue("AMCODE"),
-                    Type = ((System.Data.Common.DbDataReader)reader).GetStringValue("AMTYPE"),
-                    FromDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("AMFROMDATE"),
-                    ToDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("AMTODATE"),
-                    DictFromDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("AMDICTFROMDATE"),
-                    DictToDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("AMTODATE"),
-                    ReplacedByIDX = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("AMREPLACEDBY"),
-                    RequiresReferral = ((System.Data.Common.DbDataReader)reader).GetBoolValue("AMREFERRALREQUIRED")
+                    ID = reader.GetInt32Value("AMID"),
+                    Name = reader.GetStringValue("AMNAME"),
+                    Code = reader.GetStringValue("AMCODE"),
+                    Type = reader.GetStringValue("AMTYPE"),
+                    FromDate = reader.GetNullableDateTimeValue("AMFROMDATE"),
+                    ToDate = reader.GetNullableDateTimeValue("AMTODATE"),
+                    DictFromDate = reader.GetNullableDateTimeValue("AMDICTFROMDATE"),
+                    DictToDate = reader.GetNullableDateTimeValue("AMTODATE"),
+                    ReplacedByIDX = reader.GetNullableInt32Value("AMREPLACEDBY"),
+                    RequiresReferral = reader.GetBoolValue("AMREFERRALREQUIRED")
                 };
             }
-            if (((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("REFID") != null)
+            if (reader.GetNullableInt32Value("REFID") != null)
             {
                 visitSettlement.Referral = new NfzReferral();
-                visitSettlement.Referral.ReferralId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("REFID");
+                visitSettlement.Referral.ReferralId = reader.GetInt32Value("REFID");
                 // Type is set from REFTYPE here, but it is overwritten a few lines below by the
                 // REFINSTYPE mapping.
-                visitSettlement.Referral.Type = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("REFTYPE"));
-                visitSettlement.Referral.ID = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("REFNUMBER"));
-                visitSettlement.Referral.Date = ((System.Data.Common.DbDataReader)reader).GetDateTimeValue("REFDATE");
+                visitSettlement.Referral.Type = NfzContextManager.Decrypt(reader.GetStringValue("REFTYPE"));
+                visitSettlement.Referral.ID = NfzContextManager.Decrypt(reader.GetStringValue("REFNUMBER"));
+                visitSettlement.Referral.Date = reader.GetDateTimeValue("REFDATE");
                 // REFINSTYPE equal to 1 gives "S" and marks the institute as medical. Every other
                 // value, including 0, gives "I".
-                visitSettlement.Referral.Type = ((System.Data.Common.DbDataReader)reader).GetInt32Value("REFINSTYPE") == 1 ? "S" : "I";
-                visitSettlement.Referral.InstituteIsMed = ((System.Data.Common.DbDataReader)reader).GetInt32Value("REFINSTYPE") == 1;
-                visitSettlement.Referral.InstituteRegon = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("REFINSREGON"));
-                visitSettlement.Referral.InstituteResCode1 = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("REFINSRES1"));
-                visitSettlement.Referral.OtherInstituteName = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("REFINSNAME"));
-                visitSettlement.Referral.ResCode7 = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("REFCELLRES7"));
-                visitSettlement.Referral.ResCode8 = ((System.Data.Common.DbDataReader)reader).GetStringValue("REFCELLRESCODE8");
-                visitSettlement.Referral.StaffWorkGroupCode = ((System.Data.Common.DbDataReader)reader).GetStringValue("REFSTAFFPROFFGROUP");
-                visitSettlement.Referral.StaffWorkNumber = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("REFSTAFFWORKNUMBER"));
-                visitSettlement.Referral.StaffPesel = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("REFSTAFFPESEL"));
-                visitSettlement.Referral.InstId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("REFINSTID");
-                visitSettlement.Referral.OtherInstituteMedType = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("RMEDTYPE"));
+                visitSettlement.Referral.Type = reader.GetInt32Value("REFINSTYPE") == 1 ? "S" : "I";
+                visitSettlement.Referral.InstituteIsMed = reader.GetInt32Value("REFINSTYPE") == 1;
+                visitSettlement.Referral.InstituteRegon = NfzContextManager.Decrypt(reader.GetStringValue("REFINSREGON"));
+                visitSettlement.Referral.InstituteResCode1 = NfzContextManager.Decrypt(reader.GetStringValue("REFINSRES1"));
+                visitSettlement.Referral.OtherInstituteName = NfzContextManager.Decrypt(reader.GetStringValue("REFINSNAME"));
+                visitSettlement.Referral.ResCode7 = NfzContextManager.Decrypt(reader.GetStringValue("REFCELLRES7"));
+                visitSettlement.Referral.ResCode8 = reader.GetStringValue("REFCELLRESCODE8");
+                visitSettlement.Referral.StaffWorkGroupCode = reader.GetStringValue("REFSTAFFPROFFGROUP");
+                visitSettlement.Referral.StaffWorkNumber = NfzContextManager.Decrypt(reader.GetStringValue("REFSTAFFWORKNUMBER"));
+                visitSettlement.Referral.StaffPesel = NfzContextManager.Decrypt(reader.GetStringValue("REFSTAFFPESEL"));
+                visitSettlement.Referral.InstId = reader.GetInt32Value("REFINSTID");
+                visitSettlement.Referral.OtherInstituteMedType = NfzContextManager.Decrypt(reader.GetStringValue("RMEDTYPE"));
             }
 
             // Third set: ICD-9 procedures of the visit. An empty set gives an empty list, never
@@ -188,13 +188,13 @@ namespace NfzMessages
             while (reader.Read())
             {
                 var icd9 = new NfzIcd9 {
-                    ID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("ID"),
-                    Code = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("CODE")),
-                    Name = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("NAME")),
-                    Quantity = ((System.Data.Common.DbDataReader)reader).GetInt32Value("QUANTITY"),
-                    Date = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("DATE"),
-                    Export = ((System.Data.Common.DbDataReader)reader).GetBoolValue("EXPORT"),
-                    VisitIcd9Id = ((System.Data.Common.DbDataReader)reader).GetInt64Value("VISITICD9ID")
+                    ID = reader.GetInt32Value("ID"),
+                    Code = NfzContextManager.Decrypt(reader.GetStringValue("CODE")),
+                    Name = NfzContextManager.Decrypt(reader.GetStringValue("NAME")),
+                    Quantity = reader.GetInt32Value("QUANTITY"),
+                    Date = reader.GetNullableDateTimeValue("DATE"),
+                    Export = reader.GetBoolValue("EXPORT"),
+                    VisitIcd9Id = reader.GetInt64Value("VISITICD9ID")
                 };
                 icdList.Add(icd9);
             }
@@ -206,21 +206,21 @@ namespace NfzMessages
             var surveys = new Dictionary<int, List<SurveyResult>>();
             while (reader.Read())
             {
-                int posId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("POSITIONID");
+                int posId = reader.GetInt32Value("POSITIONID");
                 if (!surveys.ContainsKey(posId))
                 {
                     surveys.Add(posId, new List<SurveyResult>());
                 }
 
-                int rID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("RESULTID");
+                int rID = reader.GetInt32Value("RESULTID");
                 // Only answers whose RESULTID is found in the cached survey dictionary are kept.
                 // Unknown result IDs are dropped silently, but the position key is still added.
                 var readResult = CachedData._surveyResults.FirstOrDefault(r => r.ID == rID);
                 if (readResult != null)
                 {
                     var result = new SurveyResult {
-                        DbID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("SURVEYID"),
-                        DBid = ((System.Data.Common.DbDataReader)reader).GetInt32Value("SURVEYID"),
+                        DbID = reader.GetInt32Value("SURVEYID"),
+                        DBid = reader.GetInt32Value("SURVEYID"),
                         ID = rID,
                         TypeCode = readResult.TypeCode,
                         Name = readResult.Name,
@@ -242,37 +242,37 @@ namespace NfzMessages
             while (reader.Read())
             {
                 var position = new NfzSettlementPosition();
-                position.Id = ((System.Data.Common.DbDataReader)reader).GetInt32Value("ID");
-                position.Export = ((System.Data.Common.DbDataReader)reader).GetBoolValue("EXPORT");
-                position.Price = ((System.Data.Common.DbDataReader)reader).GetDecimalValue("PRODUCTUNITPRICE");
-                position.Version = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VERSION");
-                position.NfzProductUnit = new NfzProductUnit { Code = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("PRODUCTUNITCODE")) };
-                position.SettlementsSet = new NfzSettlementsSet { Code = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("SETCODE")) };
-                position.Discriminant = ((System.Data.Common.DbDataReader)reader).GetInt32Value("DISCRIMINANT");
+                position.Id = reader.GetInt32Value("ID");
+                position.Export = reader.GetBoolValue("EXPORT");
+                position.Price = reader.GetDecimalValue("PRODUCTUNITPRICE");
+                position.Version = reader.GetInt32Value("VERSION");
+                position.NfzProductUnit = new NfzProductUnit { Code = NfzContextManager.Decrypt(reader.GetStringValue("PRODUCTUNITCODE")) };
+                position.SettlementsSet = new NfzSettlementsSet { Code = NfzContextManager.Decrypt(reader.GetStringValue("SETCODE")) };
+                position.Discriminant = reader.GetInt32Value("DISCRIMINANT");
                 position.PatientEntitlement = new NfzPatientEntitlement {
-                    ID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("PATIENTENTITLEMENTIDX")
+                    ID = reader.GetInt32Value("PATIENTENTITLEMENTIDX")
                 };
-                position.Month = ((System.Data.Common.DbDataReader)reader).GetInt32Value("MONTH");
-                position.Year = ((System.Data.Common.DbDataReader)reader).GetInt32Value("YEAR");
-                position.DateFrom = ((System.Data.Common.DbDataReader)reader).GetDateTimeValue("DATEFROM");
-                position.DateTo = ((System.Data.Common.DbDataReader)reader).GetDateTimeValue("DATETO");
-                position.Weight = ((System.Data.Common.DbDataReader)reader).GetDecimalValue("WEIGHT");
-                position.Value = ((System.Data.Common.DbDataReader)reader).GetDecimalValue("POINTSSUM");
-                position.Quantity = ((System.Data.Common.DbDataReader)reader).GetDecimalValue("QUANTITY");
-                position.QuantityReal = ((System.Data.Common.DbDataReader)reader).GetDecimalValue("QUANTITYREAL");
-                position.OriginalId = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("ORIGINALID");
-                position.PreviousID = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("PREVIOUSID");
-                position.ForceUpdate = ((System.Data.Common.DbDataReader)reader).GetBoolValue("FORCEUPDATE");
-                position.Tariff = ((System.Data.Common.DbDataReader)reader).GetNullableDecimalValue("JGPWEIGHT");
-                position.Removed = ((System.Data.Common.DbDataReader)reader).GetBoolValue("REMOVED");
-                position.SendToNFZ = ((System.Data.Common.DbDataReader)reader).GetBoolValue("SENDTONFZ");
-                position.ValidateStatus = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("VALIDATESTATUS");
-                position.PreviousRemoved = ((System.Data.Common.DbDataReader)reader).GetNullableBoolValue("PREVREMOVED");
-                position.PreviousVersion = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("PREVVERSION");
-                position.MinImportStatus = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("IMPORTSTATUS");
-                position.Punctuality = ((System.Data.Common.DbDataReader)reader).GetNullableBoolValue("PUNCTUALITY");
-                position.DiloNumber = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("DILO"));
-                var correctingFactorId = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("PAYMENTFACTORID");
+                position.Month = reader.GetInt32Value("MONTH");
+                position.Year = reader.GetInt32Value("YEAR");
+                position.DateFrom = reader.GetDateTimeValue("DATEFROM");
+                position.DateTo = reader.GetDateTimeValue("DATETO");
+                position.Weight = reader.GetDecimalValue("WEIGHT");
+                position.Value = reader.GetDecimalValue("POINTSSUM");
+                position.Quantity = reader.GetDecimalValue("QUANTITY");
+                position.QuantityReal = reader.GetDecimalValue("QUANTITYREAL");
+                position.OriginalId = reader.GetNullableInt32Value("ORIGINALID");
+                position.PreviousID = reader.GetNullableInt32Value("PREVIOUSID");
+                position.ForceUpdate = reader.GetBoolValue("FORCEUPDATE");
+                position.Tariff = reader.GetNullableDecimalValue("JGPWEIGHT");
+                position.Removed = reader.GetBoolValue("REMOVED");
+                position.SendToNFZ = reader.GetBoolValue("SENDTONFZ");
+                position.ValidateStatus = reader.GetNullableInt32Value("VALIDATESTATUS");
+                position.PreviousRemoved = reader.GetNullableBoolValue("PREVREMOVED");
+                position.PreviousVersion = reader.GetNullableInt32Value("PREVVERSION");
+                position.MinImportStatus = reader.GetNullableInt32Value("IMPORTSTATUS");
+                position.Punctuality = reader.GetNullableBoolValue("PUNCTUALITY");
+                position.DiloNumber = NfzContextManager.Decrypt(reader.GetStringValue("DILO"));
+                var correctingFactorId = reader.GetNullableInt32Value("PAYMENTFACTORID");
                 // The correcting-factor dictionary is switched to the position's start date before
                 // the lookup, so the factor is matched against the values valid on that date.
                 NfzMessages.Settlements.NfzCorrectingFactor.SetSettlementDateInValueDict(position.DateFrom);
@@ -283,13 +283,13 @@ namespace NfzMessages
                     position.CorrectingPaymentFactor = NfzMessages.Settlements.NfzCorrectingFactor.ValueDict.First(f => f.ID == correctingFactorId.Value);
                 }
 
-                position.GrouperVersion = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("JGPVERSION"));
+                position.GrouperVersion = NfzContextManager.Decrypt(reader.GetStringValue("JGPVERSION"));
                 position.SettlementType =
                     new NfzSettlementType {
-                        Code = ((System.Data.Common.DbDataReader)reader).GetStringValue("STCODE"),
-                        Name = ((System.Data.Common.DbDataReader)reader).GetStringValue("STNAME"),
-                        Value = ((System.Data.Common.DbDataReader)reader).GetInt32Value("STVALUE"),
-                        ID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("STID")
+                        Code = reader.GetStringValue("STCODE"),
+                        Name = reader.GetStringValue("STNAME"),
+                        Value = reader.GetInt32Value("STVALUE"),
+                        ID = reader.GetInt32Value("STID")
                     };
                 // For grouper positions that have no stored tariff, the tariff is derived as
                 // points per real quantity. For example, Value 120 with QuantityReal 4 gives
@@ -309,19 +309,19 @@ namespace NfzMessages
                     }
                 }
 
-                if (((System.Data.Common.DbDataReader)reader).GetBoolValue("ENVCARE"))
+                if (reader.GetBoolValue("ENVCARE"))
                 {
                     position.Poz = new NfzPOZ();
                     position.Poz.EnvCare = true;
-                    position.Poz.BarthelValue = ((System.Data.Common.DbDataReader)reader).GetInt32Value("BARTHEL");
-                    string barthelSurvey = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("BARTHELSURVEY"));
+                    position.Poz.BarthelValue = reader.GetInt32Value("BARTHEL");
+                    string barthelSurvey = NfzContextManager.Decrypt(reader.GetStringValue("BARTHELSURVEY"));
                     if (!string.IsNullOrEmpty(barthelSurvey))
                     {
                         position.Poz.BarthelSurvey = new NfzBarthelResult { StringData = barthelSurvey };
                     }
 
-                    position.Poz.Classified = ((System.Data.Common.DbDataReader)reader).GetBoolValue("CLENVCARE");
-                    position.Poz.ClassifiedTo = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("CLENVCARETO");
+                    position.Poz.Classified = reader.GetBoolValue("CLENVCARE");
+                    position.Poz.ClassifiedTo = reader.GetNullableDateTimeValue("CLENVCARETO");
                 }
 
                 // Survey answers need a POZ holder. One is created even when the position is not
@@ -608,14 +608,14 @@ namespace NfzMessages
                             // kept: IsFirstVisit is false and Schema is null.
                             if (reader.Read())
                             {
-                                emptyVisitSettlement.IsFirstVisit = ((System.Data.Common.DbDataReader)reader).GetBoolWithDefaultValue("ISFIRST", false);
+                                emptyVisitSettlement.IsFirstVisit = reader.GetBoolWithDefaultValue("ISFIRST", false);
                             }
 
                             reader.NextResult();
 
                             if (reader.Read())
                             {
-                                emptyVisitSettlement.Schema = new NfzVisitSchema() { XmlData = ((System.Data.Common.DbDataReader)reader).GetStringValue("SCHEMAXML") };
+                                emptyVisitSettlement.Schema = new NfzVisitSchema() { XmlData = reader.GetStringValue("SCHEMAXML") };
                             }
 
                             return emptyVisitSettlement;
@@ -657,142 +657,142 @@ namespace NfzMessages
                                 visit.ISwiadManagerHandle = iswiadHandle;
                                 visit.Positions = new AddRemoveList<NfzSettlementPosition>(new List<NfzSettlementPosition>());
                                 visit.Icd9List = new AddRemoveList<NfzIcd9>(new List<NfzIcd9>());
-                                visit.VisitId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VISITID");
-                                visit.VisitSettlementSetVersion = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VERSION");
-                                visit.VisitSettlementsPositionsVersion = ((System.Data.Common.DbDataReader)reader).GetInt32Value("POSITIONSVERSION");
-                                visit.SettlementRegisterDate = ((System.Data.Common.DbDataReader)reader).GetDateTimeValue("VISITSETDATE");
-                                visit.SettlementLastModifyDate = ((System.Data.Common.DbDataReader)reader).GetDateTimeValue("VISITSETMODIFYDATE");
-                                visit.PatientId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("PATIENTID");
-                                visit.SettlementId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("NFZVISITID");
-                                visit.NfzVisitOriginalId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("NFZVISITORIGINALID");
-                                visit.ContractId = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("CONTRACTID");
-                                visit.InstituteId = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("INSTITUTEID"));
-                                visit.VisitSettlementSetId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("NFZVISITSETID");
-                                visit.StartDate = ((System.Data.Common.DbDataReader)reader).GetDateTimeValue("NFZFROMDATE");
+                                visit.VisitId = reader.GetInt32Value("VISITID");
+                                visit.VisitSettlementSetVersion = reader.GetInt32Value("VERSION");
+                                visit.VisitSettlementsPositionsVersion = reader.GetInt32Value("POSITIONSVERSION");
+                                visit.SettlementRegisterDate = reader.GetDateTimeValue("VISITSETDATE");
+                                visit.SettlementLastModifyDate = reader.GetDateTimeValue("VISITSETMODIFYDATE");
+                                visit.PatientId = reader.GetInt32Value("PATIENTID");
+                                visit.SettlementId = reader.GetInt32Value("NFZVISITID");
+                                visit.NfzVisitOriginalId = reader.GetInt32Value("NFZVISITORIGINALID");
+                                visit.ContractId = reader.GetNullableInt32Value("CONTRACTID");
+                                visit.InstituteId = NfzContextManager.Decrypt(reader.GetStringValue("INSTITUTEID"));
+                                visit.VisitSettlementSetId = reader.GetInt32Value("NFZVISITSETID");
+                                visit.StartDate = reader.GetDateTimeValue("NFZFROMDATE");
                                 // Unlike ReadSettlement, a NULL end date is stored as null here.
-                                visit.EndDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("NFZTODATE");
-                                visit.CellId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("CELLID");
-                                visit.NfzCellId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("NFZCELLID");
-                                visit.OriginalVisitSettlementId = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("ORIGINALSETID");
-                                visit.OriginalVisitSettlementDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("ORIGINALVISITSETDATE");
-                                visit.PreviousVisitSettlementId = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("PREVIOUSID");
-                                visit.PreviousVisitSettlementVersion = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("PREVIOUSVERSION");
-                                visit.PreviousVisitSettlementPositionsVersion = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("PREVIOUSPOSITIONSVERSION");
-                                visit.Removed = ((System.Data.Common.DbDataReader)reader).GetBoolValue("REMOVED");
-                                var contCode = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("CONTINUATIONCODE");
+                                visit.EndDate = reader.GetNullableDateTimeValue("NFZTODATE");
+                                visit.CellId = reader.GetInt32Value("CELLID");
+                                visit.NfzCellId = reader.GetInt32Value("NFZCELLID");
+                                visit.OriginalVisitSettlementId = reader.GetNullableInt32Value("ORIGINALSETID");
+                                visit.OriginalVisitSettlementDate = reader.GetNullableDateTimeValue("ORIGINALVISITSETDATE");
+                                visit.PreviousVisitSettlementId = reader.GetNullableInt32Value("PREVIOUSID");
+                                visit.PreviousVisitSettlementVersion = reader.GetNullableInt32Value("PREVIOUSVERSION");
+                                visit.PreviousVisitSettlementPositionsVersion = reader.GetNullableInt32Value("PREVIOUSPOSITIONSVERSION");
+                                visit.Removed = reader.GetBoolValue("REMOVED");
+                                var contCode = reader.GetNullableInt32Value("CONTINUATIONCODE");
                                 if (contCode != null)
                                 {
                                     visit.ContinuationCode = (VisitSettlement.ContinuationCodes?)contCode.Value;
                                 }
-                                visit.IsPaperPrescription = ((System.Data.Common.DbDataReader)reader).GetNullableBoolValue("ISPAPERPRESCRIPTION");
-                                if (((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("ADDITIONDATE") != null)
+                                visit.IsPaperPrescription = reader.GetNullableBoolValue("ISPAPERPRESCRIPTION");
+                                if (reader.GetNullableDateTimeValue("ADDITIONDATE") != null)
                                 {
                                     visit.NfzPatientQueue = new NfzPatientQueue();
-                                    visit.NfzPatientQueue.ProcedureCode = ((System.Data.Common.DbDataReader)reader).GetStringValue("PROCEDURECODE");
-                                    visit.NfzPatientQueue.AddDate = ((System.Data.Common.DbDataReader)reader).GetDateTimeValue("ADDITIONDATE");
-                                    visit.NfzPatientQueue.QueueKind = ((System.Data.Common.DbDataReader)reader).GetBoolValue("QUEUESTABLE") ? NfzQueueKind.Stable : NfzQueueKind.NotStable;
-                                    visit.NfzPatientQueue.CellCode = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("QCELLRESCODE7"));
+                                    visit.NfzPatientQueue.ProcedureCode = reader.GetStringValue("PROCEDURECODE");
+                                    visit.NfzPatientQueue.AddDate = reader.GetDateTimeValue("ADDITIONDATE");
+                                    visit.NfzPatientQueue.QueueKind = reader.GetBoolValue("QUEUESTABLE") ? NfzQueueKind.Stable : NfzQueueKind.NotStable;
+                                    visit.NfzPatientQueue.CellCode = NfzContextManager.Decrypt(reader.GetStringValue("QCELLRESCODE7"));
                                 }
                                 // QUEUEACTIVE may be absent or NULL, and it then reads as false.
-                                visit.CellHasQueue = ((System.Data.Common.DbDataReader)reader).GetBoolWithDefaultValue("QUEUEACTIVE", false);
-                                if (((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("VCEID") != null)
+                                visit.CellHasQueue = reader.GetBoolWithDefaultValue("QUEUEACTIVE", false);
+                                if (reader.GetNullableInt32Value("VCEID") != null)
                                 {
                                     visit.VisitCodeExam = new NfzVisitCodeExam();
-                                    visit.VisitCodeExam.ID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VCEID");
-                                    visit.VisitCodeExam.Name = ((System.Data.Common.DbDataReader)reader).GetStringValue("VCENAME");
-                                    visit.VisitCodeExam.Code = ((System.Data.Common.DbDataReader)reader).GetStringValue("VCECODE");
-                                    visit.VisitCodeExam.FromDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("VCEFROMDATE");
-                                    visit.VisitCodeExam.ToDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("VCETODATE");
-                                    visit.VisitCodeExam.DictFromDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("VCEDICTFROMDATE");
-                                    visit.VisitCodeExam.DictToDate = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("VCETODATE");
-                                    visit.VisitCodeExam.ExamType = NfzVisitCodeExam.GetExamType(((System.Data.Common.DbDataReader)reader).GetStringValue("VCECODETYPE"));
-                                    visit.VisitCodeExam.ParentId = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("VCEPARENTIDX");
-                                    visit.VisitCodeExam.Selectable = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VCESELECTABLE") > 0;
-                                    visit.VisitCodeExam.VisitCodeIdx = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("VCEVISITCODEIDX");
+                                    visit.VisitCodeExam.ID = reader.GetInt32Value("VCEID");
+                                    visit.VisitCodeExam.Name = reader.GetStringValue("VCENAME");
+                                    visit.VisitCodeExam.Code = reader.GetStringValue("VCECODE");
+                                    visit.VisitCodeExam.FromDate = reader.GetNullableDateTimeValue("VCEFROMDATE");
+                                    visit.VisitCodeExam.ToDate = reader.GetNullableDateTimeValue("VCETODATE");
+                                    visit.VisitCodeExam.DictFromDate = reader.GetNullableDateTimeValue("VCEDICTFROMDATE");
+                                    visit.VisitCodeExam.DictToDate = reader.GetNullableDateTimeValue("VCETODATE");
+                                    visit.VisitCodeExam.ExamType = NfzVisitCodeExam.GetExamType(reader.GetStringValue("VCECODETYPE"));
+                                    visit.VisitCodeExam.ParentId = reader.GetNullableInt32Value("VCEPARENTIDX");
+                                    visit.VisitCodeExam.Selectable = reader.GetInt32Value("VCESELECTABLE") > 0;
+                                    visit.VisitCodeExam.VisitCodeIdx = reader.GetNullableInt32Value("VCEVISITCODEIDX");
                                 }
-                                if (((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("VCSID") != null)
+                                if (reader.GetNullableInt32Value("VCSID") != null)
                                 {
                                     visit.VisitCodeStat = new NfzVisitCodeStat {
-                                        ID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VCSID"),
-                                        Code = ((System.Data.Common.DbDataReader)reader).GetStringValue("VCSCODE"),
-                                        Name = ((System.Data.Common.DbDataReader)reader).GetStringValue("VCSNAME"),
-                                        Type = NfzVisitCodeStat.GetType(((System.Data.Common.DbDataReader)reader).GetStringValue("VCSTYPE"))
+                                        ID = reader.GetInt32Value("VCSID"),
+                                        Code = reader.GetStringValue("VCSCODE"),
+                                        Name = reader.GetStringValue("VCSNAME"),
+                                        Type = NfzVisitCodeStat.GetType(reader.GetStringValue("VCSTYPE"))
                                     };
                                 }
-                                string icd = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("MAINICD10"));
+                                string icd = NfzContextManager.Decrypt(reader.GetStringValue("MAINICD10"));
                                 if (!string.IsNullOrEmpty(icd))
                                 {
                                     visit.Icd10Main = new NfzIcd10 { Code = icd };
                                 }
-                                icd = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("ICD101"));
+                                icd = NfzContextManager.Decrypt(reader.GetStringValue("ICD101"));
                                 if (!string.IsNullOrEmpty(icd))
                                 {
                                     visit.Icd10Coexisting1 = new NfzIcd10 { Code = icd };
                                 }
-                                icd = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("ICD102"));
+                                icd = NfzContextManager.Decrypt(reader.GetStringValue("ICD102"));
                                 if (!string.IsNullOrEmpty(icd))
                                 {
                                     visit.Icd10Coexisting2 = new NfzIcd10 { Code = icd };
                                 }
-                                icd = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("ICD103"));
+                                icd = NfzContextManager.Decrypt(reader.GetStringValue("ICD103"));
                                 if (!string.IsNullOrEmpty(icd))
                                 {
                                     visit.Icd10Coexisting3 = new NfzIcd10 { Code = icd };
                                 }
-                                visit.SaveLife = ((System.Data.Common.DbDataReader)reader).GetBoolValue("SAVELIFE");
-                                var amId = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("AMID");
+                                visit.SaveLife = reader.GetBoolValue("SAVELIFE");
+                                var amId = reader.GetNullableInt32Value("AMID");
                                 if (amId != null)
                                 {
                                     visit.AdmissionMode = new AdmissionMode
                                     {
                                         ID = amId.Value,
-                                        Code = ((System.Data.Common.DbDataReader)reader).GetStringValue("AMCODE"),
-                                        ReplacedByIDX = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("AMREPLACEDBY"),
-                                        Type = ((System.Data.Common.DbDataReader)reader).GetStringValue("AMTYPE"),
-                                        RequiresReferral = ((System.Data.Common.DbDataReader)reader).GetBoolValue("REFERRALREQUIRED")
+                                        Code = reader.GetStringValue("AMCODE"),
+                                        ReplacedByIDX = reader.GetNullableInt32Value("AMREPLACEDBY"),
+                                        Type = reader.GetStringValue("AMTYPE"),
+                                        RequiresReferral = reader.GetBoolValue("REFERRALREQUIRED")
                                     };
                                 }
-                                var vcId = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("VCID");
+                                var vcId = reader.GetNullableInt32Value("VCID");
                                 if (vcId != null)
                                 {
                                     visit.VisitCode = new NfzVisitCode() {
                                         ID = vcId.Value,
-                                        Code = ((System.Data.Common.DbDataReader)reader).GetStringValue("VCCODE"),
-                                        Name = ((System.Data.Common.DbDataReader)reader).GetStringValue("VCNAME"),
-                                        ReplacedbyIdx = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("VCREPLACEDBY"),
-                                        CodeRefFoz = ((System.Data.Common.DbDataReader)reader).GetStringValue("VCCODEREFFOZ"),
+                                        Code = reader.GetStringValue("VCCODE"),
+                                        Name = reader.GetStringValue("VCNAME"),
+                                        ReplacedbyIdx = reader.GetNullableInt32Value("VCREPLACEDBY"),
+                                        CodeRefFoz = reader.GetStringValue("VCCODEREFFOZ"),
                                     };
                                 }
-                                var refId = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("REFID");
+                                var refId = reader.GetNullableInt32Value("REFID");
                                 if (refId != null)
                                 {
                                     visit.Referral = new NfzReferral();
                                     visit.Referral.ReferralId = refId.Value;
-                                    visit.Referral.Type = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("REFTYPE"));
-                                    visit.Referral.ID = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("REFNUMBER"));
-                                    visit.Referral.Date = ((System.Data.Common.DbDataReader)reader).GetDateTimeValue("REFDATE");
-                                    visit.Referral.Type = ((System.Data.Common.DbDataReader)reader).GetInt32Value("REFINSTYPE") == 1 ? "S" : "I";
-                                    visit.Referral.InstituteIsMed = ((System.Data.Common.DbDataReader)reader).GetInt32Value("REFINSTYPE") == 1;
-                                    visit.Referral.InstituteRegon = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("REFINSREGON"));
-                                    visit.Referral.InstituteResCode1 = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("REFINSRES1"));
-                                    visit.Referral.OtherInstituteName = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("REFINSNAME"));
-                                    visit.Referral.ResCode7 = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("REFCELLRES7"));
-                                    visit.Referral.ResCode8 = ((System.Data.Common.DbDataReader)reader).GetStringValue("REFCELLRESCODE8");
-                                    visit.Referral.StaffWorkGroupCode = ((System.Data.Common.DbDataReader)reader).GetStringValue("REFSTAFFPROFFGROUP");
-                                    visit.Referral.StaffWorkNumber = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("REFSTAFFWORKNUMBER"));
-                                    visit.Referral.StaffPesel = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("REFSTAFFPESEL"));
-                                    visit.Referral.OtherInstituteMedType = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("REFMEDTYPE"));
+                                    visit.Referral.Type = NfzContextManager.Decrypt(reader.GetStringValue("REFTYPE"));
+                                    visit.Referral.ID = NfzContextManager.Decrypt(reader.GetStringValue("REFNUMBER"));
+                                    visit.Referral.Date = reader.GetDateTimeValue("REFDATE");
+                                    visit.Referral.Type = reader.GetInt32Value("REFINSTYPE") == 1 ? "S" : "I";
+                                    visit.Referral.InstituteIsMed = reader.GetInt32Value("REFINSTYPE") == 1;
+                                    visit.Referral.InstituteRegon = NfzContextManager.Decrypt(reader.GetStringValue("REFINSREGON"));
+                                    visit.Referral.InstituteResCode1 = NfzContextManager.Decrypt(reader.GetStringValue("REFINSRES1"));
+                                    visit.Referral.OtherInstituteName = NfzContextManager.Decrypt(reader.GetStringValue("REFINSNAME"));
+                                    visit.Referral.ResCode7 = NfzContextManager.Decrypt(reader.GetStringValue("REFCELLRES7"));
+                                    visit.Referral.ResCode8 = reader.GetStringValue("REFCELLRESCODE8");
+                                    visit.Referral.StaffWorkGroupCode = reader.GetStringValue("REFSTAFFPROFFGROUP");
+                                    visit.Referral.StaffWorkNumber = NfzContextManager.Decrypt(reader.GetStringValue("REFSTAFFWORKNUMBER"));
+                                    visit.Referral.StaffPesel = NfzContextManager.Decrypt(reader.GetStringValue("REFSTAFFPESEL"));
+                                    visit.Referral.OtherInstituteMedType = NfzContextManager.Decrypt(reader.GetStringValue("REFMEDTYPE"));
                                 }
 
                                 visit.NfzVisitExamList = new List<NfzVisitExamData>();
                                 visit.Staff = new NfzStaffBase();
-                                visit.Staff.Pesel = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("STAFFPESEL"));
-                                visit.Staff.Worknumber = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("STAFFWORKNUMBER"));
-                                visit.Staff.ProfGroupValidationMethod = ((System.Data.Common.DbDataReader)reader).GetStringValue("STAFFPROFVALGROUP");
-                                visit.Staff.StaffProfGroup = ((System.Data.Common.DbDataReader)reader).GetStringValue("STAFFPROFGROUP");
-                                visit.Staff.Name = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("STAFFNAME"));
-                                visit.Staff.Surname = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("STAFFSURNAME"));
-                                visit.Staff.StaffPrefix = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("STAFFPREFIX"));
+                                visit.Staff.Pesel = NfzContextManager.Decrypt(reader.GetStringValue("STAFFPESEL"));
+                                visit.Staff.Worknumber = NfzContextManager.Decrypt(reader.GetStringValue("STAFFWORKNUMBER"));
+                                visit.Staff.ProfGroupValidationMethod = reader.GetStringValue("STAFFPROFVALGROUP");
+                                visit.Staff.StaffProfGroup = reader.GetStringValue("STAFFPROFGROUP");
+                                visit.Staff.Name = NfzContextManager.Decrypt(reader.GetStringValue("STAFFNAME"));
+                                visit.Staff.Surname = NfzContextManager.Decrypt(reader.GetStringValue("STAFFSURNAME"));
+                                visit.Staff.StaffPrefix = NfzContextManager.Decrypt(reader.GetStringValue("STAFFPREFIX"));
                                 // When several rows share a set ID, the one modified most recently
                                 // wins. Rows with an equal date keep the first one read.
                                 if (!sets.ContainsKey(visit.VisitSettlementSetId))
@@ -814,15 +814,15 @@ namespace NfzMessages
                             while (reader.Read())
                             {
                                 NfzIcd9 icd = new NfzIcd9();
-                                int visitId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VISITID");
-                                int setId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VISITSETID");
-                                icd.Code = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("ICDCODE"));
-                                icd.Date = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("ICDDATE");
-                                icd.Quantity = ((System.Data.Common.DbDataReader)reader).GetInt32Value("ICDQUANTITY");
+                                int visitId = reader.GetInt32Value("VISITID");
+                                int setId = reader.GetInt32Value("VISITSETID");
+                                icd.Code = NfzContextManager.Decrypt(reader.GetStringValue("ICDCODE"));
+                                icd.Date = reader.GetNullableDateTimeValue("ICDDATE");
+                                icd.Quantity = reader.GetInt32Value("ICDQUANTITY");
                                 // ICDDATE is assigned twice with the same value.
-                                icd.Date = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("ICDDATE");
-                                icd.Export = ((System.Data.Common.DbDataReader)reader).GetBoolValue("EXPORT");
-                                icd.ID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("ICDID");
+                                icd.Date = reader.GetNullableDateTimeValue("ICDDATE");
+                                icd.Export = reader.GetBoolValue("EXPORT");
+                                icd.ID = reader.GetInt32Value("ICDID");
 
                                 if (sets.ContainsKey(setId))
                                 {
@@ -837,19 +837,19 @@ namespace NfzMessages
                             var surveys = new Dictionary<int, List<SurveyResult>>();
                             while (reader.Read())
                             {
-                                var posId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("POSITIONID");
+                                var posId = reader.GetInt32Value("POSITIONID");
                                 if (!surveys.ContainsKey(posId))
                                 {
                                     surveys.Add(posId, new List<SurveyResult>());
                                 }
 
-                                var rID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("RESULTID");
+                                var rID = reader.GetInt32Value("RESULTID");
                                 var readResult = CachedData._surveyResults.FirstOrDefault(r => r.ID == rID);
                                 if (readResult != null)
                                 {
                                     var result = new SurveyResult {
-                                        DbID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("SURVEYID"),
-                                        DBid = ((System.Data.Common.DbDataReader)reader).GetInt32Value("SURVEYID"),
+                                        DbID = reader.GetInt32Value("SURVEYID"),
+                                        DBid = reader.GetInt32Value("SURVEYID"),
                                         ID = rID,
                                         TypeCode = readResult.TypeCode,
                                         Name = readResult.Name,
@@ -870,70 +870,70 @@ namespace NfzMessages
                             {
                                 NfzSettlementPosition position = new NfzSettlementPosition();
 
-                                int visitId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VISITID");
-                                int setId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VISITSETID");
+                                int visitId = reader.GetInt32Value("VISITID");
+                                int setId = reader.GetInt32Value("VISITSETID");
                                 if (sets.ContainsKey(setId))
                                 {
                                     // The position is added before its fields are filled. This is
                                     // harmless, because the object is mutated in place.
                                     sets[setId].Positions.AddObject(position);
-                                    position.Id = ((System.Data.Common.DbDataReader)reader).GetInt32Value("ID");
-                                    position.Version = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VERSION");
-                                    position.Removed = ((System.Data.Common.DbDataReader)reader).GetBoolValue("REMOVED");
-                                    position.OriginalId = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("ORIGINALID");
-                                    position.PreviousID = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("PREVIOUSID");
-                                    position.PreviousRemoved = ((System.Data.Common.DbDataReader)reader).GetNullableBoolValue("PREVREMOVED");
-                                    position.PreviousVersion = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("PREVVERSION");
+                                    position.Id = reader.GetInt32Value("ID");
+                                    position.Version = reader.GetInt32Value("VERSION");
+                                    position.Removed = reader.GetBoolValue("REMOVED");
+                                    position.OriginalId = reader.GetNullableInt32Value("ORIGINALID");
+                                    position.PreviousID = reader.GetNullableInt32Value("PREVIOUSID");
+                                    position.PreviousRemoved = reader.GetNullableBoolValue("PREVREMOVED");
+                                    position.PreviousVersion = reader.GetNullableInt32Value("PREVVERSION");
                                     position.PatientEntitlement = new NfzPatientEntitlement
                                     {
-                                        ID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("PATIENTENTITLEMENTIDX")
+                                        ID = reader.GetInt32Value("PATIENTENTITLEMENTIDX")
                                     };
-                                    position.GrouperVersion = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("JGPVERSION"));
-                                    position.NfzProductUnit = new NfzProductUnit { Code = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("PRODUCTUNITCODE")), Name = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("PRODUCTUNITNAME")) };
-                                    position.SettlementsSet = new NfzSettlementsSet { Code = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("SETCODE")) };
-                                    position.Discriminant = ((System.Data.Common.DbDataReader)reader).GetInt32Value("DISCRIMINANT");
-                                    position.ContractCode = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("CONTRACTCODE"));
-                                    position.Year = ((System.Data.Common.DbDataReader)reader).GetInt32Value("YEAR");
-                                    position.Month = ((System.Data.Common.DbDataReader)reader).GetInt32Value("MONTH");
-                                    position.Export = ((System.Data.Common.DbDataReader)reader).GetBoolValue("EXPORT");
-                                    position.SendToNFZ = ((System.Data.Common.DbDataReader)reader).GetBoolValue("SENDTONFZ");
-                                    position.DateFrom = ((System.Data.Common.DbDataReader)reader).GetDateTimeValue("DATEFROM");
-                                    position.DateTo = ((System.Data.Common.DbDataReader)reader).GetDateTimeValue("DATETO");
-                                    position.Price = ((System.Data.Common.DbDataReader)reader).GetNullableDecimalValue("PRODUCTUNITPRICE");
-                                    position.Weight = ((System.Data.Common.DbDataReader)reader).GetDecimalValue("WEIGHT");
-                                    position.Tariff = ((System.Data.Common.DbDataReader)reader).GetNullableDecimalValue("JGPWEIGHT");
-                                    position.Quantity = ((System.Data.Common.DbDataReader)reader).GetDecimalValue("QUANTITY");
-                                    position.QuantityReal = ((System.Data.Common.DbDataReader)reader).GetDecimalValue("QUANTITYREAL");
-                                    var stCode = ((System.Data.Common.DbDataReader)reader).GetStringValue("STCODE");
+                                    position.GrouperVersion = NfzContextManager.Decrypt(reader.GetStringValue("JGPVERSION"));
+                                    position.NfzProductUnit = new NfzProductUnit { Code = NfzContextManager.Decrypt(reader.GetStringValue("PRODUCTUNITCODE")), Name = NfzContextManager.Decrypt(reader.GetStringValue("PRODUCTUNITNAME")) };
+                                    position.SettlementsSet = new NfzSettlementsSet { Code = NfzContextManager.Decrypt(reader.GetStringValue("SETCODE")) };
+                                    position.Discriminant = reader.GetInt32Value("DISCRIMINANT");
+                                    position.ContractCode = NfzContextManager.Decrypt(reader.GetStringValue("CONTRACTCODE"));
+                                    position.Year = reader.GetInt32Value("YEAR");
+                                    position.Month = reader.GetInt32Value("MONTH");
+                                    position.Export = reader.GetBoolValue("EXPORT");
+                                    position.SendToNFZ = reader.GetBoolValue("SENDTONFZ");
+                                    position.DateFrom = reader.GetDateTimeValue("DATEFROM");
+                                    position.DateTo = reader.GetDateTimeValue("DATETO");
+                                    position.Price = reader.GetNullableDecimalValue("PRODUCTUNITPRICE");
+                                    position.Weight = reader.GetDecimalValue("WEIGHT");
+                                    position.Tariff = reader.GetNullableDecimalValue("JGPWEIGHT");
+                                    position.Quantity = reader.GetDecimalValue("QUANTITY");
+                                    position.QuantityReal = reader.GetDecimalValue("QUANTITYREAL");
+                                    var stCode = reader.GetStringValue("STCODE");
                                     if (!string.IsNullOrEmpty(stCode))
                                     {
                                         position.SettlementType = new NfzSettlementType { Code = stCode };
                                     }
-                                    position.Value = ((System.Data.Common.DbDataReader)reader).GetDecimalValue("POINTSSUM");
-                                    position.PatientSurcharge = ((System.Data.Common.DbDataReader)reader).GetNullableDecimalValue("PATIENTPAYMENT");
-                                    position.Cost = ((System.Data.Common.DbDataReader)reader).GetNullableDecimalValue("COST");
-                                    position.MinImportStatus = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("IMPORTSTATUS");
-                                    position.Punctuality = ((System.Data.Common.DbDataReader)reader).GetNullableBoolValue("PUNCTUALITY");
-                                    position.DiloNumber = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("DILO"));
-                                    var correctingFactorId = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("PAYMENTFACTORID");
+                                    position.Value = reader.GetDecimalValue("POINTSSUM");
+                                    position.PatientSurcharge = reader.GetNullableDecimalValue("PATIENTPAYMENT");
+                                    position.Cost = reader.GetNullableDecimalValue("COST");
+                                    position.MinImportStatus = reader.GetNullableInt32Value("IMPORTSTATUS");
+                                    position.Punctuality = reader.GetNullableBoolValue("PUNCTUALITY");
+                                    position.DiloNumber = NfzContextManager.Decrypt(reader.GetStringValue("DILO"));
+                                    var correctingFactorId = reader.GetNullableInt32Value("PAYMENTFACTORID");
                                     NfzMessages.Settlements.NfzCorrectingFactor.SetSettlementDateInValueDict(position.DateFrom);
                                     if (correctingFactorId != null)
                                     {
                                         position.CorrectingPaymentFactor = NfzMessages.Settlements.NfzCorrectingFactor.ValueDict.First(f => f.ID == correctingFactorId.Value);
                                     }
-                                    if (((System.Data.Common.DbDataReader)reader).GetBoolValue("ENVCARE"))
+                                    if (reader.GetBoolValue("ENVCARE"))
                                     {
                                         position.Poz = new NfzPOZ();
                                         position.Poz.EnvCare = true;
-                                        position.Poz.BarthelValue = ((System.Data.Common.DbDataReader)reader).GetInt32Value("BARTHEL");
-                                        string barthelSurvey = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("BARTHELSURVEY"));
+                                        position.Poz.BarthelValue = reader.GetInt32Value("BARTHEL");
+                                        string barthelSurvey = NfzContextManager.Decrypt(reader.GetStringValue("BARTHELSURVEY"));
                                         if (!string.IsNullOrEmpty(barthelSurvey))
                                         {
                                             position.Poz.BarthelSurvey = new NfzBarthelResult { StringData = barthelSurvey };
                                         }
 
-                                        position.Poz.Classified = ((System.Data.Common.DbDataReader)reader).GetBoolValue("CLENVCARE");
-                                        position.Poz.ClassifiedTo = ((System.Data.Common.DbDataReader)reader).GetNullableDateTimeValue("CLENVCARETO");
+                                        position.Poz.Classified = reader.GetBoolValue("CLENVCARE");
+                                        position.Poz.ClassifiedTo = reader.GetNullableDateTimeValue("CLENVCARETO");
                                     }
 
                                     if (surveys.ContainsKey(position.Id))
@@ -955,13 +955,13 @@ namespace NfzMessages
                             {
                                 NfzSettlementPosition position = new NfzSettlementPosition();
 
-                                int setId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VISITSETID");
+                                int setId = reader.GetInt32Value("VISITSETID");
                                 if (sets.ContainsKey(setId))
                                 {
                                     sets[setId].PositionsInactive.AddObject(position);
-                                    position.Id = ((System.Data.Common.DbDataReader)reader).GetInt32Value("ID");
-                                    position.Version = ((System.Data.Common.DbDataReader)reader).GetInt32Value("VERSION");
-                                    position.OriginalId = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("ORIGINALID");
+                                    position.Id = reader.GetInt32Value("ID");
+                                    position.Version = reader.GetInt32Value("VERSION");
+                                    position.OriginalId = reader.GetNullableInt32Value("ORIGINALID");
                                 }
                             }
 
@@ -977,7 +977,7 @@ namespace NfzMessages
                             reader.NextResult();
                             while (reader.Read())
                             {
-                                latestOriginalId.Add(((System.Data.Common.DbDataReader)reader).GetInt32Value("VISIT_ID"), ((System.Data.Common.DbDataReader)reader).GetInt32Value("LATEST_ORIGINAL_ID"));
+                                latestOriginalId.Add(reader.GetInt32Value("VISIT_ID"), reader.GetInt32Value("LATEST_ORIGINAL_ID"));
                             }
 
                             // Every kept settlement needs a LATEST_ORIGINAL_ID row for its VisitId
@@ -1068,15 +1068,15 @@ namespace NfzMessages
                                 var set = new NfzConfirmSet();
                                 set.Visits = new List<NfzConfirmVisit>();
                                 set.Errors = new List<NfzMessageError>();
-                                set.ID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("ID");
-                                set.OriginalSetId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("SETID");
-                                set.VisitSetId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("NFZVISITSET");
-                                set.Version = ((System.Data.Common.DbDataReader)reader).GetInt32Value("SETVERSION");
-                                set.PositionsVersion = ((System.Data.Common.DbDataReader)reader).GetInt32Value("SETPOSVERSION");
-                                set.RemoveVersion = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("SETREMOVEDVERSION");
-                                set.PositionsVersionRemoved = ((System.Data.Common.DbDataReader)reader).GetNullableInt32Value("SETPOSREMOVEDVERSION");
-                                set.ImportStatus = (NfzConfirmSet.ImportStatusses)(((System.Data.Common.DbDataReader)reader).GetInt32Value("IMPORTSTATUS"));
-                                set.ValidationResult = (NfzConfirmSet.ValidationResults)(((System.Data.Common.DbDataReader)reader).GetInt32Value("VALIDATIONSTATUS"));
+                                set.ID = reader.GetInt32Value("ID");
+                                set.OriginalSetId = reader.GetInt32Value("SETID");
+                                set.VisitSetId = reader.GetInt32Value("NFZVISITSET");
+                                set.Version = reader.GetInt32Value("SETVERSION");
+                                set.PositionsVersion = reader.GetInt32Value("SETPOSVERSION");
+                                set.RemoveVersion = reader.GetNullableInt32Value("SETREMOVEDVERSION");
+                                set.PositionsVersionRemoved = reader.GetNullableInt32Value("SETPOSREMOVEDVERSION");
+                                set.ImportStatus = (NfzConfirmSet.ImportStatusses)(reader.GetInt32Value("IMPORTSTATUS"));
+                                set.ValidationResult = (NfzConfirmSet.ValidationResults)(reader.GetInt32Value("VALIDATIONSTATUS"));
                                 // Sets are keyed by SETID. Of duplicate rows, the first is kept
                                 // and later ones are discarded.
                                 if (!sets.ContainsKey(set.OriginalSetId))
@@ -1089,14 +1089,14 @@ namespace NfzMessages
                             // Odczytujemy błędy sety
                             while (reader.Read())
                             {
-                                int setId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("SETID");
+                                int setId = reader.GetInt32Value("SETID");
                                 if (sets.ContainsKey(setId))
                                 {
                                     var error = new NfzMessageError();
-                                    error.Code = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("CODE"));
-                                    error.Description = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("DESCRIPTION"));
-                                    error.ID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("ID");
-                                    error.Weight = ((System.Data.Common.DbDataReader)reader).GetStringValue("WEIGHT");
+                                    error.Code = NfzContextManager.Decrypt(reader.GetStringValue("CODE"));
+                                    error.Description = NfzContextManager.Decrypt(reader.GetStringValue("DESCRIPTION"));
+                                    error.ID = reader.GetInt32Value("ID");
+                                    error.Weight = reader.GetStringValue("WEIGHT");
 
                                     sets[setId].Errors.Add(error);
                                 }
@@ -1106,11 +1106,11 @@ namespace NfzMessages
                             // Odczytujemy wysłane rozliczenia
                             while (reader.Read())
                             {
-                                var setId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("SETID");
+                                var setId = reader.GetInt32Value("SETID");
                                 if (sets.ContainsKey(setId))
                                 {
                                     var visit = new NfzConfirmVisit();
-                                    visit.VisitId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("NFZVISITID");
+                                    visit.VisitId = reader.GetInt32Value("NFZVISITID");
                                     visit.Errors = new List<NfzMessageError>();
                                     visit.Positions = new List<NfzConfirmPosition>();
                                     sets[setId].Visits.Add(visit);
@@ -1129,15 +1129,15 @@ namespace NfzMessages
                             // Odczytujemy błędy wizyt
                             while (reader.Read())
                             {
-                                var nfzVisitId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("NFZVISITID");
-                                var setId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("SETID");
+                                var nfzVisitId = reader.GetInt32Value("NFZVISITID");
+                                var setId = reader.GetInt32Value("SETID");
                                 if (visits.ContainsKey(setId))
                                 {
                                     var error = new NfzMessageError();
-                                    error.Code = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("CODE"));
-                                    error.Description = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("DESCRIPTION"));
-                                    error.ID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("ID");
-                                    error.Weight = ((System.Data.Common.DbDataReader)reader).GetStringValue("WEIGHT");
+                                    error.Code = NfzContextManager.Decrypt(reader.GetStringValue("CODE"));
+                                    error.Description = NfzContextManager.Decrypt(reader.GetStringValue("DESCRIPTION"));
+                                    error.ID = reader.GetInt32Value("ID");
+                                    error.Weight = reader.GetStringValue("WEIGHT");
                                     
                                     visits[setId].Errors.Add(error);
                                 }
@@ -1147,19 +1147,19 @@ namespace NfzMessages
                             // Odczytujemy wysłane pozycje
                             while (reader.Read())
                             {
-                                var nfzVisitId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("NFZVISITID");
-                                var setId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("SETID");
+                                var nfzVisitId = reader.GetInt32Value("NFZVISITID");
+                                var setId = reader.GetInt32Value("SETID");
                                 if (visits.ContainsKey(setId))
                                 {
                                     var pos = new NfzConfirmPosition();
                                     pos.Errors = new List<NfzMessageError>();
-                                    pos.ImportStatus = (NfzConfirmSet.ImportStatusses)(((System.Data.Common.DbDataReader)reader).GetInt32Value("IMPORTSTATUS"));
-                                    pos.PositionId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("POSITIONID");
-                                    pos.VerifyStatus = (NfzConfirmPosition.PositionVerifyStatusses)(((System.Data.Common.DbDataReader)reader).GetInt32Value("VERIFYSTATUS"));
+                                    pos.ImportStatus = (NfzConfirmSet.ImportStatusses)(reader.GetInt32Value("IMPORTSTATUS"));
+                                    pos.PositionId = reader.GetInt32Value("POSITIONID");
+                                    pos.VerifyStatus = (NfzConfirmPosition.PositionVerifyStatusses)(reader.GetInt32Value("VERIFYSTATUS"));
                                     // A NULL validation status maps to 99 before the cast to the
                                     // status enum.
-                                    pos.ValidationStatus = (NfzConfirmPosition.PositionValidationStatusses)(((System.Data.Common.DbDataReader)reader).GetInt32WithDefaultValue("VALIDATESTATUS",99));
-                                    pos.Version = ((System.Data.Common.DbDataReader)reader).GetInt32Value("POSVERSION");
+                                    pos.ValidationStatus = (NfzConfirmPosition.PositionValidationStatusses)(reader.GetInt32WithDefaultValue("VALIDATESTATUS",99));
+                                    pos.Version = reader.GetInt32Value("POSVERSION");
                                     visits[setId].Positions.Add(pos);
                                     // Position errors attach to the first position object seen for
                                     // each ID. Later duplicates stay in the visit's list but get
@@ -1175,15 +1175,15 @@ namespace NfzMessages
                             // Odczytujemy błędy pozycji
                             while (reader.Read())
                             {
-                                var posId = ((System.Data.Common.DbDataReader)reader).GetInt32Value("POSITIONID");
+                                var posId = reader.GetInt32Value("POSITIONID");
                                 if (positions.ContainsKey(posId))
                                 {
                                     var error = new NfzMessageError
                                     {
-                                        Code = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("CODE")),
-                                        Description = NfzContextManager.Decrypt(((System.Data.Common.DbDataReader)reader).GetStringValue("DESCRIPTION")),
-                                        ID = ((System.Data.Common.DbDataReader)reader).GetInt32Value("ID"),
-                                        Weight = ((System.Data.Common.DbDataReader)reader).GetStringValue("WEIGHT")
+                                        Code = NfzContextManager.Decrypt(reader.GetStringValue("CODE")),
+                                        Description = NfzContextManager.Decrypt(reader.GetStringValue("DESCRIPTION")),
+                                        ID = reader.GetInt32Value("ID"),
+                                        Weight = reader.GetStringValue("WEIGHT")
                                     };
                                     positions[posId].Errors.Add(error);
                                 }

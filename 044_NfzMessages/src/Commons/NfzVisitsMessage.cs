@@ -72,8 +72,7 @@ namespace NfzMessages.Commons
         {
             get
             {
-                var invisible = InvalidItemsCount > 0 ? Visibility.Visible : Visibility.Collapsed;
-                return invisible;
+                return InvalidItemsCount > 0 ? Visibility.Visible : Visibility.Collapsed;
             }
         }
         /// <summary>
