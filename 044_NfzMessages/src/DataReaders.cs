@@ -1480,7 +1480,7 @@ namespace NfzMessages
         /// </summary>
         public static Dictionary<int, List<NfzCellQueue>> GetNfzCellQueuesWeekly(SqlDataReader reader, NfzContractInDB contract)
         {
-            Dictionary<int, List<NfzQueueWeeklyReport>> result = new Dictionary<int, List<NfzQueueWeeklyReport>>();
+            Dictionary<int, List<NfzQueueWeeklyReport>> reportsByMessage = new Dictionary<int, List<NfzQueueWeeklyReport>>();
 
             Dictionary<int, NfzCellQueue> cellQueues = new Dictionary<int, NfzCellQueue>();
 
@@ -1503,12 +1503,12 @@ namespace NfzMessages
                     NotStableDate = reader.GetDateTimeValue("NOTSTABLEDATE")
                 };
 
-                if (!result.ContainsKey(report.QueueMessageId))
+                if (!reportsByMessage.ContainsKey(report.QueueMessageId))
                 {
-                    result.Add(report.QueueMessageId, new List<NfzQueueWeeklyReport>());
+                    reportsByMessage.Add(report.QueueMessageId, new List<NfzQueueWeeklyReport>());
                 }
 
-                result[report.QueueMessageId].Add(report);
+                reportsByMessage[report.QueueMessageId].Add(report);
 
                 // This keeps the highest report version seen per queue. It is used below as
                 // LastMaxWeeklyVersion for every copy of that queue, whichever message the copy
@@ -1546,9 +1546,9 @@ namespace NfzMessages
 
             }
 
-            Dictionary<int, List<NfzCellQueue>> result2 = new Dictionary<int, List<NfzCellQueue>>();
+            Dictionary<int, List<NfzCellQueue>> queuesByMessage = new Dictionary<int, List<NfzCellQueue>>();
 
-            foreach (var reports in result)
+            foreach (var reports in reportsByMessage)
             {
                 foreach (var group in reports.Value.GroupBy(m => m.QueueId))
                 {
@@ -1564,22 +1564,22 @@ namespace NfzMessages
                         WeeklyReports = group.ToList()
                     };
 
-                    if (!result2.ContainsKey(reports.Key))
+                    if (!queuesByMessage.ContainsKey(reports.Key))
                     {
-                        result2.Add(reports.Key, new List<NfzCellQueue>());
+                        queuesByMessage.Add(reports.Key, new List<NfzCellQueue>());
                     }
 
                     newQ.LastMaxWeeklyVersion = version[newQ.ID];
 
-                    result2[reports.Key].Add(newQ);
+                    queuesByMessage[reports.Key].Add(newQ);
                 }
             }
 
             // Key -1 holds every queue, including those with no weekly report. No message id may
             // be -1, or Add throws.
-            result2.Add(-1, cellQueues.Values.ToList());
+            queuesByMessage.Add(-1, cellQueues.Values.ToList());
 
-            return result2;
+            return queuesByMessage;
         }
 
         /// <summary>

@@ -60,14 +60,14 @@ namespace NfzMessages
             // custom_id numbers messages per institute and message type: existing ids 1, 2 and 5
             // give 6, and none gives 1. Two callers running this at once can read the same
             // maximum.
-            List<int> l = entity.nfz_message.Include("msg_type").Include("institute").Where(s => s.institute.institute_id == contract.Institute.InstituteId && s.msg_type.code == msgType).Select(s => s.custom_id).ToList();
-            if (l.Count == 0)
+            List<int> customIds = entity.nfz_message.Include("msg_type").Include("institute").Where(s => s.institute.institute_id == contract.Institute.InstituteId && s.msg_type.code == msgType).Select(s => s.custom_id).ToList();
+            if (customIds.Count == 0)
             {
                 n.custom_id = 1;
             }
             else
             {
-                n.custom_id = l.Max() + 1;
+                n.custom_id = customIds.Max() + 1;
             }
             if (parentID != null)
             {
