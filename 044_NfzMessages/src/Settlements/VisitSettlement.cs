@@ -1064,12 +1064,10 @@ namespace NfzMessages.Settlements
             // A position never saved (Id 0) and already removed was never sent, so there is
             // nothing to report.
             if ((pos.Id == 0)&&(pos.Removed)) return false;
-            //REZ-1130
             //Pozycja została przyjęta a teraz usunięta i poprzednia wersja=0 lub  poprzednia wersja = bieżąca wersja-1
             if ((pos.ValidateStatus != null) && (pos.ValidateStatus == 1) && (pos.Removed) &&
                 ((pos.PreviousVersion == null && pos.Version == 1) || 
                 ((pos.Version - 1 == pos.PreviousVersion) && (pos.PreviousVersion != null)))) return false;
-            //REZ-1141
             //Pozycja została przyjęta i ma poprzednia wersję=bieżąca wersja+1
             if ((pos.ValidateStatus != null) && (pos.ValidateStatus == 1) &&
                 ((pos.Version == pos.PreviousVersion - 1) && (pos.PreviousVersion != null))) return false;
