@@ -1168,7 +1168,6 @@ namespace NfzMessages.Settlements
         /// </summary>
         public NfzVisitSettlementHistoryItem getPositionLastHistoryItem(int id)
         {
-            NfzVisitSettlementHistoryItem resultVSHistoryItem = null;
             foreach (NfzVisitSettlementHistoryItem visitSettlementHistoryItem in History.OrderByDescending(h => h.ID))
             {
                 if (visitSettlementHistoryItem.PositionVersion(id) >= 0)
@@ -1176,7 +1175,7 @@ namespace NfzMessages.Settlements
                     return visitSettlementHistoryItem;
                 }
             }
-            return resultVSHistoryItem;
+            return null;
         }
         /// <summary>
         /// Loads the settlement that this one supersedes. It must run before SendToNFZ,
