@@ -603,24 +603,24 @@ namespace EDM2Export.Controls.Main
             }
         }
 
-        private void ErrorsChanged(InternalValidationError prog)
+        private void ErrorsChanged(InternalValidationError error)
         {
             // Synchronous Invoke keeps the lists in report order and lets them be changed safely
             // from worker threads.
             currentDispatcher.Invoke(new Action(() =>
             {
                 // Entries marked as probably fixed earlier are dropped from both lists.
-                if (prog.HowWasFixed == HowWasFixed.PropablyFixedEarlier)
+                if (error.HowWasFixed == HowWasFixed.PropablyFixedEarlier)
                 {
                     return;
                 }
-                if (prog.Level == InternalValidationError.ErrorLevel.Critical)
+                if (error.Level == InternalValidationError.ErrorLevel.Critical)
                 {
                     // Critical entries go to both lists; warnings only to ErrorsAndWarnings.
-                    Errors.Add(prog);
+                    Errors.Add(error);
                     HasAnyCriticalErrors = true;
                 }
-                ErrorsAndWarnings.Add(prog);
+                ErrorsAndWarnings.Add(error);
             }));
         }
         #endregion
