@@ -1378,19 +1378,19 @@ namespace NfzMessages
 
             reader.NextResult();
 
-            int helperInt;
+            int queueId;
 
             while (reader.Read())
             {
-                helperInt = reader.GetInt32Value("QUEUEID");
+                queueId = reader.GetInt32Value("QUEUEID");
 
-                if (queues.ContainsKey(helperInt))
+                if (queues.ContainsKey(queueId))
                 {
                     int month = reader.GetInt32Value("MONTH");
                     int year = reader.GetInt32Value("YEAR");
                     int version = reader.GetInt32Value("VERSION");
 
-                    NfzQueueEvaluation eval = queues[helperInt].Evaluations.FirstOrDefault(e => e.Month == month &&
+                    NfzQueueEvaluation eval = queues[queueId].Evaluations.FirstOrDefault(e => e.Month == month &&
                         e.Year == year && e.Version == version);
 
                     // A stored evaluation with no matching placeholder is added only when its
@@ -1401,13 +1401,13 @@ namespace NfzMessages
                         if (version <= 1)
                             continue;
 
-                        eval = new NfzQueueEvaluation() { Month = month, Version = version, Year = year, QueueId = helperInt };
-                        queues[helperInt].Evaluations.Add(eval);
+                        eval = new NfzQueueEvaluation() { Month = month, Version = version, Year = year, QueueId = queueId };
+                        queues[queueId].Evaluations.Add(eval);
                     }
 
                     eval.Version = reader.GetInt32Value("VERSION");
                     eval.ID = reader.GetInt32Value("ID");
-                    eval.QueueId = helperInt;
+                    eval.QueueId = queueId;
                     eval.QueueEvaluationMessageId = reader.GetNullableInt32Value("EVALUATIONQUEUEMESSAGEID");
                     eval.QueueMessageId = reader.GetNullableInt32Value("MESSAGEID");
                     eval.StableDataResult = new NfzQueueEvaluationResult()

@@ -978,8 +978,8 @@ namespace NfzMessages.Settlements
                     {
                         // First throws when the referral row is missing; the catch turns that into
                         // false.
-                        GabinetDB.referral referral1 = context.referral.First(r => (r.id == referral.ReferralId));
-                        referral1.med_type = NfzContextManager.Encrypt(otherInstitution.med_type);
+                        GabinetDB.referral referralRow = context.referral.First(r => (r.id == referral.ReferralId));
+                        referralRow.med_type = NfzContextManager.Encrypt(otherInstitution.med_type);
                         referral.OtherInstituteMedType = otherInstitution.med_type;
                         context.SaveChanges();
                         return true;
