@@ -1023,7 +1023,7 @@ namespace NfzMessages.Settlements
                         (PreviousVisitSettlementVersion != null) && 
                         (VisitSettlementsPositionsVersion == PreviousVisitSettlementPositionsVersion) &&
                          (PreviousVisitSettlementPositionsVersion != null) && 
-                        (this.ConfirmationMessage != null) && (ConfirmationMessage.ImportStatus == 0))
+                        (this.ConfirmationMessage != null) && (ConfirmationMessage.ImportStatus == NfzConfirmSet.ImportStatusses.Imported))
                     {
                         // Every position's SendToNFZ flag is refreshed here as a side effect, so
                         // reading this property changes the positions.
@@ -1046,7 +1046,7 @@ namespace NfzMessages.Settlements
                         // A removed settlement with no previous settlement is sent only if its own
                         // set was confirmed (import status 0). A removal of something never
                         // accepted needs no message.
-                        if ((ConfirmationMessage != null) && (ConfirmationMessage.ImportStatus == 0)) return true;
+                        if ((ConfirmationMessage != null) && (ConfirmationMessage.ImportStatus == NfzConfirmSet.ImportStatusses.Imported)) return true;
                         else return false;
                     }
                     return true;
