@@ -37,7 +37,7 @@ namespace EDM2Export.Repairers
         /// <param name="element"></param>
         protected void ClearProperty(T element)
         {
-            this.ClearProperty(element, (PathElement[]) this.FullPropertyPath);
+            this.ClearProperty(element, this.FullPropertyPath);
         }
 
         /// <summary>

@@ -104,7 +104,7 @@ namespace EDM2Export.Repairers
         public virtual bool IsValid(T element)
         {
             // Validates the value at the path fixed in the constructor.
-            return this.IsValid(element, (PathElement[]) this._fullPropertyPath);
+            return this.IsValid(element, this._fullPropertyPath);
         }
 
         /// <summary>
@@ -295,7 +295,7 @@ namespace EDM2Export.Repairers
         /// </summary>
         public T0 GetPropertyValue<T0>(T element)
         {
-            return (T0) this.GetPropertyValue<T>(element, (PathElement[]) this.FullPropertyPath);
+            return (T0) this.GetPropertyValue<T>(element, this.FullPropertyPath);
         }
 
         protected TProp GetPropertyValue(T element)

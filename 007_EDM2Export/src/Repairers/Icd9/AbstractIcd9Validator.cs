@@ -73,7 +73,7 @@ namespace EDM2Export.Repairers.Icd9
                                     Description = "Procedura nie istnieje w nowej wersji eMPendium EDM",
                                     Path = newPath,
                                     TranslatedPath = element.Element.TranslatePath(newPath),
-                                    Value = val as string
+                                    Value = val
                                 };
 
                             yield return new InternalValidationError(err, element.DisplayText, element.Element, InternalValidationError.ErrorLevel.Critical);
