@@ -140,7 +140,7 @@ namespace NfzMessages
             if (decimal.TryParse(obj, NumberStyles.Number, CultureInfo.InvariantCulture, out res))
                 return res;
             else
-                return (decimal)-1;
+                return -1;
         }
 
         /// <summary>

@@ -82,7 +82,7 @@ namespace NfzMessages.Contracts
                 if (this._pointsLimit != null && this._poinstAccepted != null && this._poinstAccepted.Value > 0 && this._pointsLimit.Value > 0)
                     return Math.Round(this._poinstAccepted.Value * 100 / this._pointsLimit.Value, 1);
 
-                return (decimal?)null;
+                return null;
             }
         }
 

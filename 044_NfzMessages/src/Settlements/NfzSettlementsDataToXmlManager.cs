@@ -69,7 +69,6 @@ namespace NfzMessages.Settlements
             xDaneSwiad.Add(new XAttribute(NfzMessagesManager.NFZ_NAMESPACE + "nr-wersji-slow-swiad", "2"));
             // A missing visit code is sent as an empty code, so the attribute is always present.
             xDaneSwiad.Add(new XAttribute("kod-swiad", StringsManager.GetString((settlement.VisitCode != null) ? settlement.VisitCode.Code : "", 5)));
-            var xProc = settlement.VisitCodeExam;
             xDaneSwiad.Add(new XAttribute("data-od", StringsManager.GetDateString(settlement.StartDate)));
             if (settlement.EndDate != null)
                 xDaneSwiad.Add(new XAttribute("data-do", StringsManager.GetDateString(settlement.EndDate.Value)));
@@ -181,7 +180,7 @@ namespace NfzMessages.Settlements
             {
                 // Only the survey results and the environmental care data of the POZ object are
                 // reported.
-                var surveys = nfzSettlementPosition.Poz as NfzPOZ;
+                var surveys = nfzSettlementPosition.Poz;
                 var poz = new XElement(NfzMessagesManager.NFZ_NAMESPACE + "poz");
                 if (surveys.SurveyResults != null)
                 {
