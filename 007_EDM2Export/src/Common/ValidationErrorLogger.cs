@@ -24,7 +24,6 @@ namespace EDM2Export.Common
                     if (log.ValidationError != null)
                     {
                         path = log.ValidationError.Path.Display;
-                        var type = log.ValidationError.Kind.ToString();
                     }
                     // In a simulated repair nothing was fixed yet, so every row is logged as
                     // Critical and the repair column stays empty.
