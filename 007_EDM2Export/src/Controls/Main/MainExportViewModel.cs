@@ -364,7 +364,6 @@ namespace EDM2Export.Controls.Main
                     // here.
                     if (Errors.Any(e => AnyStructureErrors(e.ElementType)))
                     {
-                        var htmllinks = string.Join(Environment.NewLine, GetHtmlLinks());
                         System.Windows.MessageBox.Show("Wszystkie dane struktury organizacyjnej powinny być zgodne z danymi rejestrowymi w RPWDL. Weryfikowana jest również poprawność danych w usuniętych komórkach w celu eksportu wizyt.\r\nZapoznaj się z wyświetlonymi błędami.\r\nPo zamknięciu tego okna zostanie otwarty rejestr podmiotów wykonujących działalność leczniczą.");
                         // Distinct links, so each registry page opens once even when many errors
                         // point to it.
