@@ -274,9 +274,9 @@ namespace PrivaNo
 
         private static void ReadPtuValue(OICPrnInfo info, string ptuName, Dictionary<string, int> result)
         {
-            OICFPAmount a = info.TaxRates.FindByName(ptuName);
-            if (a != null)
-                result.Add(a.Name, (int)a.Value);            
+            OICFPAmount rate = info.TaxRates.FindByName(ptuName);
+            if (rate != null)
+                result.Add(rate.Name, (int)rate.Value);            
         }
 
         /// <summary>
@@ -368,12 +368,12 @@ namespace PrivaNo
         public static bool SetVatPTU(int pA, int pB, int pC, int pD, int pE, int pF, int pG) 
         {
             OICFiscalPrinterClass printer = null;
-            int to = 5000;
+            int previousTimeout = 5000;
             try
             {
                 WaitCursorsManager.RaiseAddTask();
                 printer = GetPrinterObject();
-                to = printer.Timeout;
+                previousTimeout = printer.Timeout;
                 printer.Timeout = 60000; ;
                 // Printer programming can take long, so the timeout is raised to 60000 ms here and
                 // the previous value is restored in finally.
@@ -411,7 +411,7 @@ namespace PrivaNo
             {
                 if (printer != null)
                 {
-                    printer.Timeout = to;
+                    printer.Timeout = previousTimeout;
                     ClosePrinterCommunication(printer); // zamknij port drukarki - wykonaj zawsze
                 }
                 WaitCursorsManager.ResetTasks();
@@ -516,7 +516,7 @@ namespace PrivaNo
         {            
             // otworz port i od razu sprawdź czy ok
             OICFiscalPrinterClass printer = null;
-            bool fference = false;
+            bool openFailed = false;
             do
             {
                 if (printer != null)
@@ -527,18 +527,18 @@ namespace PrivaNo
                 try
                 {
                     printer = GetPrinterObject();
-                    fference = false;
+                    openFailed = false;
                 }
                 catch (OpenPrinterCommunicationException ex)
                 {
-                    fference = true;
+                    openFailed = true;
                 }
 
                 // If GetPrinterObject threw, printer is null, so the flag is checked before
                 // LastError.
-                if (fference || printer.LastError > 0)
+                if (openFailed || printer.LastError > 0)
                 {
-                    if ((fference || printer.LastError == 2) && MpMessageBox.Show("Błąd podczas łączenia z drukarką fiskalną. Czy chcesz ponownie spróbować połączyć się z drukarką?", "Gabinet", MessageBoxButtons.YesNo) == DialogResult.No)
+                    if ((openFailed || printer.LastError == 2) && MpMessageBox.Show("Błąd podczas łączenia z drukarką fiskalną. Czy chcesz ponownie spróbować połączyć się z drukarką?", "Gabinet", MessageBoxButtons.YesNo) == DialogResult.No)
                     {
                         if (printer != null)
                             ClosePrinterCommunication(printer);
@@ -547,9 +547,9 @@ namespace PrivaNo
                 }
                 else
                 {
-                    fference = false;
+                    openFailed = false;
                 }
-            } while (printer == null || fference || printer.LastError == 2);
+            } while (printer == null || openFailed || printer.LastError == 2);
 
             try
             {
@@ -648,15 +648,15 @@ namespace PrivaNo
                 {
                     FiskalPrinterSettings result = new FiskalPrinterSettings();
                     XElement xElement = XElement.Load(path);
-                    XElement name_set = xElement.Element("setting");
-                    if (name_set != null)
+                    XElement settingElement = xElement.Element("setting");
+                    if (settingElement != null)
                     {
-                        if (name_set.Attribute("port") != null)
+                        if (settingElement.Attribute("port") != null)
                         {
-                            result.DefaultPort = name_set.Attribute("port").Value;
+                            result.DefaultPort = settingElement.Attribute("port").Value;
                         }
-                        XElement name_node = xElement.Element("ptu_mappings");
-                        if (name_node != null)
+                        XElement ptuMappingsElement = xElement.Element("ptu_mappings");
+                        if (ptuMappingsElement != null)
                         {
                             // bool.Parse and int.Parse throw on malformed values, and the
                             // exception is rethrown to the caller.
@@ -693,15 +693,15 @@ namespace PrivaNo
         {
             XElement xElement = new XElement("fiskalsettings");
             xElement.Add(new XElement("setting", new XAttribute("port", settings.DefaultPort)));
-            XElement xElement1 = new XElement("ptu_mappings", new XAttribute("use_default", settings.UseDefaultPTU));
+            XElement ptuMappingsElement = new XElement("ptu_mappings", new XAttribute("use_default", settings.UseDefaultPTU));
             if (!settings.UseDefaultPTU)
             {
                 foreach (KeyValuePair<string, int> ptuMapping in settings.PtuMappings)
                 {
-                    xElement1.Add(new XElement("ptu", new object[] { new XAttribute("code", ptuMapping.Key), new XAttribute("value", ptuMapping.Value) }));
+                    ptuMappingsElement.Add(new XElement("ptu", new object[] { new XAttribute("code", ptuMapping.Key), new XAttribute("value", ptuMapping.Value) }));
                 }
             }
-            xElement.Add(xElement1);
+            xElement.Add(ptuMappingsElement);
             return xElement;
         }
 
