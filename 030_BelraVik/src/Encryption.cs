@@ -114,7 +114,7 @@ namespace BelraVik
 		private static string _cryptEncryptKey = string.Empty;
 
 
-		private static string Decrypt( string _name, string cryptKey )
+		private static string Decrypt( string value, string cryptKey )
 		{
 			if ( !_cryptKey.Equals( cryptKey ) )
 			{
@@ -126,10 +126,10 @@ namespace BelraVik
 				_cryptKey = cryptKey;
 			}
 
-			string _value;
+			string decrypted;
 			try
 			{
-				var fromStringByte = Convert.FromBase64String( _name.Substring( 3 ) );
+				var fromStringByte = Convert.FromBase64String( value.Substring( 3 ) );
 				using ( var ms = new MemoryStream( fromStringByte ) )
 				{
 					using ( var cs = new CryptoStream( ms, _cryptoTransform, CryptoStreamMode.Read ) )
@@ -139,17 +139,17 @@ namespace BelraVik
 
 						ms.Close();
 						cs.Close();
-						_value = Encoding.Unicode.GetString( resByte, 0, resByteSize );
+						decrypted = Encoding.Unicode.GetString( resByte, 0, resByteSize );
 					}
 				}
 			}
 			catch
 			{
 				_cryptKey = string.Empty;
-				_value = string.Empty;
+				decrypted = string.Empty;
 			}
 
-			return _value;
+			return decrypted;
 		}
 
 		/// <summary>
