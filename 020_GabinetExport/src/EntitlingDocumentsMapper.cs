@@ -304,9 +304,9 @@ namespace GabinetExport
       /// Name holds the legal-basis code: "1" is an adult and "5" an unconscious person; every
       /// other value, including null, maps to a minor.
       /// </summary>
-      private PatientStatementLegalBasis MapLegalBasis(string p)
+      private PatientStatementLegalBasis MapLegalBasis(string code)
       {
-        switch (p.NullIfWhiteSpace())
+        switch (code.NullIfWhiteSpace())
         {
           case "1":
             return PatientStatementLegalBasis.Insured;
@@ -331,9 +331,9 @@ namespace GabinetExport
       /// <summary>
       /// Codes "1" to "5" select a specific basis; anything else, including null, maps to Other.
       /// </summary>
-      private GuardianStatementLegalBasis MapGuardianLegalBasis(string p)
+      private GuardianStatementLegalBasis MapGuardianLegalBasis(string code)
       {
-        switch (p.NullIfWhiteSpace())
+        switch (code.NullIfWhiteSpace())
         {
           case "1":
             return GuardianStatementLegalBasis.Insured;

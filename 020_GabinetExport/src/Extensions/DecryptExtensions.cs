@@ -12,10 +12,10 @@ namespace GabinetExport.Extensions
     public static class DecryptExtensions
     {
         private static string _cryptKey;
-        private static readonly object lobj = new object();
+        private static readonly object cryptKeyLock = new object();
         public static void Init(string cryptKey)
         {
-            lock (lobj)
+            lock (cryptKeyLock)
             {
                 _cryptKey = cryptKey;
             }

@@ -15,7 +15,7 @@ namespace GabinetExport.Extensions
     /// </summary>
     public static class FormattedText
     {
-        private static readonly System.Text.Encoding _utf8Enc = new System.Text.UnicodeEncoding(false, true, true);
+        private static readonly System.Text.Encoding _utf16Enc = new System.Text.UnicodeEncoding(false, true, true);
 
         /// <summary>
         /// Returns null for blank or empty RTF; non-RTF text comes back trimmed to
@@ -40,7 +40,7 @@ namespace GabinetExport.Extensions
                             FileId = new FileId { Id = Guid.NewGuid().ToString() }
                         };
 
-                    ExportFile eCf = null;
+                    ExportFile rtfAttachment = null;
                     String rtfUnsubtraced = null;
                     try
                     {
@@ -52,7 +52,7 @@ namespace GabinetExport.Extensions
                             String firstPart = match.Groups[1].Value;
                             	
                             short parse = Int16.Parse(firstPart);
-                            return _utf8Enc.GetString(BitConverter.GetBytes(parse));
+                            return _utf16Enc.GetString(BitConverter.GetBytes(parse));
                         });
                     }
                     catch {
@@ -69,8 +69,8 @@ namespace GabinetExport.Extensions
                     {
                         // The original input, not the stripped version, is what gets attached.
                         byte[] data = System.Text.Encoding.UTF8.GetBytes(text);
-                        eCf = new EDM2Export.Interfaces.Files.ExportContentFile(file, data);
-                        attachements.Add(eCf);
+                        rtfAttachment = new EDM2Export.Interfaces.Files.ExportContentFile(file, data);
+                        attachements.Add(rtfAttachment);
                     }
                 }
                 else
@@ -81,10 +81,10 @@ namespace GabinetExport.Extensions
         public static String ConvertRtfToText(String rtf)
         {
             // A RichTextBox does the RTF parsing; it needs a Windows Forms environment.
-            using (var a = new RichTextBox()) // some place to strip off the crap
+            using (var richTextBox = new RichTextBox()) // some place to strip off the crap
             {
-                a.Rtf = rtf; // load the rtf content 
-                return a.Text; //get the text from within the control - no more crap!
+                richTextBox.Rtf = rtf; // load the rtf content 
+                return richTextBox.Text; //get the text from within the control - no more crap!
             }
         }
 

@@ -193,29 +193,29 @@ namespace GabinetExport.Mappers
             return exams.CurrentList.Where(e => e.IsFilled).Select(e => MapImgExam(e, attachements)).ToArray();
         }
 
-        private ImagingExaminationResult MapImgExam(VisitImgExam i, List<ExportFile> attachements)
+        private ImagingExaminationResult MapImgExam(VisitImgExam exam, List<ExportFile> attachements)
         {
             List<ExportFile> examAttachments = new List<ExportFile>();
 
             // The date falls back through examination, ordered, filled and accepted dates. If none
             // is set, the export day is used.
-            var examDate = i.ExaminationDate != null ? i.ExaminationDate.Value.ToDate() :
-                            i.DeputedDate != null ? i.DeputedDate.Value.ToDate() :
-                            i.FilledDate != null ? i.FilledDate.Value.ToDate() :
-                            i.AcceptedDate != null ? i.AcceptedDate.Value.ToDate() : DateTime.Today.ToDate();
+            var examDate = exam.ExaminationDate != null ? exam.ExaminationDate.Value.ToDate() :
+                            exam.DeputedDate != null ? exam.DeputedDate.Value.ToDate() :
+                            exam.FilledDate != null ? exam.FilledDate.Value.ToDate() :
+                            exam.AcceptedDate != null ? exam.AcceptedDate.Value.ToDate() : DateTime.Today.ToDate();
 
             var annotation = $"Opis badania obrazowego z dnia {examDate.ToShortDateString()}";
             // MapFormattedText can add files embedded in the description to examAttachments. They
             // are collected before the exam's own files and all of them go into the shared list.
-            var annotatedDocumentDescription = i.Description.MapFormattedText(examAttachments, annotation);
+            var annotatedDocumentDescription = exam.Description.MapFormattedText(examAttachments, annotation);
 
             var sb = new StringBuilder();
-            WriteExamDetails(i, sb);
+            WriteExamDetails(exam, sb);
             sb.AppendLine();
             sb.AppendLine("Treść badania:");
             sb.AppendLine(annotatedDocumentDescription);
 
-            var documentFiles = _filesMapper.MapFiles(i.Files.CurrentList);
+            var documentFiles = _filesMapper.MapFiles(exam.Files.CurrentList);
             examAttachments.AddRange(documentFiles);
             attachements.AddRange(examAttachments);
 
@@ -223,7 +223,7 @@ namespace GabinetExport.Mappers
             {
                 Attachments = examAttachments.Select(a => a.Element).ToArray(),
                 Date = examDate,
-                Name = i.Name.NullIfWhiteSpace(),
+                Name = exam.Name.NullIfWhiteSpace(),
                 Description = sb.ToString().Trim(),
             };
         }
@@ -252,9 +252,9 @@ namespace GabinetExport.Mappers
         /// <summary>
         /// An inactive patient is exported with deactivation data. An active one gets null.
         /// </summary>
-        private DeactivationData MapIsActive(bool p)
+        private DeactivationData MapIsActive(bool isActive)
         {
-            if (!p)
+            if (!isActive)
                 return new DeactivationData() { InformationSource = "eMPendium Gabinet", Reason = "Import" };
             return null;
         }
@@ -437,10 +437,10 @@ namespace GabinetExport.Mappers
                 var checkedValue = p.HabitMedsEnabled ? " [zaznaczone] " : string.Empty;
                 notes.Add(MakeStringNote(checkedLabel + checkedValue + habitMeds));
             }
-            var anMapped = p.AdditionalInformations.MapFormattedText(attachements, "Notatka");
-            if (anMapped != null)
+            var additionalInformation = p.AdditionalInformations.MapFormattedText(attachements, "Notatka");
+            if (additionalInformation != null)
             {
-                notes.Add(MakeStringNote("Notatka: " + anMapped));
+                notes.Add(MakeStringNote("Notatka: " + additionalInformation));
             }
             notes.AddRange(GetPatientDiagnosisSuspicionsAndSingleCode(pm.PatientDiagnoses, pm.PatientVisitDiagnoses));
             notes.AddRange(GetPatientAuths(p));
@@ -542,30 +542,30 @@ namespace GabinetExport.Mappers
             return imgExams.CurrentList.Where(i => i != null && !i.IsFilled).Select(i => MakeNoteFromImgExam(i, attachements));
         }
 
-        private Note MakeNoteFromImgExam(VisitImgExam i, List<ExportFile> attachements)
+        private Note MakeNoteFromImgExam(VisitImgExam exam, List<ExportFile> attachements)
         {
             // The date is interpolated raw from DeputedDate; when it is unset the annotation ends
             // after "z dnia ".
-            string annotation = $"Opis badania obrazowego z dnia {i.DeputedDate}";
-            string annotatedDocumentDescription = i.Description.MapFormattedText(attachements, annotation);
+            string annotation = $"Opis badania obrazowego z dnia {exam.DeputedDate}";
+            string annotatedDocumentDescription = exam.Description.MapFormattedText(attachements, annotation);
 
             var sb = new StringBuilder();
-            if (i.Files != null && i.Files.CurrentList.Count > 0)
+            if (exam.Files != null && exam.Files.CurrentList.Count > 0)
             {
                 sb.AppendLine("Załączone pliki");
-                foreach (var file in i.Files.CurrentList)
+                foreach (var file in exam.Files.CurrentList)
                 {
                     sb.AppendLine(file.FileName.CleanFileName());
                 }
             }
 
-            var documentFiles = _filesMapper.MapFiles(i.Files.CurrentList.ToArray());
+            var documentFiles = _filesMapper.MapFiles(exam.Files.CurrentList.ToArray());
             attachements.AddRange(documentFiles);
 
             var documentNote = new StringBuilder();
 
-            documentNote.Append(i.Name);
-            WriteExamDetails(i, documentNote);
+            documentNote.Append(exam.Name);
+            WriteExamDetails(exam, documentNote);
 
             return new Note()
             {
@@ -647,13 +647,13 @@ namespace GabinetExport.Mappers
             };
         }
 
-        private string GetDiagnosisLabel(DiagnosisBase sd)
+        private string GetDiagnosisLabel(DiagnosisBase diagnosis)
         {
             var sb = new StringBuilder("Rozpoznanie  ");
-            sb.Append(sd.Icd10KindName);
-            if (sd.IsSuspiction)
+            sb.Append(diagnosis.Icd10KindName);
+            if (diagnosis.IsSuspiction)
                 sb.Append(" [podejrzenie] ");
-            sb.AppendFormat("{0} - {1}", sd.Icd10Code, sd.Icd10Name);
+            sb.AppendFormat("{0} - {1}", diagnosis.Icd10Code, diagnosis.Icd10Name);
             return sb.ToString();
         }
 
@@ -681,12 +681,12 @@ namespace GabinetExport.Mappers
                 RelationshipDegree = MapRelationShipDegree(icd.Icd10KindCode)
             }).ToArray();
         }
-        private FamilyRelationshipDegree? MapRelationShipDegree(string p)
+        private FamilyRelationshipDegree? MapRelationShipDegree(string kindCode)
         {
             // Codes 4 to 7 map to a degree; any other code leaves the degree empty.
-            if (string.IsNullOrEmpty(p))
+            if (string.IsNullOrEmpty(kindCode))
                 return null;
-            var code = p.Trim();
+            var code = kindCode.Trim();
             switch (code)
             {
                 case "4":
@@ -722,7 +722,7 @@ namespace GabinetExport.Mappers
             // First group: codes longer than one character, neither suspected nor family. They
             // must be chronic or past and not tied to a visit, or past with an end date, tied to a
             // visit, and cured on a day other than the visit start.
-            var t1 = icd10sArr.Where(i => i.Icd10Code.Trim().Length > 1 && !i.IsSuspiction && !i.IsFamily)
+            var patientDiagnoses = icd10sArr.Where(i => i.Icd10Code.Trim().Length > 1 && !i.IsSuspiction && !i.IsFamily)
                 .Where(
                     i =>
                         !((i.IsChronic == false && i.IsPast == false) || (i.Visit != null)) ||
@@ -730,8 +730,8 @@ namespace GabinetExport.Mappers
                 ).Select(icd => MapDiagnosis(icd));
             // Visit diagnoses are exported only when past and ending on a day other than the visit
             // itself.
-            var t2 = visitIcds.Where(i => !i.IsSuspiction && i.Icd10Code.Trim().Length > 1).Where(i => i.IsPast && i.EndDate != null && i.VisitDate.Date != i.EndDate.Value.Date).Select(icd => MapDiagnosis(icd));
-            return t1.Concat(t2).ToArray();
+            var visitDiagnoses = visitIcds.Where(i => !i.IsSuspiction && i.Icd10Code.Trim().Length > 1).Where(i => i.IsPast && i.EndDate != null && i.VisitDate.Date != i.EndDate.Value.Date).Select(icd => MapDiagnosis(icd));
+            return patientDiagnoses.Concat(visitDiagnoses).ToArray();
         }
 
         private Diagnosis MapDiagnosis(DiagnosisBase icd)
@@ -766,9 +766,9 @@ namespace GabinetExport.Mappers
             return new AdditionalEntitlementDocument[0];
         }
 
-        private PrescriptionAdditionalEntitlement? MapPatientRight(string p)
+        private PrescriptionAdditionalEntitlement? MapPatientRight(string nameAbbr)
         {
-            switch (p)
+            switch (nameAbbr)
             {
                 case "AZ":
                     return PrescriptionAdditionalEntitlement.AZ;
