@@ -299,9 +299,9 @@ namespace GabinetPrints
                     return printDocA5.Document;
                 }
 
-                GabinetPrints.Prints.PrintHospital w = new GabinetPrints.Prints.PrintHospital();
-                w.SetPreview(direc, setting);
-                return w.Document;
+                GabinetPrints.Prints.PrintHospital printDocA4 = new GabinetPrints.Prints.PrintHospital();
+                printDocA4.SetPreview(direc, setting);
+                return printDocA4.Document;
             }
             catch (Exception ex)
             {
@@ -327,9 +327,9 @@ namespace GabinetPrints
                     return printDocA5.Document;
                 }
 
-                PrintFarTransportA4 w = new PrintFarTransportA4();
-                w.SetPreview(direc, setting);
-                return w.Document;
+                PrintFarTransportA4 printDocA4 = new PrintFarTransportA4();
+                printDocA4.SetPreview(direc, setting);
+                return printDocA4.Document;
             }
             catch (Exception ex)
             {
@@ -347,16 +347,16 @@ namespace GabinetPrints
         {
             try
             {
-                PrintMonthlyA4Page1 w = new PrintMonthlyA4Page1();
-                w.SetPreview(direc, setting);
+                PrintMonthlyA4Page1 page1 = new PrintMonthlyA4Page1();
+                page1.SetPreview(direc, setting);
 
-                PrintMonthlyA4Page2 w2 = new PrintMonthlyA4Page2();
-                w2.SetPreview(direc, setting);
+                PrintMonthlyA4Page2 page2 = new PrintMonthlyA4Page2();
+                page2.SetPreview(direc, setting);
 
 
                 // Page classes expose their document under different members (Document or
                 // flowDocument), so each list entry must use the member of that class.
-                return new List<FlowDocument> { w.flowDocument, w2.flowDocument };
+                return new List<FlowDocument> { page1.flowDocument, page2.flowDocument };
             }
             catch (Exception ex)
             {
@@ -376,25 +376,25 @@ namespace GabinetPrints
             {
                 if (setting.CustomPrintA5)
                 {
-                    PrintPsychoA5Page1 w = new PrintPsychoA5Page1();
-                    w.SetPreview(direc, setting);
+                    PrintPsychoA5Page1 a5Page1 = new PrintPsychoA5Page1();
+                    a5Page1.SetPreview(direc, setting);
 
-                    PrintPsychoA5Page2 w2 = new PrintPsychoA5Page2();
-                    w2.SetPreview(direc, setting);
+                    PrintPsychoA5Page2 a5Page2 = new PrintPsychoA5Page2();
+                    a5Page2.SetPreview(direc, setting);
 
 
-                    return new List<FlowDocument> { w.Document, w2.flowDocument };
+                    return new List<FlowDocument> { a5Page1.Document, a5Page2.flowDocument };
                 }
 
 
-                PrintPsychoA4Page1 v = new PrintPsychoA4Page1();
-                v.SetPreview(direc, setting);
+                PrintPsychoA4Page1 a4Page1 = new PrintPsychoA4Page1();
+                a4Page1.SetPreview(direc, setting);
 
-                PrintPsychoA4Page2 v2 = new PrintPsychoA4Page2();
-                v2.SetPreview(direc, setting);
+                PrintPsychoA4Page2 a4Page2 = new PrintPsychoA4Page2();
+                a4Page2.SetPreview(direc, setting);
 
 
-                return new List<FlowDocument> { v.Document, v2.flowDocument };
+                return new List<FlowDocument> { a4Page1.Document, a4Page2.flowDocument };
             }
             catch (Exception ex)
             {
@@ -413,13 +413,13 @@ namespace GabinetPrints
 
             try
             {
-                PrintOrtoA4Page1 w = new PrintOrtoA4Page1();
-                w.SetPreview(direc, setting);
+                PrintOrtoA4Page1 page1 = new PrintOrtoA4Page1();
+                page1.SetPreview(direc, setting);
 
-                PrintOrtoA4Page2 w2 = new PrintOrtoA4Page2();
-                w2.SetPreview(direc, setting);
+                PrintOrtoA4Page2 page2 = new PrintOrtoA4Page2();
+                page2.SetPreview(direc, setting);
 
-                return new List<FlowDocument> { w.flowDocument, w2.flowDocument };
+                return new List<FlowDocument> { page1.flowDocument, page2.flowDocument };
             }
             catch (Exception ex)
             {
@@ -437,9 +437,9 @@ namespace GabinetPrints
         {
             try
             {
-                PrintMedA4Page1 w = new PrintMedA4Page1();
-                w.SetPreview(direc, setting);
-                return w.flowDocument;
+                PrintMedA4Page1 printDoc = new PrintMedA4Page1();
+                printDoc.SetPreview(direc, setting);
+                return printDoc.flowDocument;
             }
             catch (Exception ex)
             {
@@ -464,9 +464,9 @@ namespace GabinetPrints
                     printDocA5.SetPreview(direc, setting);
                     return printDocA5.Document;
                 }
-                CommisionPrint.CommisionPrintA4 w = new CommisionPrint.CommisionPrintA4();
-                w.SetPreview(direc, setting);
-                return w.Document;
+                CommisionPrint.CommisionPrintA4 printDocA4 = new CommisionPrint.CommisionPrintA4();
+                printDocA4.SetPreview(direc, setting);
+                return printDocA4.Document;
             }
             catch (Exception ex)
             {
@@ -490,9 +490,9 @@ namespace GabinetPrints
                     printDocA5.SetPreview(direc, setting);
                     return printDocA5.Document;
                 }
-                Statement.StatementPrintA4 w = new Statement.StatementPrintA4();
-                w.SetPreview(direc, setting);
-                return w.Document;
+                Statement.StatementPrintA4 printDocA4 = new Statement.StatementPrintA4();
+                printDocA4.SetPreview(direc, setting);
+                return printDocA4.Document;
             }
             catch (Exception ex)
             {
@@ -512,16 +512,16 @@ namespace GabinetPrints
             {
                 if(setting.CustomPrintA5)
                 {
-                    var printDoc = new PrintPhysioA5();
-                    printDoc.SetPreview(direc, setting);
-                    var printDoc2 = new PrintPhysioA5Page2();
-                    return new List<FlowDocument> { printDoc.Document,printDoc2.flowDocument};
+                    var a5Page1 = new PrintPhysioA5();
+                    a5Page1.SetPreview(direc, setting);
+                    var a5Page2 = new PrintPhysioA5Page2();
+                    return new List<FlowDocument> { a5Page1.Document,a5Page2.flowDocument};
                     
                 }
-                PhysioPrint printDoc1 = new PhysioPrint();
-                printDoc1.SetPreview(direc, setting);
-                var printDoc21 = new PrintPhysioA4Page2();
-                return new List<FlowDocument> { printDoc1.Document, printDoc21.flowDocument };
+                PhysioPrint a4Page1 = new PhysioPrint();
+                a4Page1.SetPreview(direc, setting);
+                var a4Page2 = new PrintPhysioA4Page2();
+                return new List<FlowDocument> { a4Page1.Document, a4Page2.flowDocument };
 
 
 
@@ -550,9 +550,9 @@ namespace GabinetPrints
                     printDocA5.SetPreview(direc, setting);
                     return printDocA5.Document;
                 }
-                Prefuse.PrefusePrintA4 w = new Prefuse.PrefusePrintA4();
-                w.SetPreview(direc, setting);
-                return w.Document;
+                Prefuse.PrefusePrintA4 printDocA4 = new Prefuse.PrefusePrintA4();
+                printDocA4.SetPreview(direc, setting);
+                return printDocA4.Document;
             }
             catch (Exception ex)
             {
@@ -571,19 +571,19 @@ namespace GabinetPrints
             {
                 if (setting.CustomPrintA5)
                 {
-                    var printDoc = new N9N14.N9N14PrintA5();
-                    printDoc.SetPreview(direc, setting);
-                    var printDoc2 = new N9N14.N9N14PrintA5Page2();
-                    printDoc2.SetPreview(direc, setting);
+                    var a5Page1 = new N9N14.N9N14PrintA5();
+                    a5Page1.SetPreview(direc, setting);
+                    var a5Page2 = new N9N14.N9N14PrintA5Page2();
+                    a5Page2.SetPreview(direc, setting);
 
-                    return new List<FlowDocument> { printDoc.Document, printDoc2.Document };
+                    return new List<FlowDocument> { a5Page1.Document, a5Page2.Document };
                 }
-                N9N14.N9N14PrintA4 printDoc1 = new N9N14.N9N14PrintA4();
-                printDoc1.SetPreview(direc, setting);
-                var printDoc21 = new N9N14.N9N14PrintA4Page2();
-                printDoc21.SetPreview(direc, setting);
+                N9N14.N9N14PrintA4 a4Page1 = new N9N14.N9N14PrintA4();
+                a4Page1.SetPreview(direc, setting);
+                var a4Page2 = new N9N14.N9N14PrintA4Page2();
+                a4Page2.SetPreview(direc, setting);
 
-                return new List<FlowDocument> { printDoc1.Document, printDoc21.Document };
+                return new List<FlowDocument> { a4Page1.Document, a4Page2.Document };
             }
             catch (Exception ex)
             {
@@ -625,9 +625,9 @@ namespace GabinetPrints
                     printDocA5.SetPreview(direc, setting);
                     return printDocA5.Document;
                 }
-                XRAY.XRayPrintA4 w = new XRAY.XRayPrintA4();
-                w.SetPreview(direc, setting);
-                return w.Document;
+                XRAY.XRayPrintA4 printDocA4 = new XRAY.XRayPrintA4();
+                printDocA4.SetPreview(direc, setting);
+                return printDocA4.Document;
             }
             catch (Exception ex)
             {
@@ -654,13 +654,13 @@ namespace GabinetPrints
                     printDoc2.SetPreview(sanat , setting);
                     return new List<FlowDocument> { printDoc.Document, printDoc2.Document };
                 }
-                SanatPrint.SanatPrintA4v2 sa42 = new SanatPrint.SanatPrintA4v2();
-                sa42.SetPreview(sanat, setting);
+                SanatPrint.SanatPrintA4v2 v2Page1 = new SanatPrint.SanatPrintA4v2();
+                v2Page1.SetPreview(sanat, setting);
 
 
-                SanatPrint.SanatPrintA4v2Page2 sa42pg2 = new SanatPrint.SanatPrintA4v2Page2();
-                sa42pg2.SetPreview(sanat, setting);
-                return new List<FlowDocument> { sa42.Document, sa42pg2.Document };
+                SanatPrint.SanatPrintA4v2Page2 v2Page2 = new SanatPrint.SanatPrintA4v2Page2();
+                v2Page2.SetPreview(sanat, setting);
+                return new List<FlowDocument> { v2Page1.Document, v2Page2.Document };
 
             }
             catch (Exception ex)
@@ -682,17 +682,17 @@ namespace GabinetPrints
                 if (direc.PrintVersion < 2)
                 {
 
-                    SanInfect.SanInfectA4 sanat42 = new SanInfect.SanInfectA4();
-                    sanat42.ReloadPreview(direc);
-                    return new List<FlowDocument> { sanat42.Document };
+                    SanInfect.SanInfectA4 printDoc = new SanInfect.SanInfectA4();
+                    printDoc.ReloadPreview(direc);
+                    return new List<FlowDocument> { printDoc.Document };
                 }
-                SanInfect.SanInfectA4v3p1 sanat43p1 = new SanInfect.SanInfectA4v3p1();
-                sanat43p1.ReloadPreview(direc);
+                SanInfect.SanInfectA4v3p1 v3Page1 = new SanInfect.SanInfectA4v3p1();
+                v3Page1.ReloadPreview(direc);
 
-                SanInfect.SanInfectA4v3p2 sanat43p2 = new SanInfect.SanInfectA4v3p2();
-                sanat43p2.ReloadPreview(direc);
+                SanInfect.SanInfectA4v3p2 v3Page2 = new SanInfect.SanInfectA4v3p2();
+                v3Page2.ReloadPreview(direc);
 
-                return new List<FlowDocument> { sanat43p1.flowDocument, sanat43p2.flowDocument };
+                return new List<FlowDocument> { v3Page1.flowDocument, v3Page2.flowDocument };
             }
             catch (Exception ex)
             {
@@ -715,9 +715,9 @@ namespace GabinetPrints
                     document.SetPreview(direc, setting);
                     return document.Document;
                 }
-                ExtCert.ExtCertPrintA4 w = new ExtCert.ExtCertPrintA4();
-                w.SetPreview(direc, setting);
-                return w.Document;
+                ExtCert.ExtCertPrintA4 printDocA4 = new ExtCert.ExtCertPrintA4();
+                printDocA4.SetPreview(direc, setting);
+                return printDocA4.Document;
             }
             catch (Exception ex)
             {
@@ -737,13 +737,13 @@ namespace GabinetPrints
             {
                 if(setting.CustomPrintA5)
                 {
-                    GabinetPrints.Prints.A5.PrintMedCertA5Page1 w = new GabinetPrints.Prints.A5.PrintMedCertA5Page1();
-                    w.SetPreview(direc, setting);
-                    return w.Document;
+                    GabinetPrints.Prints.A5.PrintMedCertA5Page1 printDocA5 = new GabinetPrints.Prints.A5.PrintMedCertA5Page1();
+                    printDocA5.SetPreview(direc, setting);
+                    return printDocA5.Document;
                 }
-                PrintMedCert w2 = new PrintMedCert();
-                w2.SetPreview(direc, setting);
-                return w2.Document;
+                PrintMedCert printDocA4 = new PrintMedCert();
+                printDocA4.SetPreview(direc, setting);
+                return printDocA4.Document;
             }
             catch (Exception ex)
             {
@@ -826,15 +826,15 @@ namespace GabinetPrints
             {
                 if(setting.CustomPrintA5)
                 {
-                    GabinetPrints.Prints.A5.PrintSpecA5Page1 Specjalist = new GabinetPrints.Prints.A5.PrintSpecA5Page1();
-                    Specjalist.SetPreview(direc, setting);
-                    return Specjalist.Document;
+                    GabinetPrints.Prints.A5.PrintSpecA5Page1 printDocA5 = new GabinetPrints.Prints.A5.PrintSpecA5Page1();
+                    printDocA5.SetPreview(direc, setting);
+                    return printDocA5.Document;
                 }
 
 
-                GabinetPrints.Prints.PrintSpec Specjalist2 = new GabinetPrints.Prints.PrintSpec();
-                Specjalist2.SetPreview(direc, setting);
-                return Specjalist2.Document;
+                GabinetPrints.Prints.PrintSpec printDocA4 = new GabinetPrints.Prints.PrintSpec();
+                printDocA4.SetPreview(direc, setting);
+                return printDocA4.Document;
             }
             catch (Exception ex)
             {
@@ -855,15 +855,15 @@ namespace GabinetPrints
 
                 if(setting.CustomPrintA5)
                 {
-                    GabinetPrints.Prints.A5.PrintTransportA5Page1 Transportd = new GabinetPrints.Prints.A5.PrintTransportA5Page1();
-                    Transportd.SetPreview(direc, setting);
-                    return Transportd.Document;
+                    GabinetPrints.Prints.A5.PrintTransportA5Page1 printDocA5 = new GabinetPrints.Prints.A5.PrintTransportA5Page1();
+                    printDocA5.SetPreview(direc, setting);
+                    return printDocA5.Document;
                 }
 
 
-                GabinetPrints.Prints.PrintTransport Transportd2 = new GabinetPrints.Prints.PrintTransport();
-                Transportd2.SetPreview(direc, setting);
-                return Transportd2.Document;
+                GabinetPrints.Prints.PrintTransport printDocA4 = new GabinetPrints.Prints.PrintTransport();
+                printDocA4.SetPreview(direc, setting);
+                return printDocA4.Document;
             }
             catch (Exception ex)
             {
@@ -934,27 +934,27 @@ namespace GabinetPrints
                         }
                         else
                         {
-                            PrintInfDoctorA5Page1 printInfDoctorA52 = new PrintInfDoctorA5Page1();
-                            printInfDoctorA52.SetPreview(direc, setting);
-                            return new List<FlowDocument> { printInfDoctorA5.Document, printInfDoctorA52.Document };
+                            PrintInfDoctorA5Page1 printInfDoctorA5Copy = new PrintInfDoctorA5Page1();
+                            printInfDoctorA5Copy.SetPreview(direc, setting);
+                            return new List<FlowDocument> { printInfDoctorA5.Document, printInfDoctorA5Copy.Document };
                         }
 
                     }
 
-                    PrintInfDoctor InfDoctor = new PrintInfDoctor();
-                    InfDoctor.SetPreview(direc, setting);
+                    PrintInfDoctor printInfDoctor = new PrintInfDoctor();
+                    printInfDoctor.SetPreview(direc, setting);
 
 
 
                     if (setting.CopyCount == 1 && setting.CopyCount.HasValue)
                     {
-                        return new List<FlowDocument> { InfDoctor.Document};
+                        return new List<FlowDocument> { printInfDoctor.Document};
                     }
                     else
                     {
-                        PrintInfDoctor InfDoctor2 = new PrintInfDoctor();
-                        InfDoctor2.SetPreview(direc, setting);
-                        return new List<FlowDocument> { InfDoctor.Document, InfDoctor2.Document };
+                        PrintInfDoctor printInfDoctorCopy = new PrintInfDoctor();
+                        printInfDoctorCopy.SetPreview(direc, setting);
+                        return new List<FlowDocument> { printInfDoctor.Document, printInfDoctorCopy.Document };
                     }
 
                 }
@@ -970,23 +970,23 @@ namespace GabinetPrints
                     }
                     else
                     {
-                        PrintInfDoctorVer2A5Page1 printInfDoctorA52 = new PrintInfDoctorVer2A5Page1();
-                        printInfDoctorA52.SetPreview(direc, setting);
-                        return new List<FlowDocument> { printInfDoctorA5.Document, printInfDoctorA52.Document };
+                        PrintInfDoctorVer2A5Page1 printInfDoctorA5Copy = new PrintInfDoctorVer2A5Page1();
+                        printInfDoctorA5Copy.SetPreview(direc, setting);
+                        return new List<FlowDocument> { printInfDoctorA5.Document, printInfDoctorA5Copy.Document };
                     }
                 }
-                PrintInfDoctorVer2 InfDoctor3 = new PrintInfDoctorVer2();
-                InfDoctor3.SetPreview(direc, setting);
+                PrintInfDoctorVer2 printInfDoctorVer2 = new PrintInfDoctorVer2();
+                printInfDoctorVer2.SetPreview(direc, setting);
                 if (setting.CopyCount == 1 && setting.CopyCount.HasValue)
                 {
-                    return new List<FlowDocument> { InfDoctor3.Document};
+                    return new List<FlowDocument> { printInfDoctorVer2.Document};
                 }
                 else
                 {
-                    PrintInfDoctorVer2 InfDoctor4 = new PrintInfDoctorVer2();
-                    InfDoctor4.SetPreview(direc, setting);
+                    PrintInfDoctorVer2 printInfDoctorVer2Copy = new PrintInfDoctorVer2();
+                    printInfDoctorVer2Copy.SetPreview(direc, setting);
 
-                    return new List<FlowDocument> { InfDoctor3.Document, InfDoctor4.Document };
+                    return new List<FlowDocument> { printInfDoctorVer2.Document, printInfDoctorVer2Copy.Document };
                 }
 
 

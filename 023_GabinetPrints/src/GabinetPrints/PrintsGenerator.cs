@@ -470,14 +470,14 @@ namespace GabinetPrints
             }
             // The label text stays in normal weight; the value follows in bold Times New Roman,
             // separated by a space.
-            Run foundedInfo = new Run(label.Content.ToString());
-            Run text2 = new Run(" " + text);
-            foundedInfo.FontWeight = FontWeights.Normal;
-            text2.FontWeight = FontWeights.Bold;
-            text2.FontFamily = new System.Windows.Media.FontFamily("Times New Roman");
+            Run labelRun = new Run(label.Content.ToString());
+            Run valueRun = new Run(" " + text);
+            labelRun.FontWeight = FontWeights.Normal;
+            valueRun.FontWeight = FontWeights.Bold;
+            valueRun.FontFamily = new System.Windows.Media.FontFamily("Times New Roman");
 
-            block.Inlines.Add(foundedInfo);
-            block.Inlines.Add(text2);
+            block.Inlines.Add(labelRun);
+            block.Inlines.Add(valueRun);
 
 
             block.Width = width - 10;
@@ -485,12 +485,12 @@ namespace GabinetPrints
             block.Measure(new Size(double.PositiveInfinity, double.PositiveInfinity));
             block.TextAlignment = TextAlignment.Justify;
 
-            double lineWidth = block.DesiredSize.Height;
+            double blockHeight = block.DesiredSize.Height;
             // The first line of text shares the row with the label, so one line is dropped. For
             // example, a height of 80 with a LineHeight of 20 gives 3 lines. LineHeight must be
             // set explicitly, because the default NaN makes this count meaningless. Because
             // MaxHeight is 200 during the measure, at most 200 / LineHeight − 1 lines are counted.
-            int linesCount = (int)(lineWidth / block.LineHeight) - 1;
+            int linesCount = (int)(blockHeight / block.LineHeight) - 1;
 
 
             if(linesCount > maximumLines)
@@ -574,10 +574,10 @@ namespace GabinetPrints
                 Canvas.SetTop(toMove, Canvas.GetTop(toMove) + labelLinesDelta * label.LineHeight);
             }
 
-            Run text2 = new Run(" " + text);
-            text2.FontFamily = new System.Windows.Media.FontFamily("Times New Roman");
+            Run valueRun = new Run(" " + text);
+            valueRun.FontFamily = new System.Windows.Media.FontFamily("Times New Roman");
 
-            block.Inlines.Add(text2);
+            block.Inlines.Add(valueRun);
 
             block.Width = width - 10;
             block.Measure(new Size(double.PositiveInfinity, double.PositiveInfinity));

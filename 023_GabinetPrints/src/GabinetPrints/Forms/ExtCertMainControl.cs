@@ -25,10 +25,10 @@ namespace GabinetPrints.Forms
         {
             var print = GetPrint();
             // The cast holds only while GetPrint returns a PrintExtCert.
-            var foo = (PrintExtCert) print;
-            foo.NfzContractNumber = nfzContractCode;
+            var extCert = (PrintExtCert) print;
+            extCert.NfzContractNumber = nfzContractCode;
 
-            return GabonetPrintsManager.GeneratePreview(foo, setting);
+            return GabonetPrintsManager.GeneratePreview(extCert, setting);
         }
 
         public override PrintBase GetPrint()

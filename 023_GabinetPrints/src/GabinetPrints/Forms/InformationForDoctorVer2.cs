@@ -27,39 +27,39 @@ namespace GabinetPrints.Forms
             // Clearing first keeps a repeated SetMenu call from adding the two items twice.
             addMenuStrip.Items.Clear();
 
-            ToolStripMenuItem tsi1 = new ToolStripMenuItem();
-            tsi1.Text = "Wstaw przepisane leki";
-            tsi1.Tag = null;
-            tsi1.Click += new EventHandler(item2_Click);
-            this.addMenuStrip.Items.Add(tsi1);
+            ToolStripMenuItem visitMedsItem = new ToolStripMenuItem();
+            visitMedsItem.Text = "Wstaw przepisane leki";
+            visitMedsItem.Tag = null;
+            visitMedsItem.Click += new EventHandler(visitMedsItem_Click);
+            this.addMenuStrip.Items.Add(visitMedsItem);
 
-            ToolStripMenuItem tsi2 = new ToolStripMenuItem();
-            tsi2.Text = "Wstaw leki stosowane przewlekle";
-            tsi2.Tag = null;
-            tsi2.Click += new EventHandler(item3_Click);
-            this.addMenuStrip.Items.Add(tsi2);
+            ToolStripMenuItem chronicMedsItem = new ToolStripMenuItem();
+            chronicMedsItem.Text = "Wstaw leki stosowane przewlekle";
+            chronicMedsItem.Tag = null;
+            chronicMedsItem.Click += new EventHandler(chronicMedsItem_Click);
+            this.addMenuStrip.Items.Add(chronicMedsItem);
         }
 
-        private void item2_Click(object sender, EventArgs e)
+        private void visitMedsItem_Click(object sender, EventArgs e)
         {
             if (VisitMeds != null && VisitMeds.Count > 0)
             {
-                foreach (string tx in VisitMeds)
+                foreach (string med in VisitMeds)
                 {
                     // A comma is added only when the box already has text. For example, "" with A
                     // and B gives "A, B". Clicking again appends the same medicines once more.
-                    tbFarm.Text += (string.IsNullOrEmpty(tbFarm.Text) ? string.Empty : ", ") + tx;
+                    tbFarm.Text += (string.IsNullOrEmpty(tbFarm.Text) ? string.Empty : ", ") + med;
                 }
             }
         }
 
-        private void item3_Click(object sender, EventArgs e)
+        private void chronicMedsItem_Click(object sender, EventArgs e)
         {
             if (ChronicMeds != null && ChronicMeds.Count>0)
             {
-                foreach (string tx in ChronicMeds)
+                foreach (string med in ChronicMeds)
                 {
-                    tbFarm.Text += (string.IsNullOrEmpty(tbFarm.Text) ? string.Empty : ", ") + tx;
+                    tbFarm.Text += (string.IsNullOrEmpty(tbFarm.Text) ? string.Empty : ", ") + med;
                 }
             }
         }
@@ -241,13 +241,13 @@ namespace GabinetPrints.Forms
         {
             try
             {
-                string re = GetTipsHistory();
-                if (re is null)
+                string tips = GetTipsHistory();
+                if (tips is null)
                     return;
 
                 if (!string.IsNullOrEmpty(tbDiag.Text))
                     tbDiag.Text += ", ";
-                tbDiag.Text += re;
+                tbDiag.Text += tips;
             }
             catch (Exception ex)
             {
@@ -259,13 +259,13 @@ namespace GabinetPrints.Forms
         {
             try
             {
-                string re = GetDescHistory();
-                if (re is null)
+                string description = GetDescHistory();
+                if (description is null)
                     return;
 
                 if (!string.IsNullOrEmpty(descriptionTextBox.Text))
                     descriptionTextBox.Text += ", ";
-                descriptionTextBox.Text += re;
+                descriptionTextBox.Text += description;
             }
             catch (Exception ex)
             {

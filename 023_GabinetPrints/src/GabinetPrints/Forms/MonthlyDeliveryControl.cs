@@ -194,11 +194,11 @@ namespace GabinetPrints.Forms
                 var res = findOrto.ShowOtherStuffDialog();
                 if (res == DialogResult.OK)
                 {
-                    var ccc = findOrto.SelectedCode.Key;
+                    var selectedCode = findOrto.SelectedCode.Key;
 
                     // The finder separates parts with dots, but the stored code uses dashes. Parts
                     // it does not supply leave their boxes unchanged.
-                    var tab = ccc.Split(".".ToCharArray()).ToList();
+                    var tab = selectedCode.Split(".".ToCharArray()).ToList();
                     if (tab.Count() > 0)
                     {
                         this.tbCode1.Text = tab[0];
