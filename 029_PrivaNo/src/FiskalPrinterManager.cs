@@ -109,7 +109,6 @@ namespace PrivaNo
                 OpenPrinterCommunication(printer);
                 try
                 {
-                    DateTime dt = DateTime.MinValue;
                     string ver = string.Empty;
                     string name = string.Empty;
                     if (printer.ReadVersion(ref name, ref ver))
@@ -135,8 +134,7 @@ namespace PrivaNo
         static OICFiscalPrinterClass GetPrinterObject()                                
         {
             FiskalPrinterSettings setting = LoadStoredProperties();
-            OICFiscalPrinterClass printer = GetPrinterObject(setting);
-            return printer;
+            return GetPrinterObject(setting);
 
 
         }
@@ -151,8 +149,7 @@ namespace PrivaNo
             if (setting != null)
                 printer.PortName = setting.DefaultPort;
             
-            bool open = printer.Open();
-            if (!open)
+            if (!printer.Open())
             {
                 throw new OpenPrinterCommunicationException();
             }
@@ -221,8 +218,7 @@ namespace PrivaNo
         /// </summary>
         private static void OpenPrinterCommunication(OICFiscalPrinterClass printer)
         {
-            bool open = printer.Open();
-            if (!open) { throw new OpenPrinterCommunicationException(); }
+            if (!printer.Open()) { throw new OpenPrinterCommunicationException(); }
 
             // kasuj paragon jesli sa niewydrukowane pozycje w pamieci
             if (printer.ReceiptIsOpen)
@@ -233,8 +229,7 @@ namespace PrivaNo
         private static void OpenPrinterCommunication(OICFiscalPrinterClass printer, string port)
         {
             printer.PortName = port;
-            bool open = printer.Open();
-            if (!open) { throw new OpenPrinterCommunicationException(); }
+            if (!printer.Open()) { throw new OpenPrinterCommunicationException(); }
 
         }
         // metoda nieprywatna
