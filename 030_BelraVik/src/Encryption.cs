@@ -76,10 +76,8 @@ namespace BelraVik
 		{
 			try
 			{
-				byte[] bytesToEncode = new byte[data.Length];
-				bytesToEncode = Encoding.UTF8.GetBytes( data );
-				string returnValue = Convert.ToBase64String( bytesToEncode );
-				return returnValue;
+				byte[] bytesToEncode = Encoding.UTF8.GetBytes( data );
+				return Convert.ToBase64String( bytesToEncode );
 			}
 			catch ( Exception )
 			{
@@ -97,8 +95,7 @@ namespace BelraVik
 				int charCount = utf8Decode.GetCharCount( todecode_byte, 0, todecode_byte.Length );
 				var decoded_char = new char[charCount];
 				utf8Decode.GetChars( todecode_byte, 0, todecode_byte.Length, decoded_char, 0 );
-				string result = new String( decoded_char );
-				return result;
+				return new String( decoded_char );
 			}
 			catch ( Exception )
 			{
@@ -119,9 +116,8 @@ namespace BelraVik
 			if ( !_cryptKey.Equals( cryptKey ) )
 			{
 				var cryptoServiceProvider = new RijndaelManaged();
-				string sPrivate = cryptKey;
-				byte[] salt = Encoding.ASCII.GetBytes( sPrivate.Length.ToString( CultureInfo.CurrentCulture ) );
-				var privatePdb = new PasswordDeriveBytes( sPrivate, salt );
+				byte[] salt = Encoding.ASCII.GetBytes( cryptKey.Length.ToString( CultureInfo.CurrentCulture ) );
+				var privatePdb = new PasswordDeriveBytes( cryptKey, salt );
 				_cryptoTransform = cryptoServiceProvider.CreateDecryptor( privatePdb.GetBytes( 32 ), privatePdb.GetBytes( 16 ) );
 				_cryptKey = cryptKey;
 			}
@@ -181,8 +177,7 @@ namespace BelraVik
 			ms.Close();
 			crs.Close();
 
-			string sResult = Convert.ToBase64String( resByte );
-			return "!E!" + sResult;
+			return "!E!" + Convert.ToBase64String( resByte );
 		}
 
 		#endregion
