@@ -42,14 +42,14 @@ namespace GabinetExport
 
             // Any non-deny level counts, so read-only access to "(20)" is enough to make a user an
             // admin.
-            return perms.Any(p => p.RigtsObject.Code == "(20)" && p.Permission != PermissionEnum.NotAvailable);
+            return perms.Any(p => p.RigtsObject.Code == GabinetDAO.Common.CommonGabinetSettings.PermAdmin && p.Permission != PermissionEnum.NotAvailable);
         }
 
         private bool HasSchedulerAccess(int userId)
         {
             var perms = GabinetDAO.DataManagers.DictionaresDataManagers.RightItemsManager.GetPermissionsByStaff(userId).Values;
 
-            return perms.Any(p => p.RigtsObject.Code == "(10)" && p.Permission != PermissionEnum.NotAvailable);
+            return perms.Any(p => p.RigtsObject.Code == GabinetDAO.Common.CommonGabinetSettings.PermTerm && p.Permission != PermissionEnum.NotAvailable);
         }
 
         /// <summary>
