@@ -58,7 +58,7 @@ namespace GabinetExport
         public int CountAllPatients()
         {
             // Total is summed over every institute, not limited to one practice.
-            return InstituteManager.GetAll().Sum(i => PatientsManager.CountAllInstitutePatients((int)i.InstituteID));
+            return InstituteManager.GetAll().Sum(i => PatientsManager.CountAllInstitutePatients(i.InstituteID));
         }
 
         public UserId GetCurrentUser()
@@ -77,7 +77,7 @@ namespace GabinetExport
                 foreach (var fileID in files)
                 {
                     // First throws if an id has no matching file row, ending the enumeration.
-                    yield return new ExportContentFile(fileID.Element, ContextManager.DecryptBytes(context.file.Where(fi => (long?)fi.file_id == fileID.InternalIdentifier.LongInternalDatabaseId).Select(fi => fi.file_content).First()));
+                    yield return new ExportContentFile(fileID.Element, ContextManager.DecryptBytes(context.file.Where(fi => fi.file_id == fileID.InternalIdentifier.LongInternalDatabaseId).Select(fi => fi.file_content).First()));
                 }
             }
         }

@@ -289,7 +289,7 @@ namespace GabinetExport.Mappers
                     Pack = d.Pack.NullIfWhiteSpace(),
                 },
                 Quantity = drugQuantity != null ? drugQuantity.Quantity : 0,
-                QuantityUnit = drugQuantity != null ? (QuantityUnit)drugQuantity.QuantityUnit : QuantityUnit.Lag
+                QuantityUnit = drugQuantity != null ? drugQuantity.QuantityUnit : QuantityUnit.Lag
             };
         }
 
@@ -803,7 +803,7 @@ namespace GabinetExport.Mappers
             // none of the four identifiers.
             var personalId = GetIdentifier(p.Idientifiers, "D");
             var passportId = GetIdentifier(p.Idientifiers, "T");
-            var pesel = ((BasePerson)p).Pesel.NullIfWhiteSpace();
+            var pesel = p.Pesel.NullIfWhiteSpace();
 
             var ue = TryGetUePersonalId(p);
 
@@ -885,8 +885,8 @@ namespace GabinetExport.Mappers
 
         private Either<Name, UnidentifiedPatientData> MapPatientIdentificationData(PatientToEdit p)
         {
-            string name = ((BasePerson)p).Name.NullIfWhiteSpace();
-            string surname = ((BasePerson)p).Surname.NullIfWhiteSpace();
+            string name = p.Name.NullIfWhiteSpace();
+            string surname = p.Surname.NullIfWhiteSpace();
             // Unidentified-patient data is used only when both names are blank and an NN or NW
             // identifier matches number-year-suffix.
             if (name == null && surname == null)
@@ -924,7 +924,7 @@ namespace GabinetExport.Mappers
             // both parts null.
             return new Either<Name, UnidentifiedPatientData>()
             {
-                First = new Name() { FamilyName = ((BasePerson)p).Surname.NullIfWhiteSpace(), GivenName = ((BasePerson)p).Name.NullIfWhiteSpace() }
+                First = new Name() { FamilyName = p.Surname.NullIfWhiteSpace(), GivenName = p.Name.NullIfWhiteSpace() }
             };
         }
 

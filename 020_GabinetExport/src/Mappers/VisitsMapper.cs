@@ -335,7 +335,7 @@ namespace GabinetExport.Mappers
                 Dosage = r.Dosage.NullIfWhiteSpace(),
                 Drug = MapRegularDrug(r),
                 Quantity = quantity?.Quantity ?? 1,
-                QuantityUnit = (QuantityUnit)(quantity?.QuantityUnit ?? QuantityUnit.Lag),
+                QuantityUnit = quantity?.QuantityUnit ?? QuantityUnit.Lag,
                 Cito = r.Ct,
                 IsReplaceable = !r.Nz,
                 PaymentLevel = MapPaymentLevel(r),

@@ -29,7 +29,7 @@ namespace GabinetExport.Mappers.Structure {
 			// Each institution is loaded again in full so its organization form can be checked;
 			// those without a form are skipped.
 			return InstituteManager.GetAll()
-				.Select(i => InstituteManager.GetInstituteToEdit((int) i.InstituteID))
+				.Select(i => InstituteManager.GetInstituteToEdit(i.InstituteID))
 				.Where(i => i.OrganizationFormObject != null && _PracticeCodes.Contains(i.OrganizationFormObject.Code))
 				.Select(i => MapPractice(i.InstituteID))
 				.ToArray();
@@ -40,7 +40,7 @@ namespace GabinetExport.Mappers.Structure {
 				var institutes = context.institute.Where(i => i.institute_id == institute_id).ToArray();
 				// First() throws if no institute row matches the id, so a listed institution that
 				// is missing from the context fails the whole export.
-				return institutes.Select(ins => MapPractice(new MedicalPracticeModel(ins), (int)ins.institute_id)).First();
+				return institutes.Select(ins => MapPractice(new MedicalPracticeModel(ins), ins.institute_id)).First();
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace GabinetExport.Mappers.Structure {
 	public class ProFamMapper {
 		public IEnumerable<ExportBranoMex> GetBranoMexs() {
 			return InstituteManager.GetAll()
-				.Select(i => InstituteManager.GetInstituteToEdit((int)i.InstituteID))
+				.Select(i => InstituteManager.GetInstituteToEdit(i.InstituteID))
 				.Where(i => i.OrganizationFormObject != null && i.OrganizationFormObject.Code == "99")
 				.Select(i => MapBranoMex(i.InstituteID))
 				.ToArray();
@@ -30,7 +30,7 @@ namespace GabinetExport.Mappers.Structure {
 			using (var context = ContextManager.GetContext()) {
 				var institutes = context.institute.Where(i => i.institute_id == institute_id).ToArray();
 				// First() throws when no institute row matches the id.
-				return institutes.Select(ins => MapBranoMex(new BranoMexeModel(ins), (int)ins.institute_id)).First();
+				return institutes.Select(ins => MapBranoMex(new BranoMexeModel(ins), ins.institute_id)).First();
 			}
 		}
 
