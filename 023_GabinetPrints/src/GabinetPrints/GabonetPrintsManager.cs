@@ -793,8 +793,7 @@ namespace GabinetPrints
                     // Activator.CreateInstance needs a public parameterless constructor, and an
                     // abstract type or interface in the DLL that matches the check would throw
                     // here.
-                    object instance = Activator.CreateInstance(type);
-                    ICustomPrint printInstance = (ICustomPrint)instance;
+                    ICustomPrint printInstance = (ICustomPrint)Activator.CreateInstance(type);
                     // The plugin gets the print data before any document is requested, so
                     // GetFlowDocument can read it.
                     printInstance.PrintData = print;

@@ -61,8 +61,7 @@ namespace GabinetPrints.Forms
                 var print = (PrintDirectionTransport)pb;
                 print.NfzContractNumber = nfzContractCode;
 
-                FlowDocument doc = GabonetPrintsManager.GeneratePreview(print, setting);
-                return doc;
+                return GabonetPrintsManager.GeneratePreview(print, setting);
             }
             catch (Exception e)
             {

@@ -98,9 +98,7 @@ namespace GabinetPrints.Forms
             var tmpPrint = GetPrint();
             PrintMonthlyDeliveryData data = (PrintMonthlyDeliveryData)tmpPrint;
             data.NfzContractNumber = nfzContractCode;
-            var toRet = ConvertToOne(GabonetPrintsManager.GeneratePreview(data, setting), setting);
-
-            return toRet;
+            return ConvertToOne(GabonetPrintsManager.GeneratePreview(data, setting), setting);
         }
 
         /// <summary>

@@ -92,9 +92,7 @@ namespace GabinetPrints.Forms
 
             var docs = GabonetPrintsManager.GeneratePreview(castedPrint, setting);
 
-            var result = ConvertToOne(docs, setting);
-
-            return result;
+            return ConvertToOne(docs, setting);
         }
 
         /// <summary>
