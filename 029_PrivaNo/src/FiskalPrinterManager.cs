@@ -427,7 +427,7 @@ namespace PrivaNo
 
         /// <summary>
         /// Returns the printer letter whose rate equals p, or null when none matches; -1 is looked
-        /// up as -2, which the original comment calls ZW.
+        /// up as -2, the exempt (ZW) rate.
         /// </summary>
         static string getPTU(int p, Dictionary<string, int> ptus)
         {
