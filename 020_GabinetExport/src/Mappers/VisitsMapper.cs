@@ -829,7 +829,7 @@ namespace GabinetExport.Mappers
             public DateTime VisitDate { get; set; }
         }
         /// <summary>
-        /// Counts visits across all instances; its value is not read anywhere in the code shown.
+        /// Counts visits across all instances; its value is never read.
         /// </summary>
         static int visitsCount = 0;
     }
