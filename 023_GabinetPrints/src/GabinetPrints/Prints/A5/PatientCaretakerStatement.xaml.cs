@@ -51,7 +51,6 @@ namespace GabinetPrints.Prints.A5
             var width = flowDocument.PageWidth;
             var left = flowDocument.PagePadding.Left;
             var right = flowDocument.PagePadding.Right;
-            var width_from_padd = flowDocument.PagePadding.Left;
 
             var stdNormalDistance = (Style)this.reader.FindResource("Times15");
 

@@ -77,7 +77,6 @@ namespace GabinetPrints.Prints.A5
             // This is the content width between the side margins. With the XAML defaults it is
             // 559.37 - 40 - 40 = 479.37, which is passed on as 479.
             var width = flowDocument.PageWidth - flowDocument.PagePadding.Left - flowDocument.PagePadding.Right;
-            var width_from_padd = flowDocument.PagePadding.Left;
 
             PrintsGenerator.GenerateMainHeader(
                 this.MainHeader,
