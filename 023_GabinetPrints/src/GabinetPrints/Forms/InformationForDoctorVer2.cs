@@ -224,12 +224,12 @@ namespace GabinetPrints.Forms
         {
             try
             {
-                string etPage = GetPatientMed();
-                if (etPage is null)
+                string patientMeds = GetPatientMed();
+                if (patientMeds is null)
                     return;
 
                 // The text is appended as returned, with no separator added.
-                tbFarm.Text += etPage;
+                tbFarm.Text += patientMeds;
             }
             catch (Exception ex)
             {

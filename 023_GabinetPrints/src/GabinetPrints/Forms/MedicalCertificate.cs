@@ -87,11 +87,11 @@ namespace GabinetPrints.Forms
         /// </summary>
         private void addSpecAny_Click_1(object sender, EventArgs e)
         {
-            PatientIcd10Preview icdUO = this.GetIcd();
-            if (icdUO != null)
+            PatientIcd10Preview icd = this.GetIcd();
+            if (icd != null)
             {
                 if (!String.IsNullOrEmpty(this.icdTextBox.Text)) this.icdTextBox.Text += ", ";
-                this.icdTextBox.Text += String.Format("{0} - {1}", icdUO.Icd10Code, icdUO.Icd10Name);
+                this.icdTextBox.Text += String.Format("{0} - {1}", icd.Icd10Code, icd.Icd10Name);
             }
         }
 

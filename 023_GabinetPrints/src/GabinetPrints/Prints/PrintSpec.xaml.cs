@@ -33,7 +33,7 @@ namespace GabinetPrints.Prints
             header = new HeaderA4();
             header.SetPreview(direc, (int)this.flowDocument.PageWidth, (int)this.flowDocument.PagePadding.Left,(int)this.flowDocument.PagePadding.Right, (int)this.flowDocument.PagePadding.Top);
             // Width between the side margins: with the XAML defaults this is 793 - 40 - 40 = 713.
-            int usedWidthFor10 = (int)(flowDocument.PageWidth - flowDocument.PagePadding.Left - flowDocument.PagePadding.Right);
+            int contentWidth = (int)(flowDocument.PageWidth - flowDocument.PagePadding.Left - flowDocument.PagePadding.Right);
 
             // With no phone, its line is hidden and the header and target line move down 40 into
             // its place.
@@ -47,11 +47,11 @@ namespace GabinetPrints.Prints
             }
             else
             {
-                PrintsGenerator.CenterLabelWithDots(phoneLabel, phoneDots, phoneSmallText, direc.Phone.GetString(50), usedWidthFor10);
+                PrintsGenerator.CenterLabelWithDots(phoneLabel, phoneDots, phoneSmallText, direc.Phone.GetString(50), contentWidth);
             }
 
-            PrintsGenerator.GenerateMainHeader(MainHeader, "SKIEROWANIE DO PORADNI SPECJALISTYCZNEJ", usedWidthFor10);
-            PrintsGenerator.CenterLabelWithDots(targetLabel, targetDots, targetSmallText, direc.ToSpec.GetString(50), usedWidthFor10);
+            PrintsGenerator.GenerateMainHeader(MainHeader, "SKIEROWANIE DO PORADNI SPECJALISTYCZNEJ", contentWidth);
+            PrintsGenerator.CenterLabelWithDots(targetLabel, targetDots, targetSmallText, direc.ToSpec.GetString(50), contentWidth);
 
             
             // Only one reason is underlined: reason1Labe2 when the type starts with "obj",
@@ -68,28 +68,28 @@ namespace GabinetPrints.Prints
             }
 
             PrintsGenerator.GenerateTwoFieldInLine(Label1, Dots1, null, patientNameLabel, Label2, Dots2, null, patientAgeLabel,
-                direc.PatientName, direc.PatientAge, usedWidthFor10);
-            PrintsGenerator.GenearateSingleField(Label3, Dots3, null, patientAddressLabel, usedWidthFor10, direc.PatientAddress);
+                direc.PatientName, direc.PatientAge, contentWidth);
+            PrintsGenerator.GenearateSingleField(Label3, Dots3, null, patientAddressLabel, contentWidth, direc.PatientAddress);
             PrintsGenerator.GenerateTwoFieldInLine(Label4, Dots4, null, patientPeselLabel, Label5, Dots5, null, patientPhoneLabel,
-                direc.PatientPesel, direc.PatientPhone, usedWidthFor10);
-            PrintsGenerator.GenearateSingleField(Label7, Dots8, null, icd10CodeLabel, usedWidthFor10, direc.IcdCode.GetString(40));
+                direc.PatientPesel, direc.PatientPhone, contentWidth);
+            PrintsGenerator.GenearateSingleField(Label7, Dots8, null, icd10CodeLabel, contentWidth, direc.IcdCode.GetString(40));
             Style times15 = (Style)this.reader.FindResource("Times15");
             // The toMove canvases are nested, so an offset on one carries every later section with
             // it. Keep this top-to-bottom order.
             PrintsGenerator.GenerateTextBlock(MainCanvas, Label6, Icd, times15, toMove1, null, 2, 3, 
-                direc.Icd.GetString(230), usedWidthFor10);
+                direc.Icd.GetString(230), contentWidth);
             PrintsGenerator.GenerateTextBlock(toMove1, Label8, Aim, times15, toMove2, null, 2, 3, 
-                direc.Reason.GetString(360), usedWidthFor10);
+                direc.Reason.GetString(360), contentWidth);
             PrintsGenerator.GenerateTextBlock(toMove2, Label9, History, times15, toMove3, null, 3, 4, 
-                direc.Examination.GetString(340), usedWidthFor10);
+                direc.Examination.GetString(340), contentWidth);
             // With no additional text, toMove4 is not passed on and keeps its XAML position.
             if (string.IsNullOrEmpty(direc.AdditionalInformation))
                 Label10.Visibility = Additional.Visibility = Visibility.Hidden;
             else
             PrintsGenerator.GenerateTextBlock(toMove3, Label10, Additional, times15, toMove4, null, 0, 1, 
-                direc.AdditionalInformation.GetString(150), usedWidthFor10);
-            PrintsGenerator.GenerateAdditionalUnitInfo(Footer, direc.FooterOnPrint, usedWidthFor10, underlineInfo);
-            PrintsGenerator.GenerateSign(LabelSign, Dots16, Sign, direc.DoctorStamp, usedWidthFor10, direc.StaffID);
+                direc.AdditionalInformation.GetString(150), contentWidth);
+            PrintsGenerator.GenerateAdditionalUnitInfo(Footer, direc.FooterOnPrint, contentWidth, underlineInfo);
+            PrintsGenerator.GenerateSign(LabelSign, Dots16, Sign, direc.DoctorStamp, contentWidth, direc.StaffID);
         }
 
         public void SetPreview(PrintDirectionSpec direc, PrintSetting settings)

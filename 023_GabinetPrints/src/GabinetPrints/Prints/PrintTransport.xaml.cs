@@ -33,36 +33,36 @@ namespace GabinetPrints.Prints
 
             header.SetPreview(direc, (int)this.flowDocument.PageWidth, (int)this.flowDocument.PagePadding.Left, (int)this.flowDocument.PagePadding.Right, (int)this.flowDocument.PagePadding.Top);
             // With the XAML defaults this is 793 - 40 - 40 = 713.
-            int usedWidthFor10 = (int)(flowDocument.PageWidth - flowDocument.PagePadding.Left - flowDocument.PagePadding.Right);
+            int contentWidth = (int)(flowDocument.PageWidth - flowDocument.PagePadding.Left - flowDocument.PagePadding.Right);
 
             // Keeps the heading text already on the TextBlock and only lays it out. LongText and
             // LowerHeader below are handled the same way.
-            PrintsGenerator.GenerateMainHeader(MainHeader, MainHeader.Text, usedWidthFor10);
+            PrintsGenerator.GenerateMainHeader(MainHeader, MainHeader.Text, contentWidth);
             PrintsGenerator.GenerateTwoFieldInLine(Label1, Dots1, null, patientName, Label2, Dots3, null, patientAge,
-                direc.PatientName, direc.PatientAge, usedWidthFor10);
-            PrintsGenerator.GenearateSingleField(Label3, Dots4, null, patientAddress, usedWidthFor10, direc.PatientAddress);
+                direc.PatientName, direc.PatientAge, contentWidth);
+            PrintsGenerator.GenearateSingleField(Label3, Dots4, null, patientAddress, contentWidth, direc.PatientAddress);
             PrintsGenerator.GenerateTwoFieldInLine(Label4, Dots5, null, patientPesel, Label5, Dots6, null, patientPhone,
-                direc.PatientPesel, direc.PatientPhone, usedWidthFor10);
-            PrintsGenerator.GenearateSingleField(Label7, Dots9, null, icdCode, usedWidthFor10, direc.IcdCode.GetString(30));
+                direc.PatientPesel, direc.PatientPhone, contentWidth);
+            PrintsGenerator.GenearateSingleField(Label7, Dots9, null, icdCode, contentWidth, direc.IcdCode.GetString(30));
             PrintsGenerator.GenerateTwoFieldInLine(Label9, Dots12, null, date, Label10, Dots13, null, hour,
-                direc.WhenDate, direc.WhenHour, usedWidthFor10);
-            PrintsGenerator.GenearateSingleField(Label11, Dots14, null, position, usedWidthFor10, direc.Position);
+                direc.WhenDate, direc.WhenHour, contentWidth);
+            PrintsGenerator.GenearateSingleField(Label11, Dots14, null, position, contentWidth, direc.Position);
             Style times15 = (Style)this.reader.FindResource("Times15");
             // The toMove canvases are nested, so an offset on one carries every later section with
             // it. Keep this order.
             PrintsGenerator.GenerateTextBlock(MainCanvas, Label6, Icd, times15, toMove1, null, 1, 2,
-                direc.Icd.GetString(220), usedWidthFor10);
+                direc.Icd.GetString(220), contentWidth);
             PrintsGenerator.GenerateTextBlock(toMove1, Label8, From, times15, toMove2, null, 1, 1,
-                direc.From.GetString(130), usedWidthFor10);
+                direc.From.GetString(130), contentWidth);
             PrintsGenerator.GenerateTextBlock(toMove2, Label12, To, times15, toMove3, null, 1, 1,
-                direc.To.GetString(130), usedWidthFor10);
+                direc.To.GetString(130), contentWidth);
             Style times10 = (Style)this.reader.FindResource("Times10");
            PrintsGenerator.StretchTable(Column1, new ColumnDefinition[] { Column2, Column3 },
-                new TextBlock[] { Block1, Block2, Block3 }, usedWidthFor10, Border1, times10);
-           PrintsGenerator.GenerateMainHeader(LongText, LongText.Text, usedWidthFor10);
-           PrintsGenerator.GenerateMainHeader(LowerHeader, LowerHeader.Text, usedWidthFor10);
+                new TextBlock[] { Block1, Block2, Block3 }, contentWidth, Border1, times10);
+           PrintsGenerator.GenerateMainHeader(LongText, LongText.Text, contentWidth);
+           PrintsGenerator.GenerateMainHeader(LowerHeader, LowerHeader.Text, contentWidth);
            PrintsGenerator.GenerateSignOnLeft(LabelSign1, DotsSign1, 10);
-           PrintsGenerator.GenerateSign(LabelSign2, DotsSign2, Sign, direc.DoctorStamp, usedWidthFor10, direc.StaffID);
+           PrintsGenerator.GenerateSign(LabelSign2, DotsSign2, Sign, direc.DoctorStamp, contentWidth, direc.StaffID);
             // Each group gets one X: DisLevel 0 or 1, TransReason 0 to 3. Any other value leaves
             // the whole group unmarked.
             disLevel1.Content = direc.DisLevel == 0 ? "X" : string.Empty;

@@ -401,10 +401,10 @@ namespace GabinetPrints.Prints.Prescriptions
                 // Pack, form and the "D.S." dosage line follow.
                 var i = _prescription.PrescList.CurrentList.First();
 
-                var tt = i.DBItem as OwnMed;
-                if (tt != null)
+                var ownMed = i.DBItem as OwnMed;
+                if (ownMed != null)
                 {
-                    foreach (var oEl in tt.Items.CurrentList.OrderBy(oEl => oEl.Order))
+                    foreach (var oEl in ownMed.Items.CurrentList.OrderBy(oEl => oEl.Order))
                     {
                         medsRec.Add(new MedItem(oEl.Name, oEl.Number));
                     }
@@ -427,10 +427,10 @@ namespace GabinetPrints.Prints.Prescriptions
                     }
                 }
 
-                var h = i.DBItem as PrescriptionHistoryItem;
-                if (h != null)
+                var historyItem = i.DBItem as PrescriptionHistoryItem;
+                if (historyItem != null)
                 {
-                    foreach (var el in h.ItemsList.OrderBy(it => it.Order))
+                    foreach (var el in historyItem.ItemsList.OrderBy(it => it.Order))
                     {
                         medsRec.Add(new MedItem(el.Name, el.Number));
                     }
