@@ -59,7 +59,6 @@ namespace CommisionPrint
             // Printable width in device-independent pixels. With the XAML defaults it is 559 - 40
             // - 40 = 479.
             int flowDocWidth = (int)(flowDocument.PageWidth - flowDocument.PagePadding.Left - flowDocument.PagePadding.Right);
-            double x = flowDocument.PagePadding.Left;
             Style style = (Style)reader.FindResource("Times12");
 
             PrintsGenerator.GenerateMainHeader(MainHeader, MainHeader.Text, flowDocWidth);

@@ -56,7 +56,6 @@ namespace ExtCert
             header.SetPreview(direc, (int)flowDocument.PageWidth, (int)flowDocument.PagePadding.Left, (int)flowDocument.PagePadding.Right, (int)flowDocument.PagePadding.Top);
             // With the XAML defaults this gives 559 - 40 - 40 = 479 px.
             int flowDocWidth = (int)(flowDocument.PageWidth - flowDocument.PagePadding.Left - flowDocument.PagePadding.Right);
-            double x = flowDocument.PagePadding.Left;
             
             PrintsGenerator.GenerateMainHeader(MainHeader, MainHeader.Text, flowDocWidth);
 

@@ -36,7 +36,6 @@ namespace N9N14
             // The usable width is the page width minus the side paddings. For example, a page 794
             // wide with 75.6 padding on each side leaves about 642.
             var width = this.flowDocument.PageWidth - this.flowDocument.PagePadding.Left - this.flowDocument.PagePadding.Right;
-            var left = this.flowDocument.PagePadding.Left;
             GabinetPrints.PrintsGenerator.StretchLine(this.Line1, (int)width);
             var style = (System.Windows.Style)this.reader.FindResource("Times15");
 

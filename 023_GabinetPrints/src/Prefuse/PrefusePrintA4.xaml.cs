@@ -55,7 +55,6 @@ namespace Prefuse
             // Printable width in DIP, truncated to int. An A4 page (210 mm) with 10 mm margins
             // gives 793.7 - 37.8 - 37.8 = 718.1, stored as 718.
             int availableWidth = (int)(flowDocument.PageWidth - flowDocument.PagePadding.Left- flowDocument.PagePadding.Right);
-            int moveleft = (int)flowDocument.PagePadding.Left;
             
             PrintsGenerator.GenerateMainHeader(MainHeader, MainHeader.Text, availableWidth);
             PrintsGenerator.GenerateTwoFieldInLine(Label1, Dots1, null, patientNameLabel, Label2, Dots2, null, patientPesel, direc.PatientName,direc.PatientPesel, availableWidth);

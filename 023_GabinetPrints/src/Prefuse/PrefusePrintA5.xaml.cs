@@ -53,7 +53,6 @@ namespace Prefuse
             // An A5 page is 148 mm, or 559.4 DIP. With 10 mm margins: 559.4 - 75.6 = 483.8,
             // truncated to 483.
             int availableWidth = (int)(flowDocument.PageWidth - flowDocument.PagePadding.Left - flowDocument.PagePadding.Right);
-            int moveleft = (int)flowDocument.PagePadding.Left;
 
             PrintsGenerator.GenerateMainHeader(MainHeader, MainHeader.Text, availableWidth);
             PrintsGenerator.GenerateTwoFieldInLine(Label1, Dots1, null, patientNameLabel, Label2, Dots2, null, patientPesel, direc.PatientName, direc.PatientPesel, availableWidth);

@@ -40,8 +40,6 @@ namespace SanatPrint
             // padding on each side gives 717 after truncation.
             int whiteSpaceLarge = (int)(flowDocument.PageWidth - flowDocument.PagePadding.Left - flowDocument.PagePadding.Right);
 
-            int leftPadding = (int)flowDocument.PagePadding.Left;
-
             // FindResource throws if "Times15" is not declared in the reader's resources.
             Style styleTimes15 = (Style)reader.FindResource("Times15");
             PrintsGenerator.GenerateTextBlock(

@@ -49,10 +49,6 @@ namespace GabinetPrints.Prints
 
         public void ReloadPreview(PrintPatientStatement print)
         {
-            var width = this.flowDocument.PageWidth;
-            var left = this.flowDocument.PagePadding.Left;
-            var right = this.flowDocument.PagePadding.Right;
-            var fontWidth = flowDocument.PagePadding.Left;
             var style = (System.Windows.Style)this.reader.FindResource("Times15");
 
             this.patName.Text = print.PatientName;

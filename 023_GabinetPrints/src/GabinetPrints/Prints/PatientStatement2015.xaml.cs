@@ -34,10 +34,6 @@ namespace GabinetPrints.Prints
 
         public void ReloadPreview(PrintPatientStatement print)
         {
-            var pageWidth = flowDocument.PageWidth;
-            var pageLeft = flowDocument.PagePadding.Left;
-            var pageRight = flowDocument.PagePadding.Right;
-            var textLeft = flowDocument.PagePadding.Left;
             var textStyle = (Style)reader.FindResource("Times15");
 
             patName.Text = print.PatientName;

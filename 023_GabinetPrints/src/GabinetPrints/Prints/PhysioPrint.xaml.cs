@@ -60,7 +60,6 @@ namespace GabinetPrints.Prints
             // padding of 75.6 becomes 75.
             header.SetPreview(direc, (int)this.flowDocument.PageWidth, (int)this.flowDocument.PagePadding.Left, (int)this.flowDocument.PagePadding.Right, (int)this.flowDocument.PagePadding.Top);
             var width = this.flowDocument.PageWidth - this.flowDocument.PagePadding.Left - this.flowDocument.PagePadding.Right;
-            var left = this.flowDocument.PagePadding.Left;
             PrintsGenerator.GenerateMainHeader(this.MainHeader, this.MainHeader.Text, (int)width);
 
             PrintsGenerator.GenerateTwoFieldInLine(this.Label100, this.Dots1, null, this.patientName, this.Label2, this.Dots3, null, this.patientPesel, direc.PatientName, direc.PatientPesel, (int)width);

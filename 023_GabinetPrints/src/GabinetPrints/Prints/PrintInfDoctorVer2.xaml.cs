@@ -34,8 +34,6 @@ namespace GabinetPrints.Prints
             header.SetPreview(med, (int)flowDocument.PageWidth, (int)flowDocument.PagePadding.Left, (int)flowDocument.PagePadding.Right, (int)flowDocument.PagePadding.Top);
             int textWidth = (int)(flowDocument.PageWidth - flowDocument.PagePadding.Left - flowDocument.PagePadding.Right);
 
-            int leftMargin = (int)flowDocument.PagePadding.Left;
-
             Style style = (Style)reader.FindResource("Times15");
 
             PrintsGenerator.GenerateMainHeader(MainHeader, "INFORMACJA DLA LEKARZA KIERUJĄCEGO",

@@ -33,8 +33,6 @@ namespace GabinetPrints.Prints
             // With the XAML defaults this is 793 - 40 - 40 = 713.
             int textWidth = (int)(flowDocument.PageWidth - flowDocument.PagePadding.Left - flowDocument.PagePadding.Right);
 
-            int leftMargin = (int)flowDocument.PagePadding.Left;
-
             PrintsGenerator.GenerateMainHeader(MainHeader, "ZAŚWIADCZENIE LEKARSKIE", textWidth);
 
             PrintsGenerator.GenerateTwoFieldInLine(Label1, Dots1, null, patientName, Label2, Dots2, null, patientPesel, direc.PatientName, direc.PatientPesel, textWidth);

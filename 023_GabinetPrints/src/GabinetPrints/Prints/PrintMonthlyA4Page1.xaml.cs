@@ -24,9 +24,6 @@ namespace GabinetPrints.Prints
         /// </summary>
         public void SetPreview(PrintMonthlyDeliveryData direc)
         {
-            double width = flowDocument.PageWidth;
-            double pageContentWidth = width - flowDocument.PagePadding.Left - flowDocument.PagePadding.Right - flowDocument.PagePadding.Left;
-
             // Spreads the provider lines over five printed rows. Each row joins Count / 5 lines
             // with ", ", and the first Count % 5 rows take one extra. With 7 lines the rows are
             // "a, b", "c, d", "e", "f", "g".

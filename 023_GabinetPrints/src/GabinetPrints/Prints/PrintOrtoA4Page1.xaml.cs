@@ -24,9 +24,6 @@ namespace GabinetPrints.Prints
         /// </summary>
         public void SetPreview(PrintOrtoDeliveryData direc)
         {
-            double width = flowDocument.PageWidth;
-            double pageContentWidth = width - flowDocument.PagePadding.Left - flowDocument.PagePadding.Right - flowDocument.PagePadding.Left;
-
             // Same packing as the monthly print, but into three rows. Each row takes Count / 3
             // lines (at least one), and with three or more lines the first Count % 3 rows take
             // one more. With 5 lines the rows are "a, b",

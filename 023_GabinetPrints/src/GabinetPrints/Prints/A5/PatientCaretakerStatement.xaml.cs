@@ -48,10 +48,6 @@ namespace GabinetPrints.Prints.A5
       
         public void ReloadPreview(PrintPatientStatement print)
         {
-            var width = flowDocument.PageWidth;
-            var left = flowDocument.PagePadding.Left;
-            var right = flowDocument.PagePadding.Right;
-
             var stdNormalDistance = (Style)this.reader.FindResource("Times15");
 
             this.patName.Text = print.PatientName;
