@@ -773,10 +773,10 @@ namespace GabinetPrints
                     // title is used with the same display number.
                     generatedPrint.Name = string.Format("{0} nr: {1}", invoice.IsInvoice ? "Faktura VAT" : "Faktura", invoice.InvNumberToDisplay);
 
-                    InvoicePrint printManager = new InvoicePrint();
-                    printManager.SetInvoice(invoice);
+                    InvoicePrint invoicePrint = new InvoicePrint();
+                    invoicePrint.SetInvoice(invoice);
 
-                    generatedPrint.XpsDocument = XpsManager.ConvertToXps(printManager.Document);
+                    generatedPrint.XpsDocument = XpsManager.ConvertToXps(invoicePrint.Document);
                     generatedPrint.SendToPrinter = true;
                     vEdit.PrintsToPrint.Add(generatedPrint);
                 }
