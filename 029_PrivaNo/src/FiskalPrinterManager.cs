@@ -418,25 +418,25 @@ namespace PrivaNo
         /// Maps a stored rate for ProgramTaxRates: values of 0 or more pass unchanged, -1 becomes
         /// -2 and any other negative becomes -1.
         /// </summary>
-        static double getPTU(int p) 
+        static double getPTU(int rate) 
         {
-            if (p >= 0) return p;
-            if (p == -1) return -2; else return -1;
+            if (rate >= 0) return rate;
+            if (rate == -1) return -2; else return -1;
         }
         
 
         /// <summary>
-        /// Returns the printer letter whose rate equals p, or null when none matches; -1 is looked
+        /// Returns the printer letter with the given rate, or null when none matches; -1 is looked
         /// up as -2, the exempt (ZW) rate.
         /// </summary>
-        static string getPTU(int p, Dictionary<string, int> ptus)
+        static string getPTU(int rate, Dictionary<string, int> ptus)
         {
             // pp takiej stawki nie ma - zastosuj ZW
-            if (p ==-1)
-                p =-2;
+            if (rate ==-1)
+                rate =-2;
 
             return (from pt in ptus
-                   where pt.Value == p
+                   where pt.Value == rate
                    select pt.Key).FirstOrDefault();
            
            
