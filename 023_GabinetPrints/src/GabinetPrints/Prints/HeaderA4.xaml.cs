@@ -29,7 +29,7 @@ namespace GabinetPrints.Prints
         {
             this.flowDocument.PageWidth = pageWidth;
             // The bottom padding is always zero.
-            flowDocument.PagePadding = flowDocument.PagePadding = new Thickness(leftMargin, topMargin, rightMargin, 0);
+            flowDocument.PagePadding = new Thickness(leftMargin, topMargin, rightMargin, 0);
 
             PrintsGenerator.GenerateHeader(
                 HeaderDots1,

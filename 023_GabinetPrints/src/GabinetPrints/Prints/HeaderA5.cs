@@ -28,7 +28,7 @@ namespace GabinetPrints.Prints
         public void SetPreview(PrintBase direc, int pageWidth, int leftMargin, int rightMargin, int topMargin)
         {
             flowDocument.PageWidth = pageWidth;
-            flowDocument.PagePadding = flowDocument.PagePadding = new Thickness(leftMargin, topMargin, rightMargin, 0);
+            flowDocument.PagePadding = new Thickness(leftMargin, topMargin, rightMargin, 0);
             // The day-and-month part always uses the pl-PL month-day pattern. The year uses the
             // current culture.
             PrintsGenerator.GenerateHeader(HeaderDots1, HeaderDayLabel, HeaderDay, HeaderDots2, HeaderCity,
