@@ -440,7 +440,7 @@ namespace Nfz
                             }
                             reader.NextResult();
                             //wykonywanie sprawdzania weryfikacji dla 2 stanu, bo tylko tam jest problem-dekl w xmlu
-                            Dictionary<int, NfzVerificationDeclaration> ndd = new Dictionary<int, NfzVerificationDeclaration>();
+                            Dictionary<int, NfzVerificationDeclaration> declarationsById = new Dictionary<int, NfzVerificationDeclaration>();
                             while (reader.Read())
                             {
                                 NfzVerificationDeclaration data = new NfzVerificationDeclaration();
@@ -459,22 +459,22 @@ namespace Nfz
                                 {
                                     //dla tego rekordu znajdz atrybuty
                                     data.XmlWithDeclaration = verifications.FirstOrDefault(v => v.Attribute("id-dekl").Value.ToString() == data.DeclarationId.ToString());
-                                    var c = data.XmlWithDeclaration.Element(NFZ_NAMESPACE + "problem-dekl");
+                                    var problemElement = data.XmlWithDeclaration.Element(NFZ_NAMESPACE + "problem-dekl");
                                     // When "problem-dekl" is present, its "opis" and
                                     // "dod-wyjasnienia" attributes replace the reject reason read
                                     // from the database. A missing attribute becomes an empty
                                     // string.
-                                    if (c != null)
+                                    if (problemElement != null)
                                     {
-                                        var rejectResonTest = c.Attribute("opis") != null ? c.Attribute("opis").Value.ToString() : string.Empty;
-                                        var errorDescriptionTest = c.Attribute("dod-wyjasnienia") != null ? c.Attribute("dod-wyjasnienia").Value.ToString() : string.Empty;
+                                        var rejectResonTest = problemElement.Attribute("opis") != null ? problemElement.Attribute("opis").Value.ToString() : string.Empty;
+                                        var errorDescriptionTest = problemElement.Attribute("dod-wyjasnienia") != null ? problemElement.Attribute("dod-wyjasnienia").Value.ToString() : string.Empty;
                                         data.RejectReason = rejectResonTest;
                                         data.ErrorDescription = errorDescriptionTest;
                                     }
                                 }
                                 data.VerificationErrors = new List<NfzVerificationDeclarationError>();   
                                 data.Positions = new List<NfzVerificationDeclarationPosition>();
-                                ndd.Add(reader.GetInt32Value("ID"), data);
+                                declarationsById.Add(reader.GetInt32Value("ID"), data);
                                 // NDMVID must be a key loaded from the first result set. Otherwise
                                 // the indexer throws and the method returns null.
                                 dItems[reader.GetInt32Value("NDMVID")].Declarations.First().Declarations.Add(data);
@@ -489,7 +489,7 @@ namespace Nfz
                                 data.AdditionalDescription = NfzContextManager.Decrypt(reader.GetStringValue("ADDITIONALDESCRIPTION"));
                                 // NDVID must match a declaration row read above, or the lookup
                                 // throws.
-                                ndd[reader.GetInt32Value("NDVID")].VerificationErrors.Add(data);
+                                declarationsById[reader.GetInt32Value("NDVID")].VerificationErrors.Add(data);
                             }
                             reader.NextResult();
                             while (reader.Read())
@@ -498,7 +498,7 @@ namespace Nfz
                                 data.SettlementSetCode = NfzContextManager.Decrypt(reader.GetStringValue("SETTLEMENTSETCODE"));
                                 data.ProductUnitCode = NfzContextManager.Decrypt(reader.GetStringValue("PRODUCTUNITCODE"));
                                 data.SettlementSetCode = NfzContextManager.Decrypt(reader.GetStringValue("SETTLEMENTSETCODE"));
-                                ndd[reader.GetInt32Value("NDVID")].Positions.Add(data);
+                                declarationsById[reader.GetInt32Value("NDVID")].Positions.Add(data);
                             }
                             return result;
                         }
@@ -625,37 +625,37 @@ namespace Nfz
 
                             while (reader.Read())
                             {
-                                var data2 = new NfzSettlementDeclarationsData();
-                                data2.ID = reader.GetInt32Value("ID");
-                                data2.TempdateGenDate = reader.GetDateTimeValue("TEMPLATEGENDATE");
-                                data2.Year = reader.GetInt32Value("YEAR");
-                                data2.Month = reader.GetInt32Value("MONTH");
-                                data2.AnnexCode = NfzContextManager.Decrypt(reader.GetStringValue("ANNEXCODE"));
-                                data2.IsInvoice = reader.GetBoolValue("ISINVOICE");
-                                data2.InvoiceNumber = NfzContextManager.Decrypt(reader.GetStringValue("INVOICENUMBER"));
-                                data2.Remarks = NfzContextManager.Decrypt(reader.GetStringValueWithDefaultValue("REMARKS", string.Empty));
-                                data2.PaymentMethod = reader.GetInt32WithDefaultValue("PAYMETH", -1);
-                                data2.PaymentDate = reader.GetDateTimeValueWithNullValue("PAYDATE");
-                                data2.DocumentDate = reader.GetDateTimeValue("INVDATE");
-                                data2.Positions = new List<NfzTemplatePositionBase>();
-                                previous.Add(data2.ID, data2);
+                                var previousSettlement = new NfzSettlementDeclarationsData();
+                                previousSettlement.ID = reader.GetInt32Value("ID");
+                                previousSettlement.TempdateGenDate = reader.GetDateTimeValue("TEMPLATEGENDATE");
+                                previousSettlement.Year = reader.GetInt32Value("YEAR");
+                                previousSettlement.Month = reader.GetInt32Value("MONTH");
+                                previousSettlement.AnnexCode = NfzContextManager.Decrypt(reader.GetStringValue("ANNEXCODE"));
+                                previousSettlement.IsInvoice = reader.GetBoolValue("ISINVOICE");
+                                previousSettlement.InvoiceNumber = NfzContextManager.Decrypt(reader.GetStringValue("INVOICENUMBER"));
+                                previousSettlement.Remarks = NfzContextManager.Decrypt(reader.GetStringValueWithDefaultValue("REMARKS", string.Empty));
+                                previousSettlement.PaymentMethod = reader.GetInt32WithDefaultValue("PAYMETH", -1);
+                                previousSettlement.PaymentDate = reader.GetDateTimeValueWithNullValue("PAYDATE");
+                                previousSettlement.DocumentDate = reader.GetDateTimeValue("INVDATE");
+                                previousSettlement.Positions = new List<NfzTemplatePositionBase>();
+                                previous.Add(previousSettlement.ID, previousSettlement);
                             }
 
                             reader.NextResult();
                             while (reader.Read())
                             {
-                                var data2 = new NfzSettlementDeclarationPosition();
-                                data2.Discriminant = (int)reader.GetNullableInt32Value("DISCRIMINANT");
-                                data2.ID = reader.GetInt32Value("ID");
-                                data2.Number = reader.GetInt32Value("QUANTITY");
-                                data2.ProductUnit = data2.ProductUnitCode = NfzContextManager.Decrypt(reader.GetStringValue("PRODUNITCODE"));
-                                data2.SettlementSetCode = NfzContextManager.Decrypt(reader.GetStringValue("SETTLEMENTSETCODE"));
-                                data2.Stats = new List<NfzSettlementDeclarationStat>();
+                                var previousPosition = new NfzSettlementDeclarationPosition();
+                                previousPosition.Discriminant = (int)reader.GetNullableInt32Value("DISCRIMINANT");
+                                previousPosition.ID = reader.GetInt32Value("ID");
+                                previousPosition.Number = reader.GetInt32Value("QUANTITY");
+                                previousPosition.ProductUnit = previousPosition.ProductUnitCode = NfzContextManager.Decrypt(reader.GetStringValue("PRODUNITCODE"));
+                                previousPosition.SettlementSetCode = NfzContextManager.Decrypt(reader.GetStringValue("SETTLEMENTSETCODE"));
+                                previousPosition.Stats = new List<NfzSettlementDeclarationStat>();
 
 
                                 // SETTLEMENTID must name a previous settlement read in the set
                                 // before, or the indexer throws.
-                                previous[reader.GetInt32Value("SETTLEMENTID")].Positions.Add(data2);
+                                previous[reader.GetInt32Value("SETTLEMENTID")].Positions.Add(previousPosition);
                             }
 
                             // Previous has no initializer in this method, so
@@ -718,7 +718,7 @@ namespace Nfz
 
                                 reader.NextResult();
 
-                                Dictionary<int, NfzTemplatePosition> temps = new Dictionary<int, NfzTemplatePosition>();
+                                Dictionary<int, NfzTemplatePosition> templatePositions = new Dictionary<int, NfzTemplatePosition>();
 
                                 NfzTemplatePosition data;
                                 while (reader.Read())
@@ -734,13 +734,13 @@ namespace Nfz
 
                                     // A duplicate position ID is swallowed, so only the first row
                                     // for that ID is kept.
-                                    try { temps.Add(data.ID, data); }
+                                    try { templatePositions.Add(data.ID, data); }
                                     catch(Exception)
                                     {
                                     }
                                 }
 
-                                result.TemplatePositions = temps.Values.ToList();
+                                result.TemplatePositions = templatePositions.Values.ToList();
 
                                 reader.NextResult();
 
@@ -757,7 +757,7 @@ namespace Nfz
                                     detail.Weight = reader.GetDecimalValue("WEIGHT");
                                     posId = reader.GetInt32Value("POSID");
                                     // POSID must be a position read above, or the indexer throws.
-                                    temps[posId].DeclarationsData.Add(detail);
+                                    templatePositions[posId].DeclarationsData.Add(detail);
                                 }
 
                                 reader.NextResult();
@@ -825,42 +825,42 @@ namespace Nfz
                                     // O(n²) with many templates.
                                     int templateId = reader.GetInt32Value("id");
                                     
-                                    NfzInvoiceTemplate temp;
+                                    NfzInvoiceTemplate anotherCorrect;
 
-                                    if((temp = anotherOnes.Where(c => c.ID == templateId).FirstOrDefault()) == null)
+                                    if((anotherCorrect = anotherOnes.Where(c => c.ID == templateId).FirstOrDefault()) == null)
                                     {
-                                        temp = new NfzInvoiceTemplate();
-                                        temp.ID = templateId;
-                                        temp.InvoiceNumber = NfzContextManager.Decrypt(reader.GetStringValueWithDefaultValue("NFZORIGINALNUMBER", string.Empty));
+                                        anotherCorrect = new NfzInvoiceTemplate();
+                                        anotherCorrect.ID = templateId;
+                                        anotherCorrect.InvoiceNumber = NfzContextManager.Decrypt(reader.GetStringValueWithDefaultValue("NFZORIGINALNUMBER", string.Empty));
                                         // The header comes from the first row of each template.
                                         // The same column is read as nullable elsewhere, but here
                                         // a NULL throws.
-                                        temp.InvoiceGenerationDate = reader.GetDateTimeValue("NFZORIGINALSEND");
+                                        anotherCorrect.InvoiceGenerationDate = reader.GetDateTimeValue("NFZORIGINALSEND");
                                         
                                         int year = reader.GetInt32WithDefaultValue("ORGYEAR", 1000);
                                         int month = reader.GetInt32WithDefaultValue("ORGMONTH", 1);
 
                                         if (year > 1000)
                                         {
-                                            temp.Year = year;
-                                            temp.Month = month;
+                                            anotherCorrect.Year = year;
+                                            anotherCorrect.Month = month;
                                         }
 
-                                        anotherOnes.Add(temp);
+                                        anotherOnes.Add(anotherCorrect);
                                     }
 
-                                    var b = new NfzTemplatePosition();
-                                    b.ID = reader.GetInt32Value("ID");
-                                    b.SettlementSetCode = NfzContextManager.Decrypt(reader.GetStringValue("SETTLEMENTSETCODE"));
-                                    b.Discriminant = reader.GetInt32Value("DISCRIMINANT");
-                                    b.UnitPrice = reader.GetDecimalValue("UNITPRICE");
-                                    b.Number = reader.GetDecimalValue("QUANTITY");
-                                    b.TotalPrice = reader.GetDecimalValue("TOTALPRICE");
+                                    var position = new NfzTemplatePosition();
+                                    position.ID = reader.GetInt32Value("ID");
+                                    position.SettlementSetCode = NfzContextManager.Decrypt(reader.GetStringValue("SETTLEMENTSETCODE"));
+                                    position.Discriminant = reader.GetInt32Value("DISCRIMINANT");
+                                    position.UnitPrice = reader.GetDecimalValue("UNITPRICE");
+                                    position.Number = reader.GetDecimalValue("QUANTITY");
+                                    position.TotalPrice = reader.GetDecimalValue("TOTALPRICE");
 
-                                    if (temp.TemplatePositions == null)
-                                        temp.TemplatePositions = new List<NfzTemplatePosition>();
+                                    if (anotherCorrect.TemplatePositions == null)
+                                        anotherCorrect.TemplatePositions = new List<NfzTemplatePosition>();
 
-                                    temp.TemplatePositions.Add(b);
+                                    anotherCorrect.TemplatePositions.Add(position);
                                 }
                                 result.AnotherCorrects = anotherOnes;
 
@@ -880,11 +880,11 @@ namespace Nfz
 
                                     var posID = reader.GetInt32Value("POSID");
 
-                                    var tempID = reader.GetInt32Value("TEMPLATEID");
+                                    var anotherCorrectId = reader.GetInt32Value("TEMPLATEID");
 
                                     // Both First calls throw when TEMPLATEID or POSID is not
                                     // present among the other corrections read above.
-                                    result.AnotherCorrects.First(cor => cor.ID == tempID).TemplatePositions.First(pos => pos.ID == posID).DeclarationsData.Add(detailAnotherCorrect);
+                                    result.AnotherCorrects.First(cor => cor.ID == anotherCorrectId).TemplatePositions.First(pos => pos.ID == posID).DeclarationsData.Add(detailAnotherCorrect);
                                 }
 
                                 return result;
@@ -961,7 +961,7 @@ namespace Nfz
                 //Grupowe dla wszystkich typów oprócz I kwartału 2016 mają wyglądać tak samo jak przed zmianą terminologii. Dla I kwartału 2016 były faktury grupowe miesięczne;
                 //grupowe doraźne; grupowe okresowe
 
-                Func<NfzGroupMessage, bool> predicateDoraznaI2016 = null, predicateI2016 = null, pD2016OrOld = null;
+                Func<NfzGroupMessage, bool> predicateDoraznaI2016 = null, predicateI2016 = null, predicateMonthOrOld = null;
                 // This walks the contract months from DateFrom.Month up to DateTo.Month, so it
                 // assumes both dates fall in the same year. All created entries use DateFrom.Year.
                 for (int i = contract.DateFrom.Month; i <= contract.DateTo.Month; i++)
@@ -1071,10 +1071,10 @@ namespace Nfz
                     }
 
                     // Monthly entries exist for every month, whatever the year.
-                    if(pD2016OrOld == null)
-                        pD2016OrOld = dm => dm.Month != null && (dm.Month.Value == i) && (dm.Year.Value == contract.DateFrom.Year) && ((dm.Kind == NfzGroupMessage.GroupKind.Month) || (dm.Kind == NfzGroupMessage.GroupKind.Old));
+                    if(predicateMonthOrOld == null)
+                        predicateMonthOrOld = dm => dm.Month != null && (dm.Month.Value == i) && (dm.Year.Value == contract.DateFrom.Year) && ((dm.Kind == NfzGroupMessage.GroupKind.Month) || (dm.Kind == NfzGroupMessage.GroupKind.Old));
 
-                    var predCheckIfEmpty = groupMessages.Values.Where(pD2016OrOld);
+                    var predCheckIfEmpty = groupMessages.Values.Where(predicateMonthOrOld);
                     if (!predCheckIfEmpty.Any())
                     {
                         if ((i <= DateTime.Now.Month || contract.DateTo.Year != DateTime.Now.Year))
@@ -1174,14 +1174,14 @@ namespace Nfz
                         }
                     }
 
-                    Func<NfzQueuesMessage, bool> pred = null, pred3 = null, pred5 = null;
-                    Func<NfzCellQueue, bool> pred4 = null;
+                    Func<NfzQueuesMessage, bool> messageOfMonth = null, listedMessageOfMonth = null, resultMessageOfMonth = null;
+                    Func<NfzCellQueue, bool> queueAddedByMonthEnd = null;
                     for (int i = contract.DateFrom.Month; i <= contract.DateTo.Month; i++)
                     {
-                        if(pred == null)
-                            pred = dm => dm.Month != null && (dm.Month.Value == i);
+                        if(messageOfMonth == null)
+                            messageOfMonth = dm => dm.Month != null && (dm.Month.Value == i);
 
-                        if (!queuesMessages.Values.Any(pred))
+                        if (!queuesMessages.Values.Any(messageOfMonth))
                         {
                             if ((i <= DateTime.Now.Month || contract.DateTo.Year != DateTime.Now.Year))
                             {
@@ -1202,28 +1202,28 @@ namespace Nfz
                         }
                         else
                         {
-                            if(pred3 == null)
-                                pred3 = dm => dm.Month != null && (dm.Month.Value == i);
+                            if(listedMessageOfMonth == null)
+                                listedMessageOfMonth = dm => dm.Month != null && (dm.Month.Value == i);
 
-                            foreach (var nfzQueuesMessage in queuesMessages.Values.Where(pred3))
+                            foreach (var nfzQueuesMessage in queuesMessages.Values.Where(listedMessageOfMonth))
                             {
                                 result.Messages.Add(nfzQueuesMessage);
                             }
 
-                            if(pred4 == null)
-                                pred4 = nfzCellQueue => nfzCellQueue.AdditionDate <= new DateTime(contract.DateFrom.Year, i, 1).AddMonths(1).AddDays(-1);
+                            if(queueAddedByMonthEnd == null)
+                                queueAddedByMonthEnd = nfzCellQueue => nfzCellQueue.AdditionDate <= new DateTime(contract.DateFrom.Year, i, 1).AddMonths(1).AddDays(-1);
 
                             // A new version is added when any queue up to this month has an
                             // evaluation not yet bound to a message. Its version is one above the
                             // highest version already listed for the month.
-                            if (cellQueues.Where(pred4).ToList().Any(q => q.Evaluations.Any(e => e.QueueMessageId == null)))
+                            if (cellQueues.Where(queueAddedByMonthEnd).ToList().Any(q => q.Evaluations.Any(e => e.QueueMessageId == null)))
                             {
-                                if(pred5 == null)
-                                    pred5 = m => m.Month != null && (m.Month.Value == i);
+                                if(resultMessageOfMonth == null)
+                                    resultMessageOfMonth = m => m.Month != null && (m.Month.Value == i);
 
                                 NfzQueuesMessage nfzQueuesMessage = new NfzQueuesMessage
                                 {
-                                    Version = result.Messages.Where(pred5).Max(m => m.Version) + 1,
+                                    Version = result.Messages.Where(resultMessageOfMonth).Max(m => m.Version) + 1,
                                     ContractInDb = contract,
                                     Messages = new List<NfzQueuesMessage>(),
                                     Month = i,
@@ -1445,7 +1445,7 @@ namespace Nfz
             }
         }
 
-        public static Dictionary<long, NfzInvoiceTemplate> GetInvoiceTemplatesID(NfzContractInDB contract, List<long> tId)
+        public static Dictionary<long, NfzInvoiceTemplate> GetInvoiceTemplatesID(NfzContractInDB contract, List<long> templateIds)
         {
             try
             {
@@ -1455,7 +1455,7 @@ namespace Nfz
                     using (SqlCommand cmd = new SqlCommand("usp_getNfzInvoiceIdByCountingID", conn))
                     {
                         cmd.CommandType = System.Data.CommandType.StoredProcedure;
-                        cmd.Parameters.Add(tId.GetIdListParameter("ids"));
+                        cmd.Parameters.Add(templateIds.GetIdListParameter("ids"));
                         cmd.Parameters.AddWithValue("contractID", contract.ID);
                         using (SqlDataReader reader = cmd.ExecuteReader())
                         {

@@ -193,25 +193,25 @@ namespace Nfz.Managers
                         set.UseCommonSetting = true;
                     foreach (var x in el.Element("komunikaty").Elements())
                     {
-                        var tmp = new NfzMessageSetting();
+                        var messageSetting = new NfzMessageSetting();
                         // Unlike the port and SSL flags, missing compression or encryption flags
                         // are left at the type's defaults rather than set to true.
                         if (x.Attribute("kompresja") != null && !String.IsNullOrEmpty(x.Attribute("kompresja").Value))
-                            tmp.Compression = x.Attribute("kompresja").Value == "1";                        
+                            messageSetting.Compression = x.Attribute("kompresja").Value == "1";                        
                         if (x.Attribute("szyfrowanie") != null && !String.IsNullOrEmpty(x.Attribute("szyfrowanie").Value))
-                            tmp.Encryption = x.Attribute("szyfrowanie").Value == "1";                     
+                            messageSetting.Encryption = x.Attribute("szyfrowanie").Value == "1";                     
                         if (x.Attribute("typ") != null)
-                            tmp.MessageCode = x.Attribute("typ").Value;
+                            messageSetting.MessageCode = x.Attribute("typ").Value;
                         if (x.Attribute("wersja") != null)
-                            tmp.Version = DecodeValue(x.Attribute("wersja").Value, useBase64);
+                            messageSetting.Version = DecodeValue(x.Attribute("wersja").Value, useBase64);
                         if (x.Attribute("komunikacja-sposob") != null)
-                            tmp.SendType = DecodeValue(x.Attribute("komunikacja-sposob").Value,useBase64);
+                            messageSetting.SendType = DecodeValue(x.Attribute("komunikacja-sposob").Value,useBase64);
                         if (x.Attribute("nfz-adres-email") != null)
-                            tmp.Email = DecodeValue(x.Attribute("nfz-adres-email").Value, useBase64);                        
+                            messageSetting.Email = DecodeValue(x.Attribute("nfz-adres-email").Value, useBase64);                        
                         // Keys come from the "typ" attribute; a missing "typ" leaves MessageCode
                         // as whatever NfzMessageSetting defaults to, and two entries with the same
                         // "typ" make Add throw, failing the whole load.
-                        set.MessageSettings.Add(tmp.MessageCode, tmp);
+                        set.MessageSettings.Add(messageSetting.MessageCode, messageSetting);
                     }
                 }
                 return set;
