@@ -458,7 +458,7 @@ namespace Nfz
                                 if (data.VerificationResult == NfzVerificationDeclaration.NfzDeclarationVerificationResult.NfzDeclarationRejected)
                                 {
                                     //dla tego rekordu znajdz atrybuty
-                                    data.XmlWithDeclaration = verifications.FirstOrDefault(v => v.Attribute("id-dekl").Value.ToString() == data.DeclarationId.ToString());
+                                    data.XmlWithDeclaration = verifications.FirstOrDefault(v => v.Attribute("id-dekl").Value == data.DeclarationId.ToString());
                                     var problemElement = data.XmlWithDeclaration.Element(NFZ_NAMESPACE + "problem-dekl");
                                     // When "problem-dekl" is present, its "opis" and
                                     // "dod-wyjasnienia" attributes replace the reject reason read
@@ -466,8 +466,8 @@ namespace Nfz
                                     // string.
                                     if (problemElement != null)
                                     {
-                                        var rejectResonTest = problemElement.Attribute("opis") != null ? problemElement.Attribute("opis").Value.ToString() : string.Empty;
-                                        var errorDescriptionTest = problemElement.Attribute("dod-wyjasnienia") != null ? problemElement.Attribute("dod-wyjasnienia").Value.ToString() : string.Empty;
+                                        var rejectResonTest = problemElement.Attribute("opis") != null ? problemElement.Attribute("opis").Value : string.Empty;
+                                        var errorDescriptionTest = problemElement.Attribute("dod-wyjasnienia") != null ? problemElement.Attribute("dod-wyjasnienia").Value : string.Empty;
                                         data.RejectReason = rejectResonTest;
                                         data.ErrorDescription = errorDescriptionTest;
                                     }
