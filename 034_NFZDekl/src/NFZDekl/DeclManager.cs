@@ -331,7 +331,7 @@ namespace NFZDekl
             {
                 // Staff with no declarations produce no personel-dekl element.
                 if (!decl.Declarations[id].Any()) continue;
-                var p1 = new XElement(_mz + "personel-dekl");
+                var staffElement = new XElement(_mz + "personel-dekl");
                 // School and child declarations get no staff identifier attributes.
                 if (type != NfzDeclarationBase.NfzDeclarationType.POZSzkolna && type != NfzDeclarationBase.NfzDeclarationType.POZDziecko)
                 {
@@ -340,39 +340,39 @@ namespace NFZDekl
                     {
                         if (!NfzMessagesManager.IsStringNullOrEmpty(decl.Staff[id].Worknumber))
                         {
-                            p1.Add(new XAttribute("npwz", StringsManager.GetString(decl.Staff[id].Worknumber, 20)));
+                            staffElement.Add(new XAttribute("npwz", StringsManager.GetString(decl.Staff[id].Worknumber, 20)));
                         }
 
                         if (!NfzMessagesManager.IsStringNullOrEmpty(decl.Staff[id].Pesel))
                         {
-                            p1.Add(new XAttribute("pesel", StringsManager.GetString(decl.Staff[id].Pesel, 11)));
+                            staffElement.Add(new XAttribute("pesel", StringsManager.GetString(decl.Staff[id].Pesel, 11)));
                         }
                     }
                     else
                     {
                         // For adult declarations NPWZ is preferred. PESEL is written only when
                         // NPWZ is empty.
-                        p1.Add(!NfzMessagesManager.IsStringNullOrEmpty(decl.Staff[id].Worknumber) ? new XAttribute("npwz", StringsManager.GetString(decl.Staff[id].Worknumber, 20)) : new XAttribute("pesel", StringsManager.GetString(decl.Staff[id].Pesel, 11)));
+                        staffElement.Add(!NfzMessagesManager.IsStringNullOrEmpty(decl.Staff[id].Worknumber) ? new XAttribute("npwz", StringsManager.GetString(decl.Staff[id].Worknumber, 20)) : new XAttribute("pesel", StringsManager.GetString(decl.Staff[id].Pesel, 11)));
                     }
                 }
 
                 foreach (var d in decl.Declarations[id].Where(d => d.ValidationDataResult != ValidationResult.Level.Error).ToList())
                 {
-                    p1.Add(getDeklPoz(d, type, year, month));
+                    staffElement.Add(getDeklPoz(d, type, year, month));
                 }
-                XMLdeklaracje.Add(p1);
+                XMLdeklaracje.Add(staffElement);
             }
 
             // The element is added whenever the list is non-empty, even if every entry has error
             // level and none is written into it.
             if (decl.DeclarationsSpec.Any())
             {    //specjalne deklaracje
-                var p1 = new XElement(_mz + "personel-dekl");
+                var staffElement = new XElement(_mz + "personel-dekl");
                 foreach (var d in decl.DeclarationsSpec.Where(d => d.ValidationDataResult != ValidationResult.Level.Error).ToList())
                 {
-                    p1.Add(getDeklPoz(d, type, year, month));
+                    staffElement.Add(getDeklPoz(d, type, year, month));
                 }
-                XMLdeklaracje.Add(p1);
+                XMLdeklaracje.Add(staffElement);
             }
 
             // Appended last, so it follows swiadczeniodawca in the output.
@@ -392,12 +392,12 @@ namespace NFZDekl
             dPoz.Add(getPacjentDekl(decl, type, year, month));
             if (type == NfzDeclarationBase.NfzDeclarationType.School)
             {
-                var medSc1 = new XElement(_nfz + "med-szkolna");
-                medSc1.Add(new XAttribute("prof-fluor", StringsManager.GetString(decl.IsFluor)));
-                medSc1.Add(new XAttribute("typ-szkoly-plat", StringsManager.GetString(decl.SchoolType, 2)));
-                medSc1.Add(new XAttribute("regon", StringsManager.GetString(decl.SchoolRegon, 14)));
-                medSc1.Add(new XAttribute("rodzaj-szkoly", StringsManager.GetString(decl.SchoolKind, 5)));
-                dPoz.Add(medSc1);
+                var schoolMedicine = new XElement(_nfz + "med-szkolna");
+                schoolMedicine.Add(new XAttribute("prof-fluor", StringsManager.GetString(decl.IsFluor)));
+                schoolMedicine.Add(new XAttribute("typ-szkoly-plat", StringsManager.GetString(decl.SchoolType, 2)));
+                schoolMedicine.Add(new XAttribute("regon", StringsManager.GetString(decl.SchoolRegon, 14)));
+                schoolMedicine.Add(new XAttribute("rodzaj-szkoly", StringsManager.GetString(decl.SchoolKind, 5)));
+                dPoz.Add(schoolMedicine);
             }
 
             // dane-dod-dekl is always present. Its attribute is added only when a charge category
@@ -861,15 +861,15 @@ namespace NFZDekl
 
                                         if (decl.Error != null)
                                         {
-                                            var error2 = nfz_message_error.Createnfz_message_error(-1, decl.Error.Weight, NfzContextManager.Encrypt(decl.Error.Code), NfzContextManager.Encrypt(decl.Error.Description));
-                                            error2.nfz_message = nfzMessage;
+                                            var declarationError = nfz_message_error.Createnfz_message_error(-1, decl.Error.Weight, NfzContextManager.Encrypt(decl.Error.Code), NfzContextManager.Encrypt(decl.Error.Description));
+                                            declarationError.nfz_message = nfzMessage;
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    var error3 = nfz_message_error.Createnfz_message_error(-1, setMessage.MessageError.Weight, NfzContextManager.Encrypt(setMessage.MessageError.Code), NfzContextManager.Encrypt(setMessage.MessageError.Description));
-                                    error3.nfz_message = nfzMessage;
+                                    var setMessageError = nfz_message_error.Createnfz_message_error(-1, setMessage.MessageError.Weight, NfzContextManager.Encrypt(setMessage.MessageError.Code), NfzContextManager.Encrypt(setMessage.MessageError.Description));
+                                    setMessageError.nfz_message = nfzMessage;
                                 }
                             }
                         }
@@ -877,8 +877,8 @@ namespace NFZDekl
                         {
                             // With a top-level error, only that error is stored and no
                             // per-declaration rows are created.
-                            var error1 = nfz_message_error.Createnfz_message_error(-1, conf.Error.Weight, NfzContextManager.Encrypt(conf.Error.Code), NfzContextManager.Encrypt(conf.Error.Description));
-                            error1.nfz_message = nfzMessage;
+                            var confirmationError = nfz_message_error.Createnfz_message_error(-1, conf.Error.Weight, NfzContextManager.Encrypt(conf.Error.Code), NfzContextManager.Encrypt(conf.Error.Description));
+                            confirmationError.nfz_message = nfzMessage;
                         }
 
                         ctx.SaveChanges();
@@ -908,15 +908,15 @@ namespace NFZDekl
                 result.Results = new List<NfzVerificationDeclarationResult>();
                 foreach (var weryf in el.Elements(_nfz + "raport-weryf-dekl-poz"))
                 {
-                    var w = new NfzVerificationDeclarationResult();
-                    w.NfzVerificationId = weryf.GetInt32Attribute("id-weryf");
-                    w.InstalationId = weryf.GetStringAttribute("id-inst");
-                    w.MessageId = weryf.GetInt32Attribute("id-spraw");
-                    w.Version = weryf.GetInt32Attribute("wersja");
-                    w.Year = weryf.GetInt32Attribute("rok");
-                    w.Month = weryf.GetInt32Attribute("miesiac");
-                    w.ContractCode = weryf.GetStringAttribute("umowa");
-                    w.Declarations = new List<NfzVerificationDeclarations>();
+                    var verification = new NfzVerificationDeclarationResult();
+                    verification.NfzVerificationId = weryf.GetInt32Attribute("id-weryf");
+                    verification.InstalationId = weryf.GetStringAttribute("id-inst");
+                    verification.MessageId = weryf.GetInt32Attribute("id-spraw");
+                    verification.Version = weryf.GetInt32Attribute("wersja");
+                    verification.Year = weryf.GetInt32Attribute("rok");
+                    verification.Month = weryf.GetInt32Attribute("miesiac");
+                    verification.ContractCode = weryf.GetStringAttribute("umowa");
+                    verification.Declarations = new List<NfzVerificationDeclarations>();
                     foreach (var decl in weryf.Elements(_nfz + "deklaracje"))
                     {
                         var d = new NfzVerificationDeclarations();
@@ -924,19 +924,19 @@ namespace NFZDekl
                         d.DeclarationType = NfzDeclarationBase.GetType(decl.GetStringAttribute("typ-dekl"));
                         foreach (var weryfD in decl.Elements(_nfz + "weryf-dekl-poz"))
                         {
-                            var w1 = new NfzVerificationDeclaration();
-                            w1.DeclarationId = weryfD.GetInt32Attribute("id-dekl");
-                            w1.VerificationResult = NfzVerificationDeclaration.GetType(weryfD.GetStringAttribute("status-weryf"));
+                            var verifiedDeclaration = new NfzVerificationDeclaration();
+                            verifiedDeclaration.DeclarationId = weryfD.GetInt32Attribute("id-dekl");
+                            verifiedDeclaration.VerificationResult = NfzVerificationDeclaration.GetType(weryfD.GetStringAttribute("status-weryf"));
                             if (weryfD.Attribute("przycz-wycof") != null)
-                                w1.RejectReason = weryfD.GetStringAttribute("przycz-wycof");
+                                verifiedDeclaration.RejectReason = weryfD.GetStringAttribute("przycz-wycof");
                             if (weryfD.Attribute("data-wycof") != null)
-                                w1.RejectDate = weryfD.GetDateAttribute("data-wycof");
-                            w1.VerificationErrors = new List<NfzVerificationDeclarationError>();
-                            w1.Positions = new List<NfzVerificationDeclarationPosition>();
+                                verifiedDeclaration.RejectDate = weryfD.GetDateAttribute("data-wycof");
+                            verifiedDeclaration.VerificationErrors = new List<NfzVerificationDeclarationError>();
+                            verifiedDeclaration.Positions = new List<NfzVerificationDeclarationPosition>();
                             foreach (var error in weryfD.Elements(_nfz+"problem-dekl"))
                             {
                                 var e = NfzMessageReader.getError(error);
-                                w1.VerificationErrors.Add(new NfzVerificationDeclarationError
+                                verifiedDeclaration.VerificationErrors.Add(new NfzVerificationDeclarationError
                                 {
                                     Code = e.Code,
                                     ProblemType = e.ProblemType,
@@ -950,13 +950,13 @@ namespace NFZDekl
                                 p.SettlementSetCode = pos.GetStringAttribute("prod-kontr");
                                 p.Discriminant = pos.GetInt32Attribute("wyroznik");
                                 p.ProductUnitCode = pos.GetStringAttribute("prod-jedn");
-                                w1.Positions.Add(p);
+                                verifiedDeclaration.Positions.Add(p);
                             }
-                            d.Declarations.Add(w1);
+                            d.Declarations.Add(verifiedDeclaration);
                         }
-                        w.Declarations.Add(d);
+                        verification.Declarations.Add(d);
                     }
-                    result.Results.Add(w);
+                    result.Results.Add(verification);
                 }
                 return result;
             }
@@ -1072,15 +1072,15 @@ namespace NFZDekl
             {
                 var result = new NfzSettlementDeclarationResult();
 
-                var tempX = el.Element(_nfz + "szablon-rach-dekl-poz");
+                var templateElement = el.Element(_nfz + "szablon-rach-dekl-poz");
                 result.Data = new NfzSettlementDeclarationsData();
-                result.Data.ContractCode = tempX.GetStringAttribute("umowa");
-                result.Data.Year = tempX.GetInt32Attribute("rok");
-                result.Data.Month = tempX.GetInt32Attribute("miesiac");
-                if (tempX.Attribute("nr-aneksu") != null)
-                    result.Data.AnnexCode = tempX.GetStringAttribute("nr-aneksu");
+                result.Data.ContractCode = templateElement.GetStringAttribute("umowa");
+                result.Data.Year = templateElement.GetInt32Attribute("rok");
+                result.Data.Month = templateElement.GetInt32Attribute("miesiac");
+                if (templateElement.Attribute("nr-aneksu") != null)
+                    result.Data.AnnexCode = templateElement.GetStringAttribute("nr-aneksu");
                 var pozycj = new List<NfzSettlementDeclarationPosition>();
-                foreach (var pozycja in tempX.Elements(_nfz + "pozyc-rach-poz"))
+                foreach (var pozycja in templateElement.Elements(_nfz + "pozyc-rach-poz"))
                 {
                     var p = new NfzSettlementDeclarationPosition();
                     p.SettlementSetCode = pozycja.GetStringAttribute("prod-kontr");
@@ -1098,10 +1098,10 @@ namespace NFZDekl
                         s.Positions = new List<NfzSettlementDeclarationStatPosition>();
                         foreach (var pos in st.Elements(_nfz + "stat-rach-poz-kateg"))
                         {
-                            var p1 = new NfzSettlementDeclarationStatPosition();
-                            p1.CategoryValue = pos.GetStringAttribute("kategoria");
-                            p1.Value = pos.GetInt32Attribute("lb-dekl");
-                            s.Positions.Add(p1);
+                            var statPosition = new NfzSettlementDeclarationStatPosition();
+                            statPosition.CategoryValue = pos.GetStringAttribute("kategoria");
+                            statPosition.Value = pos.GetInt32Attribute("lb-dekl");
+                            s.Positions.Add(statPosition);
                         }
                         p.Stats.Add(s);
                     }
