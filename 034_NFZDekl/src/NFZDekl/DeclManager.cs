@@ -1089,7 +1089,7 @@ namespace NFZDekl
                     p.ProductUnit = pozycja.GetStringAttribute("prod-jedn");
                     // lb-dekl is read as an integer and stored as decimal. It is cast back to int
                     // when saved.
-                    p.Number = (decimal)pozycja.GetInt32Attribute("lb-dekl");
+                    p.Number = pozycja.GetInt32Attribute("lb-dekl");
                     p.Stats = new List<NfzSettlementDeclarationStat>();
                     foreach (var st in pozycja.Elements(_nfz + "stat-rach-poz"))
                     {
