@@ -543,7 +543,7 @@ namespace NFZRef
                         {
                             return false;
                         }
-                        message.version = (int)template.Version;
+                        message.version = template.Version;
 
                         // -1 is a placeholder id for the new row. The payer code, like every other
                         // text identifier stored here, is passed through Encrypt first.
@@ -553,7 +553,7 @@ namespace NFZRef
                             (int)template.GenMode,
                             NfzContextManager.Encrypt(template.ContractPayerCode),
                             template.Header.Date,
-                            (int)template.CountingNfzId);
+                            template.CountingNfzId);
 
                         // dodajemy powiązanie z wiadomością
                         templMsg.nfz_message = message;
