@@ -169,15 +169,15 @@ namespace NfzFakt
 						documentHeader.Add(new XAttribute("nr-aneksu-ugodowego", invoice.InvoiceTemplate.AgreementAnnexNr));
 					}
 
-					XElement templateId = new XElement(currentNamespace + "na-podst-szablonu");
-					templateId.Add(new XAttribute("id-szablonu", invoice.InvoiceTemplate.NfzId));
+					XElement templateElement = new XElement(currentNamespace + "na-podst-szablonu");
+					templateElement.Add(new XAttribute("id-szablonu", invoice.InvoiceTemplate.NfzId));
 
 					if (invoice.InvoiceTemplate.NfzOriginalDocumentId != null)
 					{
-						templateId.Add(new XAttribute("id-szablonu-kor", invoice.InvoiceTemplate.NfzOriginalDocumentId.Value));
+						templateElement.Add(new XAttribute("id-szablonu-kor", invoice.InvoiceTemplate.NfzOriginalDocumentId.Value));
 					}
 
-					documentHeader.Add(templateId);
+					documentHeader.Add(templateElement);
 				}
 
 				message.Add(documentHeader);
@@ -185,36 +185,36 @@ namespace NfzFakt
 				int nextNumber = 1;
 
 				XElement positions      = new XElement(currentNamespace + "pozycje");
-				NfzInvoiceTemplate temp = invoice.InvoiceTemplate;
+				NfzInvoiceTemplate template = invoice.InvoiceTemplate;
 
 				decimal originalPriceSum = 0;
 				decimal firstPriceSum    = 0;
 
-				List<NfzInvoicePosition> tmpPositions;
+				List<NfzInvoicePosition> positionsToWrite;
 
 				if (invoice.DocumentType == NfzInvoice.NfzInvoiceType.CorrectingInvoice)
 				{
-					tmpPositions = GetInvoicePositionsForCorrect(temp.CorrectedInvoice, temp.AnotherCorrects);
+					positionsToWrite = GetInvoicePositionsForCorrect(template.CorrectedInvoice, template.AnotherCorrects);
 
 					foreach (NfzInvoicePosition correctedPosition in invoice.Positions)
 					{
-						int foundPosition = tmpPositions.FindIndex(p => p.SettlementSetCode == correctedPosition.SettlementSetCode && p.Discriminant == correctedPosition.Discriminant);
+						int foundPosition = positionsToWrite.FindIndex(p => p.SettlementSetCode == correctedPosition.SettlementSetCode && p.Discriminant == correctedPosition.Discriminant);
 
 						if (foundPosition != -1)
 						{
 							correctedPosition.IsCorrected = true;
-							tmpPositions[foundPosition]   = correctedPosition;
+							positionsToWrite[foundPosition]   = correctedPosition;
 						}
 					}
 
-					tmpPositions = tmpPositions.Where(p => p.IsCorrected != null && p.IsCorrected.Value).ToList();
+					positionsToWrite = positionsToWrite.Where(p => p.IsCorrected != null && p.IsCorrected.Value).ToList();
 				}
 				else
 				{
-					tmpPositions = invoice.Positions;
+					positionsToWrite = invoice.Positions;
 				}
 
-				foreach (NfzInvoicePosition position in tmpPositions.OrderBy(p => p.SettlementSetCode).ThenBy(p => p.Discriminant))
+				foreach (NfzInvoicePosition position in positionsToWrite.OrderBy(p => p.SettlementSetCode).ThenBy(p => p.Discriminant))
 				{
 					XElement einfo = getPosition(position, invoice, (invoiceType == "FAKT"), currentNamespace);
 					einfo.Add(new XAttribute("nr-pozycji", nextNumber));
@@ -555,9 +555,9 @@ namespace NfzFakt
 					positions = original.InvoicePositionsToXml;
 				}
 
-				foreach (NfzInvoiceTemplate sed in corrects)
+				foreach (NfzInvoiceTemplate correction in corrects)
 				{
-					foreach (NfzTemplatePosition pos in sed.TemplatePositions)
+					foreach (NfzTemplatePosition pos in correction.TemplatePositions)
 					{
 						NfzInvoicePosition editedPosition = positions.Where(c => c.SettlementSetCode == pos.SettlementSetCode && c.Discriminant == pos.Discriminant).FirstOrDefault();
 
