@@ -51,15 +51,15 @@ namespace NFZLiocz
                 "6",
                 "1.7");
 
-            XElement el1 = new XElement(NfzMessagesManager.MZ_NAMESPACE + "spraw-l-termin");
-            el.Add(el1);
+            XElement contentElement = new XElement(NfzMessagesManager.MZ_NAMESPACE + "spraw-l-termin");
+            el.Add(contentElement);
 
             foreach (NfzCellQueue queue in message.Queues)
             {
                 foreach (NfzQueueWeeklyReport report in queue.WeeklyReports)
                 {
-                    XElement el2 = new XElement(NfzMessagesManager.MZ_NAMESPACE + "lista-oczek-pierw-wolny-termin");
-                    el1.Add(el2);
+                    XElement firstFreeTermList = new XElement(NfzMessagesManager.MZ_NAMESPACE + "lista-oczek-pierw-wolny-termin");
+                    contentElement.Add(firstFreeTermList);
 
                     // The cell is looked up as of the message's creation date, so its codes follow
                     // the contract as it stood when the message was made.
@@ -67,34 +67,34 @@ namespace NFZLiocz
                     // Only cells whose ToKolce is false get codes, procedure, version and dates.
                     if (cell.ToKolce == false)
                     {
-                        el2.Add(new XAttribute("kod-res-7", StringsManager.GetString(cell.ResCode7, 4)));
-                        el2.Add(new XAttribute(NfzMessagesManager.NFZ_NAMESPACE + "id-tech-kom-org", cell.Code));
+                        firstFreeTermList.Add(new XAttribute("kod-res-7", StringsManager.GetString(cell.ResCode7, 4)));
+                        firstFreeTermList.Add(new XAttribute(NfzMessagesManager.NFZ_NAMESPACE + "id-tech-kom-org", cell.Code));
                         // kod-proc is left out when the queue has no procedure.
                         if (queue.Procedure != null)
                         {
-                            el2.Add(new XAttribute("kod-proc", StringsManager.GetString(queue.Procedure.Code, 20)));
+                            firstFreeTermList.Add(new XAttribute("kod-proc", StringsManager.GetString(queue.Procedure.Code, 20)));
                         }
-                        el2.Add(new XAttribute("wersja", report.Version));
+                        firstFreeTermList.Add(new XAttribute("wersja", report.Version));
                         // Only Remove == true gives "T"; false and null both give "N".
-                        el2.Add(new XAttribute("usun", report.Remove == true ? "T" : "N"));
+                        firstFreeTermList.Add(new XAttribute("usun", report.Remove == true ? "T" : "N"));
 
-                        XElement el3 = new XElement(NfzMessagesManager.MZ_NAMESPACE + "lista-termin");
-                        el2.Add(el3);
+                        XElement termList = new XElement(NfzMessagesManager.MZ_NAMESPACE + "lista-termin");
+                        firstFreeTermList.Add(termList);
 
                         // PrepereDate must have a value here, or .Value throws.
-                        el3.Add(new XAttribute("data-przygotowania", StringsManager.GetDateString(report.PrepereDate.Value)));
+                        termList.Add(new XAttribute("data-przygotowania", StringsManager.GetDateString(report.PrepereDate.Value)));
 
-                        XElement el4 = new XElement(NfzMessagesManager.MZ_NAMESPACE + "podzbior-kat");
-                        el3.Add(el4);
+                        XElement stableSubset = new XElement(NfzMessagesManager.MZ_NAMESPACE + "podzbior-kat");
+                        termList.Add(stableSubset);
                         // Category "1" carries the stable date and category "2" the unstable one,
                         // and every emitted report gets both subsets in that order.
-                        el4.Add(new XAttribute("kod-kateg", StringsManager.GetString("1", 1)));
-                        el4.Add(new XAttribute("termin", StringsManager.GetDateString(report.StableDate)));
+                        stableSubset.Add(new XAttribute("kod-kateg", StringsManager.GetString("1", 1)));
+                        stableSubset.Add(new XAttribute("termin", StringsManager.GetDateString(report.StableDate)));
 
-                        XElement el5 = new XElement(NfzMessagesManager.MZ_NAMESPACE + "podzbior-kat");
-                        el3.Add(el5);
-                        el5.Add(new XAttribute("kod-kateg", StringsManager.GetString("2", 1)));
-                        el5.Add(new XAttribute("termin", StringsManager.GetDateString(report.NotStableDate)));
+                        XElement notStableSubset = new XElement(NfzMessagesManager.MZ_NAMESPACE + "podzbior-kat");
+                        termList.Add(notStableSubset);
+                        notStableSubset.Add(new XAttribute("kod-kateg", StringsManager.GetString("2", 1)));
+                        notStableSubset.Add(new XAttribute("termin", StringsManager.GetDateString(report.NotStableDate)));
                     }
                 }
             }
