@@ -57,17 +57,17 @@ namespace NFZLiocz
 
             // One list element is written for each weekly report of each queue, so a queue with no
             // weekly reports adds nothing.
-            foreach (var ind in message.Queues)
+            foreach (var queue in message.Queues)
             {
-                foreach (var wr in ind.WeeklyReports)
+                foreach (var report in queue.WeeklyReports)
                 {
                    
                     // The cell is looked up as of the message's creation date, so a cell that
                     // changed after that date is reported in its earlier state.
-                    NfzCell nc = message.ContractInDb.GetNfzCell(ind.CellID, message.CreatedDate);
+                    NfzCell cell = message.ContractInDb.GetNfzCell(queue.CellID, message.CreatedDate);
                     // Cells flagged ToKolce are skipped, so they get no weekly list at all, even
                     // when they have reports.
-                    if (nc.ToKolce)
+                    if (cell.ToKolce)
                         continue;
 
 
@@ -75,23 +75,23 @@ namespace NFZLiocz
                     XElement xEleWeeklyFirstFreeTerm = new XElement(NfzMessagesManager.MZ_NAMESPACE + "lista-oczek-pierw-wolny-termin");
                     xEleContent.Add(xEleWeeklyFirstFreeTerm);
 
-                    xEleWeeklyFirstFreeTerm.Add(new XAttribute("kod-res-7", StringsManager.GetString(nc.ResCode7, 4)));
-                    xEleWeeklyFirstFreeTerm.Add(new XAttribute(NfzMessagesManager.NFZ_NAMESPACE + "id-tech-kom-org", nc.Code));
+                    xEleWeeklyFirstFreeTerm.Add(new XAttribute("kod-res-7", StringsManager.GetString(cell.ResCode7, 4)));
+                    xEleWeeklyFirstFreeTerm.Add(new XAttribute(NfzMessagesManager.NFZ_NAMESPACE + "id-tech-kom-org", cell.Code));
                     // The procedure code is optional; when the queue has no procedure the
                     // attribute is left out.
-                    if (ind.Procedure != null)
+                    if (queue.Procedure != null)
                     {
-                        xEleWeeklyFirstFreeTerm.Add(new XAttribute("kod-proc", StringsManager.GetString(ind.Procedure.Code, 20)));
+                        xEleWeeklyFirstFreeTerm.Add(new XAttribute("kod-proc", StringsManager.GetString(queue.Procedure.Code, 20)));
                     }
-                    xEleWeeklyFirstFreeTerm.Add(new XAttribute("wersja", wr.Version));
+                    xEleWeeklyFirstFreeTerm.Add(new XAttribute("wersja", report.Version));
                     // Remove becomes "T" or "N" in the message.
-                    xEleWeeklyFirstFreeTerm.Add(new XAttribute("usun", wr.Remove ? "T" : "N"));
+                    xEleWeeklyFirstFreeTerm.Add(new XAttribute("usun", report.Remove ? "T" : "N"));
 
                     //lista-termin
                     XElement xEleListaTermin = new XElement(NfzMessagesManager.MZ_NAMESPACE + "lista-termin");
                     xEleWeeklyFirstFreeTerm.Add(xEleListaTermin);
 
-                    xEleListaTermin.Add(new XAttribute("data-przygotowania", StringsManager.GetDateString(wr.PrepereDate.Value)));
+                    xEleListaTermin.Add(new XAttribute("data-przygotowania", StringsManager.GetDateString(report.PrepereDate.Value)));
 
                     // podzbior-kat: 1 stabilni
                     XElement podzStab = new XElement(NfzMessagesManager.MZ_NAMESPACE + "podzbior-kat");
@@ -100,14 +100,14 @@ namespace NFZLiocz
                     xEleListaTermin.Add(podzStab);
 
                     podzStab.Add(new XAttribute("kod-kateg", StringsManager.GetString("1", 1)));
-                    podzStab.Add(new XAttribute("termin", StringsManager.GetDateString(wr.StableDate)));
+                    podzStab.Add(new XAttribute("termin", StringsManager.GetDateString(report.StableDate)));
 
                     // podzbior-kat: 2 nie stabilni
                     XElement podzNotStab = new XElement(NfzMessagesManager.MZ_NAMESPACE + "podzbior-kat");
                     xEleListaTermin.Add(podzNotStab);
 
                     podzNotStab.Add(new XAttribute("kod-kateg", StringsManager.GetString("2", 1)));
-                    podzNotStab.Add(new XAttribute("termin", StringsManager.GetDateString(wr.NotStableDate)));
+                    podzNotStab.Add(new XAttribute("termin", StringsManager.GetDateString(report.NotStableDate)));
 
                 }
             }
