@@ -490,11 +490,11 @@ namespace NFZRef
 
                         context.AddTonfz_invoice_template_message(messageTemplate);
 
-                        foreach (var tmp in template.Templates)
+                        foreach (var invoiceTemplate in template.Templates)
                         {
                             // Templates already stored are skipped, so reading the same message
                             // again does not insert them twice.
-                            if (tmp.ExistingTemplate != null)
+                            if (invoiceTemplate.ExistingTemplate != null)
                             {
                                 continue;
                             }
@@ -502,35 +502,35 @@ namespace NFZRef
                             // A correction template whose corrected template is not resolved is
                             // skipped entirely, together with its positions. It must never be
                             // stored without its link.
-                            if (tmp.NfzOriginalDocumentId.HasValue && tmp.CorrectionTemplate == null)
+                            if (invoiceTemplate.NfzOriginalDocumentId.HasValue && invoiceTemplate.CorrectionTemplate == null)
                             {
                                 continue;
                             }
 
-                            var t = nfz_invoice_template.Createnfz_invoice_template(-1, tmp.NfzId, (int)tmp.AccountType,
-                                        (int)tmp.NfzInvoiceType, tmp.Year, tmp.Month);
+                            var invTempl = nfz_invoice_template.Createnfz_invoice_template(-1, invoiceTemplate.NfzId, (int)invoiceTemplate.AccountType,
+                                        (int)invoiceTemplate.NfzInvoiceType, invoiceTemplate.Year, invoiceTemplate.Month);
 
                             // Stores the fund's id of the corrected template next to the link to
                             // its stored row, set below.
-                            t.nfz_correction_template_id = tmp.NfzOriginalDocumentId;
+                            invTempl.nfz_correction_template_id = invoiceTemplate.NfzOriginalDocumentId;
 
-                            t.nfz_invoice_template_message = messageTemplate;
+                            invTempl.nfz_invoice_template_message = messageTemplate;
 
-                            if (tmp.CorrectionTemplate != null)
+                            if (invoiceTemplate.CorrectionTemplate != null)
                             {
                                 // First throws when the referenced template row is missing. The
                                 // catch then returns false and the whole message rolls back.
-                                t.nfz_invoice_template2 = context.nfz_invoice_template.First(existing => existing.id == tmp.CorrectionTemplate.ID);
+                                invTempl.nfz_invoice_template2 = context.nfz_invoice_template.First(existing => existing.id == invoiceTemplate.CorrectionTemplate.ID);
                             }
 
-                            context.AddTonfz_invoice_template(t);
+                            context.AddTonfz_invoice_template(invTempl);
 
-                            foreach (var position in tmp.TemplatePositions)
+                            foreach (var position in invoiceTemplate.TemplatePositions)
                             {
                                 var pos = nfz_invoice_template_contract_positions.Createnfz_invoice_template_contract_positions(
                                             -1, NfzContextManager.Encrypt(position.SettlementSetCode), position.Discriminant);
 
-                                pos.nfz_invoice_template = t;
+                                pos.nfz_invoice_template = invTempl;
                                 pos.unit_price = position.UnitPrice;
                                 pos.units_count = position.Number;
                                 pos.refund_value = position.TotalPrice;
@@ -539,19 +539,19 @@ namespace NFZRef
 
                                 foreach (var positionToSettlement in position.PositionsToSettlement)
                                 {
-                                    var obj = new nfz_invoice_template_settlement_positions { id = -1 };
+                                    var templSetPos = new nfz_invoice_template_settlement_positions { id = -1 };
 
-                                    obj.nfz_invoice_template_contract_positions = pos;
-                                    obj.instalation_id = NfzContextManager.Encrypt(positionToSettlement.InstalationId);
-                                    obj.nfz_position_id = positionToSettlement.SettlementPositionId;
-                                    obj.refund_value = positionToSettlement.RefundSum;
-                                    obj.version = positionToSettlement.Version;
-                                    obj.correction_reason = positionToSettlement.CorrectionReason;
-                                    obj.units_count = positionToSettlement.UnitsCount;
-                                    obj.message_id = positionToSettlement.MessageId;
-                                    obj.declaration_id = positionToSettlement.DeclarationId;
+                                    templSetPos.nfz_invoice_template_contract_positions = pos;
+                                    templSetPos.instalation_id = NfzContextManager.Encrypt(positionToSettlement.InstalationId);
+                                    templSetPos.nfz_position_id = positionToSettlement.SettlementPositionId;
+                                    templSetPos.refund_value = positionToSettlement.RefundSum;
+                                    templSetPos.version = positionToSettlement.Version;
+                                    templSetPos.correction_reason = positionToSettlement.CorrectionReason;
+                                    templSetPos.units_count = positionToSettlement.UnitsCount;
+                                    templSetPos.message_id = positionToSettlement.MessageId;
+                                    templSetPos.declaration_id = positionToSettlement.DeclarationId;
 
-                                    context.AddTonfz_invoice_template_settlement_positions(obj);
+                                    context.AddTonfz_invoice_template_settlement_positions(templSetPos);
                                 }
                             }
                         }
@@ -791,11 +791,11 @@ namespace NFZRef
                     // lookup.
                     var annex = contract.GetLatestAnnex();
 
-                    var data1 = annex == null ? contract.ContractData : annex.ContractData;
+                    var contractData = annex == null ? contract.ContractData : annex.ContractData;
 
                     // First throws if the template has a position that the contract does not
                     // define. The whole invoice then comes back as null.
-                    var settlementPosition = data1.Positions.First(po => po.SettlementsSetCode == invoicePosition.SettlementSetCode && po.Discriminant == pos.Discriminant);
+                    var settlementPosition = contractData.Positions.First(po => po.SettlementsSetCode == invoicePosition.SettlementSetCode && po.Discriminant == pos.Discriminant);
 
                     invoicePosition.SettlementSetType = settlementPosition.SettlementSet.PositionLevel;
 
@@ -833,9 +833,9 @@ namespace NFZRef
 
                         var annex = contract.GetLatestAnnex();
 
-                        var data1 = annex == null ? contract.ContractData : annex.ContractData;
+                        var contractData = annex == null ? contract.ContractData : annex.ContractData;
 
-                        var settlementPosition = data1.Positions.First(po => po.SettlementsSetCode == invoicePosition.SettlementSetCode && po.Discriminant == pos.Discriminant);
+                        var settlementPosition = contractData.Positions.First(po => po.SettlementsSetCode == invoicePosition.SettlementSetCode && po.Discriminant == pos.Discriminant);
 
                         invoicePosition.SettlementSetType = settlementPosition.SettlementSet.PositionLevel;
 
@@ -915,11 +915,11 @@ namespace NFZRef
 
                     var annex = contract.GetLatestAnnex();
 
-                    var data1 = annex == null ? contract.ContractData : annex.ContractData;
+                    var contractData = annex == null ? contract.ContractData : annex.ContractData;
 
                     // First throws if a template position is missing from the contract data, and
                     // the method then returns null.
-                    var settlementPosition = data1.Positions.First(po => po.SettlementsSetCode == invoicePosition.SettlementSetCode && po.Discriminant == pos.Discriminant);
+                    var settlementPosition = contractData.Positions.First(po => po.SettlementsSetCode == invoicePosition.SettlementSetCode && po.Discriminant == pos.Discriminant);
 
                     invoicePosition.SettlementSetType = settlementPosition.SettlementSet.PositionLevel;
 
@@ -954,9 +954,9 @@ namespace NFZRef
 
                         var annex = contract.GetLatestAnnex();
 
-                        var data1 = annex == null ? contract.ContractData : annex.ContractData;
+                        var contractData = annex == null ? contract.ContractData : annex.ContractData;
 
-                        var settlementPosition = data1.Positions.First(po => po.SettlementsSetCode == invoicePosition.SettlementSetCode && po.Discriminant == pos.Discriminant);
+                        var settlementPosition = contractData.Positions.First(po => po.SettlementsSetCode == invoicePosition.SettlementSetCode && po.Discriminant == pos.Discriminant);
 
                         invoicePosition.SettlementSetType = settlementPosition.SettlementSet.PositionLevel;
 
