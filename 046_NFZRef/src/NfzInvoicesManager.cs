@@ -280,11 +280,11 @@ namespace NFZRef
 
                 template.Templates = new List<NfzInvoiceTemplate>();
 
-                foreach (var temp in contractXml.Elements(NfzMessagesManager.NFZ_NAMESPACE + "szablon-rach"))
+                foreach (var templateElement in contractXml.Elements(NfzMessagesManager.NFZ_NAMESPACE + "szablon-rach"))
                 {
                     // Each template is read with the counting kind of the whole message, because
                     // the layout of each position depends on it.
-                    template.Templates.Add(readTemplate(temp, template));
+                    template.Templates.Add(readTemplate(templateElement, template));
                 }
 
                 return template;
@@ -304,47 +304,47 @@ namespace NFZRef
         /// <returns>Odczytany szablon.</returns>
         private static NfzInvoiceTemplate readTemplate(XElement template, NfzTemplateMessage message)
         {
-            NfzInvoiceTemplate temp = new NfzInvoiceTemplate();
+            NfzInvoiceTemplate result = new NfzInvoiceTemplate();
 
             // A template without "id-szablonu" gets NfzId 0, which ConvertInvoiceToXML treats as
             // having no fund template.
             if (template.Attribute("id-szablonu") != null)
             {
-                temp.NfzId = template.GetInt64Attribute("id-szablonu");
+                result.NfzId = template.GetInt64Attribute("id-szablonu");
             }
             else
             {
-                temp.NfzId = 0;
+                result.NfzId = 0;
             }
             // NfzOriginalDocumentId is set only on correcting templates.
             // SaveInvoiceTemplateMessages relies on it to decide whether a template needs a
             // matched CorrectionTemplate.
             if (template.Attribute("id-szablonu-kor") != null)
             {
-                temp.NfzOriginalDocumentId = template.GetInt64Attribute("id-szablonu-kor");
+                result.NfzOriginalDocumentId = template.GetInt64Attribute("id-szablonu-kor");
             }
             if (template.Attribute("nr-aneksu-ugodowego") != null)
             {
-                temp.AgreementAnnexNr = template.GetStringAttribute("nr-aneksu-ugodowego");
+                result.AgreementAnnexNr = template.GetStringAttribute("nr-aneksu-ugodowego");
             }
             if (template.Attribute("typ-szablonu-ugodowego") != null)
             {
-                temp.AgreementTemplateType = template.GetStringAttribute("typ-szablonu-ugodowego");
+                result.AgreementTemplateType = template.GetStringAttribute("typ-szablonu-ugodowego");
             }
-            temp.AccountType = NfzInvoiceTemplate.GetAccountType(template.GetInt32Attribute("typ-rach"));
-            temp.NfzInvoiceType = NfzInvoiceBase.GetInvoiceType(template.GetInt32Attribute("typ-dok"));
+            result.AccountType = NfzInvoiceTemplate.GetAccountType(template.GetInt32Attribute("typ-rach"));
+            result.NfzInvoiceType = NfzInvoiceBase.GetInvoiceType(template.GetInt32Attribute("typ-dok"));
 
-            temp.Year = template.GetInt32Attribute("rok");
-            temp.Month = template.GetInt32Attribute("miesiac");
+            result.Year = template.GetInt32Attribute("rok");
+            result.Month = template.GetInt32Attribute("miesiac");
 
-            temp.TemplatePositions = new List<NfzTemplatePosition>();
+            result.TemplatePositions = new List<NfzTemplatePosition>();
 
             foreach (var pos in template.Elements(NfzMessagesManager.NFZ_NAMESPACE + "poz-umowy"))
             {
-                temp.TemplatePositions.Add(readTemplatePosition(pos, message.CountingKind));
+                result.TemplatePositions.Add(readTemplatePosition(pos, message.CountingKind));
             }
 
-            return temp;
+            return result;
         }
 
         /// <summary>
@@ -355,15 +355,15 @@ namespace NFZRef
         /// <returns>Odczytana pozycja.</returns>
         private static NfzTemplatePosition readTemplatePosition(XElement pos, NfzTemplateBaseMessage.CountingKinds countingKind)
         {
-            NfzTemplatePosition temp = new NfzTemplatePosition();
+            NfzTemplatePosition position = new NfzTemplatePosition();
 
-            temp.Discriminant = pos.GetInt32Attribute("wyroznik");
-            temp.SettlementSetCode = pos.GetStringAttribute("zakres-swiadcz");
+            position.Discriminant = pos.GetInt32Attribute("wyroznik");
+            position.SettlementSetCode = pos.GetStringAttribute("zakres-swiadcz");
 
             // Which child of "wartosc-poz-dok" is read depends on the counting kind:
             // "poz-umowy-wart", "poz-umowy-ilosc" or "poz-umowy-dekl".
             XElement posValue = pos.Element(NfzMessagesManager.NFZ_NAMESPACE + "wartosc-poz-dok");
-            temp.PositionsToSettlement = new List<NfzTemplatePositionToSettlement>();
+            position.PositionsToSettlement = new List<NfzTemplatePositionToSettlement>();
 
             switch (countingKind)
             {
@@ -372,7 +372,7 @@ namespace NFZRef
                         var val = posValue.Element(NfzMessagesManager.NFZ_NAMESPACE + "poz-umowy-wart");
                         // In value mode, TotalPrice is required. In amount mode, "oplata-plat" is
                         // optional and TotalPrice may stay unset.
-                        temp.TotalPrice = val.GetDecimalAttribute("oplata-plat");
+                        position.TotalPrice = val.GetDecimalAttribute("oplata-plat");
 
                         foreach (var valPos in val.Elements(NfzMessagesManager.NFZ_NAMESPACE + "poz-zposp"))
                         {
@@ -386,7 +386,7 @@ namespace NFZRef
                                 workPos.CorrectionReason = valPos.GetInt32Attribute("przyczyna-korekty");
                             }
 
-                            temp.PositionsToSettlement.Add(workPos);
+                            position.PositionsToSettlement.Add(workPos);
                         }
                         break;
                     }
@@ -396,10 +396,10 @@ namespace NFZRef
 
                         if (val.Attribute("oplata-plat") != null)
                         {
-                            temp.TotalPrice = val.GetDecimalAttribute("oplata-plat");
+                            position.TotalPrice = val.GetDecimalAttribute("oplata-plat");
                         }
-                        temp.Number = val.GetDecimalAttribute("lb-jedn-rozlicz");
-                        temp.UnitPrice = val.GetDecimalAttribute("cena-stawka");
+                        position.Number = val.GetDecimalAttribute("lb-jedn-rozlicz");
+                        position.UnitPrice = val.GetDecimalAttribute("cena-stawka");
 
                         foreach (var valPos in val.Elements(NfzMessagesManager.NFZ_NAMESPACE + "poz-swiad"))
                         {
@@ -430,7 +430,7 @@ namespace NFZRef
                                 workPos.RefundDaysCount = valPos.GetInt32Attribute("lb-dni-finansowanych");
                             }
 
-                            temp.PositionsToSettlement.Add(workPos);
+                            position.PositionsToSettlement.Add(workPos);
                         }
 
                         break;
@@ -439,7 +439,7 @@ namespace NFZRef
                     {
                         // In declaration mode, TotalPrice holds the base rate, not the amount
                         // paid.
-                        temp.TotalPrice = posValue.Element(NfzMessagesManager.NFZ_NAMESPACE + "poz-umowy-dekl").GetDecimalAttribute("cena-stawka-baz");
+                        position.TotalPrice = posValue.Element(NfzMessagesManager.NFZ_NAMESPACE + "poz-umowy-dekl").GetDecimalAttribute("cena-stawka-baz");
                         foreach (var item in posValue.Element(NfzMessagesManager.NFZ_NAMESPACE + "poz-umowy-dekl").Elements(NfzMessagesManager.NFZ_NAMESPACE + "poz-umowy-dekl-dane"))
                         {
                             NfzTemplatePositionDeclData decl = new NfzTemplatePositionDeclData();
@@ -453,7 +453,7 @@ namespace NFZRef
                             decl.Weight = item.GetDecimalAttribute("wsp-koryg");
                             // DeclarationsData is never created in this method, so it has to be
                             // created by NfzTemplatePosition itself; this method only adds to it.
-                            temp.DeclarationsData.Add(decl);
+                            position.DeclarationsData.Add(decl);
 
                             var declSwd = item.Element(NfzMessagesManager.NFZ_NAMESPACE + "poz-dekl-swd");
 
@@ -473,7 +473,7 @@ namespace NFZRef
                                     workPos.CorrectionReason = posDecl.GetInt32Attribute("przyczyna-korekty");
                                 }
 
-                                temp.PositionsToSettlement.Add(workPos);
+                                position.PositionsToSettlement.Add(workPos);
                             }
 
                             foreach (var corrElem in declSwd.Elements(NfzMessagesManager.NFZ_NAMESPACE + "poz-swd-powiaz"))
@@ -482,16 +482,16 @@ namespace NFZRef
                                 corrPos.InstituteID = corrElem.GetStringAttribute("id-swd");
                                 corrPos.Name = corrElem.GetStringAttribute("nazwa");
 
-                                foreach (var corrElem2 in corrElem.Elements(NfzMessagesManager.NFZ_NAMESPACE + "umowa-powiaz"))
+                                foreach (var contractElem in corrElem.Elements(NfzMessagesManager.NFZ_NAMESPACE + "umowa-powiaz"))
                                 {
                                     var corrContract = new NfzTemplatePositionCorrespContract();
 
-                                    corrContract.ContractNr = corrElem2.GetStringAttribute("nr-umowy");
-                                    if (corrElem2.Attribute("nr-umowy-pierwot") != null)
+                                    corrContract.ContractNr = contractElem.GetStringAttribute("nr-umowy");
+                                    if (contractElem.Attribute("nr-umowy-pierwot") != null)
                                     {
-                                        corrContract.OriginalContractNr = corrElem2.GetStringAttribute("nr-umowy-pierwot");
+                                        corrContract.OriginalContractNr = contractElem.GetStringAttribute("nr-umowy-pierwot");
                                     }
-                                    corrContract.PeopleCount = corrElem2.GetInt32Attribute("lb-osob");
+                                    corrContract.PeopleCount = contractElem.GetInt32Attribute("lb-osob");
 
                                     corrPos.Contracts.Add(corrContract);
                                 }
@@ -510,7 +510,7 @@ namespace NFZRef
                     }
             }
 
-            return temp;
+            return position;
         }
 
         /// <summary>
@@ -559,35 +559,35 @@ namespace NFZRef
                         templMsg.nfz_message = message;
                         model.AddTonfz_invoice_template_message(templMsg);
 
-                        foreach (var tmp in template.Templates)
+                        foreach (var invoiceTemplate in template.Templates)
                         {
                             // A template is stored only if it is not stored yet, and only if it is
                             // either not a correction or its corrected template has been matched.
                             // A correction whose corrected template is unknown is skipped without
                             // any message.
-                            if (tmp.ExistingTemplate == null &&
-                                (!tmp.NfzOriginalDocumentId.HasValue || tmp.CorrectionTemplate != null))
+                            if (invoiceTemplate.ExistingTemplate == null &&
+                                (!invoiceTemplate.NfzOriginalDocumentId.HasValue || invoiceTemplate.CorrectionTemplate != null))
                             {
                                 var invTempl = nfz_invoice_template.Createnfz_invoice_template(
                                     -1,
-                                    tmp.NfzId,
-                                    (int)tmp.AccountType,
-                                    (int)tmp.NfzInvoiceType,
-                                    tmp.Year,
-                                    tmp.Month);
-                                invTempl.nfz_correction_template_id = tmp.NfzOriginalDocumentId;
+                                    invoiceTemplate.NfzId,
+                                    (int)invoiceTemplate.AccountType,
+                                    (int)invoiceTemplate.NfzInvoiceType,
+                                    invoiceTemplate.Year,
+                                    invoiceTemplate.Month);
+                                invTempl.nfz_correction_template_id = invoiceTemplate.NfzOriginalDocumentId;
                                 invTempl.nfz_invoice_template_message = templMsg;
-                                if (tmp.CorrectionTemplate != null)
+                                if (invoiceTemplate.CorrectionTemplate != null)
                                 {
                                     // First throws when the corrected template is missing from the
                                     // database; the error is logged and the method returns false.
-                                    invTempl.nfz_invoice_template2 = model.nfz_invoice_template.First(t => t.id == tmp.CorrectionTemplate.ID);
+                                    invTempl.nfz_invoice_template2 = model.nfz_invoice_template.First(t => t.id == invoiceTemplate.CorrectionTemplate.ID);
                                 }
-                                invTempl.agreement_annex_nr = NfzContextManager.Encrypt(tmp.AgreementAnnexNr);
-                                invTempl.agreement_annex_type = tmp.AgreementTemplateType;
+                                invTempl.agreement_annex_nr = NfzContextManager.Encrypt(invoiceTemplate.AgreementAnnexNr);
+                                invTempl.agreement_annex_type = invoiceTemplate.AgreementTemplateType;
                                 model.AddTonfz_invoice_template(invTempl);
 
-                                foreach (var pos in tmp.TemplatePositions)
+                                foreach (var pos in invoiceTemplate.TemplatePositions)
                                 {
                                     var templCont = nfz_invoice_template_contract_positions.Createnfz_invoice_template_contract_positions(
                                         -1,
@@ -1637,8 +1637,8 @@ namespace NFZRef
                             true,
                             "");
 
-                        var status1 = model.message_status.First(m => m.code == "GEN");
-                        nfz_fax_message.message_status = status1;
+                        var faxStatus = model.message_status.First(m => m.code == "GEN");
+                        nfz_fax_message.message_status = faxStatus;
                         nfz_fax_message.version = 1;
 
                         var inv = nfz_invoice.Createnfz_invoice(
