@@ -506,7 +506,7 @@ namespace NfzSwiad_Common
                                 // Matches every row in the settlement chain: the root row whose
                                 // own id is the original id and which has no original, plus every
                                 // later row that points back to that original.
-                                var tmpSetQuery = context.nfz_visits_set.Include("nfz_visits_set_original").Where(s => (s.id == set.OriginalSetId && s.nfz_visits_set_original == null) ||
+                                var originalSetVersions = context.nfz_visits_set.Include("nfz_visits_set_original").Where(s => (s.id == set.OriginalSetId && s.nfz_visits_set_original == null) ||
                                                                                                                        (s.nfz_visits_set_original != null && s.nfz_visits_set_original.id == set.OriginalSetId));
 
                                 try
@@ -515,7 +515,7 @@ namespace NfzSwiad_Common
                                     // and positions versions. First throws when none does, and the
                                     // wrapper adds the IDs to the message so the failing
                                     // confirmation can be found in the log.
-                                    settConf.nfz_visits_set = tmpSetQuery.First(s => s.version == set.Version && s.settlement_position_version == set.PositionsVersion);
+                                    settConf.nfz_visits_set = originalSetVersions.First(s => s.version == set.Version && s.settlement_position_version == set.PositionsVersion);
                                 }
                                 catch (Exception exc)
                                 {
@@ -524,8 +524,8 @@ namespace NfzSwiad_Common
 
                                 // A confirmation for an older version, or one that matches more
                                 // than one row, is still recorded but is not queued for copying.
-                                if (tmpSetQuery.Any(s => s.version > set.Version || s.settlement_position_version > set.PositionsVersion) ||
-                                    tmpSetQuery.Count(s => s.version == set.Version && s.settlement_position_version == set.PositionsVersion) > 1)
+                                if (originalSetVersions.Any(s => s.version > set.Version || s.settlement_position_version > set.PositionsVersion) ||
+                                    originalSetVersions.Count(s => s.version == set.Version && s.settlement_position_version == set.PositionsVersion) > 1)
                                     isOK = false;
 
                                 // Status starts as OK, or as removed for a removed set. The error
