@@ -149,7 +149,7 @@ namespace NfzSwiad_Common.Controls
 
         /// <summary>
         /// Stores, for each item, the first checked option from One to Four. A missing control
-        /// means the item has no higher options, so it is stored as Unspecify.
+        /// means the item has no higher options, so it is stored as Unknown.
         /// </summary>
         private void readValues()
         {
