@@ -57,13 +57,13 @@ namespace NFZ
                     (pj, pp) => new { pj = pj, pp = pp }).Where(x => x.pp.Pakiet_idx == spp.PakietPozId).OrderBy(x => x.pj.KodJedn).Select(x => new { Waga_efekt = x.pp.Waga_efekt, SchematKrot = x.pp.SchematKrot, KodJedn = x.pj.KodJedn, Nazwa = x.pj.Nazwa, Cena = spp.Cena });
                 foreach (var element in productList)
                 {
-                    var pro = new NFZProductShow();
-                    pro.ProduktJednostkowy = element.KodJedn;
-                    pro.ProduktJednostkowyNazwa = element.Nazwa;
-                    pro.SchematKrotnosci = element.SchematKrot;
-                    pro.WagaEfektywna = element.Waga_efekt;
-                    pro.CenaPtk = element.Cena;
-                    this.ProductList.Add(pro);
+                    var product = new NFZProductShow();
+                    product.ProduktJednostkowy = element.KodJedn;
+                    product.ProduktJednostkowyNazwa = element.Nazwa;
+                    product.SchematKrotnosci = element.SchematKrot;
+                    product.WagaEfektywna = element.Waga_efekt;
+                    product.CenaPtk = element.Cena;
+                    this.ProductList.Add(product);
                 }
             }
             catch (Exception e)

@@ -207,10 +207,10 @@ namespace NFZ
             File.Copy(plikUmowy, umxfn, true);
             string umowaxmlfn = "";
 
-            using (ZipFile zip1 = ZipFile.Read(umxfn))
+            using (ZipFile zip = ZipFile.Read(umxfn))
             {
                 string katalogDocelowy = Path.GetFullPath(".").TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
-                foreach (ZipEntry e in zip1)
+                foreach (ZipEntry e in zip)
                 {
                     if (!Path.GetFullPath(Path.Combine(".", e.FileName)).StartsWith(katalogDocelowy, StringComparison.OrdinalIgnoreCase))
                         continue;
@@ -236,27 +236,27 @@ namespace NFZ
             xmlDoc.Load(umowaxmlfn);
             Umowa.umowaXML = xmlDoc.OuterXml;
 
-            XmlNodeList nodesk = xmlDoc.SelectNodes("//komunikat");
-            foreach (XmlElement nodem in nodesk)
+            XmlNodeList komunikatNodes = xmlDoc.SelectNodes("//komunikat");
+            foreach (XmlElement nodem in komunikatNodes)
             {
                 Umowa.kod_swd = nodem.GetAttribute("kod-swd");
                 Umowa.rok = Int32.Parse(nodem.GetAttribute("rok"));
             }
 
-            XmlNodeList nodes0 = xmlDoc.SelectNodes("//swiadcz");
-            foreach (XmlElement node in nodes0)
+            XmlNodeList swiadczNodes = xmlDoc.SelectNodes("//swiadcz");
+            foreach (XmlElement node in swiadczNodes)
             {
                 this.swiadczeniodawca = new Swiadczeniodawca(node);
             }
 
-            XmlNodeList nodes1 = xmlDoc.SelectNodes("//dane-umowy");
-            foreach (XmlElement node in nodes1)
+            XmlNodeList daneUmowyNodes = xmlDoc.SelectNodes("//dane-umowy");
+            foreach (XmlElement node in daneUmowyNodes)
             {
                 this.umowaNFZ = new UmowaNFZ(node);
             }
 
-            XmlNodeList nodes11 = xmlDoc.SelectNodes("//aneks");
-            foreach (XmlElement node in nodes11)
+            XmlNodeList aneksNodes = xmlDoc.SelectNodes("//aneks");
+            foreach (XmlElement node in aneksNodes)
             {
                 this.umowaAneksList.Add(new UmowaAneks(node));
             }
@@ -265,9 +265,9 @@ namespace NFZ
             {
                 return false;
             }
-            XmlNodeList nodes2 = xmlDoc.SelectNodes("//komorka");
+            XmlNodeList komorkaNodes = xmlDoc.SelectNodes("//komorka");
             int komindx = 1;
-            foreach (XmlElement node in nodes2)
+            foreach (XmlElement node in komorkaNodes)
             {
                 this.komorkaList.Add(new Komorka(node, komindx++));
             }
@@ -277,63 +277,63 @@ namespace NFZ
                 return false;
             }
 
-            XmlNodeList nodes3 = xmlDoc.SelectNodes("//jedn-rozlicz");
-            foreach (XmlElement node in nodes3)
+            XmlNodeList jednRozliczNodes = xmlDoc.SelectNodes("//jedn-rozlicz");
+            foreach (XmlElement node in jednRozliczNodes)
             {
                 this.jednRozliczList.Add(new JednRozlicz(node));
             }
 
-            XmlNodeList nodes4 = xmlDoc.SelectNodes("//okres");
-            foreach (XmlElement node in nodes4)
+            XmlNodeList okresNodes = xmlDoc.SelectNodes("//okres");
+            foreach (XmlElement node in okresNodes)
             {
                 this.umowaOkresRozliczeniowyList.Add(new UmowaOkresRozliczeniowy(node));
             }
 
-            XmlNodeList nodes6 = xmlDoc.SelectNodes("//rodzaj-swiadczenia");
-            foreach (XmlElement node in nodes6)
+            XmlNodeList rodzajSwiadczeniaNodes = xmlDoc.SelectNodes("//rodzaj-swiadczenia");
+            foreach (XmlElement node in rodzajSwiadczeniaNodes)
             {
                 this.rodzajSwiadczeniaList.Add(new RodzajSwiadczenia(node));
             }
 
-            XmlNodeList nodes7 = xmlDoc.SelectNodes("//prod-kontr");
-            foreach (XmlElement node in nodes7)
+            XmlNodeList prodKontrNodes = xmlDoc.SelectNodes("//prod-kontr");
+            foreach (XmlElement node in prodKontrNodes)
             {
                 this.produktKontraktowyList.Add(new ProduktKontraktowy(node));
             }
 
-            XmlNodeList nodes8 = xmlDoc.SelectNodes("//prod-jedn");
+            XmlNodeList prodJednNodes = xmlDoc.SelectNodes("//prod-jedn");
             int pj = 0;
-            foreach (XmlElement node in nodes8)
+            foreach (XmlElement node in prodJednNodes)
             {
                 this.produktJednostkowyList.Add(new ProduktJednostkowy(node, ++pj));
 
-                XmlNodeList nodesl = node.GetElementsByTagName("param-mies-prod-jedn");
-                foreach (XmlElement nodem in nodesl)
+                XmlNodeList paramMiesNodes = node.GetElementsByTagName("param-mies-prod-jedn");
+                foreach (XmlElement nodem in paramMiesNodes)
                 {
                     this.produktJednostkowyParamMiesiacList.Add(new ProduktJednostkowyParamMiesiac(nodem, pj));
                 }
             }
 
-            XmlNodeList nodes9 = xmlDoc.SelectNodes("//poz-planu");
+            XmlNodeList pozPlanuNodes = xmlDoc.SelectNodes("//poz-planu");
             int up = 0;
             int upp = 0;
-            foreach (XmlElement node in nodes9)
+            foreach (XmlElement node in pozPlanuNodes)
             {
                 this.umowaPlanList.Add(new UmowaPlan(node, ++up, this));
 
-                XmlNodeList nodesl = node.GetElementsByTagName("plan-mies");
-                foreach (XmlElement nodem in nodesl)
+                XmlNodeList planMiesNodes = node.GetElementsByTagName("plan-mies");
+                foreach (XmlElement nodem in planMiesNodes)
                 {
                     this.umowaPlanPozycjaList.Add(new UmowaPlanPozycja(nodem, up, ++upp));
                 }
             }
 
-            XmlNodeList nodes10 = xmlDoc.SelectNodes("//pakiet");
-            foreach (XmlElement node in nodes10)
+            XmlNodeList pakietNodes = xmlDoc.SelectNodes("//pakiet");
+            foreach (XmlElement node in pakietNodes)
             {
                 this.pakietList.Add(new Pakiet(node));
-                XmlNodeList nodesl = node.GetElementsByTagName("poz-pak");
-                foreach (XmlElement nodem in nodesl)
+                XmlNodeList pozPakNodes = node.GetElementsByTagName("poz-pak");
+                foreach (XmlElement nodem in pozPakNodes)
                 {
                     this.pakietPozycjaList.Add(new PakietPozycja(nodem, this.pakietList[this.pakietList.Count - 1].Pakiet_idx));
                 }
@@ -347,16 +347,16 @@ namespace NFZ
         {
             List<string> missingCells = new List<string>();
             int i = 0;
-            string sp_2 = "  ";
+            string indent = "  ";
 
             foreach (Komorka kom in komorkaList)
             {
                 if (kom.CellIdx == 0)
                 {
                     missingCells.Add(++i + ". Brak poprawnie zdefiniowanej komórki organizacyjnej. ");
-                    missingCells.Add(sp_2 + "Nazwa :" + kom.Nazwa);
-                    missingCells.Add(sp_2 + "Adres: " + kom.Miejscowosc + " " + kom.Ulica);
-                    missingCells.Add(sp_2 + "Identyfikator komórki orgranizacyjne (kod resortowy cz.7): " + kom.Kod_res_7);
+                    missingCells.Add(indent + "Nazwa :" + kom.Nazwa);
+                    missingCells.Add(indent + "Adres: " + kom.Miejscowosc + " " + kom.Ulica);
+                    missingCells.Add(indent + "Identyfikator komórki orgranizacyjne (kod resortowy cz.7): " + kom.Kod_res_7);
                 }
             }
             if (missingCells.Count > 0)
@@ -458,7 +458,7 @@ namespace NFZ
         {
             List<string> missing = new List<string>();
             int i = 0;
-            string sp_2 = "  ";
+            string indent = "  ";
 
             // odczyt danych z bazy 
             using (SqlConnection cn = new SqlConnection(ConnectionSQL.Connect.ConnectionString))
@@ -488,13 +488,13 @@ namespace NFZ
                                      Encryption.DecryptString(dr["NAME"].ToString()));
                                 if (!umowanip.Equals(baznip))
                                 {
-                                    missing.Add(sp_2 + "NIP Swiadczeniodawcy: " + baznip);
-                                    missing.Add(sp_2 + "NIP z umowy: " + this.swiadczeniodawca.Nip);
+                                    missing.Add(indent + "NIP Swiadczeniodawcy: " + baznip);
+                                    missing.Add(indent + "NIP z umowy: " + this.swiadczeniodawca.Nip);
                                 }
                                 if (!umowaregon.Equals(bazaregon))
                                 {
-                                    missing.Add(sp_2 + "Regon Swiadczeniodawcy: " + bazaregon);
-                                    missing.Add(sp_2 + "Regon z umowy " + this.swiadczeniodawca.Regon);
+                                    missing.Add(indent + "Regon Swiadczeniodawcy: " + bazaregon);
+                                    missing.Add(indent + "Regon z umowy " + this.swiadczeniodawca.Regon);
                                 }
                             }
                         }
@@ -507,9 +507,9 @@ namespace NFZ
                 if (kom.CellIdx == 0)
                 {
                     missing.Add(++i + ". Brak poprawnie zdefiniowanej komórki organizacyjnej. ");
-                    missing.Add(sp_2 + "Nazwa :" + kom.Nazwa);
-                    missing.Add(sp_2 + "Adres: " + kom.Miejscowosc + " " + kom.Ulica);
-                    missing.Add(sp_2 + "Identyfikator komórki orgranizacyjne (kod resortowy cz.7): " + kom.Kod_res_7);
+                    missing.Add(indent + "Nazwa :" + kom.Nazwa);
+                    missing.Add(indent + "Adres: " + kom.Miejscowosc + " " + kom.Ulica);
+                    missing.Add(indent + "Identyfikator komórki orgranizacyjne (kod resortowy cz.7): " + kom.Kod_res_7);
                 }
             }
            
