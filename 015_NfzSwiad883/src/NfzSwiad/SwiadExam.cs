@@ -60,18 +60,18 @@ namespace NfzSwiad
 
         private static ExamSet createNewSet(Exam[] exams, DateTime GenDate, ContractData contractData, Patient pat)
         {
-            ExamSet ex = new ExamSet();
+            ExamSet examSet = new ExamSet();
             // In a first version both generation dates are the same message date.
-            ex.FirstVersionGenDate = ex.CurrentVersionGenDate = GenDate;
-            ex.DeleteCode = "N";
-            ex.Version = 1;
-            ex.Status = MessageStatus.NotConfirmed;
+            examSet.FirstVersionGenDate = examSet.CurrentVersionGenDate = GenDate;
+            examSet.DeleteCode = "N";
+            examSet.Version = 1;
+            examSet.Status = MessageStatus.NotConfirmed;
 
-            ex.ExamSetData = new ExamSetData();
-            ex.ExamSetData.Patient = pat;
-            ex.ExamSetData.Exams = exams;
-            ex.ExamSetData.ContractPeriod = contractData;
-            return ex;
+            examSet.ExamSetData = new ExamSetData();
+            examSet.ExamSetData.Patient = pat;
+            examSet.ExamSetData.Exams = exams;
+            examSet.ExamSetData.ContractPeriod = contractData;
+            return examSet;
         }
 
 
@@ -113,9 +113,9 @@ namespace NfzSwiad
                 // set, so the patient does not get a second set in the same message.
                 if (existing != null)
                 {
-                    var cemts = existing.ExamSetData.Exams.ToList();
-                    cemts.Add(nexam);
-                    existing.ExamSetData.Exams = cemts.ToArray();
+                    var setExams = existing.ExamSetData.Exams.ToList();
+                    setExams.Add(nexam);
+                    existing.ExamSetData.Exams = setExams.ToArray();
                 }
                 else
                 {
@@ -127,8 +127,8 @@ namespace NfzSwiad
                     };
                     // Only the first new exam of a patient without an old set creates a set; later
                     // exams for that patient are appended through the branch above.
-                    var tt = createNewSet(new Exam[] { nexam }, msg.GenDate, cContractData, patients[nexam.PatientId]);
-                    newSets.Add(tt);
+                    var newSet = createNewSet(new Exam[] { nexam }, msg.GenDate, cContractData, patients[nexam.PatientId]);
+                    newSets.Add(newSet);
                 }
             }
             // With no sets at all, ExamSet stays at its default value instead of becoming an empty
