@@ -199,9 +199,9 @@ namespace NfzSwiad
 
         public ISwiadUI GetSwiadControl(VisitSettlement settlement)
         {
-            var c = new NfzVisitSettlementEdit();
-            c.InitializeSettlement(settlement);
-            return c;
+            var control = new NfzVisitSettlementEdit();
+            control.InitializeSettlement(settlement);
+            return control;
         }
 
         public List<VisitSettlement> GetVisitsDataBySetID(List<int> setsID)
