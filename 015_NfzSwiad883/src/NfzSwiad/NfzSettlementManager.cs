@@ -297,8 +297,6 @@ namespace NfzSwiad
             catch (Exception ex)
             {
                 SelteTix.LogError(ex);
-
-                int c = settlement.PatientId;
             }
         }
 
