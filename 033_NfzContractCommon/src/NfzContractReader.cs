@@ -106,46 +106,46 @@ namespace NfzContract_Common
 		private static List<NfzContractData> GetContractsData(XElement root)
 		{
 			List<NfzContractData> data = new List<NfzContractData>();
-			NfzContractData tmp;
+			NfzContractData contractData;
 			foreach (var d in root.Elements("dane-umowy"))
 			{
-				tmp = new NfzContractData();
-				tmp.Code = d.GetStringAttribute("kod-umowy");
+				contractData = new NfzContractData();
+				contractData.Code = d.GetStringAttribute("kod-umowy");
 				// Optional attributes are tested first, so a missing one leaves the property at
 				// its default instead of going through the typed getter.
 				if (d.Attribute("kod-pierw-umowy") != null)
-					tmp.AlternativeCode = d.GetStringAttribute("kod-pierw-umowy");
+					contractData.AlternativeCode = d.GetStringAttribute("kod-pierw-umowy");
 
-				tmp.Payer = d.GetStringAttribute("delegatura-rozliczajaca");
+				contractData.Payer = d.GetStringAttribute("delegatura-rozliczajaca");
 				// Only the code is set on this object. The name is left empty and can be looked up
 				// in SettlementKinds, which comes from the "rodzaj-swiadczenia" entries in the
 				// dictionaries section.
-				tmp.SettlementKind = new NfzSettlementKind() { Code = d.GetStringAttribute("rodzaj-swiadcz") };
-				tmp.Date = d.GetDateAttribute("data-podpisania");
-				tmp.DateFrom = d.GetDateAttribute("data-od");
-				tmp.DateTo = d.GetDateAttribute("data-do");
+				contractData.SettlementKind = new NfzSettlementKind() { Code = d.GetStringAttribute("rodzaj-swiadcz") };
+				contractData.Date = d.GetDateAttribute("data-podpisania");
+				contractData.DateFrom = d.GetDateAttribute("data-od");
+				contractData.DateTo = d.GetDateAttribute("data-do");
 				if (d.Attribute("kwota-umowy") != null)
-					tmp.AmountOfTheContract = d.GetDecimalAttribute("kwota-umowy");
+					contractData.AmountOfTheContract = d.GetDecimalAttribute("kwota-umowy");
 				if (d.Attribute("kod-kontrah") != null)
-					tmp.Contractor = d.GetStringAttribute("kod-kontrah");
+					contractData.Contractor = d.GetStringAttribute("kod-kontrah");
 				if (d.Attribute("numer-konta") != null)
-					tmp.Account = d.GetStringAttribute("numer-konta");
+					contractData.Account = d.GetStringAttribute("numer-konta");
 				if (d.Attribute("nazwa-posiadacza-konta") != null)
-					tmp.AccountOwnerName = d.GetStringAttribute("nazwa-posiadacza-konta");
+					contractData.AccountOwnerName = d.GetStringAttribute("nazwa-posiadacza-konta");
 				if (d.Attribute("ulica-posiadacza-konta") != null)
-					tmp.AccountOwnerStreet = d.GetStringAttribute("ulica-posiadacza-konta");
+					contractData.AccountOwnerStreet = d.GetStringAttribute("ulica-posiadacza-konta");
 				if (d.Attribute("kod-pocztowy-posiadacza-konta") != null)
-					tmp.AccountOwnerZipCode = d.GetStringAttribute("kod-pocztowy-posiadacza-konta");
+					contractData.AccountOwnerZipCode = d.GetStringAttribute("kod-pocztowy-posiadacza-konta");
 				if (d.Attribute("miejscowosc-posiadacza-konta") != null)
-					tmp.AccountOwnerCity = d.GetStringAttribute("miejscowosc-posiadacza-konta");
+					contractData.AccountOwnerCity = d.GetStringAttribute("miejscowosc-posiadacza-konta");
 				
-				tmp.Annexes = getAnnexes(d);
-				tmp.MonthParams = getMonthParams(d);
-				tmp.GroupsOfPositions = getGroups(d);
-				tmp.Periods = getPeriods(d);
-				tmp.Positions = getPositions(d);
+				contractData.Annexes = getAnnexes(d);
+				contractData.MonthParams = getMonthParams(d);
+				contractData.GroupsOfPositions = getGroups(d);
+				contractData.Periods = getPeriods(d);
+				contractData.Positions = getPositions(d);
 
-				data.Add(tmp);
+				data.Add(contractData);
 			}
 			return data;
 		}
@@ -157,23 +157,23 @@ namespace NfzContract_Common
 		private static List<NfzPositionOfPlan> getPositions(XElement xE)
 		{
 			List<NfzPositionOfPlan> retur = new List<NfzPositionOfPlan>();
-			NfzPositionOfPlan tmp;
+			NfzPositionOfPlan planPosition;
 			foreach (var p in xE.Elements("poz-planu"))
 			{
-				tmp = new NfzPositionOfPlan();
-				tmp.Code = p.GetStringAttribute("kod-pozycji");
-				tmp.SettlementsSetCode = p.GetStringAttribute("kod-prod-kontr");
-				tmp.Discriminant = p.GetInt32Attribute("wyroznik");
+				planPosition = new NfzPositionOfPlan();
+				planPosition.Code = p.GetStringAttribute("kod-pozycji");
+				planPosition.SettlementsSetCode = p.GetStringAttribute("kod-prod-kontr");
+				planPosition.Discriminant = p.GetInt32Attribute("wyroznik");
 				// The area code is optional and stays at its default when absent.
 				if (p.Attribute("kod-rejonu") != null)
-				tmp.AreaCode = p.GetStringAttribute("kod-rejonu");
-				tmp.Period = p.GetStringAttribute("okres-spraw");
-				tmp.SchemaType = p.GetStringAttribute("schemat-rozl");
-				tmp.BlockedProducts = getBlockedProducts(p);
-				tmp.Subcontractors = getSubcontractors(p);
-				tmp.CellPositions = getCellPositions(p);
-				tmp.MonthlyPlans = getMonthlyPlans(p);
-				retur.Add(tmp);
+				planPosition.AreaCode = p.GetStringAttribute("kod-rejonu");
+				planPosition.Period = p.GetStringAttribute("okres-spraw");
+				planPosition.SchemaType = p.GetStringAttribute("schemat-rozl");
+				planPosition.BlockedProducts = getBlockedProducts(p);
+				planPosition.Subcontractors = getSubcontractors(p);
+				planPosition.CellPositions = getCellPositions(p);
+				planPosition.MonthlyPlans = getMonthlyPlans(p);
+				retur.Add(planPosition);
 			}
 			return retur;
 		}
@@ -185,31 +185,31 @@ namespace NfzContract_Common
 		private static List<NfzMonthPlan> getMonthlyPlans(XElement xP)
 		{
 			List<NfzMonthPlan> retur = new List<NfzMonthPlan>();
-			NfzMonthPlan tmp;
+			NfzMonthPlan monthPlan;
 			foreach(var p in xP.Elements("plan-mies"))
 			{
-				tmp = new NfzMonthPlan();
-				tmp.Month = p.GetInt32Attribute("miesiac");
+				monthPlan = new NfzMonthPlan();
+				monthPlan.Month = p.GetInt32Attribute("miesiac");
 				// "plan-mies-akt" is optional. Without it, the month plan keeps only its month
 				// number, and its amounts, package, group and cell list stay at their defaults.
 				var mAct = p.Element("plan-mies-akt");
 				if (mAct != null)
 				{
 					if (mAct.Attribute("umowa-liczba") != null)
-						tmp.ContractNumber = mAct.GetDecimalAttribute("umowa-liczba");
+						monthPlan.ContractNumber = mAct.GetDecimalAttribute("umowa-liczba");
 					if (mAct.Attribute("umowa-cena") != null)
-						tmp.ContractPrice = mAct.GetDecimalAttribute("umowa-cena");
+						monthPlan.ContractPrice = mAct.GetDecimalAttribute("umowa-cena");
 					if (mAct.Attribute("id-pakietu") != null)
-						tmp.PacketId = mAct.GetInt64Attribute("id-pakietu");
+						monthPlan.PacketId = mAct.GetInt64Attribute("id-pakietu");
 					if (mAct.Attribute("kod-grupy") != null)
-						tmp.GroupCode = mAct.GetInt64Attribute("kod-grupy");
+						monthPlan.GroupCode = mAct.GetInt64Attribute("kod-grupy");
 					// Produces an empty list when the current plan has no per-cell entries.
-					tmp.MonthlyPlans = mAct.Elements("plan-mies-kom-akt").Select(x=> new NfzPlanMonthCellCurrent{
+					monthPlan.MonthlyPlans = mAct.Elements("plan-mies-kom-akt").Select(x=> new NfzPlanMonthCellCurrent{
 						CellCode = x.GetInt64Attribute("kod-kom"),
 						CellValue = x.GetDecimalAttribute("komorka-liczba")
 					}).ToList();
 				}
-				retur.Add(tmp);
+				retur.Add(monthPlan);
 			}
 			return retur;
 		}
@@ -217,20 +217,20 @@ namespace NfzContract_Common
 		private static List<NfzCellPosition> getCellPositions(XElement xP)
 		{
 			List<NfzCellPosition> retur = new List<NfzCellPosition>();
-			NfzCellPosition tmp;
+			NfzCellPosition cellPosition;
 			foreach (var p in xP.Elements("komorka-poz-planu"))
 			{
-				tmp = new NfzCellPosition();
-				tmp.Code = p.GetInt64Attribute("kod-kom");
-				tmp.DateFrom = p.GetDateAttribute("data-od");
-				tmp.DateTo = p.GetDateAttribute("data-do");
+				cellPosition = new NfzCellPosition();
+				cellPosition.Code = p.GetInt64Attribute("kod-kom");
+				cellPosition.DateFrom = p.GetDateAttribute("data-od");
+				cellPosition.DateTo = p.GetDateAttribute("data-do");
 				if (p.Attribute("kod-res-9") != null)
-					tmp.ResCode9 = p.GetStringAttribute("kod-res-9");
+					cellPosition.ResCode9 = p.GetStringAttribute("kod-res-9");
 				if (p.Attribute("kod-res-10") != null)
-					tmp.ResCode10 = p.GetStringAttribute("kod-res-10");
+					cellPosition.ResCode10 = p.GetStringAttribute("kod-res-10");
 				// Produces an empty list when the cell position has no "kod-zespoly-rtm" elements.
-				tmp.RtmCodes = p.Elements("kod-zespoly-rtm").Select(x => x.GetStringAttribute("kod-zespolu")).ToList();
-				retur.Add(tmp);
+				cellPosition.RtmCodes = p.Elements("kod-zespoly-rtm").Select(x => x.GetStringAttribute("kod-zespolu")).ToList();
+				retur.Add(cellPosition);
 			}
 			return retur;
 		}
@@ -242,36 +242,36 @@ namespace NfzContract_Common
 		private static List<NfzContractWithSubcontractor> getSubcontractors(XElement xP)
 		{
 			List<NfzContractWithSubcontractor> retur = new List<NfzContractWithSubcontractor>();
-			NfzContractWithSubcontractor tmp;
-			NfzSubcontractorPlace plc;
+			NfzContractWithSubcontractor subcontractor;
+			NfzSubcontractorPlace place;
 			foreach(var p in xP.Elements("umowa-podwyk"))
 			{
-				tmp = new NfzContractWithSubcontractor();
-				tmp.ContractPayerId = p.GetInt64Attribute("kod-tech-umowy-podwyk");
-				tmp.SubcontractorCode = p.GetStringAttribute("kod-swd");
-				tmp.DateFrom = p.GetDateAttribute("data-od");
-				tmp.DateTo = p.GetDateAttribute("data-do");
-				tmp.Places = new List<NfzSubcontractorPlace>();
+				subcontractor = new NfzContractWithSubcontractor();
+				subcontractor.ContractPayerId = p.GetInt64Attribute("kod-tech-umowy-podwyk");
+				subcontractor.SubcontractorCode = p.GetStringAttribute("kod-swd");
+				subcontractor.DateFrom = p.GetDateAttribute("data-od");
+				subcontractor.DateTo = p.GetDateAttribute("data-do");
+				subcontractor.Places = new List<NfzSubcontractorPlace>();
 				foreach (var u in p.Elements("udostep-miejsca-podwyk"))
 				{
-					plc = new NfzSubcontractorPlace();
-					plc.Code = u.GetInt64Attribute("kod-kom");
-					plc.Name = u.GetStringAttribute("nazwa");
-					plc.ResCode7 = u.GetStringAttribute("kod-res-7");
-					plc.ResCode8 = u.GetStringAttribute("kod-res-8");
+					place = new NfzSubcontractorPlace();
+					place.Code = u.GetInt64Attribute("kod-kom");
+					place.Name = u.GetStringAttribute("nazwa");
+					place.ResCode7 = u.GetStringAttribute("kod-res-7");
+					place.ResCode8 = u.GetStringAttribute("kod-res-8");
 					if (u.Attribute("kod-pocztowy") != null)
-						plc.ZipCode = u.GetStringAttribute("kod-pocztowy");
+						place.ZipCode = u.GetStringAttribute("kod-pocztowy");
 					if (u.Attribute("kod-teryt") != null)
-						plc.Teryt = u.GetStringAttribute("kod-teryt");
+						place.Teryt = u.GetStringAttribute("kod-teryt");
 					if (u.Attribute("kod-teryt-m") != null)
-						plc.TerytCity = u.GetStringAttribute("kod-teryt-m");
+						place.TerytCity = u.GetStringAttribute("kod-teryt-m");
 					if (u.Attribute("miejscowosc") != null)
-						plc.City = u.GetStringAttribute("miejscowosc");
+						place.City = u.GetStringAttribute("miejscowosc");
 					if (u.Attribute("ulica") != null)
-						plc.Street = u.GetStringAttribute("ulica");
-					tmp.Places.Add(plc);
+						place.Street = u.GetStringAttribute("ulica");
+					subcontractor.Places.Add(place);
 				}
-				retur.Add(tmp);
+				retur.Add(subcontractor);
 			}
 			return retur;
 		}
@@ -282,14 +282,14 @@ namespace NfzContract_Common
 		private static List<NfzBlockedIndProduct> getBlockedProducts(XElement xE)
 		{
 			List<NfzBlockedIndProduct> retur = new List<NfzBlockedIndProduct>();
-			NfzBlockedIndProduct tmp;
+			NfzBlockedIndProduct blockedProduct;
 			foreach (var b in xE.Elements("blok-prod-jedn"))
 			{ 
-				tmp = new NfzBlockedIndProduct();
-				tmp.Code = b.GetStringAttribute("kod-prod");
-				tmp.DateFrom = b.GetDateAttribute("data-od");
-				tmp.DateTo = b.GetDateAttribute("data-do");
-				retur.Add(tmp);
+				blockedProduct = new NfzBlockedIndProduct();
+				blockedProduct.Code = b.GetStringAttribute("kod-prod");
+				blockedProduct.DateFrom = b.GetDateAttribute("data-od");
+				blockedProduct.DateTo = b.GetDateAttribute("data-do");
+				retur.Add(blockedProduct);
 			}
 			return retur;
 		}
@@ -297,16 +297,16 @@ namespace NfzContract_Common
 		private static List<NfzPeriodOfSettlement> getPeriods(XElement xE)
 		{
 			List<NfzPeriodOfSettlement> retur = new List<NfzPeriodOfSettlement>();
-			NfzPeriodOfSettlement tmp;
+			NfzPeriodOfSettlement period;
 			// The "okresy-rozliczeniowe" element is required inside every "dane-umowy". If it is
 			// absent, Element returns null and the Elements call throws. If it is present but
 			// empty, the result is an empty list.
 			foreach(var p in xE.Element("okresy-rozliczeniowe").Elements("okres"))
 			{
-				tmp = new NfzPeriodOfSettlement();
-				tmp.Begin = p.GetInt32Attribute("mies-od");
-				tmp.End = p.GetInt32Attribute("mies-do");
-				retur.Add(tmp);
+				period = new NfzPeriodOfSettlement();
+				period.Begin = p.GetInt32Attribute("mies-od");
+				period.End = p.GetInt32Attribute("mies-do");
+				retur.Add(period);
 			}
 			return retur;
 		}
@@ -327,14 +327,14 @@ namespace NfzContract_Common
 		private static List<NfzMonthParam> getMonthParams(XElement xE)
 		{
 			List<NfzMonthParam> retur = new List<NfzMonthParam>();
-			NfzMonthParam tmp;
+			NfzMonthParam monthParam;
 			foreach (var p in xE.Elements("param-mies-umowy"))
 			{
-				tmp = new NfzMonthParam();
-				tmp.Month = p.GetInt32Attribute("miesiac");
+				monthParam = new NfzMonthParam();
+				monthParam.Month = p.GetInt32Attribute("miesiac");
 				if (p.Attribute("obow-wersje-grup-jgp") != null)
-					tmp.Jgp = p.GetStringAttribute("obow-wersje-grup-jgp");
-				retur.Add(tmp);
+					monthParam.Jgp = p.GetStringAttribute("obow-wersje-grup-jgp");
+				retur.Add(monthParam);
 			}
 			return retur;
 		}
@@ -346,17 +346,17 @@ namespace NfzContract_Common
 		private static List<NfzAnnex> getAnnexes(XElement xE)
 		{
 			List<NfzAnnex> retur = new List<NfzAnnex>();
-			NfzAnnex tmp;
+			NfzAnnex annex;
 			foreach (var a in xE.Elements("aneks"))
 			{
-				tmp = new NfzAnnex();
-				tmp.AnnexCode = a.GetStringAttribute("kod-aneksu");
+				annex = new NfzAnnex();
+				annex.AnnexCode = a.GetStringAttribute("kod-aneksu");
 				if (a.Attribute("kod-pierw-anek") != null)
-					tmp.AlternativeCode = a.GetStringAttribute("kod-pierw-anek");
-				tmp.Date = a.GetDateAttribute("data-podpisania");
-				tmp.DateFrom = a.GetDateAttribute("data-od");
-				tmp.DateTo = a.GetDateAttribute("data-do");
-				retur.Add(tmp);
+					annex.AlternativeCode = a.GetStringAttribute("kod-pierw-anek");
+				annex.Date = a.GetDateAttribute("data-podpisania");
+				annex.DateFrom = a.GetDateAttribute("data-od");
+				annex.DateTo = a.GetDateAttribute("data-do");
+				retur.Add(annex);
 			}
 			return retur;
 		}
@@ -482,23 +482,23 @@ namespace NfzContract_Common
 		private static List<NfzSettlementsSet> GetConSets(XElement dict)
 {
     var lst = new List<NfzSettlementsSet>();
-    NfzSettlementsSet com;
+    NfzSettlementsSet settlementsSet;
     foreach (var cons in dict.Elements("prod-kontr"))
     {
-        com = new NfzSettlementsSet();
-        com.Code = cons.GetStringAttribute("kod-prod");
-        com.Name = cons.GetStringAttribute("nazwa");
-        com.UnitOfAccountCode = cons.GetStringAttribute("kod-jedn-rozlicz");
-        com.PositionType = cons.GetStringAttribute("typ-pozycji-umowy");
-        com.DocumentKind = cons.GetStringAttribute("fakt-wykonanie");
+        settlementsSet = new NfzSettlementsSet();
+        settlementsSet.Code = cons.GetStringAttribute("kod-prod");
+        settlementsSet.Name = cons.GetStringAttribute("nazwa");
+        settlementsSet.UnitOfAccountCode = cons.GetStringAttribute("kod-jedn-rozlicz");
+        settlementsSet.PositionType = cons.GetStringAttribute("typ-pozycji-umowy");
+        settlementsSet.DocumentKind = cons.GetStringAttribute("fakt-wykonanie");
         if (cons.Attribute("rodzaj-listy") != null)
-            com.ListKind = cons.GetStringAttribute("rodzaj-listy");
+            settlementsSet.ListKind = cons.GetStringAttribute("rodzaj-listy");
 
-        com.PositionLevel = cons.GetStringAttribute("typ-spec-rach");
+        settlementsSet.PositionLevel = cons.GetStringAttribute("typ-spec-rach");
         if (cons.Attribute("tryb-hosp") != null)
-            com.HospitalisationMode = cons.GetDecimalAttribute("tryb-hosp");
+            settlementsSet.HospitalisationMode = cons.GetDecimalAttribute("tryb-hosp");
 
-        lst.Add(com);
+        lst.Add(settlementsSet);
     }
     return lst;
 }
@@ -512,13 +512,13 @@ namespace NfzContract_Common
 		private static List<NfzSettlementKind> GetConsKinds(XElement dict)
 {
     List<NfzSettlementKind> lst = new List<NfzSettlementKind>();
-    NfzSettlementKind con;
-    foreach (var instit in dict.Elements("rodzaj-swiadczenia"))
+    NfzSettlementKind settlementKind;
+    foreach (var kindElement in dict.Elements("rodzaj-swiadczenia"))
     {
-        con = new NfzSettlementKind();
-        con.Code = instit.GetStringAttribute("kod-rodzaj-swiadcz");
-        con.Name = instit.GetStringAttribute("nazwa-rodzaj-swiadcz");
-        lst.Add(con);
+        settlementKind = new NfzSettlementKind();
+        settlementKind.Code = kindElement.GetStringAttribute("kod-rodzaj-swiadcz");
+        settlementKind.Name = kindElement.GetStringAttribute("nazwa-rodzaj-swiadcz");
+        lst.Add(settlementKind);
     }
     return lst;
 }
@@ -528,15 +528,15 @@ namespace NfzContract_Common
 		private static List<NfzUnitOfAccount> GetUnitsOfAccount(XElement dict)
 {
     List<NfzUnitOfAccount> lst = new List<NfzUnitOfAccount>();
-    NfzUnitOfAccount con;
-    foreach (var instit in dict.Elements("jedn-rozlicz"))
+    NfzUnitOfAccount unitOfAccount;
+    foreach (var unitElement in dict.Elements("jedn-rozlicz"))
     {
-        con = new NfzUnitOfAccount();
-        con.Code = instit.GetStringAttribute("kod");
-        con.Name = instit.GetStringAttribute("nazwa");
-        con.Status = instit.GetStringAttribute("status");
-        con.Costing = instit.GetStringAttribute("kalk-koszt");
-        lst.Add(con);
+        unitOfAccount = new NfzUnitOfAccount();
+        unitOfAccount.Code = unitElement.GetStringAttribute("kod");
+        unitOfAccount.Name = unitElement.GetStringAttribute("nazwa");
+        unitOfAccount.Status = unitElement.GetStringAttribute("status");
+        unitOfAccount.Costing = unitElement.GetStringAttribute("kalk-koszt");
+        lst.Add(unitOfAccount);
     }
 
     return lst;
