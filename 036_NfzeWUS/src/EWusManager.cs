@@ -145,8 +145,7 @@ namespace NfzeWUS
             var cwuRepsonse = response.payload.textload.OuterXml;
             var xElement = XElement.Parse(cwuRepsonse);
 
-            var res = parseResponse(xElement);
-            return res;
+            return parseResponse(xElement);
 
         }
 

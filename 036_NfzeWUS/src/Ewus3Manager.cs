@@ -161,8 +161,7 @@ namespace NfzeWUS
             var cwuRepsonse = response.payload.textload.OuterXml;
             var xElement = XElement.Parse(cwuRepsonse);
 
-            var res = parseResponse(xElement);
-            return res;
+            return parseResponse(xElement);
 
         }
 
