@@ -16,8 +16,7 @@ namespace NFZGruperInterface
                 string fileName = Path.Combine(new FileInfo(Application.ExecutablePath).DirectoryName, GetGruperDllName(version));
                 var assembly = System.Reflection.Assembly.LoadFile(fileName);
                 var type = assembly.GetType("NFZGruper.Gruper");
-                var instance = (IGruper)Activator.CreateInstance(type, constructorParams);
-                return instance;
+                return (IGruper)Activator.CreateInstance(type, constructorParams);
             } catch (Exception ex)
             {
                 SelteTix.SelteTix.LogError(ex, $@"While trying to create Gruper object From assembly {GetGruperDllName(version)}");
