@@ -131,7 +131,7 @@ namespace NFZZbpoz
                                         gvisit.Items = new List<NfzGroupStatVisitItem>();
                                         visits.Add(code+exam, gvisit);
                                     }
-                                    var isit = new NfzGroupStatVisitItem
+                                    var visitItem = new NfzGroupStatVisitItem
                                     {
                                         NfzVisitId = rdr.GetInt32Value("NFZVISITID"),
                                         NfzVisitSetId = rdr.GetInt32Value("NFZVISITSETID"),
@@ -141,7 +141,7 @@ namespace NFZZbpoz
                                         SetExport = rdr.GetBoolValue("SETEXPORT"),
                                     };
 
-                                    visits[code + exam].Items.Add(isit);
+                                    visits[code + exam].Items.Add(visitItem);
 
                                 }
 
@@ -332,18 +332,18 @@ namespace NFZZbpoz
                 {
                     foreach (var g in data.Groups)
                     {
-                        var lbswsadczz = new XElement(NfzMessages.NfzMessagesManager.MZ_NAMESPACE + "lb-swiadcz");
+                        var groupElement = new XElement(NfzMessages.NfzMessagesManager.MZ_NAMESPACE + "lb-swiadcz");
                         // The exam code is written twice, once without a namespace and once under
                         // the nfz namespace, each with the 10-character length.
-                        lbswsadczz.Add(new XAttribute("typ-swiadcz", NfzMessages.Commons.StringsManager.GetString(g.VisitCodeCode, 5)));
-                        lbswsadczz.Add(new XAttribute("podtyp-swiadcz", NfzMessages.Commons.StringsManager.GetString(g.VisitCodeExamCode, 10)));
-                        lbswsadczz.Add(new XAttribute(NfzMessages.NfzMessagesManager.NFZ_NAMESPACE + "podtyp-swiadcz", 
+                        groupElement.Add(new XAttribute("typ-swiadcz", NfzMessages.Commons.StringsManager.GetString(g.VisitCodeCode, 5)));
+                        groupElement.Add(new XAttribute("podtyp-swiadcz", NfzMessages.Commons.StringsManager.GetString(g.VisitCodeExamCode, 10)));
+                        groupElement.Add(new XAttribute(NfzMessages.NfzMessagesManager.NFZ_NAMESPACE + "podtyp-swiadcz", 
                             NfzMessages.Commons.StringsManager.GetString(g.VisitCodeExamCode, 10)));
                         // The reported count is the user quantity, which may differ from the
                         // computed Quantity.
-                        lbswsadczz.Add(new XElement(NfzMessages.NfzMessagesManager.MZ_NAMESPACE + "wielkosc",
+                        groupElement.Add(new XElement(NfzMessages.NfzMessagesManager.MZ_NAMESPACE + "wielkosc",
                             new XAttribute("ilosc", g.UserQuantity)));
-                        sprawozdanie.Add(lbswsadczz);
+                        sprawozdanie.Add(groupElement);
                     }
                 }
                 // Stats must not be null here. A null list throws, and the catch returns null
