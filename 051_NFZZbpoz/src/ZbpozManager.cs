@@ -66,7 +66,7 @@ namespace NFZZbpoz
                             // statistics, statistic rows, then optionally groups, exams and codes.
                             // Each NextResult advances one set, so the reads below must keep this
                             // order.
-                            var nextResRet = rdr.NextResult();
+                            rdr.NextResult();
                             var gData = new NfzGroupData();
 
                             #region Stats
@@ -151,13 +151,13 @@ namespace NFZZbpoz
                                 gData.Groups.ForEach(g => g.UserQuantity = g.Quantity);
                                 #endregion
 
-                                var nextrez = rdr.NextResult();
+                                rdr.NextResult();
                                 
                                 #region exams
 
                                 gData.Exams = NfzMessages.DataReaders.GetVisitCodeExams(rdr);
 
-                                var nextrez2 = rdr.NextResult();
+                                rdr.NextResult();
 
                                 #endregion
 
