@@ -166,18 +166,18 @@ namespace NFZGruper
                         while (reader.Read())
                         {
                             
-                                Condition c = new Condition();
+                                Condition condition = new Condition();
                                 // Each row's conditions column must hold well-formed XML, or
                                 // loading stops with an exception.
-                                c.Cond.LoadXml(reader.GetStringValue("conditions"));
-                                c.Swiadczenie.WersjaGrupera = reader.GetStringValue("gruper_symbol");
-                                c.Swiadczenie.Kod = reader.GetStringValue("kod_swiadcz");
-                                c.Swiadczenie.Nazwa = reader.GetStringValue("kod_swiadcz_nazwa");
-                                c.Swiadczenie.Symbol = reader.GetStringValue("symbol");
-                                c.Swiadczenie.Punkty = reader.GetDoubleValue("il_pkt");
-                                c.Swiadczenie.KodTyp = reader.GetStringValue("kod_type");
-                                c.Swiadczenie.Katalog = "1s";
-                                ConditionList.Add(c);
+                                condition.Cond.LoadXml(reader.GetStringValue("conditions"));
+                                condition.Swiadczenie.WersjaGrupera = reader.GetStringValue("gruper_symbol");
+                                condition.Swiadczenie.Kod = reader.GetStringValue("kod_swiadcz");
+                                condition.Swiadczenie.Nazwa = reader.GetStringValue("kod_swiadcz_nazwa");
+                                condition.Swiadczenie.Symbol = reader.GetStringValue("symbol");
+                                condition.Swiadczenie.Punkty = reader.GetDoubleValue("il_pkt");
+                                condition.Swiadczenie.KodTyp = reader.GetStringValue("kod_type");
+                                condition.Swiadczenie.Katalog = "1s";
+                                ConditionList.Add(condition);
                             
                         }
                     }
