@@ -198,8 +198,7 @@ namespace NFZGruper
             {
                 if (!Icd9Dict.ContainsKey(icd9))
                 {
-                    ICD9 i = new ICD9 { ProcCode = icd9, Amount = 0 };
-                    Icd9Dict[icd9] = i;
+                    Icd9Dict[icd9] = new ICD9 { ProcCode = icd9, Amount = 0 };
                 }
                 // Repeated codes raise the count. For example, A, A, B gives A=2 and B=1.
                 Icd9Dict[icd9].Amount += 1;
@@ -259,8 +258,7 @@ namespace NFZGruper
                 {
                     if (!ListCodeDict.ContainsKey(kodListy))
                     {
-                        ListCode lCode = new ListCode { Code = kodListy };
-                        ListCodeDict[kodListy] = lCode;
+                        ListCodeDict[kodListy] = new ListCode { Code = kodListy };
                     }
                     // A procedure belonging to several lists is added to each one, so it counts
                     // toward all of them.
