@@ -29,22 +29,22 @@ namespace NfzJGP
                 {
                     List<NFZ_jgp> all = gab.NFZ_jgp.ToList();
                     List<NfzJgp> result = new List<NfzJgp>();
-                    foreach (var j in all)
+                    foreach (var row in all)
                     {
                         NfzJgp jgp = new NfzJgp();
-                        jgp.Algorythm = j.algorythm_version.ToString();
+                        jgp.Algorythm = row.algorythm_version.ToString();
                         // The conditions column holds XML; a malformed document or a non-numeric
                         // min/max aborts the whole load.
-                        jgp.Conditions = getConditions(XElement.Parse(j.conditions));
-                        jgp.DateFrom = j.date_from;
-                        jgp.DateTo = j.date_to;
-                        jgp.Description = j.description;
-                        jgp.ID = j.id;
-                        jgp.JgpSymbol = j.jgp_symbol;
-                        jgp.Points = j.points;
-                        jgp.ProductUnitCode = j.product_unit_code;
-                        jgp.Symbol = j.symbol;
-                        jgp.Type = j.type;
+                        jgp.Conditions = getConditions(XElement.Parse(row.conditions));
+                        jgp.DateFrom = row.date_from;
+                        jgp.DateTo = row.date_to;
+                        jgp.Description = row.description;
+                        jgp.ID = row.id;
+                        jgp.JgpSymbol = row.jgp_symbol;
+                        jgp.Points = row.points;
+                        jgp.ProductUnitCode = row.product_unit_code;
+                        jgp.Symbol = row.symbol;
+                        jgp.Type = row.type;
                         result.Add(jgp);
                     }
                     return result;
@@ -63,7 +63,7 @@ namespace NfzJGP
         /// </summary>
         private static List<NfzJgpCondition> getConditions(XElement xe)
         {
-            List<NfzJgpCondition> r = new List<NfzJgpCondition>();
+            List<NfzJgpCondition> conditions = new List<NfzJgpCondition>();
             foreach (var item in xe.Elements("condition"))
             {
                 NfzJgpCondition cond = new NfzJgpCondition();
@@ -112,9 +112,9 @@ namespace NfzJGP
                     }
                     cond.Icd10Conditions.Add(icd10);
                 }
-                r.Add(cond);
+                conditions.Add(cond);
             }
-            return r;
+            return conditions;
         }
 
         public List<NfzJgp> GetAll()
@@ -272,15 +272,15 @@ namespace NfzJGP
             // rules; failures that are purely diagnosis-based return an empty string.
             if (!conditionsOk)
             {
-                bool res = true;
+                bool noIcd9Rules = true;
                 nfzJgp.Conditions.ForEach(j => {
-                    if (j.Icd9Conditions.Count > 0 && res)
+                    if (j.Icd9Conditions.Count > 0 && noIcd9Rules)
                     {
-                        res = false;
+                        noIcd9Rules = false;
                     }
                 });
 
-                if (!res)
+                if (!noIcd9Rules)
                     return $"W wizycie brak procedur koniecznych do wykazania pozycji rozliczeniowej o kodzie: {nfzJgp.Symbol}";
             }
             // An empty string means the visit can be billed under this group.
