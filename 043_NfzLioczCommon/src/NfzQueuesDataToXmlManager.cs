@@ -105,10 +105,10 @@ namespace NfzLiocz_Common
             {
                 XElement xdata = GetMessageHeader(contract, year, month, version, nfzVersion);
 
-                XElement quenes = new XElement(NfzMessagesManager.MZ_NAMESPACE + "spraw-l-oczek");
-                quenes.Add(new XAttribute("rok", year.ToString()));
+                XElement xqueues = new XElement(NfzMessagesManager.MZ_NAMESPACE + "spraw-l-oczek");
+                xqueues.Add(new XAttribute("rok", year.ToString()));
                 // The month is zero-padded to two digits, so 3 becomes "03".
-                quenes.Add(new XAttribute("miesiac", string.Format("{0:00}", month)));
+                xqueues.Add(new XAttribute("miesiac", string.Format("{0:00}", month)));
 
                 foreach (var queue in data.Queues)
                 {
@@ -118,11 +118,11 @@ namespace NfzLiocz_Common
                         // The result of this call is discarded. It runs only for its side effects,
                         // and if it throws, GetMessage returns null.
                         contract.GetNfzCell(queue.CellId, queue.EvaluationDate);
-                        quenes.Add(getNfzQueue(queue, data, contract, year, month));
+                        xqueues.Add(getNfzQueue(queue, data, contract, year, month));
                     }
                 }
 
-                xdata.Add(quenes);
+                xdata.Add(xqueues);
 
                 return xdata;
             }
@@ -254,15 +254,15 @@ namespace NfzLiocz_Common
             // the queue with statistics only.
             if (nfzQueue.Items.Any())
             {
-                CellSpec c = CachedData._cellSpecs.FirstOrDefault(spec => spec.Code == nfzQueue.Cell.ResCode8);
+                CellSpec cellSpec = CachedData._cellSpecs.FirstOrDefault(spec => spec.Code == nfzQueue.Cell.ResCode8);
                 if (year < 2015) 
                 {
-                    if (c == null || c.QueueAdditionalInformations == false)
+                    if (cellSpec == null || cellSpec.QueueAdditionalInformations == false)
                     {
                         return xqueue;
                     }
                 }
-                else if (c == null || (year == 2015 && month < 4))
+                else if (cellSpec == null || (year == 2015 && month < 4))
                 {
                     return xqueue;  
                 }
@@ -272,16 +272,16 @@ namespace NfzLiocz_Common
                 // 2015-02-28. It is not used further below.
                 DateTime yearMonthDate = new DateTime(year, month, 1);
                 DateTime dataOceny = yearMonthDate.AddMonths(1).AddDays(-1);
-                var dcPatients = StructureManager.GetNfzPatients(
+                var patients = StructureManager.GetNfzPatients(
                         nfzQueue.Items.Select(s => s.PatientId).ToList());
 
-                XElement xlinst = new XElement(NfzMessagesManager.MZ_NAMESPACE + "lista-osob");
+                XElement xpersons = new XElement(NfzMessagesManager.MZ_NAMESPACE + "lista-osob");
 
                 foreach (var patient in nfzQueue.Items)
                 {
                     // The indexer throws if GetNfzPatients returned no entry for this id. That
                     // exception is not caught here and ends the whole message build.
-                    NfzPatient dicPat = dcPatients[patient.PatientId];
+                    NfzPatient patientData = patients[patient.PatientId];
 
                     XElement xpatient = new XElement(NfzMessagesManager.MZ_NAMESPACE + "oczekujacy");
                     XElement xpatientId = new XElement(NfzMessagesManager.MZ_NAMESPACE + "ident-pacj");
@@ -290,7 +290,7 @@ namespace NfzLiocz_Common
                     // without attributes. The patient is still written.
                     try
                     {
-                        NfzPatient.PatientIDNumber pid = dicPat.GetMainID(patient.TermStart);
+                        NfzPatient.PatientIDNumber pid = patientData.GetMainID(patient.TermStart);
 
                         // Code "P" is written without typ-id, so for that code the id-osoby
                         // attribute stands alone.
@@ -305,20 +305,20 @@ namespace NfzLiocz_Common
                     xpatient.Add(xpatientId);
 
                     XElement xdane = new XElement(NfzMessagesManager.MZ_NAMESPACE + "dane-osob");
-                    xdane.Add(new XAttribute("imie", StringsManager.GetString(dicPat.PatientName, 30)));
-                    if (!NfzMessagesManager.IsStringNullOrEmpty(dicPat.PatientName2))
+                    xdane.Add(new XAttribute("imie", StringsManager.GetString(patientData.PatientName, 30)));
+                    if (!NfzMessagesManager.IsStringNullOrEmpty(patientData.PatientName2))
                     {
-                        xdane.Add(new XAttribute("imie2", StringsManager.GetString(dicPat.PatientName2, 30)));
+                        xdane.Add(new XAttribute("imie2", StringsManager.GetString(patientData.PatientName2, 30)));
                     }
-                    xdane.Add(new XAttribute("nazwisko", StringsManager.GetString(dicPat.Surname, 60)));
+                    xdane.Add(new XAttribute("nazwisko", StringsManager.GetString(patientData.Surname, 60)));
                     xpatient.Add(xdane);
 
                     xpatient.Add(getPatientQueueDetailts(patient, year, month));
 
-                    xlinst.Add(xpatient);
+                    xpersons.Add(xpatient);
                 }
 
-                xqueue.Add(xlinst);
+                xqueue.Add(xpersons);
             }
 
             return xqueue;
@@ -333,9 +333,9 @@ namespace NfzLiocz_Common
             int year,
             int month)
         {
-            XElement xinst = new XElement(NfzMessagesManager.MZ_NAMESPACE + "lista");
-            xinst.Add(new XAttribute("kategoria", patient.Stable ? "1" : "2"));
-            return xinst;
+            XElement xlist = new XElement(NfzMessagesManager.MZ_NAMESPACE + "lista");
+            xlist.Add(new XAttribute("kategoria", patient.Stable ? "1" : "2"));
+            return xlist;
         }
     }
 }
