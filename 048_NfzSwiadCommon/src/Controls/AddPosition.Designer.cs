@@ -536,7 +536,7 @@ namespace NfzSwiad_Common.Controls
             this.showAllCheckBox.Size = new System.Drawing.Size(110, 20);
             this.showAllCheckBox.TabIndex = 36;
             this.showAllCheckBox.Values.Text = "Pokaż wszystkie";
-            this.showAllCheckBox.CheckedChanged += new System.EventHandler(this.defaultCheckBox1_CheckedChanged);
+            this.showAllCheckBox.CheckedChanged += new System.EventHandler(this.showAllCheckBox_CheckedChanged);
             // 
             // patientEntitlementsComboBox
             // 

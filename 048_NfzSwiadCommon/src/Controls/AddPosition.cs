@@ -412,7 +412,7 @@ namespace NfzSwiad_Common.Controls
 
         }
 
-        private void defaultCheckBox1_CheckedChanged(object sender, EventArgs e)
+        private void showAllCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             try
             {
