@@ -176,7 +176,7 @@ namespace NfzContract_Common.Validations
 
         public event MpValidationExtendedDialog.MpValidationChanged ValidationChanged;
 
-        private void defaultWrapLabel1_TextChanged(object sender, EventArgs e)
+        private void textWrapLabel_TextChanged(object sender, EventArgs e)
         {
             // Keeps the buttons 10 px below the wrapped text, e.g. label at Y 25 with preferred
             // height 15 puts them at 50.
@@ -332,7 +332,7 @@ namespace NfzContract_Common.Validations
             textWrapLabel.Name = "textWrapLabel";
             textWrapLabel.Size = new Size(230, 15);
             textWrapLabel.Text = "defaultWrapLabel1ljwer ljwelr jlwkej rlkjwlr\r\n";
-            textWrapLabel.TextChanged += new EventHandler(defaultWrapLabel1_TextChanged);
+            textWrapLabel.TextChanged += new EventHandler(textWrapLabel_TextChanged);
             // 
             // overrideButton
             // 
