@@ -154,11 +154,11 @@ namespace NfzMessages.Validators
 		private List<Int64> getNewIdList()
 		{
 			List<Int64> newIDList = new List<Int64>();
-			data.Declarations.ForEach(delegate(NfzConfirmDeclarations d)
+			data.Declarations.ForEach(delegate(NfzConfirmDeclarations declsSet)
 			{
-				d.Declarations.ForEach(d1 => 
+				declsSet.Declarations.ForEach(decl => 
 				{
-					newIDList.Add(d1.DeclarationId);
+					newIDList.Add(decl.DeclarationId);
 				});
 			});
 			// List.Remove drops only the first match, so a sent ID that the fund lists twice still
@@ -209,11 +209,11 @@ namespace NfzMessages.Validators
 			// The result starts as a copy of the sent IDs, so removing the received ones does not
 			// change declsSent.
 			List<Int64> lackIDList = declsSent.Select(item => item).ToList<Int64>();			
-			data.Declarations.ForEach(delegate(NfzConfirmDeclarations d)
+			data.Declarations.ForEach(delegate(NfzConfirmDeclarations declsSet)
 			{
-				d.Declarations.ForEach(d1 => 
+				declsSet.Declarations.ForEach(decl => 
 				{
-					lackIDList.Remove(d1.DeclarationId);
+					lackIDList.Remove(decl.DeclarationId);
 				});
 			});
 			return lackIDList;
