@@ -143,7 +143,6 @@ namespace NfzMessages.Validators
 
 						while(reader.Read())
 						{
-							Int64 decl = reader.GetInt64Value("DECLARATIONID");
 							declsConfirmed.Add(reader.GetInt64Value("DECLARATIONID"));
 						}
 					}
