@@ -311,12 +311,12 @@ namespace Nfz.Managers
         {
             try
             {
-                string bl = GetFilePath(fileName);
-                byte[] b = File.ReadAllBytes(bl);
+                string filePath = GetFilePath(fileName);
+                byte[] bytes = File.ReadAllBytes(filePath);
                 // Loading from a byte array rather than from a path keeps the DLL file unlocked on
                 // disk. Each call, however, produces a new assembly instance, even for the same
                 // file.
-                return Assembly.Load(b);
+                return Assembly.Load(bytes);
             }
             catch (Exception ex)
             {
@@ -330,12 +330,12 @@ namespace Nfz.Managers
         private static Type GetType(string fileName, string typeName)
         {
             Assembly assembly = GetAssemblyFromFile(fileName);
-            Type t = assembly.GetType(typeName);
+            Type type = assembly.GetType(typeName);
             // Assembly.GetType returns null for an unknown name rather than throwing. This turns
             // that null into an exception so a bad type name is never cached in Type.
-            if (t == null)
+            if (type == null)
                 throw new InvalidOperationException(string.Format("Incorrect assembly or type's name!!! Name :{0}",typeName));
-            return t;
+            return type;
         }
 
         private static T GetInterface<T>(Type type)
