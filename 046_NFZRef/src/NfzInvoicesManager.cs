@@ -1197,7 +1197,7 @@ namespace NFZRef
                                 // code and discriminant and a declaration with the same code. If
                                 // there is none, the Original* values keep their defaults, which
                                 // counts the declaration as new.
-                                var toCor = data.CorrectedInvoice.TemplatePositions.FirstOrDefault(s1 => s1.SettlementSetCode == pos.SettlementSetCode && s1.Discriminant == pos.Discriminant && s1.DeclarationsData.Any(d => d.Code == decl.Code));
+                                var toCor = data.CorrectedInvoice.TemplatePositions.FirstOrDefault(templatePosition => templatePosition.SettlementSetCode == pos.SettlementSetCode && templatePosition.Discriminant == pos.Discriminant && templatePosition.DeclarationsData.Any(d => d.Code == decl.Code));
                                 if (toCor != null)
                                 {
                                     var toCorDecl = toCor.DeclarationsData.First(i => i.Code == decl.Code);
@@ -1238,7 +1238,7 @@ namespace NFZRef
                             position.Discriminant = pos.Discriminant;
                             // In a correction, every non-declaration position is expected to have
                             // a match in the corrected invoice; without one, the next line throws.
-                            var toCor = data.CorrectedInvoice.TemplatePositions.FirstOrDefault(s1 => s1.SettlementSetCode == pos.SettlementSetCode && s1.Discriminant == pos.Discriminant);
+                            var toCor = data.CorrectedInvoice.TemplatePositions.FirstOrDefault(templatePosition => templatePosition.SettlementSetCode == pos.SettlementSetCode && templatePosition.Discriminant == pos.Discriminant);
                             position.OriginalPrice = toCor.UnitPrice;
                             position.OriginalProductUnitsCount = toCor.Number;
                             // Units are the original units plus the change from the template; for
@@ -1490,7 +1490,7 @@ namespace NFZRef
                                 // productUnit is null when the contract has no product with the
                                 // declaration code; the lambda then throws and the print invoice
                                 // is null.
-                                var toCor = data.CorrectedInvoice.TemplatePositions.FirstOrDefault(s1 => s1.SettlementSetCode == pos.SettlementSetCode && s1.Discriminant == pos.Discriminant && s1.DeclarationsData.Any(d => d.Code == productUnit.Code));
+                                var toCor = data.CorrectedInvoice.TemplatePositions.FirstOrDefault(templatePosition => templatePosition.SettlementSetCode == pos.SettlementSetCode && templatePosition.Discriminant == pos.Discriminant && templatePosition.DeclarationsData.Any(d => d.Code == productUnit.Code));
                                 if (toCor != null)
                                 {
                                     // Only declarations that also appear in the corrected invoice
@@ -1508,7 +1508,7 @@ namespace NFZRef
                             var setele = new NfzInvoiceSettlement();
                             position.SettlementSetCode = pos.SettlementSetCode;
                             position.Discriminant = pos.Discriminant;
-                            var toCor = data.CorrectedInvoice.TemplatePositions.FirstOrDefault(s1 => s1.SettlementSetCode == pos.SettlementSetCode && s1.Discriminant == pos.Discriminant);
+                            var toCor = data.CorrectedInvoice.TemplatePositions.FirstOrDefault(templatePosition => templatePosition.SettlementSetCode == pos.SettlementSetCode && templatePosition.Discriminant == pos.Discriminant);
                             position.OriginalPrice = toCor.UnitPrice;
                             position.OriginalProductUnitsCount = toCor.Number;
                             position.ProductUnitsCount = toCor.Number + pos.Number;
