@@ -446,8 +446,8 @@ namespace NfzSwiad_Common.Controls
         {
             try
             {
-                var sr = AddSurveyResult.ShowAddDialog(_pozData.SurveyResults);
-                if (sr != null) _pozData.SurveyResults.AddObject(sr);
+                var surveyResult = AddSurveyResult.ShowAddDialog(_pozData.SurveyResults);
+                if (surveyResult != null) _pozData.SurveyResults.AddObject(surveyResult);
             }
             catch (Exception ex)
             {
@@ -459,11 +459,11 @@ namespace NfzSwiad_Common.Controls
         {
             try
             {
-                var br = FillBarthelDialog.ShowFillDialog(_pozData.BarthelSurvey);
-                if (br != null)
+                var barthelResult = FillBarthelDialog.ShowFillDialog(_pozData.BarthelSurvey);
+                if (barthelResult != null)
                 {
-                    _pozData.BarthelSurvey = br;
-                    barthelNumericUpDown.Value = br.Value;
+                    _pozData.BarthelSurvey = barthelResult;
+                    barthelNumericUpDown.Value = barthelResult.Value;
                 }
             }
             catch (Exception ex)
