@@ -109,7 +109,7 @@ namespace NfzSwiad_Common
             // versions intact.
             if (position.Id > 0 && !visitSettlement.RequireNewObjectToSave)
             {
-                p = entity.nfz_visit_settlement_position.First(p2 => p2.id == position.Id);
+                p = entity.nfz_visit_settlement_position.First(row => row.id == position.Id);
             }
             else
             {
@@ -163,9 +163,9 @@ namespace NfzSwiad_Common
             p.nfz_settlement_set_code = NfzMessages.NfzContextManager.Encrypt(position.SettlementsSet.Code);
             p.nfz_settlement_set_name = NfzMessages.NfzContextManager.Encrypt(position.SettlementsSet.Name);
 
-            p.nfz_product_unit = entity.nfz_product_unit.First(p2 => p2.id == position.NfzProductUnit.Id);
+            p.nfz_product_unit = entity.nfz_product_unit.First(row => row.id == position.NfzProductUnit.Id);
             p.nfz_settlement_set = entity.nfz_settlement_set.First(s => s.id == position.SettlementsSet.ID);
-            p.nfz_packages = entity.nfz_packages.First(p2 => p2.id == position.Package.Id);
+            p.nfz_packages = entity.nfz_packages.First(row => row.id == position.Package.Id);
             p.patient_entitlements = entity.patient_entitlements.First(e => e.patient_entitlement_id == position.PatientEntitlement.ID);
             p.nfz_contract_plan_position = entity.nfz_contract_plan_position.First(pos => pos.id == position.PositionOfPlan.Id);
             p.year = visitSettlement.DateToSettlement.Year;
@@ -324,15 +324,15 @@ namespace NfzSwiad_Common
             // Stores the new or loaded visit on the settlement, because positions and ICD-9 rows
             // saved afterwards attach to NfzDbVisit. This step must run before them.
             var v = visitSettlement.RequireNewObjectToSave ? nfz_visit.Createnfz_visit(-1, DateTime.Now, true, visitSettlement.IsFirstVisit) :
-                                                             entity.nfz_visit.First(v2 => v2.id == visitSettlement.SettlementId);
+                                                             entity.nfz_visit.First(row => row.id == visitSettlement.SettlementId);
 
             v.nfz_visits_set_1 = set;
             visitSettlement.NfzDbVisit = v;
             v.visits = visitDB;
             if (visitSettlement.VisitCode != null)
-                v.visit_code = entity.visit_code.First(v2 => v2.id == visitSettlement.VisitCode.ID);
-            v.visit_code_exam = visitSettlement.VisitCodeExam != null ? entity.visit_code_exam.First(v2 => v2.id == visitSettlement.VisitCodeExam.ID) : null;
-            v.visit_code_stat = visitSettlement.VisitCodeStat != null ? entity.visit_code_stat.First(v2 => v2.id == visitSettlement.VisitCodeStat.ID) : null;
+                v.visit_code = entity.visit_code.First(row => row.id == visitSettlement.VisitCode.ID);
+            v.visit_code_exam = visitSettlement.VisitCodeExam != null ? entity.visit_code_exam.First(row => row.id == visitSettlement.VisitCodeExam.ID) : null;
+            v.visit_code_stat = visitSettlement.VisitCodeStat != null ? entity.visit_code_stat.First(row => row.id == visitSettlement.VisitCodeStat.ID) : null;
             v.date_from = visitSettlement.StartDate;
             v.date_to = visitSettlement.EndDate;
             v.msg_version = entity.msg_version.First(m => m.id == messageVersion);
@@ -681,7 +681,7 @@ namespace NfzSwiad_Common
                             // When the whole message is rejected, every settlement set sent in the
                             // message it answers is marked as a message error, and no per-set
                             // confirmations are stored.
-                            foreach (var visit in context.nfz_visit_set_message.Include("nfz_visits_set").Include("nfz_message").Where(m => m.nfz_message.id == conf.Header.Header.ReceiverMessageId).Select(m2 => m2.nfz_visits_set))
+                            foreach (var visit in context.nfz_visit_set_message.Include("nfz_visits_set").Include("nfz_message").Where(m => m.nfz_message.id == conf.Header.Header.ReceiverMessageId).Select(setMessage => setMessage.nfz_visits_set))
                             {
                                 visit.settlement_status = (int)VisitSettlement.SettlementStatusses.ReadyToSend;
                             }
