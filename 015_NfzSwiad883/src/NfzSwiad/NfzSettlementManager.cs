@@ -136,7 +136,7 @@ namespace NfzSwiad
                 using (gabonetEntities context = NfzContextManager.GetContext())
                 {
                     // save xml to database
-                    nfz_message savedMessage = NfzMessagesManager.SaveNewXml("SWIAD", contract, message, context, 1);
+                    nfz_message savedMessage = NfzMessagesManager.SaveNewXml("SWIAD", contract, message, context, (int)nfz_message.OutInFormType.PlMessage);
                     // A null result means the message row could not be created. Returning before
                     // Complete() leaves nothing committed.
                     if (savedMessage == null)
@@ -166,16 +166,16 @@ namespace NfzSwiad
                     savedMessage.message_status = context.message_status.First(m => m.code == "GEN");
 
                     // Each visit set in data gets its own relation row linking it to this message.
-                    // Its settlement_status is set to 2 and it shares the message's "GEN" status.
-                    // First() throws if a set id no longer exists, and the whole transaction then
-                    // rolls back.
+                    // Its settlement_status is set to SendAndWaitingForConfirm (2) and it shares the
+                    // message's "GEN" status. First() throws if a set id no longer exists, and the
+                    // whole transaction then rolls back.
                     foreach (VisitSettlement visitSettlement in data)
                     {
                         // add message and visit set ("nfz_visits_set") relation
                         // need to update both sides because of cascade deletion problem
                         var relation = nfz_visit_set_message.Createnfz_visit_set_message(-1);
                         relation.nfz_visits_set = context.nfz_visits_set.First(v => v.id == visitSettlement.VisitSettlementSetId);
-                        relation.nfz_visits_set.settlement_status = 2;
+                        relation.nfz_visits_set.settlement_status = (int)VisitSettlement.SettlementStatusses.SendAndWaitingForConfirm;
                         relation.message_status = savedMessage.message_status;
                         relation.nfz_message = savedMessage;
                     }

@@ -127,7 +127,7 @@ namespace NfzSwiad_8_8_3
             using (var tran = NfzContextManager.GetNewTransaction())
             using (gabonetEntities context = NfzContextManager.GetContext())
             {
-                nfz_message message = NfzMessagesManager.SaveNewXml("SWIAD", contract, new XElement("komunikat"), context, 1);
+                nfz_message message = NfzMessagesManager.SaveNewXml("SWIAD", contract, new XElement("komunikat"), context, (int)nfz_message.OutInFormType.PlMessage);
                 message.month = msg.Month;
                 message.year = msg.Year;
                 message.gen_date = msg.GenDate;
