@@ -54,7 +54,7 @@ namespace NFZDekl
                         var el = ConvertToXml(declarations, message.Contract, year, month, type, message.ID);
 
                         //ustawienie nowego XMLA w komunikacie(nfzMessage) PODGLĄD
-                        var nfzMessage = NfzMessagesManager.SaveNewXml("DEKL", message.Contract, el, ctx, 1);
+                        var nfzMessage = NfzMessagesManager.SaveNewXml("DEKL", message.Contract, el, ctx, (int)nfz_message.OutInFormType.PlMessage);
                         // When SaveNewXml returns null, nothing else is written and the scope is
                         // not completed, so the transaction is rolled back.
                         if (nfzMessage == null)
@@ -819,7 +819,7 @@ namespace NFZDekl
                 {
                     using (var ctx = NfzContextManager.GetContext())
                     {
-                        var nfzMessage = NfzMessagesManager.SaveNewXml("P_DEK", contract, conf.Header.XmlData, ctx, 3, conf.Header.Header.ReceiverMessageId, conf.Header.Header.MessageId, conf.Header.Header.Date);
+                        var nfzMessage = NfzMessagesManager.SaveNewXml("P_DEK", contract, conf.Header.XmlData, ctx, (int)nfz_message.OutInFormType.NfzToPlMessage, conf.Header.Header.ReceiverMessageId, conf.Header.Header.MessageId, conf.Header.Header.Date);
                         nfzMessage.month = conf.Month;
                         nfzMessage.year = conf.Year;
                         // The confirmation must match the sent set by ID, month, year, version and
