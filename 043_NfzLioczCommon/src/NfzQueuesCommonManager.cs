@@ -226,7 +226,7 @@ namespace NfzLiocz_Common
                 {
                     using (gabonetEntities db = NfzContextManager.GetContext())
                     {
-                        nfz_message mes = NfzMessagesManager.SaveNewXml("LIOCZ", contract, xml, db, 1);
+                        nfz_message mes = NfzMessagesManager.SaveNewXml("LIOCZ", contract, xml, db, (int)nfz_message.OutInFormType.PlMessage);
                         if (mes == null)
                         {
                             return false;
@@ -304,7 +304,7 @@ namespace NfzLiocz_Common
                     {
                         // This follows the same pattern as the monthly save: the id and generation
                         // time must exist before they are stamped into the XML and encrypted.
-                        nfz_message mes = NfzMessagesManager.SaveNewXml("LIOCZ", contract, xml, db, 1);
+                        nfz_message mes = NfzMessagesManager.SaveNewXml("LIOCZ", contract, xml, db, (int)nfz_message.OutInFormType.PlMessage);
                         if (mes == null)
                         {
                             return false;

@@ -45,7 +45,7 @@ namespace NfzLiocz_Common
                         "LIOCZ",
                         contract,
                         xDoc,
-                        ctx, 1);
+                        ctx, (int)nfz_message.OutInFormType.PlMessage);
 
                     if (messageDB == null)
                         return false;
