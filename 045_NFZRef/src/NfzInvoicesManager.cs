@@ -469,7 +469,7 @@ namespace NFZRef
                 {
                     using (TContext context = NfzContextManager.GetContext())
                     {
-                        TNfzMessage message = NfzMessagesManager.SaveNewXml("R_UMX", contract, template.XmlContent, context, 3, null, template.Header.MessageId, template.Header.Date);
+                        TNfzMessage message = NfzMessagesManager.SaveNewXml("R_UMX", contract, template.XmlContent, context, (int)nfz_message.OutInFormType.NfzToPlMessage, null, template.Header.MessageId, template.Header.Date);
 
                         // Returning before scope.Complete rolls back the transaction opened above,
                         // so no part of the template message is kept.
@@ -1001,7 +1001,7 @@ namespace NFZRef
                 {
                     using (TNfzContext context = NfzContextManager.GetContext())
                     {
-                        TNfzMessage message = NfzMessagesManager.SaveNewXml("REF", contract, invoice.XmlContent, context, 1);
+                        TNfzMessage message = NfzMessagesManager.SaveNewXml("REF", contract, invoice.XmlContent, context, (int)nfz_message.OutInFormType.PlMessage);
 
                         // Returning here leaves the scope without Complete, so anything written
                         // inside the transaction is rolled back.
