@@ -590,9 +590,9 @@ namespace NfzSwiad_Common
                                                                                                                                                       (int)position.VerifyStatus);
 
                                         positionConf.instalation_id = NfzMessages.NfzContextManager.Encrypt(position.InstalationId);
-                                        // 99 is left out of validate_status, so that column stays
-                                        // unset for it.
-                                        if ((int)position.ValidationStatus != 99)
+                                        // Unknown (99) is left out of validate_status, so that column
+                                        // stays unset for it.
+                                        if (position.ValidationStatus != NfzConfirmPosition.PositionValidationStatusses.Unknown)
                                             positionConf.validate_status = (int)position.ValidationStatus;
                                         positionConf.nfz_visit_confirmation = visitConf;
                                         try
