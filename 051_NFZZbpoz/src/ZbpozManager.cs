@@ -195,7 +195,7 @@ namespace NFZZbpoz
                 {
                     using (var ctx = NfzMessages.NfzContextManager.GetContext())
                     {
-                        var saved = NfzMessages.NfzMessagesManager.SaveNewXml("ZBPOZ", contract, el, ctx, 1);
+                        var saved = NfzMessages.NfzMessagesManager.SaveNewXml("ZBPOZ", contract, el, ctx, (int)GabinetDB.nfz_message.OutInFormType.PlMessage);
                         // Returning here skips scope.Complete, so nothing written in this scope is
                         // kept.
                         if (saved == null)
