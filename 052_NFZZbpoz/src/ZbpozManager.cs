@@ -134,7 +134,7 @@ namespace NFZZbpoz
                 using (GabinetDB.gabonetEntities ent = NfzContextManager.GetContext())
                 {
                     // save base message
-                    GabinetDB.nfz_message mes = NfzMessagesManager.SaveNewXml("ZBPOZ", contract, el, ent, 1);
+                    GabinetDB.nfz_message mes = NfzMessagesManager.SaveNewXml("ZBPOZ", contract, el, ent, (int)GabinetDB.nfz_message.OutInFormType.PlMessage);
                     if (mes == null)
                     {
                         // Returning before tran.Complete() lets the scope roll back on dispose.
