@@ -975,8 +975,7 @@ namespace NFZDekl
                 // must resolve, because its ID is used in the query below.
                 foreach (var setV in conf.Results)
                 {
-                    var c = Nfz.NfzContractsManager.GetByCode(setV.ContractCode, GabinetDAO.Common.GabinetCurrent.CurrentInstituteID, null, null);
-                    setV.Contract = c;
+                    setV.Contract = Nfz.NfzContractsManager.GetByCode(setV.ContractCode, GabinetDAO.Common.GabinetCurrent.CurrentInstituteID, null, null);
                 }
                 using (var scope = NfzContextManager.GetNewTransaction())
                 {
