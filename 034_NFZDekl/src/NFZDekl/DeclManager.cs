@@ -39,7 +39,7 @@ namespace NFZDekl
                         //rwz6 - eCzas i NrGen
 
                         //połączenie z bazą i pobranie komunikatu(struktury Message i MessageSet)
-                        var set = ((gabonetEntities)ctx).nfz_declarations_set_message.Include("nfz_message").Include("nfz_message.nfz_contract").Include("nfz_message.institute")
+                        var set = ctx.nfz_declarations_set_message.Include("nfz_message").Include("nfz_message.nfz_contract").Include("nfz_message.institute")
                                                           .Where(m => m.nfz_message.nfz_contract.id == contract.ID
                                                               && m.nfz_message.month == month
                                                               && m.nfz_message.year == year
@@ -78,12 +78,12 @@ namespace NFZDekl
                         nfzMessage.file = file.Createfile(-1, ecXml, NfzContextManager.EncryptBytes(new UTF8Encoding().GetBytes(el.ToString())), 0, NfzContextManager.Encrypt("XML"), true, new byte[0], Guid.NewGuid(), true, "");
 
                         //pobranie statusu
-                        var status = ((gabonetEntities)ctx).message_status.First(m => m.code == "GEN");
+                        var status = ctx.message_status.First(m => m.code == "GEN");
 
                         var newSet = nfz_declarations_set_message.Createnfz_declarations_set_message(-1, message.ID);
                         newSet.nfz_message = nfzMessage;
                         var code = NfzDeclarationBase.GetCode(type);
-                        newSet.declarationtypes = ((gabonetEntities)ctx).declarationtypes.First(dt => dt.code == code);
+                        newSet.declarationtypes = ctx.declarationtypes.First(dt => dt.code == code);
                         // Saved before the procedure call because newSet.id is passed as dsID.
                         ctx.SaveChanges();
 
@@ -109,7 +109,7 @@ namespace NFZDekl
                         // Uses the context's own connection, so the procedure runs inside the
                         // ambient transaction together with the SaveChanges calls. It is opened
                         // only if the context has not opened it yet.
-                        EntityConnection conn = (EntityConnection)((gabonetEntities)ctx).Connection;
+                        EntityConnection conn = (EntityConnection)ctx.Connection;
                         if (conn.State != System.Data.ConnectionState.Open)
                             conn.Open();
                         var command = new EntityCommand("gabonetDBEntities.usp_setDeclarationsConfirm", conn);
@@ -825,7 +825,7 @@ namespace NFZDekl
                         // The confirmation must match the sent set by ID, month, year, version and
                         // contract. When nothing matches, the exception below aborts the whole
                         // save.
-                        var model = ((gabonetEntities)ctx).nfz_declarations_set_message.Include("nfz_message").Include("nfz_message.nfz_contract").FirstOrDefault(n => n.message_id == conf.MessageId &&
+                        var model = ctx.nfz_declarations_set_message.Include("nfz_message").Include("nfz_message.nfz_contract").FirstOrDefault(n => n.message_id == conf.MessageId &&
                                                                   n.nfz_message.month.HasValue && n.nfz_message.year.HasValue &&
                                                                   n.nfz_message.month.Value == conf.Month &&
                                                                   n.nfz_message.year.Value == conf.Year &&
@@ -838,7 +838,7 @@ namespace NFZDekl
 
                         var confirm = nfz_declaration_message_confirm.Createnfz_declaration_message_confirm(-1, conf.Header.Header.MessageId, conf.Header.Header.Date);
                         confirm.nfz_declarations_set_message = model;
-                        ((gabonetEntities)ctx).AddTonfz_declaration_message_confirm(confirm);
+                        ctx.AddTonfz_declaration_message_confirm(confirm);
 
                         confirm.nfz_message = nfzMessage;
                         if (conf.Error == null)
@@ -856,7 +856,7 @@ namespace NFZDekl
                                         // A matching declaration row for that month, year and
                                         // version must exist. First throws otherwise, and the
                                         // whole confirmation rolls back.
-                                        declConf.nfz_declaration_message = ((gabonetEntities)ctx).nfz_declaration_message.Include("declarations").First(nd => nd.declarations.declaration_id == decl.DeclarationId && nd.month == conf.Month && nd.year == conf.Year && nd.version == conf.Version);
+                                        declConf.nfz_declaration_message = ctx.nfz_declaration_message.Include("declarations").First(nd => nd.declarations.declaration_id == decl.DeclarationId && nd.month == conf.Month && nd.year == conf.Year && nd.version == conf.Version);
                                         declConf.nfz_declaration_message_confirm = confirm;
 
                                         if (decl.Error != null)
@@ -983,7 +983,7 @@ namespace NFZDekl
                     {
                         foreach (var setV in conf.Results)
                         {
-                            var model = ((gabonetEntities)ctx).nfz_declarations_set_message.Include("nfz_message").Include("nfz_message.nfz_contract").FirstOrDefault(n => n.message_id == setV.MessageId &&
+                            var model = ctx.nfz_declarations_set_message.Include("nfz_message").Include("nfz_message.nfz_contract").FirstOrDefault(n => n.message_id == setV.MessageId &&
                                                                   n.nfz_message.month.HasValue && n.nfz_message.year.HasValue &&
                                                                   n.nfz_message.month.Value == setV.Month &&
                                                                   n.nfz_message.year.Value == setV.Year &&
@@ -1029,7 +1029,7 @@ namespace NFZDekl
                                     }
                                 }
 
-                                EntityConnection conn = (EntityConnection)((gabonetEntities)ctx).Connection;
+                                EntityConnection conn = (EntityConnection)ctx.Connection;
                                 if (conn.State != System.Data.ConnectionState.Open)
                                     conn.Open();
                                 var command = new EntityCommand("gabonetDBEntities.usp_saveDeclarationVerification", conn);
@@ -1137,24 +1137,24 @@ namespace NFZDekl
                         var settlement = nfz_declarations_settlement.Createnfz_declarations_settlement(-1, nfzMessage.year.Value, nfzMessage.month.Value, true);
                         settlement.annex_code = NfzContextManager.Encrypt(data.Data.AnnexCode);
                         settlement.nfz_message = nfzMessage;
-                        ((gabonetEntities)ctx).AddTonfz_declarations_settlement(settlement);
+                        ctx.AddTonfz_declarations_settlement(settlement);
 
                         foreach (NfzSettlementDeclarationPosition position in data.Data.Positions)
                         {
                             var positionModel = nfz_declarations_settlement_position.Createnfz_declarations_settlement_position(-1, NfzContextManager.Encrypt(position.SettlementSetCode), NfzContextManager.Encrypt(position.ProductUnit), (int)position.Number, true);
                             positionModel.nfz_declarations_settlement = settlement;
                             positionModel.discriminant = position.Discriminant;
-                            ((gabonetEntities)ctx).AddTonfz_declarations_settlement_position(positionModel);
+                            ctx.AddTonfz_declarations_settlement_position(positionModel);
                             foreach (var stat in position.Stats)
                             {
                                 var statModel = nfz_declarations_settlement_position_stat.Createnfz_declarations_settlement_position_stat(-1, NfzSettlementDeclarationStat.GetCode(stat.Kind), true);
                                 statModel.nfz_declarations_settlement_position = positionModel;
-                                ((gabonetEntities)ctx).AddTonfz_declarations_settlement_position_stat(statModel);
+                                ctx.AddTonfz_declarations_settlement_position_stat(statModel);
                                 foreach (var pos in stat.Positions)
                                 {
                                     var stModel = nfz_declarations_settlement_position_stat_category.Createnfz_declarations_settlement_position_stat_category(-1, NfzContextManager.Encrypt(pos.CategoryValue), true, pos.Value);
                                     stModel.nfz_declarations_settlement_position_stat = statModel;
-                                    ((gabonetEntities)ctx).AddTonfz_declarations_settlement_position_stat_category(stModel);
+                                    ctx.AddTonfz_declarations_settlement_position_stat_category(stModel);
                                 }
                             }
                         }
