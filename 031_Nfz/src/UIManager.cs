@@ -466,10 +466,8 @@ namespace Nfz
                                     // string.
                                     if (problemElement != null)
                                     {
-                                        var rejectResonTest = problemElement.Attribute("opis") != null ? problemElement.Attribute("opis").Value : string.Empty;
-                                        var errorDescriptionTest = problemElement.Attribute("dod-wyjasnienia") != null ? problemElement.Attribute("dod-wyjasnienia").Value : string.Empty;
-                                        data.RejectReason = rejectResonTest;
-                                        data.ErrorDescription = errorDescriptionTest;
+                                        data.RejectReason = problemElement.Attribute("opis") != null ? problemElement.Attribute("opis").Value : string.Empty;
+                                        data.ErrorDescription = problemElement.Attribute("dod-wyjasnienia") != null ? problemElement.Attribute("dod-wyjasnienia").Value : string.Empty;
                                     }
                                 }
                                 data.VerificationErrors = new List<NfzVerificationDeclarationError>();   
