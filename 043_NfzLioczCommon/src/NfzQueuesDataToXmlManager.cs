@@ -75,8 +75,7 @@ namespace NfzLiocz_Common
 
                     // First throws if no status with code GEN exists. The catch then logs it, the
                     // scope is disposed without Complete and the method returns false.
-                    var msgStatus = ctx.message_status.First(m => m.code == "GEN");
-                    messageDB.message_status = msgStatus;
+                    messageDB.message_status = ctx.message_status.First(m => m.code == "GEN");
                     ctx.SaveChanges();
 
                     scope.Complete();
