@@ -1619,8 +1619,7 @@ namespace NFZRef
 
                         // First throws when there is no "GEN" status row, and nothing is
                         // committed.
-                        var status = model.message_status.First(m => m.code == "GEN");
-                        invoiceMessage.message_status = status;
+                        invoiceMessage.message_status = model.message_status.First(m => m.code == "GEN");
                         invoiceMessage.version = 1;
 
                         invoice.XmlFaktContent.Add(new XAttribute("czas-gen", nfz_fax_message.gen_date.GetDateTimeString()));
@@ -1637,8 +1636,7 @@ namespace NFZRef
                             true,
                             "");
 
-                        var faxStatus = model.message_status.First(m => m.code == "GEN");
-                        nfz_fax_message.message_status = faxStatus;
+                        nfz_fax_message.message_status = model.message_status.First(m => m.code == "GEN");
                         nfz_fax_message.version = 1;
 
                         var inv = nfz_invoice.Createnfz_invoice(
