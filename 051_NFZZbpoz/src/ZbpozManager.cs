@@ -220,8 +220,7 @@ namespace NFZZbpoz
 
                         // First throws if no status with code GEN exists. The catch then reports
                         // failure and the transaction is rolled back.
-                        var mStatus = ctx.message_status.First(m => m.code == "GEN");
-                        saved.message_status = mStatus;
+                        saved.message_status = ctx.message_status.First(m => m.code == "GEN");
 
                         GabinetDB.nfz_group_message gmsg;
                         GabinetDB.nfz_group_message_exam gmexam;
