@@ -322,15 +322,15 @@ namespace NfzSwiad_Common.Controls
         
         private void loadSuggestedPositions()
         {
-            var sPosition = NfzVisitsManager.GetSuggestedPositions(_visit, _currentContractData);
+            var suggestedPositions = NfzVisitsManager.GetSuggestedPositions(_visit, _currentContractData);
 
-            foreach (var nfzSuggestedPositionse in sPosition)
+            foreach (var suggestedPosition in suggestedPositions)
             {
                 // Only the first position with a matching product unit code gets the suggested
                 // count; suggestions without a match are ignored.
-                var position = _positions.FirstOrDefault(ps => ps.ProductUnitCode == nfzSuggestedPositionse.ProductUnitCode);
+                var position = _positions.FirstOrDefault(ps => ps.ProductUnitCode == suggestedPosition.ProductUnitCode);
                 if (position != null)
-                    position.SuggestedWeight = nfzSuggestedPositionse.Count;
+                    position.SuggestedWeight = suggestedPosition.Count;
             }
         }
 
