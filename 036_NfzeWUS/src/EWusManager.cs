@@ -142,8 +142,8 @@ namespace NfzeWUS
             var broker = new ServiceBrokerClient();
             response = broker.executeService(ewusSession, ewusToken, getPatientRequest(pesel, null, account.PayerCode, account.InstituteCode));
 
-            var cwuRepsonse = response.payload.textload.OuterXml;
-            var xElement = XElement.Parse(cwuRepsonse);
+            var cwuResponse = response.payload.textload.OuterXml;
+            var xElement = XElement.Parse(cwuResponse);
 
             return parseResponse(xElement);
 

@@ -158,8 +158,8 @@ namespace NfzeWUS
 
             // The payload is re-parsed through OuterXml to move from XmlElement to LINQ to XML for
             // parseResponse.
-            var cwuRepsonse = response.payload.textload.OuterXml;
-            var xElement = XElement.Parse(cwuRepsonse);
+            var cwuResponse = response.payload.textload.OuterXml;
+            var xElement = XElement.Parse(cwuResponse);
 
             return parseResponse(xElement);
 
