@@ -15,18 +15,18 @@ namespace NfzContract_Common
 		/// Builds the full import object from the root of one contract message. The raw XML is kept
 		/// on the result alongside the parsed parts.
 		/// </summary>
-		public static NfzContractImport ParseContract(XElement s)
+		public static NfzContractImport ParseContract(XElement root)
 		{
-			NfzContractImport c = new NfzContractImport();
-			c.XmlData = s;
-			c.MessageHeader = GetMessage(s);
+			NfzContractImport import = new NfzContractImport();
+			import.XmlData = root;
+			import.MessageHeader = GetMessage(root);
 			// This is null when the message has no "umowa" element, so callers must check for null
 			// before using it.
-			c.ContractInfo = GetContractInfo(s);
+			import.ContractInfo = GetContractInfo(root);
 			// The header has to be parsed first because its provider code is handed down to become
 			// the institute's code.
-			c.Contract = GetContract(s, c.MessageHeader.InstituteCode);
-			return c;
+			import.Contract = GetContract(root, import.MessageHeader.InstituteCode);
+			return import;
 		}
 		#endregion
 
