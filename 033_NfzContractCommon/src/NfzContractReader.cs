@@ -35,17 +35,17 @@ namespace NfzContract_Common
 		#region getMessage
 		private static NfzMessage GetMessage(XElement root)
 		{
-			NfzMessage c = new NfzMessage();
-			c.Date = root.GetDateTimeAttribute("czas-gen");
-			c.Type = root.GetStringAttribute("typ");
-			c.Nfz = root.GetStringAttribute("oddz-nfz");
-			c.Version = root.GetStringAttribute("wersja");
-			c.InstituteCode = root.GetStringAttribute("kod-swd");
+			NfzMessage message = new NfzMessage();
+			message.Date = root.GetDateTimeAttribute("czas-gen");
+			message.Type = root.GetStringAttribute("typ");
+			message.Nfz = root.GetStringAttribute("oddz-nfz");
+			message.Version = root.GetStringAttribute("wersja");
+			message.InstituteCode = root.GetStringAttribute("kod-swd");
 			// The year is read as Int32 and narrowed to short. In the default unchecked context a
 			// value above 32767 wraps around instead of throwing.
-			c.Year = (short)root.GetInt32Attribute("rok");
-			c.Number = root.GetInt64Attribute("nr-gen");
-			return c;
+			message.Year = (short)root.GetInt32Attribute("rok");
+			message.Number = root.GetInt64Attribute("nr-gen");
+			return message;
 		}
 		#endregion
 
@@ -57,45 +57,45 @@ namespace NfzContract_Common
 		/// </summary>
 		private static NfzContractFull GetContract(XElement root, string instituteCode)
 		{
-			NfzContractFull c = new NfzContractFull();
+			NfzContractFull contract = new NfzContractFull();
 			var xDict = root.Element("slowniki");
 
 			#region Institute
 			// The "slowniki" element and its "swiadcz" child are required. If either is missing,
 			// Element returns null and the next member call throws NullReferenceException.
 			var xInstitute = xDict.Element("swiadcz");
-			c.Institute = GetInstitute(xInstitute, instituteCode);
+			contract.Institute = GetInstitute(xInstitute, instituteCode);
 			#endregion
 
 			#region cells -  List
-			c.Cells = new Dictionary<NfzCell, NfzCellDataInDB>();
+			contract.Cells = new Dictionary<NfzCell, NfzCellDataInDB>();
 			// NfzCell is the dictionary key, and Add throws ArgumentException when two cells count
 			// as equal under NfzCell's equality. Each value starts as null and is filled in later
 			// by other code.
-			GetCells(xDict).ForEach((nf) => { c.Cells.Add(nf, null); });
+			GetCells(xDict).ForEach((nf) => { contract.Cells.Add(nf, null); });
 			#endregion
 
-			c.SettlementUnits = GetUnitsOfAccount(xDict);
-			c.SettlementKinds = GetConsKinds(xDict);
-			c.SettlementsSets = GetConSets(xDict);
+			contract.SettlementUnits = GetUnitsOfAccount(xDict);
+			contract.SettlementKinds = GetConsKinds(xDict);
+			contract.SettlementsSets = GetConSets(xDict);
 
 			#region Product units
-			c.IndividualProducts = GetIndividualProducts(xDict);
+			contract.IndividualProducts = GetIndividualProducts(xDict);
 			#endregion
 
 			#region Packages
-			c.Packages = GetNfzPackages(xDict);
+			contract.Packages = GetNfzPackages(xDict);
 			#endregion
 
 			#region treatments regiments
-			c.TreatmentRegimens = GetTreatmentRegiments(xDict);
+			contract.TreatmentRegimens = GetTreatmentRegiments(xDict);
 			#endregion
 
 			#region List of contract data
-			c.ContractsData = GetContractsData(root);
+			contract.ContractsData = GetContractsData(root);
 			#endregion
 
-			return c;
+			return contract;
 		}
 
 		/// <summary>
