@@ -333,7 +333,7 @@ namespace GabinetModule
         private ComponentFactory.Krypton.Ribbon.KryptonRibbonGroupButton addVisitNoteRibbonButton;
 
         // An older variant hosted the panel in a WPF ElementHost (overrides and helpers that BookMainPanel,
-        // MainPanel and the module no longer have); the WinForms host in NewGabinetMainModule.2.cs replaces it.
+        // MainPanel and the module no longer have); the WinForms host in NewGabinetMainModule.PanelAndGlobalEvents.cs replaces it.
 #if ELEMENTHOST_PANEL
         /// <summary>
         /// Reads the saved size before the module is opened. Any failure is shown to the user and
