@@ -300,14 +300,14 @@ namespace GabinetModule {
                     patientMedicalRibbonGroupButton.ButtonType = ComponentFactory.Krypton.Ribbon.GroupButtonType.Push;
                 } else {
                     foreach (VisitSchemaPreview preview in list) {
-                        ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem temp = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-                        temp.Text = preview.SchemaName;
-                        temp.Tag = preview;
-                        temp.Image = MPIcons.PlayHS;
+                        ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem schemeItem = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+                        schemeItem.Text = preview.SchemaName;
+                        schemeItem.Tag = preview;
+                        schemeItem.Image = MPIcons.PlayHS;
                         // Each item's Tag holds its VisitSchemaPreview, and item_Click reads the
                         // scheme ID from it.
-                        temp.Click += new EventHandler(item_Click);
-                        this.kryptonContextMenuItems29.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] { temp });
+                        schemeItem.Click += new EventHandler(item_Click);
+                        this.kryptonContextMenuItems29.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] { schemeItem });
                     }
                 }
             } catch (Exception ex) {

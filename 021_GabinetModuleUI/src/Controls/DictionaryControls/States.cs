@@ -30,23 +30,23 @@ namespace GabinetModule.UI.Controls.DictionaryControls
         {
             _helpers = hints;
             _states = StatesManager.GetAll();
-            List<StateItem> tmp = new List<StateItem>();
+            List<StateItem> orderedStates = new List<StateItem>();
             // Hints go first only when regions were loaded. Example: hints [B] and regions [A, B,
             // C] give [B, A, C], because B is skipped in the second pass.
             if (_states != null && _helpers != null)
             {
-                tmp.AddRange(_helpers);
+                orderedStates.AddRange(_helpers);
             }
             foreach (StateItem st in _states)
             {
                 if ((_helpers == null) || (!_helpers.Contains(st)))
                 {
-                    tmp.Add(st);
+                    orderedStates.Add(st);
                 }
             }
             SuspendLayout();
             Items.Clear();
-            Items.AddRange(tmp.ToArray());
+            Items.AddRange(orderedStates.ToArray());
             ResumeLayout(true);
             if (state != null)
             {
@@ -111,24 +111,24 @@ namespace GabinetModule.UI.Controls.DictionaryControls
             StateItem oldState = this.SelectedState;
 
             _states = StatesManager.GetAll();
-            List<StateItem> tmp = new List<StateItem>();
+            List<StateItem> orderedStates = new List<StateItem>();
             if (_states != null && _helpers != null)
             {
                 foreach (StateItem state in _helpers)
                 {
-                    tmp.Add(state);
+                    orderedStates.Add(state);
                 }
             }
             foreach (StateItem st in _states)
             {
                 if ((_helpers == null) || (!_helpers.Contains(st)))
                 {
-                    tmp.Add(st);
+                    orderedStates.Add(st);
                 }
             }
             SuspendLayout();
             Items.Clear();
-            Items.AddRange(tmp.ToArray());
+            Items.AddRange(orderedStates.ToArray());
             ResumeLayout(true);
             if (oldState != null)
             {

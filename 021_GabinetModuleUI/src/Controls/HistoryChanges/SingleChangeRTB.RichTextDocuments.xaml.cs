@@ -30,11 +30,11 @@ namespace GabinetModule.UI.Controls.HistoryChanges {
                 this.valueLabel.Text = fc.FieldName + " :";
             } else {
                 this.valueLabel.Text = "";
-                var _e = fc.FieldName.Split(':');
+                var boolLabels = fc.FieldName.Split(':');
                 if ((bool)(object)fc.Current) {
-                    this.original.Document = generateSimpleRTB(_e[0]);
+                    this.original.Document = generateSimpleRTB(boolLabels[0]);
                 } else {
-                    this.original.Document = generateSimpleRTB(_e[1]);
+                    this.original.Document = generateSimpleRTB(boolLabels[1]);
                 }
             }
             if (showBase) {

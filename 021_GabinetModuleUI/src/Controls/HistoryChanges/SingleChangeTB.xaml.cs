@@ -26,11 +26,11 @@ namespace GabinetModule.UI.Controls.HistoryChanges {
                 this.valueLabel.Text = fc.FieldName + " :";
             } else {
                 this.valueLabel.Text = "";
-                var _e = fc.FieldName.Split(':');
+                var boolLabels = fc.FieldName.Split(':');
                 if ((bool)(object)fc.Current) {
-                    this.original.Text = _e[0];
+                    this.original.Text = boolLabels[0];
                 } else {
-                    this.original.Text = _e[1];
+                    this.original.Text = boolLabels[1];
                 }
             }
             // Hidden, unlike Collapsed, keeps the base part's layout space.

@@ -91,14 +91,14 @@ namespace GabinetModule.UI.Controls.Settings
 
                 foreach (VisitSchema.VisitSchemaTabControl control in tab.Controls.CurrentList.OrderBy(c => c.Order))
                 {
-                    DefaultLabel tmp = new DefaultLabel();
-                    tmp.Text = control.ControlName;
-                    tmp.Top = top;
-                    tmp.Left = 10;
-                    newPage.Controls.Add(tmp);
+                    DefaultLabel controlLabel = new DefaultLabel();
+                    controlLabel.Text = control.ControlName;
+                    controlLabel.Top = top;
+                    controlLabel.Left = 10;
+                    newPage.Controls.Add(controlLabel);
                     // Stack labels 5 pixels apart, starting again at 10 on each page; with
                     // 20-pixel labels the tops are 10, 35 and 60.
-                    top += tmp.Height + 5;
+                    top += controlLabel.Height + 5;
                 }
 
                 tabsNavigator.Pages.Add(newPage);

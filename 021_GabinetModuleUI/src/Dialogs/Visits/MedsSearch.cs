@@ -216,21 +216,21 @@ namespace GabinetModule.UI.Dialogs.Visits
             {
                 if (_selectedMed is MedsPanelItemSelectionChangedHandlerArgs)
                 {
-                    MedsPanelItemSelectionChangedHandlerArgs tmp = _selectedMed as MedsPanelItemSelectionChangedHandlerArgs;
-                    patientMed.MedIdx = tmp.ItemInfo.ItemId;
+                    MedsPanelItemSelectionChangedHandlerArgs indexMed = _selectedMed as MedsPanelItemSelectionChangedHandlerArgs;
+                    patientMed.MedIdx = indexMed.ItemInfo.ItemId;
                     patientMed.MedType = 0;
                 }
 
                 if (_selectedMed is OwnMed)
                 {
-                    OwnMed tmp = _selectedMed as OwnMed;
+                    OwnMed ownMed = _selectedMed as OwnMed;
                     // The type codes here match those in addMedTOChronic.
-                    patientMed.MedType = tmp.Rec ? (byte)2 : (byte)1;
-                    foreach (PrescriptionItem.OwnMedElement element in tmp.Items.CurrentList)
+                    patientMed.MedType = ownMed.Rec ? (byte)2 : (byte)1;
+                    foreach (PrescriptionItem.OwnMedElement element in ownMed.Items.CurrentList)
                     {
                         patientMed.OwnMedElements.Add(new KeyValuePair<string, string>(element.Name, element.Number));
                     }
-                    patientMed.MedIdx = (int)tmp.OwnMedID;
+                    patientMed.MedIdx = (int)ownMed.OwnMedID;
                 }
             }
             else
@@ -1580,11 +1580,11 @@ namespace GabinetModule.UI.Dialogs.Visits
                 {
                     if (_selectedMed is MedsPanelItemSelectionChangedHandlerArgs)
                     {
-                        MedsPanelItemSelectionChangedHandlerArgs tmp = _selectedMed as MedsPanelItemSelectionChangedHandlerArgs;
-                        if (tmp.ItemInfo != null)
+                        MedsPanelItemSelectionChangedHandlerArgs indexMed = _selectedMed as MedsPanelItemSelectionChangedHandlerArgs;
+                        if (indexMed.ItemInfo != null)
                         {
-                            patientMed.MedIdx = tmp.ItemInfo.ItemId;
-                            patientMed.IsPsycho = tmp.ItemInfo.IsPsycho;
+                            patientMed.MedIdx = indexMed.ItemInfo.ItemId;
+                            patientMed.IsPsycho = indexMed.ItemInfo.IsPsycho;
                         }
                         patientMed.MedType = 0;
                     }
@@ -1592,21 +1592,21 @@ namespace GabinetModule.UI.Dialogs.Visits
                     // History items keep the MedType left by the PatientMed constructor.
                     if (_selectedMed is PrescriptionHistoryItem)
                     {
-                        PrescriptionHistoryItem tmp = _selectedMed as PrescriptionHistoryItem;
-                        patientMed.MedIdx = tmp.MedIdx;
-                        patientMed.IsPsycho = tmp.IsPsycho;
+                        PrescriptionHistoryItem historyItem = _selectedMed as PrescriptionHistoryItem;
+                        patientMed.MedIdx = historyItem.MedIdx;
+                        patientMed.IsPsycho = historyItem.IsPsycho;
                     }
 
                     if (_selectedMed is OwnMed)
                     {
-                        OwnMed tmp = _selectedMed as OwnMed;
+                        OwnMed ownMed = _selectedMed as OwnMed;
                         // MedType: 0 for an index drug, 1 for an own drug, 2 for an own
                         // prescription-only drug, 3 for free text with no selection.
-                        patientMed.MedType = tmp.Rec ? (byte)2 : (byte)1;
+                        patientMed.MedType = ownMed.Rec ? (byte)2 : (byte)1;
                         patientMed.OwnMedElements = new List<KeyValuePair<string, string>>();
-                        if (tmp.Items != null)
+                        if (ownMed.Items != null)
                         {
-                            foreach (PrescriptionItem.OwnMedElement element in tmp.Items.CurrentList)
+                            foreach (PrescriptionItem.OwnMedElement element in ownMed.Items.CurrentList)
                             {
                                 patientMed.OwnMedElements.Add(new KeyValuePair<string, string>(element.Name, element.Number));
                             }

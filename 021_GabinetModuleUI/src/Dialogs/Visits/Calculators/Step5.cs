@@ -55,30 +55,30 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators
             // step still reports valid.
             if (Data is AstmaData)
             {
-                AstmaData d = (AstmaData)Data;
+                AstmaData astmaData = (AstmaData)Data;
                 
-                d.S5Night = defaultRadioButton6.Checked;
+                astmaData.S5Night = defaultRadioButton6.Checked;
 
                 // S5Frequency is written only for "tak". After a switch to "nie", the value stored
                 // by an earlier pass stays in Data.
                 if (defaultRadioButton6.Checked)
                 {
-                    d.S5Frequency = defaultComboBox1.SelectedItem.ToString();
+                    astmaData.S5Frequency = defaultComboBox1.SelectedItem.ToString();
                 }
-                d.S5Inhalators = defaultRadioButton4.Checked;
+                astmaData.S5Inhalators = defaultRadioButton4.Checked;
             }
             else if (Data is PochpData)
             {
 
-                PochpData d = (PochpData)Data;
+                PochpData pochpData = (PochpData)Data;
 
-                d.S5Night = defaultRadioButton6.Checked;
+                pochpData.S5Night = defaultRadioButton6.Checked;
 
                 if (defaultRadioButton6.Checked)
                 {
-                    d.S5Frequency = defaultComboBox1.SelectedItem.ToString();
+                    pochpData.S5Frequency = defaultComboBox1.SelectedItem.ToString();
                 }
-                d.S5Inhalators =
+                pochpData.S5Inhalators =
                     defaultRadioButton4.Checked;
             }
             return true;

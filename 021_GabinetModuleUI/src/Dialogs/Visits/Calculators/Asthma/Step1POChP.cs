@@ -24,59 +24,59 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Asthma
                 btInvalid_Click();
                 return false;
             }
-            PochpData z = (PochpData)this.Data;
+            PochpData pochpData = (PochpData)this.Data;
 
             // Stores the displayed label of the chosen item, not its index, so renaming a combo
             // item changes the saved value.
-            z.S1icdDate = defaultComboBox1.SelectedItem.ToString();
+            pochpData.S1icdDate = defaultComboBox1.SelectedItem.ToString();
 
             // A fresh list on each pass keeps repeated validation from adding the same medicine
             // twice; with nothing ticked it stays empty.
-            z.S1meds = new List<string>();
+            pochpData.S1meds = new List<string>();
 
 
             // Medicines are stored by their checkbox text in this fixed order.
             if (defaultCheckBox1.Checked)
             {
-                z.S1meds.Add(defaultCheckBox1.Text);
+                pochpData.S1meds.Add(defaultCheckBox1.Text);
             }
 
             if (defaultCheckBox2.Checked)
             {
-                z.S1meds.Add(defaultCheckBox2.Text);
+                pochpData.S1meds.Add(defaultCheckBox2.Text);
             }
 
             if (defaultCheckBox3.Checked)
             {
-                z.S1meds.Add(defaultCheckBox3.Text);
+                pochpData.S1meds.Add(defaultCheckBox3.Text);
             }
 
             if (defaultCheckBox4.Checked)
             {
-                z.S1meds.Add(defaultCheckBox4.Text);
+                pochpData.S1meds.Add(defaultCheckBox4.Text);
             }
 
             if (defaultCheckBox5.Checked)
             {
-                z.S1meds.Add(defaultCheckBox5.Text);
+                pochpData.S1meds.Add(defaultCheckBox5.Text);
             }
 
             if (defaultCheckBox6.Checked)
             {
-                z.S1meds.Add(defaultCheckBox6.Text);
+                pochpData.S1meds.Add(defaultCheckBox6.Text);
             }
 
             if (defaultCheckBox7.Checked)
             {
-                z.S1meds.Add(defaultCheckBox7.Text);
+                pochpData.S1meds.Add(defaultCheckBox7.Text);
             }
             if (defaultCheckBox8.Checked)
             {
-                z.S1meds.Add(defaultCheckBox8.Text);
+                pochpData.S1meds.Add(defaultCheckBox8.Text);
             }
             if (defaultCheckBox9.Checked)
             {
-                z.S1meds.Add(defaultCheckBox9.Text);
+                pochpData.S1meds.Add(defaultCheckBox9.Text);
             }
 
             return true;

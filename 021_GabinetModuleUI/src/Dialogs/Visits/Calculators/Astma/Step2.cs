@@ -61,19 +61,19 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Astma
             // reports success.
             if (Data is AstmaData)
             {
-                AstmaData tempData = (AstmaData)Data;
+                AstmaData astmaData = (AstmaData)Data;
 
                 // -1 stores "not performed"; when the box is checked the text box is never parsed,
                 // so any text left in it is ignored.
-                tempData.S2fev1Value = defaultCheckBox1.Checked ? -1 : fev1Value;
-                tempData.S2fev2Value = defaultCheckBox2.Checked ? -1 : fev2Value;
+                astmaData.S2fev1Value = defaultCheckBox1.Checked ? -1 : fev1Value;
+                astmaData.S2fev2Value = defaultCheckBox2.Checked ? -1 : fev2Value;
             }
             else if (Data is PochpData)
             {
-                PochpData tempData = (PochpData)Data;
+                PochpData pochpData = (PochpData)Data;
 
-                tempData.S2fev1Value = defaultCheckBox1.Checked ? -1 : fev1Value;
-                tempData.S2fev2Value = defaultCheckBox2.Checked ? -1 : fev2Value;
+                pochpData.S2fev1Value = defaultCheckBox1.Checked ? -1 : fev1Value;
+                pochpData.S2fev2Value = defaultCheckBox2.Checked ? -1 : fev2Value;
             }
             return true;
         }

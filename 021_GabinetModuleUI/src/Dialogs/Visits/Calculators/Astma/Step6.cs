@@ -58,23 +58,23 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Astma
             // If Data is neither type, nothing is stored, yet validation still returns true.
             if (Data is AstmaData)
             {
-                AstmaData tmp = (AstmaData)Data;
-                tmp.S6phys = defaultRadioButton6.Checked;
+                AstmaData astmaData = (AstmaData)Data;
+                astmaData.S6phys = defaultRadioButton6.Checked;
 
                 if(this.defaultRadioButton6.Checked)
                 {
-                tmp.S6physFreq = defaultComboBox1.SelectedItem.ToString();
-                tmp.S6physRange =  defaultComboBox2.SelectedItem.ToString();
+                astmaData.S6physFreq = defaultComboBox1.SelectedItem.ToString();
+                astmaData.S6physRange =  defaultComboBox2.SelectedItem.ToString();
                 }
             }
             else if (Data is PochpData)
             {
-                PochpData tmp = (PochpData)Data;
-                tmp.S6phys = defaultRadioButton6.Checked;
+                PochpData pochpData = (PochpData)Data;
+                pochpData.S6phys = defaultRadioButton6.Checked;
                 if(this.defaultRadioButton6.Checked)
                 {
-                tmp.S6physFreq = defaultComboBox1.SelectedItem.ToString();
-                tmp.S6physRange = defaultComboBox2.SelectedItem.ToString();
+                pochpData.S6physFreq = defaultComboBox1.SelectedItem.ToString();
+                pochpData.S6physRange = defaultComboBox2.SelectedItem.ToString();
                 }
             }
 
