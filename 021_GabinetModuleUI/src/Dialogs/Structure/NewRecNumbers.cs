@@ -342,7 +342,7 @@ namespace GabinetModule.UI.Dialogs.Structure
 
 		private bool validate()
 		{
-			List<string> list = new List<string>();
+			List<string> usedNumbers = new List<string>();
 			if (this.oneNumberRadioButton.Checked)
 			{
 				if (!Validators.IsCorrectPrescNumber(this.oneNumberTextBox.Text))
@@ -350,13 +350,13 @@ namespace GabinetModule.UI.Dialogs.Structure
 					MpMessageBox.Show("Niepoprawny numer recepty");
 					return false;
 				}
-				List<string> collection = PrescriptionNumberSeriesManager.CheckNumberForWholeDb(new List<string>
+				List<string> oneNumberUsed = PrescriptionNumberSeriesManager.CheckNumberForWholeDb(new List<string>
 				{
 					this.oneNumberTextBox.Text
 				});
-				if (collection.Count > 0)
+				if (oneNumberUsed.Count > 0)
 				{
-					list.AddRange(collection);
+					usedNumbers.AddRange(oneNumberUsed);
 				}
 			}
 			else if (this.defaultRadioButton2.Checked)
@@ -366,13 +366,13 @@ namespace GabinetModule.UI.Dialogs.Structure
 					MpMessageBox.Show("Niepoprawny pierwszy numer recepty");
 					return false;
 				}
-				List<string> collection2 = PrescriptionNumberSeriesManager.CheckNumberForWholeDb(new List<string>
+				List<string> startNumberUsed = PrescriptionNumberSeriesManager.CheckNumberForWholeDb(new List<string>
 				{
 					this.startNumberTextBox.Text
 				});
-				if (collection2.Count > 0)
+				if (startNumberUsed.Count > 0)
 				{
-					list.AddRange(collection2);
+					usedNumbers.AddRange(startNumberUsed);
 				}
 				if (!this.countRadioButton.Checked)
 				{
@@ -381,12 +381,12 @@ namespace GabinetModule.UI.Dialogs.Structure
 						MpMessageBox.Show("Niepoprawny ostatni numer recepty");
 						return false;
 					}
-					List<string> list2 = new List<string>();
-					list2.Add(this.endTextBox.Text);
-					List<string> collection3;
-					if ((collection3 = PrescriptionNumberSeriesManager.CheckNumberForWholeDb(list2)).Count > 0)
+					List<string> endNumberList = new List<string>();
+					endNumberList.Add(this.endTextBox.Text);
+					List<string> endNumberUsed;
+					if ((endNumberUsed = PrescriptionNumberSeriesManager.CheckNumberForWholeDb(endNumberList)).Count > 0)
 					{
-						list.AddRange(collection3);
+						usedNumbers.AddRange(endNumberUsed);
 					}
 					// The comparison parses the whole text as a decimal, including any prefix and
 					// the last digit, not just the 18-digit core.
@@ -446,79 +446,78 @@ namespace GabinetModule.UI.Dialogs.Structure
 			{
 				if (this._recNumbers != null && this._recNumbers.Count > 0)
 				{
-					List<string> list3 = new List<string>();
-					List<string> list4 = new List<string>();
-					foreach (RecNumber current2 in this._recNumbers)
+					List<string> existingNumbers = new List<string>();
+					List<string> numbersToCheck = new List<string>();
+					foreach (RecNumber recNumber in this._recNumbers)
 					{
 						// Each existing range is expanded number by number. The 18-digit core of a
 						// number starts at index 0 for a 20-character number, or at index 2 when a
 						// two-character prefix precedes it.
-						decimal num = (current2.FirstNumber.Length == 20) ? decimal.Parse(current2.FirstNumber.Substring(0, 18)) : decimal.Parse(current2.FirstNumber.Substring(2, 18));
-						decimal num2 = (current2.LastNumber.Length == 20) ? decimal.Parse(current2.LastNumber.Substring(0, 18)) : decimal.Parse(current2.LastNumber.Substring(2, 18));
-						string text = string.Empty;
+						decimal core = (recNumber.FirstNumber.Length == 20) ? decimal.Parse(recNumber.FirstNumber.Substring(0, 18)) : decimal.Parse(recNumber.FirstNumber.Substring(2, 18));
+						decimal lastCore = (recNumber.LastNumber.Length == 20) ? decimal.Parse(recNumber.LastNumber.Substring(0, 18)) : decimal.Parse(recNumber.LastNumber.Substring(2, 18));
+						string number = string.Empty;
 						// Every number between the first and last core is rebuilt from its core,
 						// the single digit taken from the range's first number, and a recomputed
 						// last digit. The set must match the numbers as they are actually stored.
-						while (num <= num2)
+						while (core <= lastCore)
 						{
-							// text is still empty on the first pass, so this branch is only
-							// reached once text has become 20 characters long. Until then each
+							// number is still empty on the first pass, so this branch is only
+							// reached once number has become 20 characters long. Until then each
 							// number is built in the prefixed form, using character 20 of the
 							// first number.
-							if (text.Length == 20)
+							if (number.Length == 20)
 							{
-								text = string.Format("{0}{1}{2}", num.ConvertToStringWithZero(18), current2.FirstNumber.Substring(18, 1), (num * 10m + decimal.Parse(current2.FirstNumber.Substring(18, 1))).GetLastPrescNumberDigit(string.Empty));
+								number = string.Format("{0}{1}{2}", core.ConvertToStringWithZero(18), recNumber.FirstNumber.Substring(18, 1), (core * 10m + decimal.Parse(recNumber.FirstNumber.Substring(18, 1))).GetLastPrescNumberDigit(string.Empty));
 							}
 							else
 							{
-								text = string.Format("{3}{0}{1}{2}", new object[]
+								number = string.Format("{3}{0}{1}{2}", new object[]
 								{
-									num.ConvertToStringWithZero(18),
-									current2.FirstNumber.Substring(20, 1),
-									(num * 10m + decimal.Parse(current2.FirstNumber.Substring(20, 1))).GetLastPrescNumberDigit(current2.FirstNumber.Substring(0, 2)),
-									current2.FirstNumber.Substring(0, 2)
+									core.ConvertToStringWithZero(18),
+									recNumber.FirstNumber.Substring(20, 1),
+									(core * 10m + decimal.Parse(recNumber.FirstNumber.Substring(20, 1))).GetLastPrescNumberDigit(recNumber.FirstNumber.Substring(0, 2)),
+									recNumber.FirstNumber.Substring(0, 2)
 								});
 							}
-							// list3 holds each existing number once and is used for the overlap
-							// test. list4 keeps every number, duplicates included, and is sent to
+							// existingNumbers holds each existing number once and is used for the overlap
+							// test. numbersToCheck keeps every number, duplicates included, and is sent to
 							// the database check.
-							if (!list3.Contains(text))
+							if (!existingNumbers.Contains(number))
 							{
-								list3.Add(text);
+								existingNumbers.Add(number);
 							}
-							list4.Add(text);
-							num += 1m;
+							numbersToCheck.Add(number);
+							core += 1m;
 						}
 					}
 					// The number range typed in this dialog is expanded the same way. Hitting any
 					// number already held in an existing range stops the save.
-					decimal num3 = (this.FirstNumber.Length == 20) ? decimal.Parse(this.FirstNumber.Substring(0, 18)) : decimal.Parse(this.FirstNumber.Substring(2, 18));
-					decimal num4 = (this.LastNumber.Length == 20) ? decimal.Parse(this.LastNumber.Substring(0, 18)) : decimal.Parse(this.LastNumber.Substring(2, 18));
+					decimal newCore = (this.FirstNumber.Length == 20) ? decimal.Parse(this.FirstNumber.Substring(0, 18)) : decimal.Parse(this.FirstNumber.Substring(2, 18));
+					decimal newLastCore = (this.LastNumber.Length == 20) ? decimal.Parse(this.LastNumber.Substring(0, 18)) : decimal.Parse(this.LastNumber.Substring(2, 18));
 					// A range of up to 1000 numbers with the count option gives at most 1000
 					// iterations here. With an explicit end number the loop runs end minus start
 					// plus one times.
-					while (num3 <= num4)
+					while (newCore <= newLastCore)
 					{
-						string text2 = (this.FirstNumber.Length == 20) ? string.Format("{0}{1}{2}", num3.ConvertToStringWithZero(18), this.FirstNumber.Substring(18, 1), (num3 * 10m + decimal.Parse(this.FirstNumber.Substring(18, 1))).GetLastPrescNumberDigit(string.Empty)) : string.Format("{3}{0}{1}{2}", new object[]
+						string newNumber = (this.FirstNumber.Length == 20) ? string.Format("{0}{1}{2}", newCore.ConvertToStringWithZero(18), this.FirstNumber.Substring(18, 1), (newCore * 10m + decimal.Parse(this.FirstNumber.Substring(18, 1))).GetLastPrescNumberDigit(string.Empty)) : string.Format("{3}{0}{1}{2}", new object[]
 						{
-							num3.ConvertToStringWithZero(18),
+							newCore.ConvertToStringWithZero(18),
 							this.FirstNumber.Substring(20, 1),
-							(num3 * 10m + decimal.Parse(this.FirstNumber.Substring(20, 1))).GetLastPrescNumberDigit(this.FirstNumber.Substring(0, 2)),
+							(newCore * 10m + decimal.Parse(this.FirstNumber.Substring(20, 1))).GetLastPrescNumberDigit(this.FirstNumber.Substring(0, 2)),
 							this.FirstNumber.Substring(0, 2)
 						});
-						list4.Add(text2);
-						if (list3.Contains(text2))
+						numbersToCheck.Add(newNumber);
+						if (existingNumbers.Contains(newNumber))
 						{
-							MpMessageBox.Show(string.Format("Podany numer został podany wcześniej: {0}", text2));
+							MpMessageBox.Show(string.Format("Podany numer został podany wcześniej: {0}", newNumber));
 							return false;
 						}
-						num3 += 1m;
+						newCore += 1m;
 					}
-					List<string> list5 = new List<string>();
-					List<string> collection4;
-					if ((collection4 = PrescriptionNumberSeriesManager.CheckNumberForWholeDb(list4)).Count > 0)
+					List<string> rangeNumbersUsed;
+					if ((rangeNumbersUsed = PrescriptionNumberSeriesManager.CheckNumberForWholeDb(numbersToCheck)).Count > 0)
 					{
-						list.AddRange(collection4);
+						usedNumbers.AddRange(rangeNumbersUsed);
 					}
 				}
 				// This check runs against the numbers already loaded in the caller's list. Both
@@ -526,29 +525,29 @@ namespace GabinetModule.UI.Dialogs.Structure
 				// mode.
 				if (this._recNumbers2 != null && this._recNumbers2.Count > 0)
 				{
-					decimal num5 = (this.FirstNumber.Length == 20) ? decimal.Parse(this.FirstNumber.Substring(0, 18)) : decimal.Parse(this.FirstNumber.Substring(2, 18));
-					decimal num6 = (this.LastNumber.Length == 20) ? decimal.Parse(this.LastNumber.Substring(0, 18)) : decimal.Parse(this.LastNumber.Substring(2, 18));
-					List<string> list6 = new List<string>();
-					decimal num12;
-					for (; num5 <= num6; num5 += 1m)
+					decimal newCore = (this.FirstNumber.Length == 20) ? decimal.Parse(this.FirstNumber.Substring(0, 18)) : decimal.Parse(this.FirstNumber.Substring(2, 18));
+					decimal newLastCore = (this.LastNumber.Length == 20) ? decimal.Parse(this.LastNumber.Substring(0, 18)) : decimal.Parse(this.LastNumber.Substring(2, 18));
+					List<string> newNumbers = new List<string>();
+					decimal digit;
+					for (; newCore <= newLastCore; newCore += 1m)
                     {
                         // The digit after the 18-digit core is copied from the first number and
                         // stays fixed across the range; only the core increases. Example: core
                         // 000000000000000005 with digit 3 gives the input 53 to
                         // GetLastPrescNumberDigit.
-                        num12 = ((this.FirstNumber.Length != 20) ? decimal.Parse(this.FirstNumber.Substring(20, 1)) : decimal.Parse(this.FirstNumber.Substring(18, 1)));
+                        digit = ((this.FirstNumber.Length != 20) ? decimal.Parse(this.FirstNumber.Substring(20, 1)) : decimal.Parse(this.FirstNumber.Substring(18, 1)));
 						string currentNumber = string.Empty;
 						if (this.FirstNumber.Length == 20)
 						{
-							currentNumber = string.Format("{0}{1}{2}", string.Format("{0:000000000000000000}", num5), num12, (num5 * 10m + num12).GetLastPrescNumberDigit(string.Empty));
+							currentNumber = string.Format("{0}{1}{2}", string.Format("{0:000000000000000000}", newCore), digit, (newCore * 10m + digit).GetLastPrescNumberDigit(string.Empty));
 						}
 						else
 						{
 							currentNumber = string.Format("{3}{0}{1}{2}", new object[]
 							{
-								string.Format("{0:000000000000000000}", num5),
-								num12,
-								(num5 * 10m + num12).GetLastPrescNumberDigit(this.FirstNumber.Substring(0, 2)),
+								string.Format("{0:000000000000000000}", newCore),
+								digit,
+								(newCore * 10m + digit).GetLastPrescNumberDigit(this.FirstNumber.Substring(0, 2)),
 								this.FirstNumber.Substring(0, 2)
 							});
 						}
@@ -559,19 +558,19 @@ namespace GabinetModule.UI.Dialogs.Structure
 							MpMessageBox.Show(string.Format("Podany numer został podany wcześniej: {0}", currentNumber));
 							return false;
 						}
-						list6.Add(currentNumber);
+						newNumbers.Add(currentNumber);
 					}
-					List<string> collection5;
-					if ((collection5 = PrescriptionNumberSeriesManager.CheckNumberForWholeDb(list6)).Count > 0)
+					List<string> newNumbersUsed;
+					if ((newNumbersUsed = PrescriptionNumberSeriesManager.CheckNumberForWholeDb(newNumbers)).Count > 0)
 					{
-						list.AddRange(collection5);
+						usedNumbers.AddRange(newNumbersUsed);
 					}
 				}
 			}
 			// Numbers already used anywhere in the database only produce a warning. The save is
 			// refused only if the user cancels that dialog. Duplicates within this dialog's own
 			// lists were already rejected above.
-			if (list.Count > 0 && MpValidationDialog.ShowValidationDialogWithFinalChoice("Następujące numery zostały już wcześniej użyte", list) == DialogResult.Cancel)
+			if (usedNumbers.Count > 0 && MpValidationDialog.ShowValidationDialogWithFinalChoice("Następujące numery zostały już wcześniej użyte", usedNumbers) == DialogResult.Cancel)
 			{
 				return false;
 			}
@@ -585,20 +584,20 @@ namespace GabinetModule.UI.Dialogs.Structure
 		/// </summary>
 		private string calculateLastNumber()
 		{
-			decimal d = (this.startNumberTextBox.Text.Length == 20) ? decimal.Parse(this.startNumberTextBox.Text.Substring(0, 18)) : decimal.Parse(this.startNumberTextBox.Text.Substring(2, 18));
-			decimal num = d + this.countNumericUpDown.Value - 1m;
-			// num2 is core * 10 + digit, which is passed to GetLastPrescNumberDigit, as in the
+			decimal startCore = (this.startNumberTextBox.Text.Length == 20) ? decimal.Parse(this.startNumberTextBox.Text.Substring(0, 18)) : decimal.Parse(this.startNumberTextBox.Text.Substring(2, 18));
+			decimal lastCore = startCore + this.countNumericUpDown.Value - 1m;
+			// lastCoreWithDigit is core * 10 + digit, which is passed to GetLastPrescNumberDigit, as in the
 			// range loops.
-			decimal num2 = num * 10m + ((this.startNumberTextBox.Text.Length == 20) ? decimal.Parse(this.startNumberTextBox.Text.Substring(18, 1)) : decimal.Parse(this.startNumberTextBox.Text.Substring(20, 1)));
+			decimal lastCoreWithDigit = lastCore * 10m + ((this.startNumberTextBox.Text.Length == 20) ? decimal.Parse(this.startNumberTextBox.Text.Substring(18, 1)) : decimal.Parse(this.startNumberTextBox.Text.Substring(20, 1)));
 			if (this.startNumberTextBox.Text.Length == 20)
 			{
-				return string.Format("{0}{1}{2}", num.ConvertToStringWithZero(18), this.startNumberTextBox.Text.Substring(18, 1), num2.GetLastPrescNumberDigit(string.Empty));
+				return string.Format("{0}{1}{2}", lastCore.ConvertToStringWithZero(18), this.startNumberTextBox.Text.Substring(18, 1), lastCoreWithDigit.GetLastPrescNumberDigit(string.Empty));
 			}
 			return string.Format("{3}{0}{1}{2}", new object[]
 			{
-				num.ConvertToStringWithZero(18),
+				lastCore.ConvertToStringWithZero(18),
 				this.startNumberTextBox.Text.Substring(20, 1),
-				num2.GetLastPrescNumberDigit(this.startNumberTextBox.Text.Substring(0, 2)),
+				lastCoreWithDigit.GetLastPrescNumberDigit(this.startNumberTextBox.Text.Substring(0, 2)),
 				this.startNumberTextBox.Text.Substring(0, 2)
 			});
 		}
@@ -650,13 +649,13 @@ namespace GabinetModule.UI.Dialogs.Structure
 							// accepted as read.
 							if (this._recNumbers2 != null)
 							{
-								List<string> list = (from r in this._recNumbers2
+								List<string> alreadyAdded = (from r in this._recNumbers2
 								select r.Number).Intersect(prescnumbers).ToList<string>();
-								if (list.Count > 0)
+								if (alreadyAdded.Count > 0)
 								{
 									// If every number in the file is already present, the import
 									// stops with no prompt, because nothing new would be added.
-									if (list.Count == prescnumbers.Count)
+									if (alreadyAdded.Count == prescnumbers.Count)
 									{
 										MpMessageBox.Show("Podany plik z numerami recept został już dodany.", "Gabinet", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 										return;
@@ -666,7 +665,7 @@ namespace GabinetModule.UI.Dialogs.Structure
 										mpTwoTasksDialog.DialogTitle = "Ostrzeżenie";
 										mpTwoTasksDialog.TextExtra = string.Empty;
 										mpTwoTasksDialog.TitleLabel = "Zdublowane numery";
-										mpTwoTasksDialog.DescLabel = string.Format("W podanym pliku znajduje się {0} numerów recept, które są już dodane do danych.", list.Count);
+										mpTwoTasksDialog.DescLabel = string.Format("W podanym pliku znajduje się {0} numerów recept, które są już dodane do danych.", alreadyAdded.Count);
 										mpTwoTasksDialog.SaveBtn.Text = "Pomiń numery które są już w moich danych ";
 										mpTwoTasksDialog.SaveBtn.Values.ExtraText = string.Empty;
 										mpTwoTasksDialog.DontSaveBtn.Values.ExtraText = string.Empty;
@@ -678,7 +677,7 @@ namespace GabinetModule.UI.Dialogs.Structure
 										// numbers are kept. Any other result cancels the import.
 										if (dialogResult == DialogResult.Yes)
 										{
-											foreach (string current in list)
+											foreach (string current in alreadyAdded)
 											{
 												prescnumbers.Remove(current);
 											}
@@ -689,8 +688,8 @@ namespace GabinetModule.UI.Dialogs.Structure
 										}
 									}
 								}
-								List<string> list2;
-								if ((list2 = PrescriptionNumberSeriesManager.CheckNumberForWholeDb(prescnumbers)).Count > 0 && MpValidationDialog.ShowValidationDialogWithFinalChoice("Następujące numery zostały już wcześniej użyte", list2) == DialogResult.Cancel)
+								List<string> usedInDb;
+								if ((usedInDb = PrescriptionNumberSeriesManager.CheckNumberForWholeDb(prescnumbers)).Count > 0 && MpValidationDialog.ShowValidationDialogWithFinalChoice("Następujące numery zostały już wcześniej użyte", usedInDb) == DialogResult.Cancel)
 								{
 									return;
 								}
@@ -698,14 +697,14 @@ namespace GabinetModule.UI.Dialogs.Structure
 							// FileNumbers is replaced only after all checks pass, so a cancelled
 							// or failed load keeps the previous selection.
 							this.FileNumbers = new List<PrescriptionNumber>();
-							using (List<string>.Enumerator enumerator2 = prescnumbers.GetEnumerator())
+							using (List<string>.Enumerator enumerator = prescnumbers.GetEnumerator())
 							{
-								while (enumerator2.MoveNext())
+								while (enumerator.MoveNext())
 								{
-									string current2 = enumerator2.Current;
+									string fileNumber = enumerator.Current;
 									this.FileNumbers.Add(new PrescriptionNumber
 									{
-										Number = current2
+										Number = fileNumber
 									});
 								}
 							}
