@@ -229,15 +229,15 @@ namespace GabinetModule.UI.Controls.Import {
 
             #region loop
 
-            IEnumerator<Row> enumerator1 = sheet.Rows.GetEnumerator();
-            enumerator1.MoveNext();
+            IEnumerator<Row> rowEnumerator = sheet.Rows.GetEnumerator();
+            rowEnumerator.MoveNext();
 
             bool exit = false;
             while (true) {
-                Row row = enumerator1.Current;
+                Row row = rowEnumerator.Current;
                 if (exit) row = sheet.Rows[(ushort)(sheet.Rows.Count - 1)];
                 if (row != null) {
-                    var r = table.NewRow();
+                    var newRow = table.NewRow();
                     for (ushort colIdx = 0; colIdx < columns; colIdx++) {
                         if (row.CellExists((ushort)(colIdx + 1))) {
 
@@ -245,24 +245,24 @@ namespace GabinetModule.UI.Controls.Import {
                             object val = row.CellAtCol((ushort)(colIdx + 1)).Value;
 
                             if (val is DateTime) {
-                                r[colIdx] = (DateTime)val;
+                                newRow[colIdx] = (DateTime)val;
                             } else if (val is int) {
-                                r[colIdx] = (int)val;
+                                newRow[colIdx] = (int)val;
                             } else if (val is double) {
-                                r[colIdx] = (double)val;
+                                newRow[colIdx] = (double)val;
                             } else {
-                                r[colIdx] = val;
+                                newRow[colIdx] = val;
                             }
                         } else {
                             // A missing cell becomes an empty string, so every table column gets a
                             // value.
-                            r[colIdx] = "";
+                            newRow[colIdx] = "";
                         }
                     }
                     add++;
-                    table.Rows.Add(r);
+                    table.Rows.Add(newRow);
                 }
-                if ((decimal)add < maxCount && enumerator1.MoveNext()) continue;
+                if ((decimal)add < maxCount && rowEnumerator.MoveNext()) continue;
                 if (exit) break;
                 exit = true;
 

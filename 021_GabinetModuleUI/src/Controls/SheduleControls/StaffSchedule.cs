@@ -1344,14 +1344,13 @@ namespace GabinetModule.UI.Controls.SheduleControls
                             taskForm.DescLabel = response.Result == Results.NotExistsInCWU ?
                                  @"Podany numer PESEL nie znajduje się w eWUŚ"
                                 : string.Empty;
-                            MpTwoTasksDialog msg = taskForm;
-                            msg.DialogImage = Resources.Symbol_Warning_2;
-                            msg.TwoButtons = true;
-                            msg.SaveBtn.Values.ExtraText = @"Przejdź do dokumentów potwierdzające ubezpieczenie pacjenta";
-                            msg.DontSaveBtn.Text = @"Zamknij okno";
-                            msg.DontSaveBtn.Values.ExtraText = @"Wprowadź dodatkowy dokument potwierdzający ubezpieczenie później";
-                            DialogResult result2 = msg.ShowDialog();
-                            switch (result2)
+                            taskForm.DialogImage = Resources.Symbol_Warning_2;
+                            taskForm.TwoButtons = true;
+                            taskForm.SaveBtn.Values.ExtraText = @"Przejdź do dokumentów potwierdzające ubezpieczenie pacjenta";
+                            taskForm.DontSaveBtn.Text = @"Zamknij okno";
+                            taskForm.DontSaveBtn.Values.ExtraText = @"Wprowadź dodatkowy dokument potwierdzający ubezpieczenie później";
+                            DialogResult answer = taskForm.ShowDialog();
+                            switch (answer)
                             {
                                 case DialogResult.Yes:
                                     Results newRes;

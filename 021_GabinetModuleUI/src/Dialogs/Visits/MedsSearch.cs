@@ -1019,7 +1019,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             fireMedItemAdded(false, false, Refund, 2);
         }
 
-        private void item3_Click(object sender, EventArgs e)
+        private void addOnSeparatePrescItem_Click(object sender, EventArgs e)
         {
             fireMedItemAdded(true, true, Refund, 1);
         }
@@ -1038,7 +1038,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             RefreshVerballyPack();
         }
 
-        private void item2_Click(object sender, EventArgs e)
+        private void addToNewPrescItem_Click(object sender, EventArgs e)
         {
             fireMedItemAdded(true, false, Refund, 1);
         }
@@ -1327,17 +1327,17 @@ namespace GabinetModule.UI.Dialogs.Visits
         {
             addMenuStrip.Items.Clear();
 
-            ToolStripItem item2 = new ToolStripMenuItem();
-            item2.Text = "Dodaj do nowej recepty";
-            item2.Tag = null;
-            item2.Click += item2_Click;
-            addMenuStrip.Items.Add(item2);
+            ToolStripItem addToNewPrescItem = new ToolStripMenuItem();
+            addToNewPrescItem.Text = "Dodaj do nowej recepty";
+            addToNewPrescItem.Tag = null;
+            addToNewPrescItem.Click += addToNewPrescItem_Click;
+            addMenuStrip.Items.Add(addToNewPrescItem);
 
-            ToolStripItem item3 = new ToolStripMenuItem();
-            item3.Text = "Dodaj na osobnej recepcie";
-            item3.Tag = null;
-            item3.Click += item3_Click;
-            addMenuStrip.Items.Add(item3);
+            ToolStripItem addOnSeparatePrescItem = new ToolStripMenuItem();
+            addOnSeparatePrescItem.Text = "Dodaj na osobnej recepcie";
+            addOnSeparatePrescItem.Tag = null;
+            addOnSeparatePrescItem.Click += addOnSeparatePrescItem_Click;
+            addMenuStrip.Items.Add(addOnSeparatePrescItem);
 
             add2Months = new ToolStripMenuItem();
             add2Months.Text = "Dodaj na dwa miesiące";

@@ -83,27 +83,27 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
         {
             // Clearing first lets SetMenu run again without adding the two items twice.
             addMenuStrip.Items.Clear();
-            var elmt = new ToolStripMenuItem
+            var prescribedMedsItem = new ToolStripMenuItem
                                {
                                    Text = "Wstaw przepisane leki",
                                    Tag = null
-                               }; elmt.Click += this.item2_Click;
+                               }; prescribedMedsItem.Click += this.prescribedMedsItem_Click;
 
-            this.addMenuStrip.Items.Add(elmt);
+            this.addMenuStrip.Items.Add(prescribedMedsItem);
             
-            var elmt1 = new ToolStripMenuItem
+            var chronicMedsItem = new ToolStripMenuItem
                                {
                                    Text = "Wstaw leki stosowane przewlekle",
                                    Tag = null
-                               }; elmt1.Click += this.item3_Click;
-            this.addMenuStrip.Items.Add(elmt1);
+                               }; chronicMedsItem.Click += this.chronicMedsItem_Click;
+            this.addMenuStrip.Items.Add(chronicMedsItem);
         }
-        void item2_Click(object sender, EventArgs e)
+        void prescribedMedsItem_Click(object sender, EventArgs e)
         {
             GlobalEvents_OnVisitRecMedsClicked();
         }
 
-        void item3_Click(object sender, EventArgs e)
+        void chronicMedsItem_Click(object sender, EventArgs e)
         {
             GlobalEvents_OnVisitRecChronicMedsClicked();
         }
@@ -723,7 +723,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
         private void defaultDropButton1_Click(object sender, EventArgs e)
         {
             //wstaw leki przepisane
-            item2_Click(sender, e);
+            prescribedMedsItem_Click(sender, e);
         }
 
         private void btNewsletter_Click(object sender, EventArgs e)
