@@ -327,8 +327,7 @@ namespace GabinetModule
             try
             {
                 // A missing or malformed template file yields null instead of an exception.
-                var doc = XElement.Load(Path.Combine(new FileInfo(Application.ExecutablePath).DirectoryName, "GabinetSettingsTemplate.xml"));
-                return doc;
+                return XElement.Load(Path.Combine(new FileInfo(Application.ExecutablePath).DirectoryName, "GabinetSettingsTemplate.xml"));
             }
             catch (Exception)
             {

@@ -495,8 +495,7 @@ namespace GabinetModule.UI.Controls.Prints
                 }
                 // The placeholders are out of order on purpose: {3} is the title, {4} the
                 // specialisations and {2} the NPWZ part.
-                string staffString = string.Format("{3}{0} {1}{4}{2}", GabinetCurrent.CurrentStaff.Name, GabinetCurrent.CurrentStaff.Surname, string.IsNullOrEmpty(GabinetCurrent.CurrentStaffWorkNumber) ? "" : ", NPWZ: " + GabinetCurrent.CurrentStaffWorkNumber, GabinetCurrent.CurrentStaff.PrefixTitle ?? string.Empty,specs);
-                return staffString;
+                return string.Format("{3}{0} {1}{4}{2}", GabinetCurrent.CurrentStaff.Name, GabinetCurrent.CurrentStaff.Surname, string.IsNullOrEmpty(GabinetCurrent.CurrentStaffWorkNumber) ? "" : ", NPWZ: " + GabinetCurrent.CurrentStaffWorkNumber, GabinetCurrent.CurrentStaff.PrefixTitle ?? string.Empty,specs);
             }
             return staffUIstring;
         }

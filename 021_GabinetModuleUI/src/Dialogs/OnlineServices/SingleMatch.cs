@@ -204,8 +204,7 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
                 }
                 else if (this.kryptonDropButton1.Visible)
                 {
-                    PlacMatching none = new PlacMatching(this._unit.Id, PlacMatching.LocalType.Institute, -1, String.Empty);
-                    return none;
+                    return new PlacMatching(this._unit.Id, PlacMatching.LocalType.Institute, -1, String.Empty);
                 }
                 else if (!this.kryptonDropButton1.Visible)
                     return null;

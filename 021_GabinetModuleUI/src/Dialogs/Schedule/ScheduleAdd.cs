@@ -142,8 +142,7 @@ namespace GabinetModule.UI.Dialogs.Schedule {
             // In this mode OK stores the generated days in EditResults and closes with
             // DialogResult.OK.
             Edit = true;
-            System.Windows.Forms.DialogResult res = ShowDialog();
-            return res;
+            return ShowDialog();
         }
 
         public System.Collections.Generic.List<GabinetDAO.UIObjects.DatePair> EditResults {

@@ -122,8 +122,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                             // Tag is set to the Icd10Kind in addRadioBtn; any other radio button
                             // placed in this panel must carry the same Tag type or this cast
                             // throws.
-                            Icd10Kind kind = (Icd10Kind)dfr.Tag;
-                            return kind;
+                            return (Icd10Kind)dfr.Tag;
                         }
                     }
                 }

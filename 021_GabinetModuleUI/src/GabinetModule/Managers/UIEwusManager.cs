@@ -51,8 +51,7 @@ namespace GabinetModule.Managers
                 WaitCursorsManager.RaiseAddTask();
                 NfzEwusResponse.Results outResult;
                 // outResult is discarded; callers read Result from the returned response.
-                NfzEwusResponse response = EWusManager.CheckPesel(pesel, ewusAccount, out outResult);
-                return response;
+                return EWusManager.CheckPesel(pesel, ewusAccount, out outResult);
             }
             catch (Exception ex)
             {

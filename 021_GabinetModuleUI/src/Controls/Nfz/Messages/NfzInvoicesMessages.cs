@@ -117,8 +117,7 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
         private NfzContractData GetContractWithActuallyAnnex()
         {
             var annex = _contract.GetLatestAnnex();
-            var actualContractData = annex == null ? _contract.ContractData : annex.ContractData;
-            return actualContractData;
+            return annex == null ? _contract.ContractData : annex.ContractData;
         }
 
         /// <summary>

@@ -41,14 +41,12 @@ namespace GabinetModule.UI.Controls.PatientsControls.CertyfyingDocs
         public DateTime getDate()
         {
             // The month index is zero-based. Both a month and a year must be selected.
-            DateTime d = new DateTime(Int16.Parse(yearsCB.SelectedItem.ToString()), (monthsCB.SelectedIndex + 1), 1);
-            return d;
+            return new DateTime(Int16.Parse(yearsCB.SelectedItem.ToString()), (monthsCB.SelectedIndex + 1), 1);
         }
 
         public DateTime setDate()
         {
-            DateTime d = new DateTime(Int16.Parse(yearsCB.SelectedText), (monthsCB.SelectedIndex), 1);
-            return d;
+            return new DateTime(Int16.Parse(yearsCB.SelectedText), (monthsCB.SelectedIndex), 1);
         }
 
         private void InitYaers()

@@ -324,8 +324,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components {
                 // and null is returned. An assembly with no matching type also gives null.
                 if (t.GetInterface(typeof(ICustomPrint).ToString()) != null) {
                     Object result = Activator.CreateInstance(t);
-                    ICustomPrint cp = (ICustomPrint)result;
-                    return cp;
+                    return (ICustomPrint)result;
                 }
             }
 
@@ -354,8 +353,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components {
             foreach (Type t in c) {
                 if (t.GetInterface(typeof(ICustomPrint).ToString()) != null) {
                     Object result = Activator.CreateInstance(t);
-                    ICustomPrint cp = (ICustomPrint)result;
-                    return cp;
+                    return (ICustomPrint)result;
                 }
             }
 
@@ -384,8 +382,7 @@ namespace GabinetModule.UI.Controls.VisitControls.Components {
             foreach (Type t in c) {
                 if (t.GetInterface(typeof(ICustomPrint).ToString()) != null) {
                     Object result = Activator.CreateInstance(t);
-                    ICustomPrint cp = (ICustomPrint)result;
-                    return cp;
+                    return (ICustomPrint)result;
                 }
             }
 
