@@ -45,7 +45,7 @@ namespace GabinetModule.UI.Controls.Import {
             List<PatientToEdit> exportPatientList = new List<PatientToEdit>();
             Dictionary<int, string> columnNames = new Dictionary<int, string>();
             // Needs a loaded file and a selected sheet. SelectedIndex -1 fails here.
-            Worksheet sheet = _xls.Workbook.Worksheets[(int)this.sheetsComboBox.SelectedIndex];
+            Worksheet sheet = _xls.Workbook.Worksheets[this.sheetsComboBox.SelectedIndex];
             int currPatientIndex = 0;
             var validationMessages = new List<string>();
             if (sheet != null) {
@@ -153,7 +153,7 @@ namespace GabinetModule.UI.Controls.Import {
         private void defaultNumericUpDown2_ValueChanged(object sender, EventArgs e) {
             // Only rows are reloaded into the existing table, so the column mappings in the
             // headers stay. The control allows 3 to 25 rows.
-            Worksheet sheet = _xls.Workbook.Worksheets[(int)sheetsComboBox.SelectedIndex];
+            Worksheet sheet = _xls.Workbook.Worksheets[sheetsComboBox.SelectedIndex];
             loadRows(sheet, _table, defaultNumericUpDown2.Value);
 
         }
