@@ -22,13 +22,14 @@ namespace GabinetModule
         private const string TITLENAME = "eMPendium Gabinet";
 
         /// <summary>
-        /// Stays null until OnOpened creates the panel, and stays null if OnOpened fails before
-        /// line 369. GetIsPanelOpen and SetIsPanelOpenVisibility use it without a null check.
+        /// Stays null until GetMainPanel creates the panel, and again after DisposeMainPanel.
+        /// The ElementHost variant's GetIsPanelOpen and SetIsPanelOpenVisibility use it without a
+        /// null check.
         /// </summary>
         private MainPanel _mainPanel;
         /// <summary>
-        /// Both InitFromSettings and OnOpened assign this, so the later call's settings object
-        /// wins.
+        /// CreateSettinsObject builds a new one each time GetMainPanel creates the panel; in the
+        /// ElementHost variant InitFromSettings and OnOpened assign it.
         /// </summary>
         private ControlSettings _controlSettingsObject;
 
