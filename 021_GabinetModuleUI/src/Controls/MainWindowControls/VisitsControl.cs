@@ -290,8 +290,8 @@ namespace GabinetModule.UI.Controls.MainWindowControls
 
             PatientVisitPreview visit = (PatientVisitPreview)visitsDataGridView.CurrentRow.DataBoundItem;
             bool isClosed = false;
-            VisitEdit visit1 = VisitManager.LoadVisitToEdit(visit.VisitID, out isClosed);
-            if (visit1 == null)
+            VisitEdit visitEdit = VisitManager.LoadVisitToEdit(visit.VisitID, out isClosed);
+            if (visitEdit == null)
             {
                 MpMessageBox.ShowError("Błąd podczas ładowania danych");
                 return;
@@ -302,10 +302,10 @@ namespace GabinetModule.UI.Controls.MainWindowControls
             {
                 // PatientEdit is loaded when LoadVisitToEdit left it null, because
                 // TemplateKeysManager is built from it.
-                if (visit1.PatientEdit == null)
-                    visit1.PatientEdit = PatientsManager.GetPatientToEdit(visit1.PatientID);
+                if (visitEdit.PatientEdit == null)
+                    visitEdit.PatientEdit = PatientsManager.GetPatientToEdit(visitEdit.PatientID);
 
-                cv.ShowFinishVisit(visit1, true, new TemplateKeysManager(visit1.PatientEdit, visit1));
+                cv.ShowFinishVisit(visitEdit, true, new TemplateKeysManager(visitEdit.PatientEdit, visitEdit));
             }
         }
 
@@ -368,15 +368,15 @@ namespace GabinetModule.UI.Controls.MainWindowControls
             }
 
             bool isClosed;
-            VisitEdit visit1 = VisitManager.LoadVisitToEdit(visit.VisitID, out isClosed);
-            if (visit1 == null)
+            VisitEdit visitEdit = VisitManager.LoadVisitToEdit(visit.VisitID, out isClosed);
+            if (visitEdit == null)
             {
                 MpMessageBox.ShowError("Błąd podczas ładowania danych");
                 return;
             }
             // LastSettlementStatus is taken from the grid row and copied onto the loaded edit
             // object before it is passed on.
-            visit1.LastSettlementStatus = visit.LastSettlementStatus;
+            visitEdit.LastSettlementStatus = visit.LastSettlementStatus;
 
             // This repeats the closed check against the state returned by LoadVisitToEdit rather
             // than the grid row. A visit closed after the list was loaded still goes to the note
@@ -391,7 +391,7 @@ namespace GabinetModule.UI.Controls.MainWindowControls
 
             if (MpMessageBox.Show("Czy na pewno chcesz edytować wizytę?", "Gabinet", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                GlobalEvents.RaiseEditVisit(visit1);
+                GlobalEvents.RaiseEditVisit(visitEdit);
             }
         }
 
@@ -798,9 +798,9 @@ namespace GabinetModule.UI.Controls.MainWindowControls
             }
 
             bool isClosed;
-            VisitEdit visit1 = VisitManager.LoadVisitToEdit(visit.VisitID, out isClosed);
-            visit1.LastSettlementStatus = visit.LastSettlementStatus;
-            EditVisitSettlement.ShowEditVisitSettlement(visit1);
+            VisitEdit visitEdit = VisitManager.LoadVisitToEdit(visit.VisitID, out isClosed);
+            visitEdit.LastSettlementStatus = visit.LastSettlementStatus;
+            EditVisitSettlement.ShowEditVisitSettlement(visitEdit);
         }
 
         private void SetSettlementDataForUninitlizedVisits()
@@ -856,8 +856,8 @@ namespace GabinetModule.UI.Controls.MainWindowControls
                         item.VisitSetId <= 0 ||
                         item.VisitSetId == null)
                     {
-                        VisitEdit visit1 = VisitManager.LoadVisitToEdit(item.VisitID, out isClosed);
-                        InitializeNfzSettlementDataForCyrenor(visit1, schemaId);
+                        VisitEdit visitEdit = VisitManager.LoadVisitToEdit(item.VisitID, out isClosed);
+                        InitializeNfzSettlementDataForCyrenor(visitEdit, schemaId);
                         refreshData = true;
                     }
                 }
@@ -1014,8 +1014,8 @@ namespace GabinetModule.UI.Controls.MainWindowControls
                 if (MpMessageBox.Show("Czy jesteś pewien że chcesz usunąć dane rozliczeniowe?", "", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     bool isClosed;
-                    VisitEdit visit1 = VisitManager.LoadVisitToEdit(visitId, out isClosed);
-                    NfzVisitsManager.removeVisitSet(visit1, settlementId);
+                    VisitEdit visitEdit = VisitManager.LoadVisitToEdit(visitId, out isClosed);
+                    NfzVisitsManager.removeVisitSet(visitEdit, settlementId);
                 }
             }
             catch (Exception ex)
@@ -1084,8 +1084,8 @@ namespace GabinetModule.UI.Controls.MainWindowControls
                 bool isClosed;
                 if (MpMessageBox.Show("Czy jesteś pewien że chcesz usunąć dane rozliczeniowe?", "", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    VisitEdit visit1 = VisitManager.LoadVisitToEdit(visit.VisitID, out isClosed);
-                    NfzVisitsManager.removeVisitSet(visit1, null);
+                    VisitEdit visitEdit = VisitManager.LoadVisitToEdit(visit.VisitID, out isClosed);
+                    NfzVisitsManager.removeVisitSet(visitEdit, null);
                     // The status is set only on the in-memory row and the grid is not searched
                     // again. Later clicks on this row are then stopped by the Removed check above.
                     visit.LastSettlementStatus = global::NfzMessages.Settlements.VisitSettlement.SettlementStatusses.Removed;

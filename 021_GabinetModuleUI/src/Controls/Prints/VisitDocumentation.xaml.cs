@@ -253,11 +253,11 @@ namespace GabinetModule.UI.Controls.Prints {
             }
             // The RTF is parsed into a separate document that copies this document's alignment and
             // page metrics, so its layout matches the document it is moved into.
-            var fd1 = new FlowDocument();
-            fd1.TextAlignment = this.flowDocument.TextAlignment;
-            fd1.PageWidth = this.flowDocument.PageWidth;
-            fd1.PageHeight = this.flowDocument.PageHeight;
-            fd1.PagePadding = this.flowDocument.PagePadding;
+            var rtfDocument = new FlowDocument();
+            rtfDocument.TextAlignment = this.flowDocument.TextAlignment;
+            rtfDocument.PageWidth = this.flowDocument.PageWidth;
+            rtfDocument.PageHeight = this.flowDocument.PageHeight;
+            rtfDocument.PagePadding = this.flowDocument.PagePadding;
             MemoryStream ms = new MemoryStream();
             byte[] bytes = null;
             if (string.IsNullOrEmpty(rtf)) {
@@ -268,17 +268,17 @@ namespace GabinetModule.UI.Controls.Prints {
             }
             ms.Write(bytes, 0, bytes.Length);
             ms.Position = 0;
-            TextRange range = new TextRange(fd1.ContentStart, fd1.ContentEnd);
+            TextRange range = new TextRange(rtfDocument.ContentStart, rtfDocument.ContentEnd);
             range.Load(ms, DataFormats.Rtf);
             // Every block imported from the RTF gets the same 20-unit left margin, which sets it
             // off under its section title.
-            foreach (var block in fd1.Blocks) {
+            foreach (var block in rtfDocument.Blocks) {
                 block.Margin = new Thickness(20, 0, 0, 0);
             }
             // ToList takes a copy before the blocks are moved. A block can belong to only one
-            // document, so adding it here removes it from fd1's collection while that collection
+            // document, so adding it here removes it from rtfDocument's collection while that collection
             // would otherwise be enumerated.
-            flowDocument.Blocks.AddRange(fd1.Blocks.ToList());
+            flowDocument.Blocks.AddRange(rtfDocument.Blocks.ToList());
             return true;
         }
 

@@ -363,14 +363,13 @@ namespace GabinetModule.UI.Controls.StaffControls
                             }
                             else
                             {
-                                var dlg1 = new MpTwoTasksDialog();
-                                dlg1.DialogTitle = "Brak potwierdzenia ubezpieczenia";
-                                dlg1.TitleLabel = "System eWUŚ nie potwierdził ubezpieczenia";
-                                dlg1.SaveBtn.Text = "Pokaż dokumenty potwierdzające ubezpieczenie";
-                                dlg1.DescLabel = resp.Result == NfzEwusResponse.Results.NotExistsInCWU
+                                var dlg = new MpTwoTasksDialog();
+                                dlg.DialogTitle = "Brak potwierdzenia ubezpieczenia";
+                                dlg.TitleLabel = "System eWUŚ nie potwierdził ubezpieczenia";
+                                dlg.SaveBtn.Text = "Pokaż dokumenty potwierdzające ubezpieczenie";
+                                dlg.DescLabel = resp.Result == NfzEwusResponse.Results.NotExistsInCWU
                                                      ? "Podany numer PESEL nie znajduje się w eWUŚ"
                                                      : String.Empty;
-                                var dlg = dlg1;
                                 dlg.DialogImage = Resources.Symbol_Warning_2;
                                 dlg.TwoButtons = true;
                                 dlg.SaveBtn.Values.ExtraText = "Przejdź do dokumentów potwierdzające ubezpieczenie pacjenta";

@@ -432,17 +432,17 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
                 //-> Składowe zamówienia
                 List<OrderedSmsPack> sPacks = new List<OrderedSmsPack>();
                 int totalAmount = 0;
-                foreach (SingleOrder order1 in pnlOrders.Controls.Cast<SingleOrder>())
+                foreach (SingleOrder orderLine in pnlOrders.Controls.Cast<SingleOrder>())
                 {
                     sPacks.Add(new OrderedSmsPack()
                     {
-                        Amount = order1.SelectedOrder.Amount,
-                        Id = order1.SelectedOrder.Pack.Id
+                        Amount = orderLine.SelectedOrder.Amount,
+                        Id = orderLine.SelectedOrder.Pack.Id
                     });
                     // Number of messages in the order, not the number of packs: each basket line
                     // adds its quantity times the messages in one pack. For example, 3 packs of
                     // 100 plus 1 pack of 500 give 3*100 + 1*500 = 800.
-                    totalAmount += order1.SelectedOrder.Amount * order1.SelectedOrder.Pack.Amount;
+                    totalAmount += orderLine.SelectedOrder.Amount * orderLine.SelectedOrder.Pack.Amount;
                 }
                 //-> ilość sztuk zamawianego towaru
                 order.TotalAmount = totalAmount;

@@ -190,20 +190,20 @@ namespace GabinetModule.UI.Dialogs.Schedule
                             onlineDateTimes.Add(new OnlineDateTime(_term.TermEnd, _term.IsOnlineTerm, _term.TermID));
                             for (int i = rowIndex + 1; i < dgTerms.Rows.Count; i++)
                             {
-                                Term term1 = dgTerms.Rows[i].Tag as Term;
-                                Term term2 = null;
+                                Term rowTerm = dgTerms.Rows[i].Tag as Term;
+                                Term previousRowTerm = null;
                                 if (i >= 1)
                                 {
-                                    term2 = dgTerms.Rows[i - 1].Tag as Term;
+                                    previousRowTerm = dgTerms.Rows[i - 1].Tag as Term;
                                 }
                                 // The loop stops at the first row of another staff cell, the first
                                 // booked row, or the first row whose start does not equal the
                                 // previous row's end. Only an unbroken free run can be merged into
                                 // the term.
-                                if (term1.StaffCellIDX != _term.StaffCellIDX || term1.TermID > 0 || (term2 == null || term2.StaffCellIDX != term1.StaffCellIDX || term2.TermEnd != term1.TermStart))
+                                if (rowTerm.StaffCellIDX != _term.StaffCellIDX || rowTerm.TermID > 0 || (previousRowTerm == null || previousRowTerm.StaffCellIDX != rowTerm.StaffCellIDX || previousRowTerm.TermEnd != rowTerm.TermStart))
                                     break;
                                 else
-                                    onlineDateTimes.Add(new OnlineDateTime(term1.TermEnd, _term.IsOnlineTerm, _term.TermID));
+                                    onlineDateTimes.Add(new OnlineDateTime(rowTerm.TermEnd, _term.IsOnlineTerm, _term.TermID));
 
                             }
                             cbTermEndOptionWithTerm.DataSource = onlineDateTimes;

@@ -133,16 +133,16 @@ namespace GabinetModule.Managers
             {
                 // A 20-character number holds 16 digits after a 2-character prefix; any other
                 // length is read with a 4-character prefix, so it needs at least 21 characters.
-                decimal n1 = numberStart.Length == 20 ? decimal.Parse(numberStart.Substring(2, 16)) : decimal.Parse(numberStart.Substring(4, 16));
-                decimal n2 = numberEnd.Length == 20 ? decimal.Parse(numberEnd.Substring(2, 16)) : decimal.Parse(numberEnd.Substring(4, 16));
+                decimal counter = numberStart.Length == 20 ? decimal.Parse(numberStart.Substring(2, 16)) : decimal.Parse(numberStart.Substring(4, 16));
+                decimal lastCounter = numberEnd.Length == 20 ? decimal.Parse(numberEnd.Substring(2, 16)) : decimal.Parse(numberEnd.Substring(4, 16));
                 // This takes the digit after the 16-digit block from numberStart, but chooses its
                 // position by numberEnd's length, so both ends must have the same length.
-                decimal n3 = decimal.Parse(numberEnd.Length == 20 ? numberStart.Substring(18, 1) : numberStart.Substring(20, 1));
+                decimal digit = decimal.Parse(numberEnd.Length == 20 ? numberStart.Substring(18, 1) : numberStart.Substring(20, 1));
                 var prefix = numberStart.Length == 20 ? numberStart.Substring(0, 2) : numberStart.Substring(0, 4);
 
                 var result = new List<string>();
                 var i = 0;
-                while (n1 <= n2)
+                while (counter <= lastCounter)
                 {
                     // The question is asked once, just before the 2001st number; if the user
                     // answers No, the whole range returns null.
@@ -152,9 +152,9 @@ namespace GabinetModule.Managers
 
                     // Rebuilds prefix, a zero-padded 16-digit counter and the fixed digit, then
                     // appends the check digit computed from that string.
-                    var fullNumber = string.Format("{0}{1:0000000000000000}{2}", prefix, n1, n3);
+                    var fullNumber = string.Format("{0}{1:0000000000000000}{2}", prefix, counter, digit);
                     result.Add(string.Format("{0}{1}", fullNumber, Validators.GetLastPrescNumberDigit(fullNumber)));
-                    n1++;
+                    counter++;
                     i++;
                 }
 

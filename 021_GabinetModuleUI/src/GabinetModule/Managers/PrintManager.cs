@@ -55,29 +55,29 @@ namespace GabinetModule.Managers
         /// source ticket is not carried over. It is used as a fallback when the queue rejects the
         /// full ticket.
         /// </summary>
-        public static PrintTicket copyTicket(PrintTicket p2)
+        public static PrintTicket copyTicket(PrintTicket source)
         {
             return new PrintTicket
             {
-                Collation = p2.Collation,
-                CopyCount = p2.CopyCount,
-                DeviceFontSubstitution = p2.DeviceFontSubstitution,
-                Duplexing = p2.Duplexing,
-                InputBin = p2.InputBin,
-                OutputColor = p2.OutputColor,
-                OutputQuality = p2.OutputQuality,
-                PageBorderless = p2.PageBorderless,
-                PageMediaSize = p2.PageMediaSize,
-                PageMediaType = p2.PageMediaType,
-                PageOrder = p2.PageOrder,
-                PageOrientation = p2.PageOrientation,
-                PageResolution = p2.PageResolution,
-                PageScalingFactor = p2.PageScalingFactor,
-                PagesPerSheet = p2.PagesPerSheet,
-                PagesPerSheetDirection = p2.PagesPerSheetDirection,
-                PhotoPrintingIntent = p2.PhotoPrintingIntent,
-                Stapling = p2.Stapling,
-                TrueTypeFontMode = p2.TrueTypeFontMode
+                Collation = source.Collation,
+                CopyCount = source.CopyCount,
+                DeviceFontSubstitution = source.DeviceFontSubstitution,
+                Duplexing = source.Duplexing,
+                InputBin = source.InputBin,
+                OutputColor = source.OutputColor,
+                OutputQuality = source.OutputQuality,
+                PageBorderless = source.PageBorderless,
+                PageMediaSize = source.PageMediaSize,
+                PageMediaType = source.PageMediaType,
+                PageOrder = source.PageOrder,
+                PageOrientation = source.PageOrientation,
+                PageResolution = source.PageResolution,
+                PageScalingFactor = source.PageScalingFactor,
+                PagesPerSheet = source.PagesPerSheet,
+                PagesPerSheetDirection = source.PagesPerSheetDirection,
+                PhotoPrintingIntent = source.PhotoPrintingIntent,
+                Stapling = source.Stapling,
+                TrueTypeFontMode = source.TrueTypeFontMode
             };
         }
 

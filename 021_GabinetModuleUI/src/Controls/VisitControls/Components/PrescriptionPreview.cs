@@ -700,30 +700,30 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
             nzctLabel.Text = (_nz ? "NZ " : string.Empty) + (_ct ? "CT" : string.Empty);
         }
 
-        private void editMed(PrescriptionItem med1)
+        private void editMed(PrescriptionItem editedItem)
         {
-            var med2 = new MedEditDialog();
-            if (med2.ShowEditDialog(med1) == DialogResult.OK)
+            var editDialog = new MedEditDialog();
+            if (editDialog.ShowEditDialog(editedItem) == DialogResult.OK)
             {
                 // Any change to implementation date, NZ, CT, refund, dosage or lag is written back
                 // to the item. The branch below then decides where the edited item lives.
-                if (!CommonTools.MatchDates(med2.ImplDate,ImplDate) || med2.NZ != Nz || med2.CT != Ct || med2.Med.Dosage != med2.Dosage || med2.Med.Lag != med2.Lag || med2.RefundItem != med2.Med.RefundItem)
+                if (!CommonTools.MatchDates(editDialog.ImplDate,ImplDate) || editDialog.NZ != Nz || editDialog.CT != Ct || editDialog.Med.Dosage != editDialog.Dosage || editDialog.Med.Lag != editDialog.Lag || editDialog.RefundItem != editDialog.Med.RefundItem)
                 {
-                    med2.Med.ImplDate = med2.ImplDate;
-                    med2.Med.Nz = med2.NZ;
-                    med2.Med.Ct = med2.CT;
-                    med2.Med.Dosage = med2.Dosage;
-                    med2.Med.Lag = med2.Lag;
-                    med2.Med.RefundItem = med2.RefundItem;
+                    editDialog.Med.ImplDate = editDialog.ImplDate;
+                    editDialog.Med.Nz = editDialog.NZ;
+                    editDialog.Med.Ct = editDialog.CT;
+                    editDialog.Med.Dosage = editDialog.Dosage;
+                    editDialog.Med.Lag = editDialog.Lag;
+                    editDialog.Med.RefundItem = editDialog.RefundItem;
 
                     // A lone item is replaced in place, and its NZ, CT and implementation date
                     // become this prescription's.
                     if (MedsList.CurrentList.Count == 1)
                     {
-                        MedsList.CurrentList[0] = med2.Med;
-                        Nz = med2.NZ;
-                        Ct = med2.CT;
-                        ImplDate = med2.ImplDate;
+                        MedsList.CurrentList[0] = editDialog.Med;
+                        Nz = editDialog.NZ;
+                        Ct = editDialog.CT;
+                        ImplDate = editDialog.ImplDate;
                         updateList();
                     }
                     else
@@ -733,8 +733,8 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
                         
                         // With several items, the edited one leaves this prescription and
                         // VisitRecipes places it again, even when only dosage or lag changed.
-                        MedsList.DeleteObject(med1);
-                        recipe.addMed(false, OneItem, med2.Med,SelectedRight);
+                        MedsList.DeleteObject(editedItem);
+                        recipe.addMed(false, OneItem, editDialog.Med,SelectedRight);
                          updateList();
                     }
                 }

@@ -179,24 +179,24 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
                 if (!eq.Any() && _message.ContractInDb.Cells.First(c => c.CellId == cq.CellID).ToKolce)
                     continue;
                 int max = eq.Max(ev => ev.Version);
-                NfzQueueEvaluation ev2 = cq.Evaluations.FirstOrDefault(ev => ev.Month == _message.Month && ev.Year == _message.Year && ev.Version == max);
+                NfzQueueEvaluation newestEvaluation = cq.Evaluations.FirstOrDefault(ev => ev.Month == _message.Month && ev.Year == _message.Year && ev.Version == max);
                 // The contract cell is resolved for the evaluation date of the newest version.
                 // When several evaluations share the month, this one can differ from the one
                 // validate checked, because validate takes the first match.
-                NfzCell nc = _message.ContractInDb.GetNfzCell(cq.CellID, ev2.EvaluationDate.Value);
+                NfzCell nc = _message.ContractInDb.GetNfzCell(cq.CellID, newestEvaluation.EvaluationDate.Value);
                 // Lists whose contract cell has ToKolce set are left out of the message, the same
                 // lists validate skips.
                 if (!nc.ToKolce)
                 {
-                    if (ev2.EvaluationDate.HasValue)
+                    if (newestEvaluation.EvaluationDate.HasValue)
                     {
                         NfzQueue e = new NfzQueue();
                         e.CellId = cq.CellID;
-                        e.EvaluationDate = ev2.EvaluationDate.Value;
+                        e.EvaluationDate = newestEvaluation.EvaluationDate.Value;
                         e.Procedure = cq.Procedure;
-                        e.Version = ev2.Version;
-                        e.StableEvaluation = ev2.StableUserResult;
-                        e.NotStableEvaluation = ev2.NotStableUserResult;
+                        e.Version = newestEvaluation.Version;
+                        e.StableEvaluation = newestEvaluation.StableUserResult;
+                        e.NotStableEvaluation = newestEvaluation.NotStableUserResult;
                         // The queue is looked up again from the institute's current lists by ID.
                         // If it is no longer found, the entry is still sent but with an empty
                         // patient list.
@@ -210,8 +210,8 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
                             // Both calls fill the list: first with the true flag, then the false
                             // flag's patients are appended to the same list. The order of items in
                             // the message follows this call order.
-                            e.Items = NfzQueuesManager.GetPatients(ev2, queue, true);
-                            e.Items.AddRange(NfzQueuesManager.GetPatients(ev2, queue, false));
+                            e.Items = NfzQueuesManager.GetPatients(newestEvaluation, queue, true);
+                            e.Items.AddRange(NfzQueuesManager.GetPatients(newestEvaluation, queue, false));
                         }
                         e.Cell = nc;
                         mq.Queues.Add(e);
@@ -239,28 +239,28 @@ namespace GabinetModule.UI.Dialogs.NFZ.Messages
             {
                 NfzCellQueue queue = (NfzCellQueue)queuesComboBox.SelectedItem;
                 var evaluations = queue.Evaluations.Where(ev => ev.Month == _message.Month && ev.Year == _message.Year);
-                // A list with no evaluation for this month finds no ev2 below and shows "b.d.".
+                // A list with no evaluation for this month finds no newestEvaluation below and shows "b.d.".
                 int max = evaluations.Any() ? evaluations.Max(ev => ev.Version) : 0;
-                NfzQueueEvaluation ev2 = queue.Evaluations.FirstOrDefault(ev => ev.Month == _message.Month && ev.Year == _message.Year && ev.Version == max);
+                NfzQueueEvaluation newestEvaluation = queue.Evaluations.FirstOrDefault(ev => ev.Month == _message.Month && ev.Year == _message.Year && ev.Version == max);
                 // Both data results must be present before any figure is shown. The user results
                 // are read without a null check, so they are expected to exist whenever the data
                 // results do.
-                if (ev2 != null && ev2.StableDataResult != null && ev2.NotStableDataResult != null)
+                if (newestEvaluation != null && newestEvaluation.StableDataResult != null && newestEvaluation.NotStableDataResult != null)
                 {
                     // A figure that matches shows once. When the user's value differs from the
                     // computed one, it reads "user(computed)". For example, 12 entered against 14
                     // computed shows "12(14)".
-                    lbStats1.Text = ev2.StableDataResult.PatientsCount == ev2.StableUserResult.PatientsCount ? ev2.StableDataResult.PatientsCount.ToString() : string.Format("{0}({1})", ev2.StableUserResult.PatientsCount, ev2.StableDataResult.PatientsCount);
-                    lbStats2.Text = ev2.StableDataResult.WaitingRealTime == ev2.StableUserResult.WaitingRealTime ? ev2.StableDataResult.WaitingRealTime.ToString() : string.Format("{0}({1})", ev2.StableUserResult.WaitingRealTime, ev2.StableDataResult.WaitingRealTime);
-                    lbStats3.Text = ev2.StableDataResult.WaitingRemovedMonth == ev2.StableUserResult.WaitingRemovedMonth ? ev2.StableDataResult.WaitingRemovedMonth.ToString() : string.Format("{0}({1})", ev2.StableUserResult.WaitingRemovedMonth, ev2.StableDataResult.WaitingRemovedMonth);
-                    lbStats4.Text = ev2.StableDataResult.WaitingVisitRemovedMonth == ev2.StableUserResult.WaitingVisitRemovedMonth ? ev2.StableDataResult.WaitingVisitRemovedMonth.ToString() : string.Format("{0}({1})", ev2.StableUserResult.WaitingVisitRemovedMonth, ev2.StableDataResult.WaitingVisitRemovedMonth);
-                    lbStats5.Text = ev2.StableDataResult.WaitingVisitRemoved6Months == ev2.StableUserResult.WaitingVisitRemoved6Months ? ev2.StableDataResult.WaitingVisitRemoved6Months.ToString() : string.Format("{0}({1})", ev2.StableUserResult.WaitingVisitRemoved6Months, ev2.StableDataResult.WaitingVisitRemoved6Months);
+                    lbStats1.Text = newestEvaluation.StableDataResult.PatientsCount == newestEvaluation.StableUserResult.PatientsCount ? newestEvaluation.StableDataResult.PatientsCount.ToString() : string.Format("{0}({1})", newestEvaluation.StableUserResult.PatientsCount, newestEvaluation.StableDataResult.PatientsCount);
+                    lbStats2.Text = newestEvaluation.StableDataResult.WaitingRealTime == newestEvaluation.StableUserResult.WaitingRealTime ? newestEvaluation.StableDataResult.WaitingRealTime.ToString() : string.Format("{0}({1})", newestEvaluation.StableUserResult.WaitingRealTime, newestEvaluation.StableDataResult.WaitingRealTime);
+                    lbStats3.Text = newestEvaluation.StableDataResult.WaitingRemovedMonth == newestEvaluation.StableUserResult.WaitingRemovedMonth ? newestEvaluation.StableDataResult.WaitingRemovedMonth.ToString() : string.Format("{0}({1})", newestEvaluation.StableUserResult.WaitingRemovedMonth, newestEvaluation.StableDataResult.WaitingRemovedMonth);
+                    lbStats4.Text = newestEvaluation.StableDataResult.WaitingVisitRemovedMonth == newestEvaluation.StableUserResult.WaitingVisitRemovedMonth ? newestEvaluation.StableDataResult.WaitingVisitRemovedMonth.ToString() : string.Format("{0}({1})", newestEvaluation.StableUserResult.WaitingVisitRemovedMonth, newestEvaluation.StableDataResult.WaitingVisitRemovedMonth);
+                    lbStats5.Text = newestEvaluation.StableDataResult.WaitingVisitRemoved6Months == newestEvaluation.StableUserResult.WaitingVisitRemoved6Months ? newestEvaluation.StableDataResult.WaitingVisitRemoved6Months.ToString() : string.Format("{0}({1})", newestEvaluation.StableUserResult.WaitingVisitRemoved6Months, newestEvaluation.StableDataResult.WaitingVisitRemoved6Months);
 
-                    lbNLabel1.Text = ev2.NotStableDataResult.PatientsCount == ev2.NotStableUserResult.PatientsCount ? ev2.NotStableDataResult.PatientsCount.ToString() : string.Format("{0}({1})", ev2.NotStableUserResult.PatientsCount, ev2.NotStableDataResult.PatientsCount);
-                    lbNLabel2.Text = ev2.NotStableDataResult.WaitingRealTime == ev2.NotStableUserResult.WaitingRealTime ? ev2.NotStableDataResult.WaitingRealTime.ToString() : string.Format("{0}({1})", ev2.NotStableUserResult.WaitingRealTime, ev2.NotStableDataResult.WaitingRealTime);
-                    lbNLabel3.Text = ev2.NotStableDataResult.WaitingRemovedMonth == ev2.NotStableUserResult.WaitingRemovedMonth ? ev2.NotStableDataResult.WaitingRemovedMonth.ToString() : string.Format("{0}({1})", ev2.NotStableUserResult.WaitingRemovedMonth, ev2.NotStableDataResult.WaitingRemovedMonth);
-                    lbNLabel4.Text = ev2.NotStableDataResult.WaitingVisitRemovedMonth == ev2.NotStableUserResult.WaitingVisitRemovedMonth ? ev2.NotStableDataResult.WaitingVisitRemovedMonth.ToString() : string.Format("{0}({1})", ev2.NotStableUserResult.WaitingVisitRemovedMonth, ev2.NotStableDataResult.WaitingVisitRemovedMonth);
-                    lbNLabel5.Text = ev2.NotStableDataResult.WaitingVisitRemoved6Months == ev2.NotStableUserResult.WaitingVisitRemoved6Months ? ev2.NotStableDataResult.WaitingVisitRemoved6Months.ToString() : string.Format("{0}({1})", ev2.NotStableUserResult.WaitingVisitRemoved6Months, ev2.NotStableDataResult.WaitingVisitRemoved6Months);
+                    lbNLabel1.Text = newestEvaluation.NotStableDataResult.PatientsCount == newestEvaluation.NotStableUserResult.PatientsCount ? newestEvaluation.NotStableDataResult.PatientsCount.ToString() : string.Format("{0}({1})", newestEvaluation.NotStableUserResult.PatientsCount, newestEvaluation.NotStableDataResult.PatientsCount);
+                    lbNLabel2.Text = newestEvaluation.NotStableDataResult.WaitingRealTime == newestEvaluation.NotStableUserResult.WaitingRealTime ? newestEvaluation.NotStableDataResult.WaitingRealTime.ToString() : string.Format("{0}({1})", newestEvaluation.NotStableUserResult.WaitingRealTime, newestEvaluation.NotStableDataResult.WaitingRealTime);
+                    lbNLabel3.Text = newestEvaluation.NotStableDataResult.WaitingRemovedMonth == newestEvaluation.NotStableUserResult.WaitingRemovedMonth ? newestEvaluation.NotStableDataResult.WaitingRemovedMonth.ToString() : string.Format("{0}({1})", newestEvaluation.NotStableUserResult.WaitingRemovedMonth, newestEvaluation.NotStableDataResult.WaitingRemovedMonth);
+                    lbNLabel4.Text = newestEvaluation.NotStableDataResult.WaitingVisitRemovedMonth == newestEvaluation.NotStableUserResult.WaitingVisitRemovedMonth ? newestEvaluation.NotStableDataResult.WaitingVisitRemovedMonth.ToString() : string.Format("{0}({1})", newestEvaluation.NotStableUserResult.WaitingVisitRemovedMonth, newestEvaluation.NotStableDataResult.WaitingVisitRemovedMonth);
+                    lbNLabel5.Text = newestEvaluation.NotStableDataResult.WaitingVisitRemoved6Months == newestEvaluation.NotStableUserResult.WaitingVisitRemoved6Months ? newestEvaluation.NotStableDataResult.WaitingVisitRemoved6Months.ToString() : string.Format("{0}({1})", newestEvaluation.NotStableUserResult.WaitingVisitRemoved6Months, newestEvaluation.NotStableDataResult.WaitingVisitRemoved6Months);
 
                     xmlPreviewButton.Visible = defaultNavigator1.Visible = true;
                 }
