@@ -31,9 +31,9 @@ namespace GabinetModule.UI.Controls.HistoryChanges
             // The starting 35 leaves room for the title label, matching the 30 top margin of
             // mainSP.
             double sizeAdd = 35;
-            bool flag = true;
-            // Each non-empty group adds one pack, in the fixed order added, modified, deleted; the
-            // flag records that at least one was shown.
+            bool noGroupShown = true;
+            // Each non-empty group adds one pack, in the fixed order added, modified, deleted;
+            // noGroupShown is cleared once one is shown.
             if (fc.AddedList.Count > 0)
             {
                 ListItemPack lip = new ListItemPack();
@@ -41,7 +41,7 @@ namespace GabinetModule.UI.Controls.HistoryChanges
                 sizeAdd += lip.Height;
                 lip.Changed += new SizeChangeAdded(lip_Changed);
                 mainSP.Children.Add(lip);
-                flag = false;
+                noGroupShown = false;
             }
             if (fc.ModifiedList.Count > 0)
             {
@@ -50,7 +50,7 @@ namespace GabinetModule.UI.Controls.HistoryChanges
                 sizeAdd += lip.Height;
                 lip.Changed += new SizeChangeAdded(lip_Changed);
                 mainSP.Children.Add(lip);
-                flag = false;
+                noGroupShown = false;
             }
             if (fc.DeletedList.Count > 0)
             {
@@ -59,11 +59,11 @@ namespace GabinetModule.UI.Controls.HistoryChanges
                 sizeAdd += lip.Height;
                 lip.Changed += new SizeChangeAdded(lip_Changed);
                 mainSP.Children.Add(lip);
-                flag = false;
+                noGroupShown = false;
             }
             // When no group has items, the whole current set is listed as created instead, so the
             // view is never empty.
-            if (flag)
+            if (noGroupShown)
             {
                 ListItemPack lip = new ListItemPack();
 
@@ -85,7 +85,7 @@ namespace GabinetModule.UI.Controls.HistoryChanges
                 sizeAdd += lip.Height;
                 lip.Changed += new SizeChangeAdded(lip_Changed);
                 mainSP.Children.Add(lip);
-                flag = false;
+                noGroupShown = false;
             }
 
             // Keeps a minimum height of 45 even with only the title and a single row.

@@ -171,19 +171,19 @@ namespace GabinetModule.UI.Controls.PatientsControls
 
             // Examinations stays enabled whatever the rights are. Every other tab follows the
             // permission.
-            bool b = ControlSettingsObject.CurrentHasPermission(ControlSettingsObject.AccessAction1Rights);
+            bool hasMedicalDataAccess = ControlSettingsObject.CurrentHasPermission(ControlSettingsObject.AccessAction1Rights);
 
-            longTermDiseasesPage.Enabled = b;
-            familyPage.Enabled = b;
-            icd9Page.Enabled = b;
-            medsPage.Enabled = b;
+            longTermDiseasesPage.Enabled = hasMedicalDataAccess;
+            familyPage.Enabled = hasMedicalDataAccess;
+            icd9Page.Enabled = hasMedicalDataAccess;
+            medsPage.Enabled = hasMedicalDataAccess;
             examinationsPage.Enabled = true;
-            allergyPage.Enabled = b;
-            addictionsPage.Enabled = b;
-            printsPage.Enabled = b;
-            hospitalisationPage.Enabled = b;
-            consultPage.Enabled = b;
-            referralsPage.Enabled = b;
+            allergyPage.Enabled = hasMedicalDataAccess;
+            addictionsPage.Enabled = hasMedicalDataAccess;
+            printsPage.Enabled = hasMedicalDataAccess;
+            hospitalisationPage.Enabled = hasMedicalDataAccess;
+            consultPage.Enabled = hasMedicalDataAccess;
+            referralsPage.Enabled = hasMedicalDataAccess;
         }
 
         /// <summary>

@@ -181,21 +181,21 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
                     if (_treeChanged || instituteId != SelectedInstituteId)
                         return;
 
-                    var b = String.IsNullOrEmpty(msg);
-                    kryptonLabel23.Text = (b) ? "Usługi online dla tego świadczeniodawcy są aktywne.\r\nW celu dokładnej konfiguracji należy przejść do ustawień komórek organizacyjnych." : msg;
+                    var noStatusMessage = String.IsNullOrEmpty(msg);
+                    kryptonLabel23.Text = (noStatusMessage) ? "Usługi online dla tego świadczeniodawcy są aktywne.\r\nW celu dokładnej konfiguracji należy przejść do ustawień komórek organizacyjnych." : msg;
                    
                     lbAvailableSms.Text = numberOfSms == -1 ? "Nie udało się pobrać informacji na temat liczby dostępnych smsów." : numberOfSms.ToString();  
 
 
-                    pnlSynch.Visible = b;
+                    pnlSynch.Visible = noStatusMessage;
                     pnlInstStatus.Visible = true;
 
-                    pgAdvanced.Visible = b;
+                    pgAdvanced.Visible = noStatusMessage;
 
-                    pgPatientNotification.Visible = b;
+                    pgPatientNotification.Visible = noStatusMessage;
 
 
-                    llRefresh.Visible = !b;
+                    llRefresh.Visible = !noStatusMessage;
 
                     // llRepair is shown only when the status message equals this exact text.
                     // Changing the wording on the service side hides the repair link.

@@ -419,13 +419,13 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs
 
       // Types "c" and "h" are filed without a chosen staff member. The staff box is cleared, made
       // optional and disabled, and validate skips the staff check for these codes.
-      bool b = declarationTypes1.SelectedDeclarationType.Code.ToLower() == "c" || declarationTypes1.SelectedDeclarationType.Code.ToLower() == "h";
-      staffComboBox.IsRequired = b;
-      if (b && staffComboBox.SelectedIndex >= 0)
+      bool filedWithoutStaff = declarationTypes1.SelectedDeclarationType.Code.ToLower() == "c" || declarationTypes1.SelectedDeclarationType.Code.ToLower() == "h";
+      staffComboBox.IsRequired = filedWithoutStaff;
+      if (filedWithoutStaff && staffComboBox.SelectedIndex >= 0)
       {
         staffComboBox.SelectedIndex = -1;
       }
-      staffComboBox.Enabled = !b;
+      staffComboBox.Enabled = !filedWithoutStaff;
       schoolGroup.Enabled = declarationTypes1.SelectedDeclarationType.Code.ToLower() == "s";
 
       // The "turned 18" sub-reason applies only to the doctor type at index 0. On any other type

@@ -119,7 +119,6 @@ namespace GabinetModule.Managers.Printing
 
         public static FlowDocument ConvertToOne(List<FlowDocument> docs, PrintSetting setting)
         {
-            bool b = true;
             FlowDocument doc = new FlowDocument();
             doc.TextAlignment = TextAlignment.Left;
 
@@ -151,7 +150,7 @@ namespace GabinetModule.Managers.Printing
             foreach (FlowDocument flowDoc in docs)
             {
                 Section section = new Section();
-                section.BreakPageBefore = b;
+                section.BreakPageBefore = true;
                 section.Blocks.AddRange(flowDoc.Blocks.ToList());
 
                 doc.Blocks.Add(section);
