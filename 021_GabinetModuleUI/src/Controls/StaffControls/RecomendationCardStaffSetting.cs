@@ -48,7 +48,7 @@ namespace GabinetModule.UI.Controls.StaffControls
             Recomendation_Print3Print printer = new Recomendation_Print3Print();
             // Built from the boxes as they are now, so unsaved edits show in the preview; the
             // print-mode choices are not passed.
-            printer.SetData(true, null, staffNameTextBox.Text, getHeader2(), recomendationCardWorkPlace1.WorkPlace1Rtf, recomendationCardWorkPlace1.WorkPlace2Rtf, recomendationCardWorkPlace1.WorkPlace3Rtf, string.Empty);
+            printer.SetData(true, null, staffNameTextBox.Text, getSpecsAndContactHeader(), recomendationCardWorkPlace1.WorkPlace1Rtf, recomendationCardWorkPlace1.WorkPlace2Rtf, recomendationCardWorkPlace1.WorkPlace3Rtf, string.Empty);
 
             FlowDocumentPreview.ShowPreviewDialog(printer.flowDocument);
         }
@@ -84,7 +84,7 @@ namespace GabinetModule.UI.Controls.StaffControls
         /// For specs "kardiolog", phone "123" and an empty e-mail, this returns "kardiolog; tel:
         /// 123; ", keeping the trailing "; ". If all three are empty, it returns "".
         /// </summary>
-        private string getHeader2()
+        private string getSpecsAndContactHeader()
         {
             StringBuilder sb = new StringBuilder();
             if (!string.IsNullOrEmpty(staffSpecsTextBox.Text))

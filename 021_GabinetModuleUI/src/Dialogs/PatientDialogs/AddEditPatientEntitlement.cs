@@ -541,7 +541,7 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs
 
         private void setStep2(LocalPayerKind kind)
         {
-            refreshTypes2(SelectedPayerKind);
+            refreshEntitlementTypes(SelectedPayerKind);
             SetStep2AddPage(SelectedPayerKind);
             OKButtonText = "Dodaj";
             okButton.Enabled = true;
@@ -594,7 +594,7 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs
         /// Each payer kind offers a different subset of titles. The ministry and additional
         /// assurance kinds get the full list.
         /// </summary>
-        private void refreshTypes2(LocalPayerKind kind)
+        private void refreshEntitlementTypes(LocalPayerKind kind)
         {
             switch (kind)
             {
@@ -671,7 +671,7 @@ namespace GabinetModule.UI.Dialogs.PatientDialogs
                     break;
             }
 
-            refreshTypes2(kind);
+            refreshEntitlementTypes(kind);
             entitlementsComboBox.SelectedItem = _entitlements.Where(e => e.Code == _patientEntitlement.Entitlement.Code).First();
             // Value is set before Checked; a missing date shows today but stays unchecked, so
             // readData stores it again as null.

@@ -26,7 +26,7 @@ namespace GabinetModule.UI.Dialogs.Structure
 
 		private List<RecNumber> _recNumbers;
 
-		private List<PrescriptionNumber> _recNumbers2;
+		private List<PrescriptionNumber> _existingPrescNumbers;
 
 		private StaffCell _initialSelectedSC;
 
@@ -301,7 +301,7 @@ namespace GabinetModule.UI.Dialogs.Structure
 		/// </summary>
 		internal DialogResult ShowAddDialog(List<StaffCell> cellsList, List<PrescriptionNumber> recNumbers, List<PrescriptionSerie> series, StaffCell selectedSC)
 		{
-			this._recNumbers2 = recNumbers;
+			this._existingPrescNumbers = recNumbers;
 			this._initialSelectedSC = selectedSC;
 			this.serieComboBox.DataSource = series;
 			return this.ShowAddDialog(cellsList);
@@ -309,7 +309,7 @@ namespace GabinetModule.UI.Dialogs.Structure
 
 		internal DialogResult ShowAddDialog(List<PrescriptionNumber> recNumbers, List<PrescriptionSerie> series)
 		{
-			this._recNumbers2 = recNumbers;
+			this._existingPrescNumbers = recNumbers;
 			this.serieComboBox.DataSource = series;
 			return this.ShowAddDialog();
 		}
@@ -523,7 +523,7 @@ namespace GabinetModule.UI.Dialogs.Structure
 				// This check runs against the numbers already loaded in the caller's list. Both
 				// paths read FirstNumber and LastNumber, so they follow the same radio-button
 				// mode.
-				if (this._recNumbers2 != null && this._recNumbers2.Count > 0)
+				if (this._existingPrescNumbers != null && this._existingPrescNumbers.Count > 0)
 				{
 					decimal newCore = (this.FirstNumber.Length == 20) ? decimal.Parse(this.FirstNumber.Substring(0, 18)) : decimal.Parse(this.FirstNumber.Substring(2, 18));
 					decimal newLastCore = (this.LastNumber.Length == 20) ? decimal.Parse(this.LastNumber.Substring(0, 18)) : decimal.Parse(this.LastNumber.Substring(2, 18));
@@ -553,7 +553,7 @@ namespace GabinetModule.UI.Dialogs.Structure
 						}
 						// The lambda captures currentNumber, which is a fresh local on each
 						// iteration, so the comparison uses this pass's value.
-						if (this._recNumbers2.Any((PrescriptionNumber p) => p.Number == currentNumber))
+						if (this._existingPrescNumbers.Any((PrescriptionNumber p) => p.Number == currentNumber))
 						{
 							MpMessageBox.Show(string.Format("Podany numer został podany wcześniej: {0}", currentNumber));
 							return false;
@@ -647,9 +647,9 @@ namespace GabinetModule.UI.Dialogs.Structure
 							// The duplicate and database checks run only when the caller passed a
 							// list of existing numbers. Without one, the file's numbers are
 							// accepted as read.
-							if (this._recNumbers2 != null)
+							if (this._existingPrescNumbers != null)
 							{
-								List<string> alreadyAdded = (from r in this._recNumbers2
+								List<string> alreadyAdded = (from r in this._existingPrescNumbers
 								select r.Number).Intersect(prescnumbers).ToList<string>();
 								if (alreadyAdded.Count > 0)
 								{
