@@ -192,7 +192,7 @@ namespace GabinetModule.Managers
         /// spans the last three columns and the date cells are left out, so the row still has four
         /// column slots.
         /// </summary>
-        public static TableRow GetListTableRowAdv(string s, string value1, string value2, Style style, bool oneItem)
+        public static TableRow GetListTableRowAdv(string itemText, string fromText, string toText, Style style, bool oneItem)
         {
             TableRow recRow = new TableRow();
             recRow.Style = style;
@@ -218,7 +218,7 @@ namespace GabinetModule.Managers
             }
 
             Paragraph paraRecContent = new Paragraph();
-            paraRecContent.Inlines.Add(s);
+            paraRecContent.Inlines.Add(itemText);
 
             cellRecHeader.Blocks.Add(paraRecContent);
 
@@ -229,13 +229,13 @@ namespace GabinetModule.Managers
             {
                 cellFrom.Padding = new Thickness(5, 0, 5, 0);
                 Paragraph paraFrom = new Paragraph();
-                paraFrom.Inlines.Add(value1);
+                paraFrom.Inlines.Add(fromText);
 
                 cellFrom.Blocks.Add(paraFrom);
 
                 cellTo.Padding = new Thickness(5, 0, 5, 0);
                 Paragraph paraTo = new Paragraph();
-                paraTo.Inlines.Add(value2);
+                paraTo.Inlines.Add(toText);
 
                 cellTo.Blocks.Add(paraTo);
 
@@ -246,9 +246,9 @@ namespace GabinetModule.Managers
             return recRow;
         }
 
-        public static TableRow GetListTableRowAdv(string s, string value1, string value2, Style style)
+        public static TableRow GetListTableRowAdv(string itemText, string fromText, string toText, Style style)
         {
-            return GetListTableRowAdv(s, value1, value2, style, false);
+            return GetListTableRowAdv(itemText, fromText, toText, style, false);
         }
 
         /// <summary>
