@@ -52,7 +52,7 @@ namespace GabinetModule.UI.Controls.Import {
                 foreach (DataGridViewColumn dataGridViewColumn in this.dataGridView1.Columns) {
                     columnNames.Add(dataGridViewColumn.Index, dataGridViewColumn.HeaderText);
                 }
-                int num = this._table.Columns.Count;
+                int columnCount = this._table.Columns.Count;
 
                 for (int i = 1; i < sheet.Rows.Count; i++)
                 {
@@ -63,7 +63,7 @@ namespace GabinetModule.UI.Controls.Import {
                         PatientToEdit p = PatientToEdit.GetNewPatient();
                         // Grid column j reads sheet cell column j + 1, e.g. grid column 0 reads
                         // cell 1.
-                        for (ushort j = 0; j < num; j = (ushort)(j + 1))
+                        for (ushort j = 0; j < columnCount; j = (ushort)(j + 1))
                         {
                             // A missing cell leaves the field as GetNewPatient set it.
                             if (row.CellExists((ushort)(j + 1)))

@@ -293,20 +293,20 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
                     // This picks the slot index in dtTimeMail, whose items run every half hour
                     // from 08:00 (index 0) to 21:00 (index 26). Any minute other than 30 counts as
                     // the full hour. The +2 moves the choice one hour later. For example, 10:30
-                    // gives num 5 and index 7, which is "11:30".
+                    // gives slot 5 and index 7, which is "11:30".
                     DateTime dt = NotificationTools.CalculateTimeToSend(mailSettings.SendTerm, termDate);
                     dtDateMail.Value = dt.Date;
                     int godzina = dt.Hour;
                     int minuta = dt.Minute;
-                    // Integer slot arithmetic. The hour must be 8 or later for num to be
+                    // Integer slot arithmetic. The hour must be 8 or later for slot to be
                     // non-negative. The range check below handles everything else.
-                    int num = 2 * (godzina - 8) + (minuta == 30 ? 1 : 0);
+                    int slot = 2 * (godzina - 8) + (minuta == 30 ? 1 : 0);
                     // Times past the end of the list fall back to 08:00 on the following day. For
                     // example, 21:00 gives index 28, which is beyond the 27 items. Times before
                     // 07:00 also give a negative index and take this path.
-                    if (num + 2 >= 0 && num + 2 < dtTimeMail.Items.Count)
+                    if (slot + 2 >= 0 && slot + 2 < dtTimeMail.Items.Count)
                     {
-                        dtTimeMail.SelectedIndex = num + 2;
+                        dtTimeMail.SelectedIndex = slot + 2;
                     }
                     else if (dtTimeMail.Items.Count > 0)
                     {
@@ -347,10 +347,10 @@ namespace GabinetModule.UI.Dialogs.OnlineServices
                     dtSmsDate.Value = dt.Date;
                     int godzina = dt.Hour;
                     int minuta = dt.Minute;
-                    int num = 2 * (godzina - 8) + (minuta == 30 ? 1 : 0);
-                    if (num + 2 >= 0 && num + 2 < dtSmsTime.Items.Count)
+                    int slot = 2 * (godzina - 8) + (minuta == 30 ? 1 : 0);
+                    if (slot + 2 >= 0 && slot + 2 < dtSmsTime.Items.Count)
                     {
-                        dtSmsTime.SelectedIndex = num + 2;
+                        dtSmsTime.SelectedIndex = slot + 2;
                     }
                     else if (dtSmsTime.Items.Count > 0)
                     {
