@@ -8,17 +8,17 @@ namespace SearchModule
   /// </summary>
   public class EnumStringPair
   {
-    private readonly LayoutEnum val;
-    private readonly string s;
+    private readonly LayoutEnum layout;
+    private readonly string description;
 
-    public EnumStringPair(LayoutEnum val, string s)
+    public EnumStringPair(LayoutEnum layout, string description)
     {
-      this.val = val;
-      this.s = s;
+      this.layout = layout;
+      this.description = description;
     }
 
-    public string Description { get {return s;} }
-    public LayoutEnum Layout { get { return val; } }
+    public string Description { get {return description;} }
+    public LayoutEnum Layout { get { return layout; } }
 
     public override string ToString()
     {

@@ -7,7 +7,7 @@ namespace SearchModule
     /// </summary>
     public interface ISearchEngineControl
     {
-        void SearchForMoreResults(LayoutEnum _layout);
+        void SearchForMoreResults(LayoutEnum layout);
         void SearchForNextResults();
         void SearchForPrevResults();
     }

@@ -109,7 +109,7 @@ namespace SearchModule
         {
           using(Stream resStream = response.GetResponseStream())
           {
-            string tempString = null;
+            string decodedText = null;
             Decoder decoder = Encoding.UTF8.GetDecoder();
             char[] chars = new char[Encoding.UTF8.GetMaxCharCount(buffer.Length)];
             int count = 0;
@@ -118,8 +118,8 @@ namespace SearchModule
               count = resStream.Read(buffer, 0, buffer.Length);
               if(count != 0)
               {
-                tempString = new string(chars, 0, decoder.GetChars(buffer, 0, count, chars, 0));
-                strResponse.Append(tempString);
+                decodedText = new string(chars, 0, decoder.GetChars(buffer, 0, count, chars, 0));
+                strResponse.Append(decodedText);
               }
             }
             while(count > 0);
@@ -163,7 +163,7 @@ namespace SearchModule
           hitsNode = xDoc.DocumentElement.FirstChild;
         if (hitsNode == null) continue;
        
-        XmlNode nodeTemp = null;
+        XmlNode field = null;
         if(hitsNode.HasChildNodes)
         {
           foreach(XmlNode node in hitsNode.ChildNodes)
@@ -194,13 +194,13 @@ namespace SearchModule
             {
               SearchHit hit = new SearchHit();
 
-              nodeTemp = node.SelectSingleNode("./title");
-              hit.Title = nodeTemp != null ? nodeTemp.InnerText.StripHtmlTags() : "";
+              field = node.SelectSingleNode("./title");
+              hit.Title = field != null ? field.InnerText.StripHtmlTags() : "";
 
-              nodeTemp = node.SelectSingleNode("./url");
-              hit.Url = nodeTemp != null ? nodeTemp.InnerText : "";
+              field = node.SelectSingleNode("./url");
+              hit.Url = field != null ? field.InnerText : "";
 
-              nodeTemp = node.SelectSingleNode("./fragment");
+              field = node.SelectSingleNode("./fragment");
               
               // The first epub_idx switches the hit to an e-publication and creates its page map;
               // each entry maps id to start page, 1 if the attribute does not parse. A repeated id
@@ -224,7 +224,7 @@ namespace SearchModule
                 }
               }
 
-              string fragment = nodeTemp != null ? nodeTemp.InnerText.Replace("\n", " ").Replace("\t", " ").Replace("&nbsp;", " ").StripHtmlTags() : "";
+              string fragment = field != null ? field.InnerText.Replace("\n", " ").Replace("\t", " ").Replace("&nbsp;", " ").StripHtmlTags() : "";
               // Fragments of three characters or fewer stay unwrapped.
               if(fragment.Length > 3)
                 fragment = "... " + fragment + "...";
@@ -232,11 +232,11 @@ namespace SearchModule
 
               // -1 marks a hit with no parseable article id.
               hit.ArticleId = -1;
-              nodeTemp = node.SelectSingleNode("./article_id");
-              if(nodeTemp != null)
+              field = node.SelectSingleNode("./article_id");
+              if(field != null)
               {
                 int articleId = 0;
-                if(Int32.TryParse(nodeTemp.InnerText, out articleId))
+                if(Int32.TryParse(field.InnerText, out articleId))
                   hit.ArticleId = articleId;
               }
 
@@ -247,9 +247,9 @@ namespace SearchModule
               // absent or unparseable.
               if(node.Attributes["offset"] != null)
               {
-                int offsetTemp = 0;
-                if(Int32.TryParse(node.Attributes["offset"].Value, out offsetTemp))
-                  hit.Offset = offsetTemp;
+                int hitOffset = 0;
+                if(Int32.TryParse(node.Attributes["offset"].Value, out hitOffset))
+                  hit.Offset = hitOffset;
               }
 
               // The query is appended as given, without URL encoding.
@@ -271,13 +271,13 @@ namespace SearchModule
       foreach(XmlNode hitsNode in xDoc.DocumentElement.ChildNodes)
       {
         XmlAttribute attribute = hitsNode.Attributes["hitsId"];
-        string aa = "";
+        string hitsId = "";
         if(attribute != null)
-          aa = attribute.Value;
+          hitsId = attribute.Value;
         else
-          aa = ResourceSearch.ArticlesTitle;
+          hitsId = ResourceSearch.ArticlesTitle;
 
-        if(aa == layout)
+        if(hitsId == layout)
           return hitsNode;
         
       }

@@ -35,12 +35,12 @@ namespace SearchModule
 
             InitializeComponent();
 
-            var fo= linkButton.Font;
-            if (fo != null)
+            var buttonFont= linkButton.Font;
+            if (buttonFont != null)
             {
                 // The title is drawn two points larger than the button font, so it stands out
                 // above the fragment.
-                var newFont = new System.Drawing.Font(fo.FontFamily, fo.Size + 2);
+                var newFont = new System.Drawing.Font(buttonFont.FontFamily, buttonFont.Size + 2);
                 linkButton.StateCommon.Content.ShortText.Font = newFont;
             }
 

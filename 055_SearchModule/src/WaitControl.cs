@@ -17,7 +17,7 @@ namespace SearchModule
             InitializeComponent();
         }
 
-        public void ShowErrorResult(string s)
+        public void ShowErrorResult(string message)
         {
             kryptonButton1.Visible = false;
             pictureBox1.Visible = false;
@@ -27,7 +27,7 @@ namespace SearchModule
             // With the spinner hidden, the label moves left into its space. In the other states it
             // sits at 105, past the spinner.
             kryptonLabel1.Left = 10;
-            kryptonLabel1.Text = s.Trim();
+            kryptonLabel1.Text = message.Trim();
         }
 
         public void ShowWaiting()
