@@ -132,15 +132,14 @@ public class FilesLocationForm : OsDependantForm
         DirectoryInfo directoryInfo = new DirectoryInfo(_moviesPath);
         try
         {
-            FileInfo[] fis = directoryInfo.GetFiles();
+            FileInfo[] files = directoryInfo.GetFiles();
             // The progress bar belongs to the UI thread, so its Maximum is set through Invoke.
             Invoke((MethodInvoker)delegate
             {
-                progressBar1.Maximum = fis.Length;
+                progressBar1.Maximum = files.Length;
             });
-            int num = 0;
-            FileInfo[] array = fis;
-            foreach (FileInfo fileInfo in array)
+            int fileIndex = 0;
+            foreach (FileInfo fileInfo in files)
             {
                 if (backgroundWorker1.CancellationPending)
                 {
@@ -152,8 +151,8 @@ public class FilesLocationForm : OsDependantForm
                 }
                 // This reports the file index, not a percentage. Maximum is the file count, so
                 // values stay in range. Non-WMV files advance the bar as well.
-                backgroundWorker1.ReportProgress(num);
-                num++;
+                backgroundWorker1.ReportProgress(fileIndex);
+                fileIndex++;
             }
         }
         catch (Exception)
@@ -223,30 +222,30 @@ public class FilesLocationForm : OsDependantForm
         {
             return;
         }
-        DirectoryInfo directoryInfo2 = new DirectoryInfo(_moviesPath);
-        FileInfo[] array = null;
+        DirectoryInfo moviesDirectory = new DirectoryInfo(_moviesPath);
+        FileInfo[] movieFiles = null;
         try
         {
-            array = directoryInfo2.GetFiles();
+            movieFiles = moviesDirectory.GetFiles();
         }
         catch (Exception)
         {
             if (_isDvd)
             {
-                MpMessageBox.Show("Włóż płytę zawierającą filmy do napędu " + directoryInfo2.Root + " i spróbuj ponownie", "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MpMessageBox.Show("Włóż płytę zawierającą filmy do napędu " + moviesDirectory.Root + " i spróbuj ponownie", "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             else
             {
-                MpMessageBox.Show("Nie można odczytać ścieżki " + directoryInfo2.Root + ", upewnij się czy dysk o tym identyfikatorze jest podpięty i spróbuj ponownie", "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MpMessageBox.Show("Nie można odczytać ścieżki " + moviesDirectory.Root + ", upewnij się czy dysk o tym identyfikatorze jest podpięty i spróbuj ponownie", "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             return;
         }
-        bool flag = false;
-        string text = "";
+        bool folderChosen = false;
+        string targetFolder = "";
         // The required space is the WMV total plus a 2% margin, shown in whole MiB. For example,
         // 500 MiB needs 510 Mb. Keep this in step with the free-space check below.
-        folderBrowserDialog1.Description = "Wybierz katalog, do którego zostaną skopiowane filmy.\r\nWymagane miejsce: " + (int)(((double)_size + 0.02 * (double)_size)/ 1048576) + "Mb";
-        while (!flag)
+        folderBrowserDialog1.Description = "Wybierz katalog, do którego zostaną skopiowane filmy.\r\nWymagane miejsce: " + (int)((_size + 0.02 * _size)/ 1048576) + "Mb";
+        while (!folderChosen)
         {
             if (folderBrowserDialog1.ShowDialog() != DialogResult.OK)
             {
@@ -269,63 +268,61 @@ public class FilesLocationForm : OsDependantForm
                 continue;
             }
             // Same 2% margin as in the dialog description.
-            if (drive.TotalFreeSpace < (double)_size + 0.02 * (double)_size)
+            if (drive.TotalFreeSpace < _size + 0.02 * _size)
             {
                 MpMessageBox.Show("Brak wystarczającej ilości miejsca na wybranym dysku, wybierz ponownie", "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 continue;
             }
-            flag = true;
-            text = folderBrowserDialog1.SelectedPath;
+            folderChosen = true;
+            targetFolder = folderBrowserDialog1.SelectedPath;
         }
-        if (string.IsNullOrEmpty(text))
+        if (string.IsNullOrEmpty(targetFolder))
         {
             return;
         }
         // Copies go into a subfolder named after the config key, so several books can share one
         // chosen folder.
-        text = Path.Combine(text, _configValue);
+        targetFolder = Path.Combine(targetFolder, _configValue);
 
         if (MpMessageBox.Show("Czy na pewno chcesz przenieść pliki filmów z: \r\n" + _moviesPath + 
-            "\r\n do katalogu: " + text + "?", "Uwaga", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            "\r\n do katalogu: " + targetFolder + "?", "Uwaga", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
         {
             return;
         }
-        Directory.CreateDirectory(text);
-        bool flag2 = false;
+        Directory.CreateDirectory(targetFolder);
+        bool copied = false;
         try
         {
             WaitCursorsManager.RaiseAddTask();
-            float num = 1f;
-            FileInfo[] array2 = array;
-            foreach (FileInfo fileInfo in array2)
+            float fileNumber = 1f;
+            foreach (FileInfo fileInfo in movieFiles)
             {
-                // The percentage is taken before the copy, with num starting at 1. For 4 files it
+                // The percentage is taken before the copy, with fileNumber starting at 1. For 4 files it
                 // reports 25, 50, 75 and 100.
-                int info = (int)(num / (float)array.Length * 100f);
+                int info = (int)(fileNumber / movieFiles.Length * 100f);
                 // Every file is copied, and existing targets are overwritten. Only .wmv files are
                 // deleted afterwards.
-                fileInfo.CopyTo(Path.Combine(text, fileInfo.Name), true);
-                num += 1f;
+                fileInfo.CopyTo(Path.Combine(targetFolder, fileInfo.Name), true);
+                fileNumber += 1f;
                 WaitCursorsManager.RaiseProgressChanged(info);
             }
-            flag2 = true;
+            copied = true;
             WaitCursorsManager.ResetTasks();
         }
         catch (Exception ex)
         {
             MpMessageBox.Show("Błąd podczas kopiowania filmów: " + ex.Message, "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-            flag2 = false;
+            copied = false;
             WaitCursorsManager.ResetTasks();
             return;
         }
         // Originals are deleted only after every copy succeeded. Files on a DVD source are never
         // deleted.
-        if (!_isDvd && flag2)
+        if (!_isDvd && copied)
         {
             try
             {
-                FileInfo[] array2 = array;
-                foreach (FileInfo fileInfo in array2)
+                foreach (FileInfo fileInfo in movieFiles)
                 {
                     if (fileInfo.Extension == ".WMV" || fileInfo.Extension == ".wmv")
                     {
@@ -341,10 +338,10 @@ public class FilesLocationForm : OsDependantForm
 
         // The path is saved only if config.ini exists. Otherwise nothing is written and the form
         // stays open.
-        if (flag2 && File.Exists(_configPath))
+        if (copied && File.Exists(_configPath))
         {
             var iniHandler = CommonModule.IniHandler.ReadIni(_configPath);
-            iniHandler.ModifyValue("Paths", _configValue, text);
+            iniHandler.ModifyValue("Paths", _configValue, targetFolder);
             CommonModule.IniHandler.WriteIni(iniHandler, _configPath, "");
             MpMessageBox.Show("Przenoszenie filmów zostało zakończone. Zalecane jest ponowne uruchomienie eMPendium aby odświeżyć dane podręcznika " + _bookName, "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             Close();
@@ -353,8 +350,8 @@ public class FilesLocationForm : OsDependantForm
 
     private void kryptonButton4_Click(object sender, EventArgs e)
     {
-        bool flag = false;
-        string text = "";
+        bool discFound = false;
+        string discRoot = "";
         DriveInfo[] drives = DriveInfo.GetDrives();
         foreach (DriveInfo driveInfo in drives)
         {
@@ -368,25 +365,25 @@ public class FilesLocationForm : OsDependantForm
                 // matching drive wins.
                 if (driveInfo.IsReady && driveInfo.VolumeLabel == "EMPENDIUM_CHIR")
                 {
-                    text = driveInfo.RootDirectory.Name;
-                    flag = true;
+                    discRoot = driveInfo.RootDirectory.Name;
+                    discFound = true;
                 }
             }
             catch (Exception)
             {
             }
         }
-        if (!flag)
+        if (!discFound)
         {
             MpMessageBox.Show("Włóż płytę eMPendium w wersji minimum 2.0 do napędu DVD i spróbuj ponownie.\r\nW przypadku wątpliwości w kwestii wersji płyty jest ona nadrukowana na płycie nad logiem eMPendium.", "Uwaga", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             return;
         }
         // The resulting path has the form <disc root>\<book folder>\mov, for example
         // D:\Kardiologia\mov.
-        string text2 = Path.Combine(Path.Combine(text, _dvdpath), "mov");
+        string discMoviesPath = Path.Combine(Path.Combine(discRoot, _dvdpath), "mov");
         try
         {
-            DirectoryInfo directoryInfo = new DirectoryInfo(text2);
+            DirectoryInfo directoryInfo = new DirectoryInfo(discMoviesPath);
             // A folder with one file or none is treated as the wrong disc.
             if (directoryInfo.GetFiles().Length <= 1)
             {
@@ -404,16 +401,14 @@ public class FilesLocationForm : OsDependantForm
         if (File.Exists(_configPath))
         {
             var iniHandler = CommonModule.IniHandler.ReadIni(_configPath);
-            iniHandler.ModifyValue("Paths", _configValue, text2);
+            iniHandler.ModifyValue("Paths", _configValue, discMoviesPath);
             CommonModule.IniHandler.WriteIni(iniHandler, _configPath, "");
         }
         try
         {
-            DirectoryInfo directoryInfo2 = new DirectoryInfo(_moviesPath);
-            FileInfo[] array = null;
-            array = directoryInfo2.GetFiles();
-            FileInfo[] array2 = array;
-            foreach (FileInfo fileInfo in array2)
+            DirectoryInfo moviesDirectory = new DirectoryInfo(_moviesPath);
+            FileInfo[] movieFiles = moviesDirectory.GetFiles();
+            foreach (FileInfo fileInfo in movieFiles)
             {
                 if (fileInfo.Extension == ".WMV" || fileInfo.Extension == ".wmv")
                 {
