@@ -247,9 +247,8 @@ namespace Books.Common
         {
             try
             {
-                XElement el = XElement.Load(
+                return XElement.Load(
                         Path.Combine(new FileInfo(Application.ExecutablePath).DirectoryName, "BooksSettingsTemplate.xml"));
-                return el;
             }
             catch (Exception e)
             {

@@ -45,9 +45,9 @@ namespace Books.Common.Controls
                     BooksBookmarkItem foundedItem = null;
                     // An entry matches only if both type and link are equal. If several match, the
                     // last one wins.
-                    foreach (BooksBookmarkItem command in _historyList)
-                        if (item.Type == command.Type && item.Link == command.Link)
-                            foundedItem = command;
+                    foreach (BooksBookmarkItem historyEntry in _historyList)
+                        if (item.Type == historyEntry.Type && item.Link == historyEntry.Link)
+                            foundedItem = historyEntry;
 
                     if (foundedItem == null)
                     {
@@ -81,16 +81,16 @@ namespace Books.Common.Controls
             {
                 _isRefreshingHistoryEnabled = false;
                 var booksBookmarkItem = (BooksBookmarkItem)bookmarksGridView.CurrentRow.DataBoundItem;
-                string black = Resources.Image;
+                string pageType = Resources.Image;
                 // Any other type falls back to the image resource.
                 if (booksBookmarkItem.Type == ContentType.TABLE)
-                    black = Resources.Table;
+                    pageType = Resources.Table;
                 else if (booksBookmarkItem.Type == ContentType.CHAPTER)
-                    black = Resources.Chapter;
+                    pageType = Resources.Chapter;
                 else if (booksBookmarkItem.Type == ContentType.MOVIE)
-                    black = Resources.Movie;
+                    pageType = Resources.Movie;
 
-                _booksControl.Navigate(string.Format("{0}//{1}/?{2}", Resources.Mpbook, black, booksBookmarkItem.Link));
+                _booksControl.Navigate(string.Format("{0}//{1}/?{2}", Resources.Mpbook, pageType, booksBookmarkItem.Link));
             }
         }
 
@@ -107,12 +107,12 @@ namespace Books.Common.Controls
             if (bookmarkSearchBox.Text.Length == 0)
                 source = _historyList;
             else
-                foreach (BooksBookmarkItem command in _historyList)
+                foreach (BooksBookmarkItem historyEntry in _historyList)
                 {
                     // The match ignores case. UserDescription holds the visit time, so search text
                     // can also match dates.
-                    if (command.UserDescription.ToLower().Contains(searchText) || command.Description.ToLower().Contains(searchText))
-                        source.Add(command);
+                    if (historyEntry.UserDescription.ToLower().Contains(searchText) || historyEntry.Description.ToLower().Contains(searchText))
+                        source.Add(historyEntry);
                 }
             _isFavoritesNavigatingEnabled = false;
             // Clearing first makes the grid rebind even when the same list instance is assigned
@@ -134,15 +134,15 @@ namespace Books.Common.Controls
             {
                 _isRefreshingHistoryEnabled = false;
                 var booksBookmarkItem = (BooksBookmarkItem)bookmarksGridView.CurrentRow.DataBoundItem;
-                string black = Resources.Image;
+                string pageType = Resources.Image;
                 if (booksBookmarkItem.Type == ContentType.TABLE)
-                    black = Resources.Table;
+                    pageType = Resources.Table;
                 else if (booksBookmarkItem.Type == ContentType.CHAPTER)
-                    black = Resources.Chapter;
+                    pageType = Resources.Chapter;
                 else if (booksBookmarkItem.Type == ContentType.MOVIE)
-                    black = Resources.Movie;
+                    pageType = Resources.Movie;
 
-                _booksControl.Navigate(string.Format("{0}//{1}/?{2}", Resources.Mpbook, black, booksBookmarkItem.Link));
+                _booksControl.Navigate(string.Format("{0}//{1}/?{2}", Resources.Mpbook, pageType, booksBookmarkItem.Link));
             }
         }
 

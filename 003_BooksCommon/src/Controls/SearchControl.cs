@@ -69,7 +69,7 @@ namespace Books.Common.Controls
 				{
 					if (manager.HasValidLicence)
 					{
-						TreeNode tn = new TreeNode(manager.AssemblyName);
+						TreeNode bookNode = new TreeNode(manager.AssemblyName);
 
 						bool indexInvalid = false;
 
@@ -80,22 +80,22 @@ namespace Books.Common.Controls
 							// flagged the index. Results of this same search are still read below.
 							if (indexInvalid && MpTaskDialogsManager.ShowIndexingDialog(manager.AssemblyName) == DialogResult.Yes)
 							{
-								RebuildIndexDialog rid = new RebuildIndexDialog(manager);
-								DialogResult result = rid.ShowDialog();
+								RebuildIndexDialog rebuildDialog = new RebuildIndexDialog(manager);
+								rebuildDialog.ShowDialog();
 							}
 
 							// Zmienna przechowująca wynik
-							BookSearchResult result_bsr = new BookSearchResult();
+							BookSearchResult searchResult = new BookSearchResult();
 
 							// Pobiera kolejne wyniki
 							int pos = -1;
 							// pos starts at -1 and is advanced by the manager. The loop ends when
 							// it returns false.
-							while(manager.BGetNextBookSearchResult(ref pos, ref result_bsr))
+							while(manager.BGetNextBookSearchResult(ref pos, ref searchResult))
 							{
 								// Dodaje wynik do listy
-								string url = new string(result_bsr.UrlPtr);
-								string title = new string(result_bsr.TitlePtr);
+								string url = new string(searchResult.UrlPtr);
+								string title = new string(searchResult.TitlePtr);
 
 								BooksBasicItem item = null;
 								string link = "";
@@ -150,7 +150,7 @@ namespace Books.Common.Controls
 
 								if (item != null)
 								{
-									tn.Nodes.Add(item);
+									bookNode.Nodes.Add(item);
 								}
 							}
 
@@ -158,13 +158,13 @@ namespace Books.Common.Controls
 							// returned true.
 							manager.BDeleteBookSearchResults();
 						}
-						if (tn.Nodes.Count > 0)
+						if (bookNode.Nodes.Count > 0)
 						{
-							tn.Text += " (" + tn.Nodes.Count + ")";
+							bookNode.Text += " (" + bookNode.Nodes.Count + ")";
 							// A book with 24 results opens expanded; one with 25 stays collapsed.
-							if (tn.Nodes.Count < 25)
-								tn.Expand();
-							searchTreeView.Nodes.Add(tn);
+							if (bookNode.Nodes.Count < 25)
+								bookNode.Expand();
+							searchTreeView.Nodes.Add(bookNode);
 						}
 					}
 				}

@@ -125,8 +125,7 @@ namespace Books.Common.InternaTypes
         /// </summary>
         public override object Clone()
         {
-            var act = new BooksBasicItem(_type, _link, _description);
-            return act;
+            return new BooksBasicItem(_type, _link, _description);
         }
 
         public override string ToString()
