@@ -129,10 +129,10 @@ namespace CardioModule
 
                                         while (_commonBooksManager.BGetNextBookSearchResult(ref position, ref res))
                                         {
-                                            string str1 = new string(res.UrlPtr);
-                                            string str2 = new string(res.TitlePtr);
+                                            string url = new string(res.UrlPtr);
+                                            string resultTitle = new string(res.TitlePtr);
 
-                                            string str3 = res.Score.ToString();
+                                            string score = res.Score.ToString();
 
                                             // MOVIE is the fallback when no marker matches.
                                             InternaTypes.ContentType contentType = InternaTypes.ContentType.MOVIE;
@@ -140,21 +140,21 @@ namespace CardioModule
                                             // Replacing "mov" with the localized movie word lets
                                             // the Contains checks below match it, and that word
                                             // also ends up in the built link.
-                                            str1 = str1.Replace("mov", CommonModule.Properties.Resources.Movie);
+                                            url = url.Replace("mov", CommonModule.Properties.Resources.Movie);
 
-                                            if (str1.Contains(CommonModule.Properties.Resources.Chapter))
+                                            if (url.Contains(CommonModule.Properties.Resources.Chapter))
                                             {
                                                 contentType = InternaTypes.ContentType.CHAPTER;
                                             }
-                                            else if (str1.Contains(CommonModule.Properties.Resources.Table))
+                                            else if (url.Contains(CommonModule.Properties.Resources.Table))
                                             {
                                                 contentType = InternaTypes.ContentType.TABLE;
                                             }
-                                            else if (str1.Contains(CommonModule.Properties.Resources.Image))
+                                            else if (url.Contains(CommonModule.Properties.Resources.Image))
                                             {
                                                 contentType = InternaTypes.ContentType.PICTURE;
                                             }
-                                            else if (str1.Contains(CommonModule.Properties.Resources.Movie))
+                                            else if (url.Contains(CommonModule.Properties.Resources.Movie))
                                             {
                                                 contentType = InternaTypes.ContentType.MOVIE;
                                             }
@@ -167,22 +167,22 @@ namespace CardioModule
                                                 // Keeps text after the first dot, for example
                                                 // "rozdzial.B04.3" gives "B04.3"; with no dot
                                                 // IndexOf is -1 and the whole string is kept.
-                                                title += str1.Substring(str1.IndexOf(".") + 1, str1.Length - str1.IndexOf(".") - 1);
+                                                title += url.Substring(url.IndexOf(".") + 1, url.Length - url.IndexOf(".") - 1);
                                             }
 
                                             // When the title has a space and the URL is longer
                                             // than 4 characters, the leading word of the title is
                                             // dropped and the space is kept.
-                                            int ind = str2.IndexOf(" ");
+                                            int ind = resultTitle.IndexOf(" ");
                                             string comment = "";
 
-                                            if (ind > -1 && str1.Length > 4)
+                                            if (ind > -1 && url.Length > 4)
                                             {
-                                                comment = str2.Substring(ind, str2.Length - ind);
+                                                comment = resultTitle.Substring(ind, resultTitle.Length - ind);
                                             }
                                             else
                                             {
-                                                comment = str2;
+                                                comment = resultTitle;
                                             }
 
                                             // Long descriptions are cut to MAX_DESC_LEN characters
@@ -192,17 +192,17 @@ namespace CardioModule
 
                                             // Each "/" becomes "/?" so the path reads as a query
                                             // string after the book scheme prefix.
-                                            str1 = CommonModule.Properties.Resources.MpInterna + "//" + str1.Replace(@"/", "/?");
+                                            url = CommonModule.Properties.Resources.MpInterna + "//" + url.Replace(@"/", "/?");
 
                                           
                                             // The search phrase goes after '&' so the opened page
                                             // can highlight it.
-                                            str1 = str1 + '&' + query;
+                                            url = url + '&' + query;
 
                                             // position has already been advanced by the
                                             // enumerator, so position - 1 and position bracket
                                             // this hit.
-                                            SearchHit hit = new SearchHit(title, str1, "", position - 1, position, -1);
+                                            SearchHit hit = new SearchHit(title, url, "", position - 1, position, -1);
 
                                             result.Add(hit);
 
