@@ -294,7 +294,7 @@ namespace LorveZo
                 try
                 {
                     bool booksLoaded = false;
-                    var moduls = new List<AssemblyConfiguration>();
+                    var modules = new List<AssemblyConfiguration>();
                     var fi = new FileInfo(Application.ExecutablePath);
                     var di = new DirectoryInfo(fi.DirectoryName);
                     Assembly ass = null;
@@ -341,10 +341,10 @@ namespace LorveZo
                                     if (ac.IsBookModule && !booksLoaded)
                                     {
                                         var bc = new Books.Common.BooksModuleConfiguration();
-                                        moduls.Add(bc);
+                                        modules.Add(bc);
                                         booksLoaded = true;
                                     }
-                                    moduls.Add(ac);
+                                    modules.Add(ac);
                                 }
                                 else
                                 {
@@ -362,15 +362,15 @@ namespace LorveZo
                     StatsLoggerManager.AddApplicationStart(moduleVers);
                     // The list is sorted before it is published; ordering comes from
                     // AssemblyConfiguration's comparison.
-                    moduls.Sort();
-                    AssemblySettings.SetAssemblyConfigs(moduls);
+                    modules.Sort();
+                    AssemblySettings.SetAssemblyConfigs(modules);
 
                     #region change client path
                     //***change client path***
 
-                    string di1 = fi.DirectoryName;
-                    string ini = di1 + @"\config.ini";
-                    string clientPath = di1 + @"\fbembed.dll";
+                    string programFolder = fi.DirectoryName;
+                    string ini = programFolder + @"\config.ini";
+                    string clientPath = programFolder + @"\fbembed.dll";
                     if (File.Exists(ini))
                     {
                         IniHandler iniFile = IniHandler.ReadIni(ini);
