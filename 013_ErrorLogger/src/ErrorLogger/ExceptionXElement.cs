@@ -108,8 +108,7 @@ namespace ErrorLogger
         public static XElement AddDatabaseInformations()
         {
             // Always an empty element; the node is present even with no database details.
-            var element = new XElement("SQLServer");
-            return element;
+            return new XElement("SQLServer");
         }
 
         /// <summary>
