@@ -11,8 +11,7 @@ namespace PluginBase
         {
             try
             {
-                XElement root = XElement.Load(Path.Combine((new FileInfo(Application.ExecutablePath)).DirectoryName, "ProfileSettingsTemplate.xml"));
-                return  root;
+                return XElement.Load(Path.Combine((new FileInfo(Application.ExecutablePath)).DirectoryName, "ProfileSettingsTemplate.xml"));
             }
             catch (Exception ex)
             {
