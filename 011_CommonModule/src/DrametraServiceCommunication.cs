@@ -182,7 +182,7 @@ namespace CommonModule
             return new GBSAnswer(string.Empty, GBSAnswer.AnswerType.ServiceNotWorking);
           }
         }
-        int aId = -1;
+        int requestId = -1;
         using (var cnn = new SqlConnection(_connectionString))
         {
           {
@@ -203,10 +203,10 @@ namespace CommonModule
               cmd2.Parameters.AddWithValue("@empGuid", (object)_empGuid ?? string.Empty);
               using (SqlDataReader reader = cmd2.ExecuteReader())
               {
-                // A null identity leaves aId at -1, which matches no row, so the call just waits
+                // A null identity leaves requestId at -1, which matches no row, so the call just waits
                 // out the timeout.
                 if (reader.Read())
-                  aId = reader["id"] == DBNull.Value ? -1 : Convert.ToInt32(reader["id"]);
+                  requestId = reader["id"] == DBNull.Value ? -1 : Convert.ToInt32(reader["id"]);
                 else
                   throw new Exception("not reading");
               }
@@ -218,7 +218,7 @@ namespace CommonModule
             {
               using (var cmd3 = cnn.CreateCommand())
               {
-                cmd3.CommandText = "SELECT answer FROM service_communication where id = " + aId;
+                cmd3.CommandText = "SELECT answer FROM service_communication where id = " + requestId;
                 using (SqlDataReader reader = cmd3.ExecuteReader())
                 {
                   if (reader.Read())
@@ -240,7 +240,7 @@ namespace CommonModule
             {
               using (var cmd3 = cnn.CreateCommand())
               {
-                cmd3.CommandText = "SELECT answer FROM service_communication where id = " + aId;
+                cmd3.CommandText = "SELECT answer FROM service_communication where id = " + requestId;
                 using (SqlDataReader reader = cmd3.ExecuteReader())
                 {
                   if (reader.Read())
@@ -249,8 +249,8 @@ namespace CommonModule
                     if (!string.IsNullOrEmpty(answer))
                     {
                       // Unlike the first loop, invalid XML here throws and ends as UnknownError.
-                      XElement xansw = XElement.Parse(answer);
-                      if (xansw.Element("type") == null || (xansw.Element("type") != null && xansw.Element("type").Value.ToString() != "4"))
+                      XElement answerElement = XElement.Parse(answer);
+                      if (answerElement.Element("type") == null || (answerElement.Element("type") != null && answerElement.Element("type").Value != "4"))
                         return new GBSAnswer(answer, GBSAnswer.AnswerType.ProperAnswer);
                     }
                   }
@@ -263,7 +263,7 @@ namespace CommonModule
             // The request row is removed on timeout so it does not stay in the table.
             using (var cmd4 = cnn.CreateCommand())
             {
-              cmd4.CommandText = "DELETE from service_communication where id = " + aId;
+              cmd4.CommandText = "DELETE from service_communication where id = " + requestId;
               cmd4.ExecuteNonQuery();
             }
             if (withDiagnose)

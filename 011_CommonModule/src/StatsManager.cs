@@ -61,10 +61,10 @@ namespace CommonModule
 
 			if (_stats != null)
 			{
-				XmlSerializer s = new XmlSerializer(typeof(UsageStats));
-				TextWriter r = new StringWriter(sb);
-				s.Serialize(r, _stats);
-				r.Close();
+				XmlSerializer serializer = new XmlSerializer(typeof(UsageStats));
+				TextWriter writer = new StringWriter(sb);
+				serializer.Serialize(writer, _stats);
+				writer.Close();
 			}
 			return sb.ToString();
 		}

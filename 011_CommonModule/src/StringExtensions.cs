@@ -50,8 +50,8 @@ namespace CommonModule
 
 			// Removes opening, closing and self-closing tags along with their attributes; quoted
 			// attribute values may contain '>'. Text between tags is kept.
-			Regex RE = new Regex(@"</?\w+((\s+\w+(\s*=\s*(?:"".*?""|'.*?'|[^'"">\s]+))?)+\s*|\s*)/?>", RegexOptions.Singleline);
-			return RE.Replace(text, string.Empty);
+			Regex tags = new Regex(@"</?\w+((\s+\w+(\s*=\s*(?:"".*?""|'.*?'|[^'"">\s]+))?)+\s*|\s*)/?>", RegexOptions.Singleline);
+			return tags.Replace(text, string.Empty);
 		}
 
 		/// <summary>

@@ -101,14 +101,14 @@ namespace CommonModule
 			XElement xstats = new XElement("stat", new XAttribute("guid", _guid));			
 			if (_allSessions != null)
 			{
-				XElement modeles = new XElement("modules");
+				XElement modules = new XElement("modules");
 				foreach (KeyValuePair<string, List<KeyValuePair<string, int>>> allSession in _allSessions)
 				{
 					XElement xsession = new XElement("appsession", new XAttribute("date", allSession.Key));
 					allSession.Value.ForEach(se => xsession.Add(new XElement("hit", new XAttribute("module", se.Key), new XAttribute("span", se.Value))));
-					modeles.Add(xsession);
+					modules.Add(xsession);
 				}
-				xstats.Add(modeles);
+				xstats.Add(modules);
 			}
 
 			if (_searchStats != null && _searchStats.Count > 0)

@@ -162,7 +162,6 @@ namespace CommonModule.CustomControls
                 else
                 {
                     fontFamilyName = _textBox.SelectionFont.Name;
-                    FontFamily selectedFontFamily = _textBox.SelectionFont.FontFamily;
                     newFontStyle = _textBox.SelectionFont.Style;
                 }
                 Font newFont = new Font(fontFamilyName, fontSize, newFontStyle);
