@@ -109,14 +109,14 @@ namespace renneMex.Controls
         /// Visibility and required flag are applied. Lengths from the XML are not used for combo
         /// boxes.
         /// </summary>
-        public static void InitializeControl(DefaultComboBox btn)
+        public static void InitializeControl(DefaultComboBox comboBox)
         {
-            if (String.IsNullOrEmpty(btn.ControlCode))
+            if (String.IsNullOrEmpty(comboBox.ControlCode))
             {
                 return;
             }
 
-            ControlDescription descr = ControlDescriptionsManager.GetControlDescription(btn.ControlCode);
+            ControlDescription descr = ControlDescriptionsManager.GetControlDescription(comboBox.ControlCode);
 
             if (descr == null)
             {
@@ -125,24 +125,24 @@ namespace renneMex.Controls
 
             if (ControlDescriptionsManager.UseNfz == true)
             {                
-                btn.Visible = descr.VisibleMode == ControlDescription.VisibilityMode.AlwaysVisible || descr.VisibleMode == ControlDescription.VisibilityMode.VisibleIfNfz;
-                btn.IsRequired = descr.RequiredMode == ControlDescription.RequireValueMode.RequiredAlways || descr.RequiredMode == ControlDescription.RequireValueMode.RequiredIfNfz;
+                comboBox.Visible = descr.VisibleMode == ControlDescription.VisibilityMode.AlwaysVisible || descr.VisibleMode == ControlDescription.VisibilityMode.VisibleIfNfz;
+                comboBox.IsRequired = descr.RequiredMode == ControlDescription.RequireValueMode.RequiredAlways || descr.RequiredMode == ControlDescription.RequireValueMode.RequiredIfNfz;
             }
             else
             {                
-                btn.Visible = descr.VisibleMode == ControlDescription.VisibilityMode.AlwaysVisible;
-                btn.IsRequired = descr.RequiredMode == ControlDescription.RequireValueMode.RequiredAlways;
+                comboBox.Visible = descr.VisibleMode == ControlDescription.VisibilityMode.AlwaysVisible;
+                comboBox.IsRequired = descr.RequiredMode == ControlDescription.RequireValueMode.RequiredAlways;
             }
         }       
 
-        internal static void InitializeControl(StringAutoCOmplete btn)
+        internal static void InitializeControl(StringAutoCOmplete autoComplete)
         {
-            if (String.IsNullOrEmpty(btn.ControlCode))
+            if (String.IsNullOrEmpty(autoComplete.ControlCode))
             {
                 return;
             }
 
-            ControlDescription descr = ControlDescriptionsManager.GetControlDescription(btn.ControlCode);
+            ControlDescription descr = ControlDescriptionsManager.GetControlDescription(autoComplete.ControlCode);
 
             if (descr == null)
             {
@@ -151,13 +151,13 @@ namespace renneMex.Controls
 
             if (ControlDescriptionsManager.UseNfz == true)
             {               
-                btn.Visible = descr.VisibleMode == ControlDescription.VisibilityMode.AlwaysVisible || descr.VisibleMode == ControlDescription.VisibilityMode.VisibleIfNfz;
-                btn.IsRequired = descr.RequiredMode == ControlDescription.RequireValueMode.RequiredAlways || descr.RequiredMode == ControlDescription.RequireValueMode.RequiredIfNfz;
+                autoComplete.Visible = descr.VisibleMode == ControlDescription.VisibilityMode.AlwaysVisible || descr.VisibleMode == ControlDescription.VisibilityMode.VisibleIfNfz;
+                autoComplete.IsRequired = descr.RequiredMode == ControlDescription.RequireValueMode.RequiredAlways || descr.RequiredMode == ControlDescription.RequireValueMode.RequiredIfNfz;
             }
             else
             {                
-                btn.Visible = descr.VisibleMode == ControlDescription.VisibilityMode.AlwaysVisible;
-                btn.IsRequired = descr.RequiredMode == ControlDescription.RequireValueMode.RequiredAlways;
+                autoComplete.Visible = descr.VisibleMode == ControlDescription.VisibilityMode.AlwaysVisible;
+                autoComplete.IsRequired = descr.RequiredMode == ControlDescription.RequireValueMode.RequiredAlways;
             }
         }
 
@@ -219,14 +219,14 @@ namespace renneMex.Controls
             }
         }
 
-        internal static void InitializeControl(DefaultComboBoxAutoComplete btn)
+        internal static void InitializeControl(DefaultComboBoxAutoComplete comboBox)
         {
-            if (String.IsNullOrEmpty(btn.ControlCode))
+            if (String.IsNullOrEmpty(comboBox.ControlCode))
             {
                 return;
             }
 
-            ControlDescription descr = ControlDescriptionsManager.GetControlDescription(btn.ControlCode);
+            ControlDescription descr = ControlDescriptionsManager.GetControlDescription(comboBox.ControlCode);
 
             if (descr == null)
             {
@@ -235,13 +235,13 @@ namespace renneMex.Controls
 
             if (ControlDescriptionsManager.UseNfz == true)
             {                
-                btn.Visible = descr.VisibleMode == ControlDescription.VisibilityMode.AlwaysVisible || descr.VisibleMode == ControlDescription.VisibilityMode.VisibleIfNfz;
-                btn.IsRequired = descr.RequiredMode == ControlDescription.RequireValueMode.RequiredAlways || descr.RequiredMode == ControlDescription.RequireValueMode.RequiredIfNfz;
+                comboBox.Visible = descr.VisibleMode == ControlDescription.VisibilityMode.AlwaysVisible || descr.VisibleMode == ControlDescription.VisibilityMode.VisibleIfNfz;
+                comboBox.IsRequired = descr.RequiredMode == ControlDescription.RequireValueMode.RequiredAlways || descr.RequiredMode == ControlDescription.RequireValueMode.RequiredIfNfz;
             }
             else
             {                
-                btn.Visible = descr.VisibleMode == ControlDescription.VisibilityMode.AlwaysVisible;
-                btn.IsRequired = descr.RequiredMode == ControlDescription.RequireValueMode.RequiredAlways;
+                comboBox.Visible = descr.VisibleMode == ControlDescription.VisibilityMode.AlwaysVisible;
+                comboBox.IsRequired = descr.RequiredMode == ControlDescription.RequireValueMode.RequiredAlways;
             }
         }
 
@@ -312,9 +312,9 @@ namespace renneMex.Controls
             }
         }
 
-        public static void SetEnableControl(this KryptonRadioButton chk, Control cmb)
+        public static void SetEnableControl(this KryptonRadioButton rd, Control ctrl)
         {
-            cmb.Enabled = chk.Checked;
+            ctrl.Enabled = rd.Checked;
         }
 
         public static void SetDisabledControl(this KryptonRadioButton rd, Control ctrl)
@@ -330,16 +330,16 @@ namespace renneMex.Controls
             }
         }
 
-        public static void SetDisabledControl(this KryptonCheckBox rd, Control ctrl)
+        public static void SetDisabledControl(this KryptonCheckBox chk, Control ctrl)
         {
-            ctrl.Enabled = !rd.Checked;
+            ctrl.Enabled = !chk.Checked;
         }
 
-        public static void SetDisabledControl(this KryptonCheckBox rd, params Control[] ctrls)
+        public static void SetDisabledControl(this KryptonCheckBox chk, params Control[] ctrls)
         {
             foreach (Control curr in ctrls)
             {
-                curr.Enabled = !rd.Checked;
+                curr.Enabled = !chk.Checked;
             }
         }
 
@@ -374,14 +374,14 @@ namespace renneMex.Controls
                 var methodName = st.GetFrame(1).GetMethod().Name;
                 var declaringType = st.GetFrame(1).GetMethod().DeclaringType;
 
-                var assamblyName = string.Empty;
+                var assemblyName = string.Empty;
                 var className = string.Empty;
 
                 // DeclaringType can be null, for example for dynamic methods. The type and
                 // assembly names then stay empty.
                 if (declaringType != null)
                 {
-                    assamblyName = declaringType.AssemblyQualifiedName;
+                    assemblyName = declaringType.AssemblyQualifiedName;
                     className = declaringType.Name;
                 }
 
@@ -389,7 +389,7 @@ namespace renneMex.Controls
                     string.Format("Exception in {0}.{1}, assembly : {2}",
                         className,
                         methodName,
-                        assamblyName));
+                        assemblyName));
             }
             catch (Exception e)
             {
