@@ -374,10 +374,10 @@ namespace MedsModule
         {
             try
             {
-                int tf = ProfileSettings.GetInt("medsTabsVisible");
-                foreach (KryptonPage pageKu in kryptonNavigator1.Pages)
+                int visibleTabs = ProfileSettings.GetInt("medsTabsVisible");
+                foreach (KryptonPage page in kryptonNavigator1.Pages)
                 {
-                    addPageMenuItem(pageKu, tf);
+                    addPageMenuItem(page, visibleTabs);
                 }
             }
             catch (Exception ex)
@@ -619,20 +619,20 @@ namespace MedsModule
         private string RemoveTags(String text)
         {
             string ret = string.Empty;
-            bool add = false;
+            bool insideTag = false;
             // Strings are concatenated one character at a time, so the cost grows with the square
             // of the text length.
             for (int i = 0; i < text.Length; i++)
             {
                 if (text[i] == '<')
                 {
-                    add = true;
+                    insideTag = true;
                 }
                 if (text[i] == '>')
                 {
-                    add = false;
+                    insideTag = false;
                 }
-                else if (!add)
+                else if (!insideTag)
                 {
                     ret = ret + text[i];
                 }
@@ -668,7 +668,7 @@ namespace MedsModule
                 kryptonDataGridView1.Rows.Clear();
                 bool found = false;
                 bool foundSponsor = false;
-                int ret = -1;
+                int matchedRowIndex = -1;
 
                 // With no preparations, a substance still shows its details. It is looked up by
                 // substance id alone, with -1 for the item and content ids.
@@ -687,14 +687,14 @@ namespace MedsModule
                 noEventSend = false;
                 foreach (MedGridItem item in medGridItems)
                 {
-                    var dgvRow = kryptonDataGridView1.Rows.Add(item.toArray());
+                    var rowIndex = kryptonDataGridView1.Rows.Add(item.toArray());
                     if (!found)
                     {
                         // The first row wins. For a medicine it is matched by name, for a
                         // substance by substance id.
                         if ((args.Item.Type == MedsItemType.Med && item.Name == args.Item.Name) || ((args.Item.Type == MedsItemType.Subst || args.Item.Type == MedsItemType.SubstFake) && item.SubstId == args.Item.SubstId))
                         {
-                            ret = dgvRow;
+                            matchedRowIndex = rowIndex;
                             found = true;
                         }
                     }
@@ -710,16 +710,16 @@ namespace MedsModule
                                 if (item.SubstId == args.Item.SubstId)
                                 {
 
-                                    ret = dgvRow;
+                                    matchedRowIndex = rowIndex;
                                     foundSponsor = true;
                                     found = true;
                                 }
                             }
                         }
-                        kryptonDataGridView1.Rows[dgvRow].DefaultCellStyle.ForeColor = Color.Blue;
+                        kryptonDataGridView1.Rows[rowIndex].DefaultCellStyle.ForeColor = Color.Blue;
                     }
 
-                    foreach (DataGridViewCell cell in kryptonDataGridView1.Rows[dgvRow].Cells)
+                    foreach (DataGridViewCell cell in kryptonDataGridView1.Rows[rowIndex].Cells)
                     {
 
                         // Tooltips are chosen by column Name, not by header or data property.
@@ -784,24 +784,24 @@ namespace MedsModule
                 _isGridSelectionChangedEnabled = true;
                 // The row is selected before ApplySort. Afterwards its index may no longer match
                 // its position, so the scroll position refers to the pre-sort row order.
-                if (ret >= 0)
+                if (matchedRowIndex >= 0)
                 {
-                    kryptonDataGridView1.Rows[ret].Selected = true;
-                    kryptonDataGridView1.FirstDisplayedScrollingRowIndex = ret;
+                    kryptonDataGridView1.Rows[matchedRowIndex].Selected = true;
+                    kryptonDataGridView1.FirstDisplayedScrollingRowIndex = matchedRowIndex;
                 }
 
 
                 kryptonDataGridView1.ApplySort();
                 // If nothing matched, the first row after sorting is selected so the detail panel
                 // never stays stale when rows exist.
-                if (ret < 0 && kryptonDataGridView1.Rows.Count > 0)
+                if (matchedRowIndex < 0 && kryptonDataGridView1.Rows.Count > 0)
                 {
                     kryptonDataGridView1.Rows[0].Selected = true;
                 }
-                // ret of 0 or below fires selectionChanged explicitly, because events were muted
+                // matchedRowIndex of 0 or below fires selectionChanged explicitly, because events were muted
                 // while the rows were added. A match in any later row relies on the grid's own
                 // selection event.
-                if (ret <= 0)
+                if (matchedRowIndex <= 0)
                 {
                     selectionChanged(false);
                 }
@@ -1320,26 +1320,26 @@ namespace MedsModule
             {
                 // Reads the stored sum again on every click, so two panels sharing the setting
                 // stay in step.
-                int profBufor = ProfileSettings.GetInt("medsTabsVisible");
-                int num = int.Parse((string)page.Tag);
+                int visibleTabs = ProfileSettings.GetInt("medsTabsVisible");
+                int pageBit = int.Parse((string)page.Tag);
                 page.Visible = item.Checked;
                 if (page.Visible)
                 {
-                    ProfileSettings.SaveSetting("medsTabsVisible", (profBufor + num).ToString());
+                    ProfileSettings.SaveSetting("medsTabsVisible", (visibleTabs + pageBit).ToString());
                     kryptonNavigator1.SelectedPage = page;
                 }
                 else
                 {
-                    ProfileSettings.SaveSetting("medsTabsVisible", (profBufor - num).ToString());
+                    ProfileSettings.SaveSetting("medsTabsVisible", (visibleTabs - pageBit).ToString());
                 }
             }
         }
 
         /// <summary>
         /// The UNI tab is always visible and its menu entry cannot be unchecked. For other tabs, a
-        /// page is shown when all of its Tag bits are set in num.
+        /// page is shown when all of its Tag bits are set in visibleTabs.
         /// </summary>
-        private void addPageMenuItem(KryptonPage page, int num)
+        private void addPageMenuItem(KryptonPage page, int visibleTabs)
         {
             KryptonContextMenuItem item = new KryptonContextMenuItem(page.Text+" - "+page.TextTitle, pageContext_Click);
             if (page == uniTab)
@@ -1349,8 +1349,8 @@ namespace MedsModule
             }
             else
             {
-                int num2 = int.Parse((string)page.Tag);
-                if ((num & num2) == num2)
+                int pageBit = int.Parse((string)page.Tag);
+                if ((visibleTabs & pageBit) == pageBit)
                 {
                     page.Visible = true;
                     item.Checked = true;

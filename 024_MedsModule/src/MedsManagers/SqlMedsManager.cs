@@ -91,8 +91,8 @@ namespace MedsModule.MedsManagers
                         // j keeps counting across both queries, so trade-name hits are numbered
                         // after the substance hits. The link prefix S_ or T_ tells the two kinds
                         // apart.
-                        SearchHit nfo = new SearchHit(name, "mpslek://?S_" + Convert.ToInt32(reader["subst_id"]), "", j, j, -1);
-                        list.Add(nfo);
+                        SearchHit hit = new SearchHit(name, "mpslek://?S_" + Convert.ToInt32(reader["subst_id"]), "", j, j, -1);
+                        list.Add(hit);
                         j++;
                     }
                 }
@@ -113,8 +113,8 @@ namespace MedsModule.MedsManagers
                             sufix = " " + Convert.ToString(reader["name_sufix"]);
                         }
                         name += sufix;
-                        SearchHit nfo = new SearchHit(name, "mpslek://?T_" + Convert.ToInt32(reader["tradename_id"]), "", j, j, -1);
-                        list.Add(nfo);
+                        SearchHit hit = new SearchHit(name, "mpslek://?T_" + Convert.ToInt32(reader["tradename_id"]), "", j, j, -1);
+                        list.Add(hit);
                         j++;
                     }
                 }
