@@ -18,12 +18,11 @@ namespace AlneLin.Data
 
     public static string GetKeyedHash<T>(this object instance, byte[] key) where T : System.Security.Cryptography.KeyedHashAlgorithm, new()
     {
-      T t = default(T);
-      t = new T();
+      T algorithm = new T();
       // The key must be set before computeHash runs, since ComputeHash uses the key current at
       // that moment.
-      t.Key = key;
-      return ObjectExtensions.computeHash(instance, t);
+      algorithm.Key = key;
+      return ObjectExtensions.computeHash(instance, algorithm);
     }
 
     public static string GetMD5Hash(this object instance)

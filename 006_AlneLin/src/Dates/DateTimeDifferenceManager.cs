@@ -60,8 +60,7 @@ namespace AlneLin.Dates
     /// </summary>
     public static int CalculateAge(DateTime birthDate)
     {
-      DateTime calcDate = DateTime.Today;
-      return CalculateAge(birthDate, calcDate);
+      return CalculateAge(birthDate, DateTime.Today);
     }
 
     /// <summary>

@@ -50,10 +50,10 @@ namespace AlneLin.FlowDocuments
                 memoryStreamRtf.Position = 0;
 
 
-                Paragraph p = new Paragraph();
-                TextRange t = new TextRange(p.ContentStart, p.ContentEnd);
-                t.Load(memoryStreamRtf, DataFormats.Rtf);
-                return t.Text;
+                Paragraph paragraph = new Paragraph();
+                TextRange range = new TextRange(paragraph.ContentStart, paragraph.ContentEnd);
+                range.Load(memoryStreamRtf, DataFormats.Rtf);
+                return range.Text;
             }
             catch (Exception)
             {
@@ -70,7 +70,7 @@ namespace AlneLin.FlowDocuments
     /// Checks only the header: optional leading whitespace, "{", one or more backslashes, then
     /// "rtf". The body is not validated.
     /// </summary>
-    private const string isRtf = @"^\s*\{\\+rtf.*";
+    private const string rtfPattern = @"^\s*\{\\+rtf.*";
 
     public static bool IsRtf(this string txt)
     {
@@ -79,7 +79,7 @@ namespace AlneLin.FlowDocuments
         return false;
       }
 
-      return Regex.IsMatch(txt, isRtf);
+      return Regex.IsMatch(txt, rtfPattern);
     }
   }
 }
