@@ -49,7 +49,7 @@ namespace ErrorLogger
                             exception.StackTrace
                                      .Split('\n')
                                      .Select(frame => new { frame, prettierFrame = frame.Substring(5).Trim() })
-                                     .Select(aa => new XElement("Frame", StringCoding.Base64Encode(aa.prettierFrame)))));
+                                     .Select(frameInfo => new XElement("Frame", StringCoding.Base64Encode(frameInfo.prettierFrame)))));
 
             // Each Data key becomes an element name, with characters not allowed in XML names
             // escaped. A null value is written as the plain text "null", without Base64.
@@ -83,16 +83,16 @@ namespace ErrorLogger
             try
             {
                 //dodaj informacje o programie
-                var prog_info = new XElement("renneMex");
+                var programInfo = new XElement("renneMex");
 
                 // If the element already has a parent, Add attaches a copy, so the shared element
                 // stays where it is.
                 if (InformationsSet.GuidElement != null)
-                    prog_info.Add(InformationsSet.GuidElement);
+                    programInfo.Add(InformationsSet.GuidElement);
                 if (InformationsSet.AssembliesList != null)
-                    prog_info.Add(InformationsSet.AssembliesList);
+                    programInfo.Add(InformationsSet.AssembliesList);
 
-                return prog_info;
+                return programInfo;
             }
             catch (Exception ex)
             {
@@ -116,22 +116,22 @@ namespace ErrorLogger
         /// </summary>
         public static XElement AddEnvironmentData()
         {
-            var env_info = new XElement("Environment");
-            var ele = new XElement("Machine");
-            env_info.Add(ele);
-            ele.Add(new XElement("MachineName", StringCoding.Base64Encode(System.Environment.MachineName)));
-            ele.Add(new XElement("OSVersion", StringCoding.Base64Encode(System.Environment.OSVersion.VersionString + " " +
+            var environment = new XElement("Environment");
+            var machine = new XElement("Machine");
+            environment.Add(machine);
+            machine.Add(new XElement("MachineName", StringCoding.Base64Encode(System.Environment.MachineName)));
+            machine.Add(new XElement("OSVersion", StringCoding.Base64Encode(System.Environment.OSVersion.VersionString + " " +
                System.Environment.OSVersion.Version.Major + "." + System.Environment.OSVersion.Version.Minor)));
             // ProcessorCount, WorkingSet and UserInteractive are written as plain values; only the
             // string fields are Base64 encoded.
-            ele.Add(new XElement("ProcessorCount", System.Environment.ProcessorCount));
-            ele.Add(new XElement("UserName", StringCoding.Base64Encode(System.Environment.UserName)));
+            machine.Add(new XElement("ProcessorCount", System.Environment.ProcessorCount));
+            machine.Add(new XElement("UserName", StringCoding.Base64Encode(System.Environment.UserName)));
             // WorkingSet is the memory mapped to this process, not the total physical memory of
             // the machine.
-            ele.Add(new XElement("PysicalMemory", System.Environment.WorkingSet));
-            ele.Add(new XElement("InteractiveProcess", System.Environment.UserInteractive));
+            machine.Add(new XElement("PysicalMemory", System.Environment.WorkingSet));
+            machine.Add(new XElement("InteractiveProcess", System.Environment.UserInteractive));
 
-            return env_info;
+            return environment;
         }
     }
 }

@@ -69,13 +69,13 @@ namespace ErrorLogger
         /// </summary>
         public static void AddApplicationStart(Dictionary<string, string> assemblies)
         {
-            foreach (KeyValuePair<string, string> assmbl in assemblies)
+            foreach (KeyValuePair<string, string> assembly in assemblies)
             {
-                XElement x = new XElement("module");
-                x.SetAttributeValue("name", assmbl.Key);
-                x.SetAttributeValue("version", assmbl.Value);
-                x.SetAttributeValue("date", DateTime.Now);
-                AddModuleItem(x);
+                XElement module = new XElement("module");
+                module.SetAttributeValue("name", assembly.Key);
+                module.SetAttributeValue("version", assembly.Value);
+                module.SetAttributeValue("date", DateTime.Now);
+                AddModuleItem(module);
             }
         }
 
@@ -142,8 +142,7 @@ namespace ErrorLogger
                 {
                     foreach (var item in _medStats)
                     {
-                        var x = item.GetAsXElement();
-                        AddMedsStatsToFile(x);
+                        AddMedsStatsToFile(item.GetAsXElement());
                     }
                     _medStats.Clear();
                 }
