@@ -24,7 +24,7 @@ namespace ArchiveData {
         private BookmarkCategory _rootCategory;
         private BookmarkCategory _selectedCategory;
         private BookmarkCategory _myBookmarksCategory;
-        private BookmarkCategory _newCategory;
+        private BookmarkCategory _historyCategory;
 
         #region Private methods
 
@@ -54,24 +54,24 @@ namespace ArchiveData {
                 // after this call. A null parent also makes AddCategory assign _rootCategory.
                 this.AddCategory(_rootCategory, null);
 
-                _newCategory = new BookmarkCategory(-1, _rootCategory.Id, "Historia", 0, CategoryType.NOTEDITABLE);
-                this.AddCategory(_newCategory, _rootCategory);
+                _historyCategory = new BookmarkCategory(-1, _rootCategory.Id, "Historia", 0, CategoryType.NOTEDITABLE);
+                this.AddCategory(_historyCategory, _rootCategory);
 
                 _myBookmarksCategory = new BookmarkCategory(-1, _rootCategory.Id, "Moje zakładki", 0, CategoryType.EDITABLE);
                 this.AddCategory(_myBookmarksCategory, _rootCategory);
             } else {
                 // A loaded tree must keep the creation order above: history is the root's first
                 // child and my bookmarks is the second.
-                _newCategory = (BookmarkCategory)_rootCategory.FirstNode;
-                _myBookmarksCategory = (BookmarkCategory)_newCategory.NextNode;
+                _historyCategory = (BookmarkCategory)_rootCategory.FirstNode;
+                _myBookmarksCategory = (BookmarkCategory)_historyCategory.NextNode;
             }
 
             // Image indices 0, 1 and 2 go to root, history and my bookmarks, whether the tree was
             // created or loaded.
             _rootCategory.SelectedImageIndex = 0;
             _rootCategory.ImageIndex = 0;
-            _newCategory.SelectedImageIndex = 1;
-            _newCategory.ImageIndex = 1;
+            _historyCategory.SelectedImageIndex = 1;
+            _historyCategory.ImageIndex = 1;
             _myBookmarksCategory.SelectedImageIndex = 2;
             _myBookmarksCategory.ImageIndex = 2;
         }
@@ -99,7 +99,7 @@ namespace ArchiveData {
         /// The history category, which AddLastVisitedItem and GetFirstRecentItems always use.
         /// </summary>
         public BookmarkCategory LastVisitedCategory {
-            get { return _newCategory; }
+            get { return _historyCategory; }
         }
 
         public BookmarkCategory MyBookmarksCategory {
@@ -163,7 +163,7 @@ namespace ArchiveData {
         public SortableBindingList<BookmarkItem> GetFirstRecentItems(int moduleId, int count) {
 
             SortableBindingList<BookmarkItem> items = new SortableBindingList<BookmarkItem>();
-            List<BookmarkItem> savedItems = _dbManager.GetTopBookmarksForCategoryAndModule(_newCategory, moduleId, count);
+            List<BookmarkItem> savedItems = _dbManager.GetTopBookmarksForCategoryAndModule(_historyCategory, moduleId, count);
             // The list is sorted by BookmarkItem's default ordering before the cap, so the cap
             // keeps the first items in that order.
             savedItems.Sort();
@@ -307,7 +307,7 @@ namespace ArchiveData {
 
         public void AddLastVisitedItem(BookmarkItem item, int moduleId) {
             // Visited items always go into the history category.
-            _dbManager.AddLastVisitedItem(item, _newCategory.Id, moduleId);
+            _dbManager.AddLastVisitedItem(item, _historyCategory.Id, moduleId);
         }
 
         public SortableBindingList<BookmarkItem> SearchForBookmarks(string filter) {
