@@ -128,25 +128,25 @@ namespace ArchiveModule
                     int orderNr = 0;
 
                     // Asterisks are removed before searching, so a query "ab*" searches for "ab".
-                    List<BookmarkItem> bItemList = store.SearchForBookmarksToList(query.Replace("*",""));
+                    List<BookmarkItem> bookmarks = store.SearchForBookmarksToList(query.Replace("*",""));
 
                     // Descending order by UserDescription decides which bookmark is kept when
                     // several share a Url, and which orderNr each kept hit receives.
-                    bItemList.Sort(delegate(BookmarkItem b1, BookmarkItem b2)
+                    bookmarks.Sort(delegate(BookmarkItem b1, BookmarkItem b2)
                     {
                         return b2.UserDescription.CompareTo(b1.UserDescription);
                     });
 
                     SearchHit hit = null;
 
-                    foreach (BookmarkItem bmItem in bItemList)
+                    foreach (BookmarkItem bookmark in bookmarks)
                     {
-                        string url = bmItem.Url;
+                        string url = bookmark.Url;
                         // Only the first bookmark seen for each Url becomes a hit; orderNr
                         // advances only for added hits, so the numbers run 0 to n-1 without gaps.
                         if (hits.Find(delegate(SearchHit p) { return p.Url == url; }) == null)
                         {
-                            hit = new SearchHit(bmItem.Title, bmItem.Url, bmItem.UserDescription, orderNr++, 0, 0);
+                            hit = new SearchHit(bookmark.Title, bookmark.Url, bookmark.UserDescription, orderNr++, 0, 0);
                             hits.Add(hit);
                         }
                     }
