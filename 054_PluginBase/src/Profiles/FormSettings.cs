@@ -59,10 +59,10 @@ namespace PluginBase.Profiles
                 }
                 if (formElement.Attribute("state") != null)
                 {
-                    int myState = 0;
+                    int state = 0;
                     // A state value that fails to parse becomes 0, which is Normal.
-                    int.TryParse(formElement.Attribute("state").Value, out myState);
-                    _windowState = (FormWindowState)myState;
+                    int.TryParse(formElement.Attribute("state").Value, out state);
+                    _windowState = (FormWindowState)state;
                 }
 
                 int posX = 0;

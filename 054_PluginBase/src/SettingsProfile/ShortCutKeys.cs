@@ -17,18 +17,18 @@ namespace PluginBase.SettingsProfile
         /// Defaults must stay distinct from each other, otherwise changing one of the duplicates
         /// back would be refused.
         /// </summary>
-        private Keys _bookmarksKey = (Keys)(Keys.Control | Keys.E);
-        private Keys _historyKey = (Keys)(Keys.Control | Keys.H);
-        private Keys _quitKey = (Keys)(Keys.Control | Keys.Q);
-        private Keys _addBookmarkKey = (Keys)(Keys.Control | Keys.D);
-        private Keys _leftPanelKey = (Keys)(Keys.Control | Keys.L);
+        private Keys _bookmarksKey = Keys.Control | Keys.E;
+        private Keys _historyKey = Keys.Control | Keys.H;
+        private Keys _quitKey = Keys.Control | Keys.Q;
+        private Keys _addBookmarkKey = Keys.Control | Keys.D;
+        private Keys _leftPanelKey = Keys.Control | Keys.L;
         private Keys _fullscreenKey = Keys.F11;
-        private Keys _backKey = (Keys)(Keys.Control | Keys.B);
-        private Keys _settingsKey = (Keys)(Keys.Control | Keys.U);
+        private Keys _backKey = Keys.Control | Keys.B;
+        private Keys _settingsKey = Keys.Control | Keys.U;
         private Keys _helpKey = Keys.F1;
-        private Keys _highlightKey = (Keys)(Keys.Control | Keys.P);
-        private Keys _unhighlightKey = (Keys)(Keys.Control | Keys.W);
-        private Keys _fastSearchKey = (Keys)(Keys.Control | Keys.F);
+        private Keys _highlightKey = Keys.Control | Keys.P;
+        private Keys _unhighlightKey = Keys.Control | Keys.W;
+        private Keys _fastSearchKey = Keys.Control | Keys.F;
         /// <summary>
         /// Rebuilt on each check from the current fields, so it never needs to be serialized and is
         /// null after deserialization until the first check.
@@ -59,7 +59,7 @@ namespace PluginBase.SettingsProfile
             }
         }
 
-        [Category("Główne"), Description("Pokaż panel szybkiego wyszukiwania"), DefaultValue((Keys)(Keys.Control | Keys.F))]
+        [Category("Główne"), Description("Pokaż panel szybkiego wyszukiwania"), DefaultValue(Keys.Control | Keys.F)]
         public Keys SzybkieWyszukiwanie
         {
             get { return _fastSearchKey; }
@@ -75,7 +75,7 @@ namespace PluginBase.SettingsProfile
         }
 
 
-        [Category("Zakładki"), Description("Dodaj podświetlenie zaznaczonego fragmentu"), DefaultValue((Keys)(Keys.Control | Keys.P))]
+        [Category("Zakładki"), Description("Dodaj podświetlenie zaznaczonego fragmentu"), DefaultValue(Keys.Control | Keys.P)]
         public Keys DodajPodświetlenie
         {
             get { return _highlightKey; }
@@ -90,7 +90,7 @@ namespace PluginBase.SettingsProfile
             }
         }
 
-        [Category("Zakładki"), Description("Usuwa podświetlenie zaznaczonego fragmentu"), DefaultValue((Keys)(Keys.Control | Keys.W))]
+        [Category("Zakładki"), Description("Usuwa podświetlenie zaznaczonego fragmentu"), DefaultValue(Keys.Control | Keys.W)]
         public Keys UsuńPodświetlenie
         {
             get { return _unhighlightKey; }
@@ -105,7 +105,7 @@ namespace PluginBase.SettingsProfile
             }
         }
 
-        [Category("Zakładki"), Description("Dodaj nową zakładkę"), DefaultValue((Keys)(Keys.Control | Keys.D))]
+        [Category("Zakładki"), Description("Dodaj nową zakładkę"), DefaultValue(Keys.Control | Keys.D)]
         public Keys DodajZakladke
         {
             get { return _addBookmarkKey; }
@@ -120,7 +120,7 @@ namespace PluginBase.SettingsProfile
             }
         }
 
-        [Category("Główne"), Description("Ukryj panel boczny"), DefaultValue((Keys)(Keys.Control | Keys.L))]
+        [Category("Główne"), Description("Ukryj panel boczny"), DefaultValue(Keys.Control | Keys.L)]
         public Keys UkryjPanelBoczny
         {
             get { return _leftPanelKey; }
@@ -150,7 +150,7 @@ namespace PluginBase.SettingsProfile
             }
         }
 
-        [Category("Główne"), Description("Powrót"), DefaultValue((Keys)(Keys.Control | Keys.B))]
+        [Category("Główne"), Description("Powrót"), DefaultValue(Keys.Control | Keys.B)]
         public Keys Powrot
         {
             get { return _backKey; }
@@ -165,7 +165,7 @@ namespace PluginBase.SettingsProfile
             }
         }
 
-        [Category("Główne"), Description("Pokaż panel ustawień"), DefaultValue((Keys)(Keys.Control | Keys.U))]
+        [Category("Główne"), Description("Pokaż panel ustawień"), DefaultValue(Keys.Control | Keys.U)]
         public Keys Ustawienia
         {
             get { return _settingsKey; }
@@ -180,7 +180,7 @@ namespace PluginBase.SettingsProfile
             }
         }
 
-        [Category("Zakładki"), Description("Pokaż panel zakładek"), DefaultValue((Keys)(Keys.Control | Keys.E))]
+        [Category("Zakładki"), Description("Pokaż panel zakładek"), DefaultValue(Keys.Control | Keys.E)]
         public Keys Zakladki
         {
             get { return _bookmarksKey; }
@@ -195,7 +195,7 @@ namespace PluginBase.SettingsProfile
             }
         }
 
-        [Category("Zakładki"), Description("Pokaż panel historii"), DefaultValue((Keys)(Keys.Control | Keys.H))]
+        [Category("Zakładki"), Description("Pokaż panel historii"), DefaultValue(Keys.Control | Keys.H)]
         public Keys Historia
         {
             get { return _historyKey; }
@@ -210,7 +210,7 @@ namespace PluginBase.SettingsProfile
             }
         }
 
-        [Category("Główne"), Description("Zamknij program/moduł"), DefaultValue((Keys)(Keys.Control | Keys.Q))]
+        [Category("Główne"), Description("Zamknij program/moduł"), DefaultValue(Keys.Control | Keys.Q)]
         public Keys Zamknij
         {
             get { return _quitKey; }

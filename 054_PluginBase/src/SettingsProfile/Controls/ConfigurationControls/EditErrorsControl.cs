@@ -29,8 +29,8 @@ namespace PluginBase.SettingsProfile.Controls.ConfigurationControls
             guidLabel.Text = ProfilesStore.GetProfilesStore().Guid;
             // A null count means the number could not be read; the label then shows "b.d." instead
             // of a number.
-            int? t = ErrorLogger.StatsLoggerManager.GetExceptionsCount();
-            errorCountLabel.Text = (t.HasValue ? t.Value.ToString() : "b.d.");
+            int? exceptionsCount = ErrorLogger.StatsLoggerManager.GetExceptionsCount();
+            errorCountLabel.Text = (exceptionsCount.HasValue ? exceptionsCount.Value.ToString() : "b.d.");
         }
 
         /// <summary>
@@ -70,8 +70,8 @@ namespace PluginBase.SettingsProfile.Controls.ConfigurationControls
                 renneMex.Controls.Dialogs.MpMessageBox.ShowError("Wystąpił błąd podczas wysyłania danych");
             }
             Cursor.Current = Cursors.Default;
-            int? t = ErrorLogger.StatsLoggerManager.GetExceptionsCount();
-            errorCountLabel.Text = (t.HasValue ? t.Value.ToString() : "b.d.");
+            int? exceptionsCount = ErrorLogger.StatsLoggerManager.GetExceptionsCount();
+            errorCountLabel.Text = (exceptionsCount.HasValue ? exceptionsCount.Value.ToString() : "b.d.");
         }
 
         private void kryptonLinkLabel1_LinkClicked(object sender, EventArgs e)

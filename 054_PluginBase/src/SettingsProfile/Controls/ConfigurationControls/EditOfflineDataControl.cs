@@ -44,10 +44,10 @@ namespace PluginBase.SettingsProfile.Controls.ConfigurationControls
             bool isBook = false;
             // The helper starts only if at least one installed module is a book module; otherwise
             // the user is told none is installed.
-            foreach (AssemblyConfiguration ac in AssemblySettings.AssemblyConfigs)
+            foreach (AssemblyConfiguration configuration in AssemblySettings.AssemblyConfigs)
             {
 
-                if (ac.IsBookModule)
+                if (configuration.IsBookModule)
                 {
                     isBook = true;
                     break;
@@ -63,12 +63,12 @@ namespace PluginBase.SettingsProfile.Controls.ConfigurationControls
 
             try
             {
-                Process p = new Process();
+                Process process = new Process();
 
-                FileInfo currModuleDir = new FileInfo(Application.ExecutablePath);
+                FileInfo executable = new FileInfo(Application.ExecutablePath);
                 // The helper is looked up next to the running executable.
-                p.StartInfo.FileName = Path.Combine(currModuleDir.DirectoryName, "eMPendiumOfflineData.exe");
-                p.Start();
+                process.StartInfo.FileName = Path.Combine(executable.DirectoryName, "eMPendiumOfflineData.exe");
+                process.Start();
             }
             catch (Exception)
             {
