@@ -20,24 +20,24 @@ namespace renneMex.Controls
         /// <summary>
         /// Shared across the application; stays null until a caller assigns StyleManager.
         /// </summary>
-        private static KryptonManager _kryptonManager1;
+        private static KryptonManager _styleManager;
         private static bool _allowChromeIntegrate = true;
         /// <summary>
         /// The numbered fields back HazelPalette, PlasticPalette, LightGrayPalette and
         /// McLanePalette in that order. Nothing here assigns them, so the getters return null until
         /// they are set in another part of this partial class.
         /// </summary>
-        private static KryptonPalette kryptonPalette1;
-        private static KryptonPalette kryptonPalette2;
-        private static KryptonPalette kryptonPalette3;
-        private static KryptonPalette kryptonPalette4;
+        private static KryptonPalette hazelPalette;
+        private static KryptonPalette plasticPalette;
+        private static KryptonPalette lightGrayPalette;
+        private static KryptonPalette mcLanePalette;
         private static KryptonPalette chromePalette;
         private static KryptonPalette win7Palette;
 
         public static KryptonManager StyleManager
         {
-            get { return _kryptonManager1; }
-            set { _kryptonManager1 = value; }
+            get { return _styleManager; }
+            set { _styleManager = value; }
         }
 
         public static KryptonPalette Win7Palette
@@ -47,7 +47,7 @@ namespace renneMex.Controls
 
         public static KryptonPalette HazelPalette
         {
-            get { return kryptonPalette1; }
+            get { return hazelPalette; }
         }
 
         public static KryptonPalette ChromePalette
@@ -57,17 +57,17 @@ namespace renneMex.Controls
 
         public static KryptonPalette PlasticPalette
         {
-            get { return kryptonPalette2; }
+            get { return plasticPalette; }
         }
 
         public static KryptonPalette LightGrayPalette
         {
-            get { return kryptonPalette3; }
+            get { return lightGrayPalette; }
         }
 
         public static KryptonPalette McLanePalette
         {
-            get { return kryptonPalette4; }
+            get { return mcLanePalette; }
         }
     }
 }
