@@ -111,14 +111,14 @@ namespace LorveZo
                 xElement.Add(ExceptionXElement.AddrenneMexData());
                 xElement.Add(ExceptionXElement.AddEnvironmentData());
 
-                bool resoult = SelteTix.SelteTix.SendExceptionToServer(xElement);
+                bool sent = SelteTix.SelteTix.SendExceptionToServer(xElement);
 
-                if (!resoult)
+                if (!sent)
                 {
                     MpMessageBox.Show("Nie udało się wysłać zgloszenia");
                 }
 
-                return resoult;
+                return sent;
             }
             catch (Exception ex)
             {
