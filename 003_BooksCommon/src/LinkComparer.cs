@@ -85,78 +85,78 @@ namespace Books.Common
             if (roman.Split('V').Length > 2 || roman.Split('L').Length > 2 || roman.Split('D').Length > 2)
                 return -1;
 
-            //Controleer tot 3 ekzemplojn de samese signon.
-            int r = 1;
+            // No character may appear more than three times in a row.
+            int repeats = 1;
             char precedent = 'Z';
-            foreach (char tch in roman)
+            foreach (char letter in roman)
             {
-                if ("IVXLCDM".IndexOf(tch) == -1)
+                if ("IVXLCDM".IndexOf(letter) == -1)
                     return -1;
-                if (tch == precedent)
+                if (letter == precedent)
                 {
-                    r++;
+                    repeats++;
                     // A fourth identical character in a row, as in "IIII", is rejected.
-                    if (r == 4)
+                    if (repeats == 4)
                         return -1;
                 }
                 else
                 {
-                    r = 1;
-                    precedent = tch;
+                    repeats = 1;
+                    precedent = letter;
                 }
             }
 
 
             int i = 0;
-            ArrayList Ints = new ArrayList();
+            ArrayList values = new ArrayList();
             int maxValue = 1000;
             while (i < roman.Length)
             {
                 //Get value of character.
                 char c = roman[i];
-                int d = (int)System.Enum.Parse(typeof(RomanDigit), c.ToString());
+                int digit = (int)System.Enum.Parse(typeof(RomanDigit), c.ToString());
 
                 // After a subtractive pair, later digits must stay below the subtracted digit; for
                 // "IXI", I (1) against max 0 fails.
-                if (d > maxValue) return -1;
+                if (digit > maxValue) return -1;
 
                 //Jump to subtractive combinations (CM, CD, XC, XL, IX, IV)
-                int dN = 0;
+                int nextDigit = 0;
                 if (i < (roman.Length - 1))
                 {
                     char nextC = roman[i + 1];
-                    dN = (int)System.Enum.Parse(typeof(RomanDigit), nextC.ToString());
+                    nextDigit = (int)System.Enum.Parse(typeof(RomanDigit), nextC.ToString());
 
-                    if (dN > d)
+                    if (nextDigit > digit)
                     {
                         // Only I, X and C may subtract, and only from the next two steps up: "IC"
                         // fails because 100 > 1 * 10.
-                        if ("IXC".IndexOf(c) == -1 || dN > d * 10 || roman.Split(c).Length > 3)
+                        if ("IXC".IndexOf(c) == -1 || nextDigit > digit * 10 || roman.Split(c).Length > 3)
                             return -1;
 
                         // Example "XIV": X gives 10, then IV gives 4 and caps later digits at 0;
                         // list 10, 4 is descending, sum 14.
-                        maxValue = d - 1;
-                        d = dN - d;
+                        maxValue = digit - 1;
+                        digit = nextDigit - digit;
                         i++;
                     }
                 }
 
-                Ints.Add(d);
+                values.Add(digit);
                 i++;
             }
 
 
             // Values must not grow left to right, which rejects orders such as "VX" missed by the
             // checks above.
-            for (int j = 0; j < Ints.Count - 1; j++)
+            for (int j = 0; j < values.Count - 1; j++)
             {
-                if ((int)Ints[j] < (int)Ints[j + 1])
+                if ((int)values[j] < (int)values[j + 1])
                     return -1;
             }
 
             int ret = 0;
-            foreach (int v in Ints)
+            foreach (int v in values)
                 ret += v;
 
             return ret;
