@@ -646,7 +646,7 @@ namespace LorveZo
 
                 foreach (AssemblyConfiguration configuration in AssemblySettings.AssemblyConfigs)
                 {
-                    if (configuration.GetModuleId != 99)
+                    if (configuration.GetModuleId != BooksModuleConfiguration.MODULE_ID)
                     {
                         XElement xConfiguration = new XElement("Assembly", configuration);
                         xConfiguration.Add(new XAttribute("Version", configuration.VersionText));
@@ -893,7 +893,6 @@ namespace LorveZo
 
         void gabinetModule_RibbonContextChanged(object sender, RibbonContextChangedArgs args)
         {
-            string context = args.Context;
         }
 
         private void MainRibbonForm_FormClosed(object sender, FormClosedEventArgs e)
@@ -2050,7 +2049,7 @@ namespace LorveZo
 
         private void shortcutKeyDown_handler(object sender, ShortcutKeyDownEventArgs args)
         {
-            bool retVal = this.handleShortcut(args.KeyCode);
+            this.handleShortcut(args.KeyCode);
         }
 
         private void MainForm_KeyDown(object sender, KeyEventArgs e)
