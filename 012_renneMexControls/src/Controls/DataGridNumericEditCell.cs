@@ -19,27 +19,26 @@ namespace renneMex.Controls.Controls
             // The cast throws unless the owning column is a DataGridNumericEditColumn.
             DataGridNumericEditColumn column = (DataGridNumericEditColumn)OwningColumn;
             ToolTipText = "Kliknij aby edytować wartość";
-            System.Drawing.Font fnt = column.InheritedStyle.Font;
+            System.Drawing.Font font = column.InheritedStyle.Font;
             Bitmap bitmap = MPIcons.Edit_Pen;
             if (bitmap != null)
                 graphics.DrawImage(bitmap, cellBounds.X + 2, cellBounds.Y + 2);
-            string drawstring = formattedValue.ToString();
-            SizeF s = graphics.MeasureString(drawstring, fnt);
-            System.Drawing.Color row_driveColor = column.InheritedStyle.ForeColor;
+            string text = formattedValue.ToString();
+            System.Drawing.Color textColor = column.InheritedStyle.ForeColor;
 
             if ((cellState & DataGridViewElementStates.Selected) == DataGridViewElementStates.Selected)
             {
-                row_driveColor = column.InheritedStyle.SelectionForeColor;
+                textColor = column.InheritedStyle.SelectionForeColor;
             }
 
-            using (System.Drawing.SolidBrush b = new System.Drawing.SolidBrush(row_driveColor))
+            using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(textColor))
             {
                 // The icon sits 2 px in, so the text starts 3 px after its right edge; without an
                 // icon the text starts at the cell edge.
                 if (bitmap != null)
-                    graphics.DrawString(drawstring, fnt, b, cellBounds.X + bitmap.Width + 5, cellBounds.Y);
+                    graphics.DrawString(text, font, brush, cellBounds.X + bitmap.Width + 5, cellBounds.Y);
                 else
-                    graphics.DrawString(drawstring, fnt, b, cellBounds.X, cellBounds.Y);
+                    graphics.DrawString(text, font, brush, cellBounds.X, cellBounds.Y);
             }
         }
     }

@@ -25,11 +25,11 @@ namespace renneMex.Controls.Controls
             this.TabIndex = 6;
             Values.Text = "";
             Values.Image = Icons.MPIcons.Symbol_Warning_16;
-            this.Click += new System.EventHandler(DefaultTooltipButton_Click);
+            this.Click += new System.EventHandler(DefaultWarningButton_Click);
             this.Values.TextChanged += new EventHandler(Values_TextChanged);
         }
 
-        private void DefaultTooltipButton_Click(object sender, EventArgs e)
+        private void DefaultWarningButton_Click(object sender, EventArgs e)
         {
             // Clicking with null or empty text shows nothing.
             if (!String.IsNullOrEmpty(_textToDisplay))
