@@ -206,11 +206,11 @@ namespace Books.Common
                     // FileMode.Create overwrites an existing file of the same name.
                     FileStream fs = new FileStream(Path.Combine(location, file), FileMode.Create);
                     BinaryWriter bw = new BinaryWriter(fs);
-                    byte[] ba = new byte[stream.Length];
+                    byte[] content = new byte[stream.Length];
                     // Reads the whole resource into one buffer of stream.Length bytes with a
                     // single Read call.
-                    stream.Read(ba, 0, ba.Length);
-                    bw.Write(ba);
+                    stream.Read(content, 0, content.Length);
+                    bw.Write(content);
                     br.Close();
                     bw.Close();
                     stream.Close();
