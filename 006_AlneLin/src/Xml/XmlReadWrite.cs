@@ -22,9 +22,9 @@ namespace AlneLin.Xml
             return StringCoding.Base64Decode(attr.Value);
         }
         
-        public static string GetValuex64(this XElement attr)
+        public static string GetValuex64(this XElement element)
         {
-            return StringCoding.Base64Decode(attr.Value);
+            return StringCoding.Base64Decode(element.Value);
         }
         
         /// <summary>
@@ -102,15 +102,15 @@ namespace AlneLin.Xml
         /// The incoming value of sho is never read; it is always overwritten, with short.MinValue
         /// when the attribute is absent.
         /// </summary>
-        public static void ReadShortAttributeIfValueNotEmptyx64(XElement el, string name, ref short sho)
+        public static void ReadShortAttributeIfValueNotEmptyx64(XElement el, string name, ref short value)
         {
             if (el.Attribute(name) != null)
             {
-                sho = short.Parse(ReadStringAttributex64(el, name));
+                value = short.Parse(ReadStringAttributex64(el, name));
             }
             else
             {
-                sho = short.MinValue;
+                value = short.MinValue;
             }
         }
         
@@ -226,29 +226,29 @@ namespace AlneLin.Xml
             }
         }
         
-        public static string ReadStringAttributex64(this XElement item, string p)
+        public static string ReadStringAttributex64(this XElement item, string name)
         {
-            if (item.Attribute(p) != null)
+            if (item.Attribute(name) != null)
             {
-                return StringCoding.Base64Decode(item.Attribute(p).Value);
+                return StringCoding.Base64Decode(item.Attribute(name).Value);
             }
             return string.Empty;
         }
 
-        public static string ReadStringAttribute(XElement item, string p)
+        public static string ReadStringAttribute(XElement item, string name)
         {
-            if (item.Attribute(p) != null)
+            if (item.Attribute(name) != null)
             {
-                return item.Attribute(p).Value;
+                return item.Attribute(name).Value;
             }
             return string.Empty;
         }
 
-        public static string ReadStringElementValuex64(XElement item, string p)
+        public static string ReadStringElementValuex64(XElement item, string tag)
         {
-            if (item.Element(p) != null)
+            if (item.Element(tag) != null)
             {
-                return StringCoding.Base64Decode(item.Element(p).Value);
+                return StringCoding.Base64Decode(item.Element(tag).Value);
             }
             return string.Empty;
         }
