@@ -167,7 +167,7 @@ namespace LorveZo
                 // Fade in...
                 if (fadeinTime > 0)
                 {
-                    int interval = (int)Math.Round((double)fadeinTime / 20.0);
+                    int interval = (int)Math.Round(fadeinTime / 20.0);
                     Instance.fadeTimer.Interval = interval;
                     for (int i = 0; i <= fadeinTime; i += interval)
                     {
