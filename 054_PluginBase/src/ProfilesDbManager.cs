@@ -620,13 +620,13 @@ namespace PluginBase
             SHA1CryptoServiceProvider sha1 = new SHA1CryptoServiceProvider();
             byte[] hash = Encoding.UTF8.GetBytes(password);
             hash = sha1.ComputeHash(hash);
-            StringBuilder hs = new StringBuilder();
+            StringBuilder hex = new StringBuilder();
             foreach(byte b in hash)
             {
-                hs.Append(b.ToString("x2").ToLower());
+                hex.Append(b.ToString("x2").ToLower());
             }
 
-            return hs.ToString();
+            return hex.ToString();
         }
 
         public List<Licence> LoadLicences()
@@ -889,7 +889,7 @@ namespace PluginBase
 
         public bool GetGabonetConfigValue()
         {
-            int version = 0;
+            int gabonetConfig = 0;
             using (FbCommand sc = _conn.CreateCommand())
             {
                 sc.CommandText = "SELECT * FROM version;";
@@ -900,16 +900,16 @@ namespace PluginBase
                     {
                         if (dr.Read())
                         {
-                            version = Convert.ToInt32(dr["has_gabonet_config"]);
+                            gabonetConfig = Convert.ToInt32(dr["has_gabonet_config"]);
                         }
                     }
                 }
                 catch (Exception)
                 {
-                    version = 0;
+                    gabonetConfig = 0;
                 }
             }
-            return version == 1;
+            return gabonetConfig == 1;
         }
 
         public void SetGabonetConfigValue(bool value)
