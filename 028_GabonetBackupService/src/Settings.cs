@@ -8,9 +8,9 @@ namespace GabonetBackupService
     /// </summary>
     public class Settings
     {
-        private BackupFrequency _backupAfterUnit;
+        private BackupFrequency _backupUnit;
         private TimeSpan _backupTime;
-        private int _dayOfMonth;
+        private int _backupDay;
         private System.DateTime _lastBackup;
         private string _backupDir;
         private int _gabonetVersion;
@@ -18,8 +18,8 @@ namespace GabonetBackupService
 
         public BackupFrequency BackupUnit
         {
-            get { return _backupAfterUnit; }
-            set { _backupAfterUnit = value; }
+            get { return _backupUnit; }
+            set { _backupUnit = value; }
         }
 
        
@@ -36,8 +36,8 @@ namespace GabonetBackupService
         /// </summary>
         public int BackupDay
         {
-            get { return _dayOfMonth; }
-            set { _dayOfMonth = value; }
+            get { return _backupDay; }
+            set { _backupDay = value; }
         }
 
         /// <summary>
