@@ -52,7 +52,7 @@ namespace MedsModule
         private bool noEventSend = false; //to prevent firing events if selection changed caused by loading list
         private bool _latinNameVisible;
         private bool _isInGabinet;
-        private int number;
+        private int bannerIndex;
         private Timer timer;
         private int counter = 0;
         private bool _loadAllPanels = true;
@@ -155,30 +155,30 @@ namespace MedsModule
 
             if (count > 1)
             {
-                int prevNumber = this.number;
+                int previousBannerIndex = this.bannerIndex;
                 // This terminates only because count > 1 guarantees at least one index differs
-                // from prevNumber.
+                // from previousBannerIndex.
                 do
                 {
-                    this.number = rand.Next(0, count);
+                    this.bannerIndex = rand.Next(0, count);
                 }
-                while (this.number == prevNumber);
+                while (this.bannerIndex == previousBannerIndex);
             }
             else if (count == 1)
             {
-                this.number = 0;
+                this.bannerIndex = 0;
             }
             else
             {
-                this.number = 0;
+                this.bannerIndex = 0;
                 bannerPB.Visible = false;
                 updatePanel();
                 fillPanel();
                 return;
             }
 
-            bannerPB.Image = BannersManager.Banners[this.number].Image;
-            StatsLoggerManager.AddBannerShown(BannersManager.Banners[this.number].Id);
+            bannerPB.Image = BannersManager.Banners[this.bannerIndex].Image;
+            StatsLoggerManager.AddBannerShown(BannersManager.Banners[this.bannerIndex].Id);
         }
         /// <summary>
         /// Each call creates a new timer without stopping any earlier one, so calling it twice runs
