@@ -539,7 +539,7 @@ namespace Nfz
                             if (reader.Read())
                             {
                                 result.ID = reader.GetInt32Value("ID");
-                                result.TempdateGenDate = reader.GetDateTimeValue("GENDATE");
+                                result.TemplateGenDate = reader.GetDateTimeValue("GENDATE");
                                 result.Year = reader.GetInt32Value("YEAR");
                                 result.Month = reader.GetInt32Value("MONTH");
                                 result.AnnexCode = NfzContextManager.Decrypt(reader.GetStringValue("ANNEXCODE"));
@@ -589,7 +589,7 @@ namespace Nfz
                                     var stat = new NfzSettlementDeclarationStat
                                     {
                                         ID = reader.GetInt32Value("ID"),
-                                        Kind = NfzSettlementDeclarationStat.GetKing(reader.GetStringValue("CRITERION")),
+                                        Kind = NfzSettlementDeclarationStat.GetKind(reader.GetStringValue("CRITERION")),
                                         Positions = new List<NfzSettlementDeclarationStatPosition>()
                                     };
 
@@ -625,7 +625,7 @@ namespace Nfz
                             {
                                 var previousSettlement = new NfzSettlementDeclarationsData();
                                 previousSettlement.ID = reader.GetInt32Value("ID");
-                                previousSettlement.TempdateGenDate = reader.GetDateTimeValue("TEMPLATEGENDATE");
+                                previousSettlement.TemplateGenDate = reader.GetDateTimeValue("TEMPLATEGENDATE");
                                 previousSettlement.Year = reader.GetInt32Value("YEAR");
                                 previousSettlement.Month = reader.GetInt32Value("MONTH");
                                 previousSettlement.AnnexCode = NfzContextManager.Decrypt(reader.GetStringValue("ANNEXCODE"));

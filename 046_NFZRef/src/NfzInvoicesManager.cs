@@ -735,7 +735,7 @@ namespace NFZRef
                 
                 // Previous settlements are sorted by generation date and the newest one is taken,
                 // but the result is not used anywhere below.
-                var previousData = data.Previous.OrderByDescending(d => d.TempdateGenDate).FirstOrDefault();
+                var previousData = data.Previous.OrderByDescending(d => d.TemplateGenDate).FirstOrDefault();
 
                 var invoice = new NfzInvoice();
                 invoice.DocumentType = NfzInvoiceBase.NfzInvoiceType.Invoice;

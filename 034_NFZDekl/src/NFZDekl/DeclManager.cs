@@ -1093,7 +1093,7 @@ namespace NFZDekl
                     foreach (var st in pozycja.Elements(_nfz + "stat-rach-poz"))
                     {
                         var s = new NfzSettlementDeclarationStat();
-                        s.Kind = NfzSettlementDeclarationStat.GetKing(st.GetStringAttribute("kryterium"));
+                        s.Kind = NfzSettlementDeclarationStat.GetKind(st.GetStringAttribute("kryterium"));
                         s.Positions = new List<NfzSettlementDeclarationStatPosition>();
                         foreach (var pos in st.Elements(_nfz + "stat-rach-poz-kateg"))
                         {

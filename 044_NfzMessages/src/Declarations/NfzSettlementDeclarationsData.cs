@@ -16,7 +16,7 @@ namespace NfzMessages.Declarations
 
         public string ContractCode { get; set; }
         public string AnnexCode { get; set; }
-        public DateTime TempdateGenDate { get; set; }
+        public DateTime TemplateGenDate { get; set; }
 
         /// <summary>
         /// The month's earlier settlement templates; the list is made here and filled by the reader.
@@ -37,7 +37,7 @@ namespace NfzMessages.Declarations
         /// <summary>
         /// The criterion as the message and the database write it.
         /// </summary>
-        public static string GetKing(string code)
+        public static string GetKind(string code)
         {
             return code;
         }
