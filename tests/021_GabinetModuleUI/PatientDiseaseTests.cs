@@ -58,7 +58,7 @@ namespace LorveZo.Tests.GabinetModuleUI
                     timer.Stop();
                 }
                 Assert.Equal(new[] { "12 Cukrzyca" }, added);
-                // The first commit's designer placed the dialog's buttons for another row; they stay inside this one.
+                // The dialog's designer placed its buttons for another row; they stay inside this one.
                 Assert.True(okShown);
             }
             finally
