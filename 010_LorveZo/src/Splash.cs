@@ -405,12 +405,12 @@ namespace LorveZo
         {
         }
 
-        private void defaultLabel1_Enter(object sender, EventArgs e)
+        private void exitLabel_Enter(object sender, EventArgs e)
         {
             exitLabel.StateCommon.ShortText.Font = new System.Drawing.Font(exitLabel.StateCommon.ShortText.Font, System.Drawing.FontStyle.Underline);
         }
 
-        private void defaultLabel1_Leave(object sender, System.EventArgs e)
+        private void exitLabel_Leave(object sender, System.EventArgs e)
         {
             exitLabel.StateCommon.ShortText.Font = new System.Drawing.Font(exitLabel.StateCommon.ShortText.Font, System.Drawing.FontStyle.Regular);
         }
@@ -431,7 +431,7 @@ namespace LorveZo
             exitLabel.StateCommon.ShortText.Font = new System.Drawing.Font(exitLabel.StateCommon.ShortText.Font, System.Drawing.FontStyle.Regular);
         }
 
-        private void kryptonLabel3_MouseLeave(object sender, System.EventArgs e)
+        private void mpLabel_MouseLeave(object sender, System.EventArgs e)
         {
             mpLabel.StateCommon.ShortText.Font = new System.Drawing.Font(mpLabel.StateCommon.ShortText.Font, System.Drawing.FontStyle.Regular);
 
@@ -609,7 +609,7 @@ namespace LorveZo
             this.mpLabel.Enter += new System.EventHandler(this.mpLabel_Enter);
             this.mpLabel.Leave += new System.EventHandler(this.mpLabel_Leave);
             this.mpLabel.MouseEnter += new System.EventHandler(this.mpLabel_MouseEnter);
-            this.mpLabel.MouseLeave += new System.EventHandler(this.kryptonLabel3_MouseLeave);
+            this.mpLabel.MouseLeave += new System.EventHandler(this.mpLabel_MouseLeave);
             // 
             // versionLabel
             // 
@@ -635,8 +635,8 @@ namespace LorveZo
             this.exitLabel.Values.Text = "x";
             this.exitLabel.Visible = false;
             this.exitLabel.Click += new System.EventHandler(this.exitLabel_Click);
-            this.exitLabel.Enter += new System.EventHandler(this.defaultLabel1_Enter);
-            this.exitLabel.Leave += new System.EventHandler(this.defaultLabel1_Leave);
+            this.exitLabel.Enter += new System.EventHandler(this.exitLabel_Enter);
+            this.exitLabel.Leave += new System.EventHandler(this.exitLabel_Leave);
             this.exitLabel.MouseEnter += new System.EventHandler(this.exitLabel_MouseEnter);
             this.exitLabel.MouseLeave += new System.EventHandler(this.exitLabel_MouseLeave);
             // 
