@@ -247,7 +247,7 @@ namespace LorveZo
 
 
 
-        private void kryptonButton1_Click(object sender, EventArgs e)
+        private void loginBtn_Click(object sender, EventArgs e)
         {
             this.loadEmpendium();
         }
@@ -336,7 +336,7 @@ namespace LorveZo
         /***************************
                 * Logs in to the default profile; remembers automatic login if it was checked.
                  * ****************************************/
-        private void kryptonButton3_Click(object sender, EventArgs e)
+        private void loginToDefaultBtn_Click(object sender, EventArgs e)
         {
             if (_profilesStore.Login(ProfilesStoreSettings.DEFAULT_PROFILE_NAME, ""))
             {
@@ -355,7 +355,7 @@ namespace LorveZo
             }
         }
 
-        private void kryptonButton4_Click(object sender, EventArgs e)
+        private void createNewProfileBtn_Click(object sender, EventArgs e)
         {
             using (NewProfileDialog newProfileDialog = new NewProfileDialog())
             {
@@ -556,7 +556,7 @@ namespace LorveZo
             this.loginBtn.TabIndex = 2;
             this.loginBtn.Values.Text = "Zaloguj";
             this.loginBtn.Visible = false;
-            this.loginBtn.Click += new System.EventHandler(this.kryptonButton1_Click);
+            this.loginBtn.Click += new System.EventHandler(this.loginBtn_Click);
             // 
             // loginToDefaultBtn
             // 
@@ -572,7 +572,7 @@ namespace LorveZo
             this.toolTip1.SetToolTip(this.loginToDefaultBtn, resources.GetString("loginToDefaultBtn.ToolTip"));
             this.loginToDefaultBtn.Values.Text = "Zaloguj do profilu domyślnego";
             this.loginToDefaultBtn.Visible = false;
-            this.loginToDefaultBtn.Click += new System.EventHandler(this.kryptonButton3_Click);
+            this.loginToDefaultBtn.Click += new System.EventHandler(this.loginToDefaultBtn_Click);
             this.loginToDefaultBtn.MouseEnter += new System.EventHandler(this.loginToDefaultBtn_MouseEnter);
             // 
             // createNewProfileBtn
@@ -587,7 +587,7 @@ namespace LorveZo
             this.createNewProfileBtn.TabIndex = 7;
             this.createNewProfileBtn.Values.Text = "Utwórz nowy profil";
             this.createNewProfileBtn.Visible = false;
-            this.createNewProfileBtn.Click += new System.EventHandler(this.kryptonButton4_Click);
+            this.createNewProfileBtn.Click += new System.EventHandler(this.createNewProfileBtn_Click);
             // 
             // toolTip1
             // 

@@ -1079,7 +1079,7 @@ namespace MedsModule
             this.menuButton4.TabIndex = 5;
             this.menuButton4.Values.Image = ResourceMed.Vial_and_Pills32;
             this.menuButton4.Values.Text = "Preparat";
-            this.menuButton4.Click += new System.EventHandler(this.kryptonButton1_Click);
+            this.menuButton4.Click += new System.EventHandler(this.menuButton4_Click);
             // 
             // menuDropButton2
             // 

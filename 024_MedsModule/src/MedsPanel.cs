@@ -1495,7 +1495,7 @@ namespace MedsModule
             ProfileSettings.SaveSetting("medsSliderDistance", kryptonSplitContainer1.SplitterDistance.ToString());
         }
 
-        private void kryptonButton1_Click(object sender, EventArgs e)
+        private void menuButton4_Click(object sender, EventArgs e)
         {
             ShowDescriptionForMed();
         }

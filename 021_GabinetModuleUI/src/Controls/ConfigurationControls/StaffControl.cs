@@ -202,7 +202,7 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
             }
         }
 
-        private void kryptonTextBox1_TextChanged(object sender, EventArgs e)
+        private void filterTextBox_TextChanged(object sender, EventArgs e)
         {
             filterListBox(staffListBox, _currentStaffList, filterTextBox.Text.ToLower());
         }
@@ -244,7 +244,7 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
            
         }
 
-        private void kryptonButton3_Click(object sender, EventArgs e)
+        private void addNewBtn_Click(object sender, EventArgs e)
         {
             if (ControlSettingsObject.CurrentHasPermission(ControlSettingsObject.AccessAction1Rights))
             {
@@ -276,7 +276,7 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
             loadPersonel();
         }
 
-        private void kryptonButton1_Click(object sender, EventArgs e)
+        private void editBtn_Click(object sender, EventArgs e)
         {
             if (ControlSettingsObject.CurrentHasPermission(ControlSettingsObject.AccessAction1Rights))
             {
@@ -633,7 +633,7 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
             this.filterTextBox.Name = "filterTextBox";
             this.filterTextBox.Size = new System.Drawing.Size(271, 20);
             this.filterTextBox.TabIndex = 0;
-            this.filterTextBox.TextChanged += new System.EventHandler(this.kryptonTextBox1_TextChanged);
+            this.filterTextBox.TextChanged += new System.EventHandler(this.filterTextBox_TextChanged);
             // 
             // buttonSpecAny1
             // 
@@ -650,7 +650,7 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
             this.addNewBtn.TabIndex = 0;
             this.addNewBtn.Values.Image = ((System.Drawing.Image)(resources.GetObject("addNewBtn.Values.Image")));
             this.addNewBtn.Values.Text = "Dodaj pracownika";
-            this.addNewBtn.Click += new System.EventHandler(this.kryptonButton3_Click);
+            this.addNewBtn.Click += new System.EventHandler(this.addNewBtn_Click);
             // 
             // defaultPanel1
             // 
@@ -748,7 +748,7 @@ namespace GabinetModule.UI.Controls.ConfigurationControls
             this.editBtn.TabIndex = 0;
             this.editBtn.Values.Image = ((System.Drawing.Image)(resources.GetObject("editBtn.Values.Image")));
             this.editBtn.Values.Text = "Edytuj";
-            this.editBtn.Click += new System.EventHandler(this.kryptonButton1_Click);
+            this.editBtn.Click += new System.EventHandler(this.editBtn_Click);
             // 
             // StaffControl
             // 

@@ -194,7 +194,7 @@ namespace GabinetModule.UI.Controls.MainWindowControls
             this.patientCheckBox.Size = new System.Drawing.Size(63, 20);
             this.patientCheckBox.TabIndex = 19;
             this.patientCheckBox.Values.Text = "Pacjent";
-            this.patientCheckBox.CheckedChanged += new System.EventHandler(this.defaultCheckBox1_CheckedChanged);
+            this.patientCheckBox.CheckedChanged += new System.EventHandler(this.patientCheckBox_CheckedChanged);
             // 
             // defaultDateTimePicker1
             // 

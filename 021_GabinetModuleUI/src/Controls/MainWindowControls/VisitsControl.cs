@@ -309,7 +309,7 @@ namespace GabinetModule.UI.Controls.MainWindowControls
             }
         }
 
-        private void defaultCheckBox1_CheckedChanged(object sender, EventArgs e)
+        private void patientCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             this.searchPatientControl1.Enabled = this.patientCheckBox.Checked;
 

@@ -252,7 +252,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
             this.cbNewsletter.TabIndex = 17;
             this.toolTip1.SetToolTip(this.cbNewsletter, "Pacjent zgadza się na otrzymywanie newslettera firmy Nordmed");
             this.cbNewsletter.Values.Text = "newsletter Nordmed";
-            this.cbNewsletter.CheckedChanged += new System.EventHandler(this.kryptonCheckBox1_CheckedChanged);
+            this.cbNewsletter.CheckedChanged += new System.EventHandler(this.cbNewsletter_CheckedChanged);
             // 
             // dbtOnline
             // 

@@ -261,7 +261,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
         private void ReadNewsletters()
         {
             // Only the first newsletter entry is used. An empty list leaves cbNewsletter as it
-            // was, and kryptonCheckBox1_CheckedChanged then ignores every click because it checks
+            // was, and cbNewsletter_CheckedChanged then ignores every click because it checks
             // the same count.
             newslet = NewslettersManager.GetPatientNewsletters(PatientEditObject.PatientD);
 
@@ -269,7 +269,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
                 return;
 
             // _blockSing stays set while the code sets the box itself, so
-            // kryptonCheckBox1_CheckedChanged does not take this as a staff click and call the
+            // cbNewsletter_CheckedChanged does not take this as a staff click and call the
             // newsletter service.
             _blockSing = true;
 
@@ -366,7 +366,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
             }
         }
 
-        private void kryptonCheckBox1_CheckedChanged(object sender, EventArgs e)
+        private void cbNewsletter_CheckedChanged(object sender, EventArgs e)
         {
             // Returns early when no newsletter entry was loaded, or while the code itself is
             // setting the box under _blockSing.

@@ -504,7 +504,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
             this.changePageBtn.StateCommon.Content.ShortText.TextV = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Center;
             this.changePageBtn.TabIndex = 2;
             this.changePageBtn.Values.Text = "Pokaż dane pacjenta >>";
-            this.changePageBtn.Click += new System.EventHandler(this.kryptonButton1_Click);
+            this.changePageBtn.Click += new System.EventHandler(this.changePageBtn_Click);
             // 
             // visitTypeDropButton
             // 

@@ -1192,7 +1192,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
         /// The patient is reloaded every time before the patient page is shown. The wait task is
         /// finished on both the failure and success paths.
         /// </summary>
-        private void kryptonButton1_Click(object sender, EventArgs e)
+        private void changePageBtn_Click(object sender, EventArgs e)
         {
             if (mainNavigator.SelectedPage == visitPage)
             {

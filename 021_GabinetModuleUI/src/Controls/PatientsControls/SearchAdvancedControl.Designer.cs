@@ -1772,7 +1772,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
             this.chbIcdFrom.Size = new System.Drawing.Size(114, 20);
             this.chbIcdFrom.TabIndex = 0;
             this.chbIcdFrom.Values.Text = "Rozpoznanie od:";
-            this.chbIcdFrom.CheckedChanged += new System.EventHandler(this.defaultCheckBox1_CheckedChanged);
+            this.chbIcdFrom.CheckedChanged += new System.EventHandler(this.chbIcdFrom_CheckedChanged);
             // 
             // kryptonPanel22
             // 
@@ -1817,7 +1817,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
             this.chbIcdTo.Size = new System.Drawing.Size(41, 20);
             this.chbIcdTo.TabIndex = 0;
             this.chbIcdTo.Values.Text = "do:";
-            this.chbIcdTo.CheckedChanged += new System.EventHandler(this.defaultCheckBox2_CheckedChanged);
+            this.chbIcdTo.CheckedChanged += new System.EventHandler(this.chbIcdTo_CheckedChanged);
             // 
             // defaultPanel1
             // 
@@ -1896,7 +1896,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
             this.dtTermFrom.StateCommon.Border.Width = 1;
             this.dtTermFrom.TabIndex = 4;
             this.dtTermFrom.ValueNullable = new System.DateTime(2010, 12, 13, 11, 23, 42, 936);
-            this.dtTermFrom.ValueChanged += new System.EventHandler(this.defaultDateTimePicker1_ValueChanged);
+            this.dtTermFrom.ValueChanged += new System.EventHandler(this.dtTermFrom_ValueChanged);
             // 
             // cbTermFrom
             // 
@@ -1905,7 +1905,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
             this.cbTermFrom.Size = new System.Drawing.Size(78, 20);
             this.cbTermFrom.TabIndex = 3;
             this.cbTermFrom.Values.Text = "wizyta od:";
-            this.cbTermFrom.CheckedChanged += new System.EventHandler(this.defaultCheckBox1_CheckedChanged_1);
+            this.cbTermFrom.CheckedChanged += new System.EventHandler(this.cbTermFrom_CheckedChanged);
             // 
             // kryptonBorderEdge6
             // 
@@ -1959,7 +1959,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
             this.cbTermTo.Size = new System.Drawing.Size(41, 20);
             this.cbTermTo.TabIndex = 3;
             this.cbTermTo.Values.Text = "do:";
-            this.cbTermTo.CheckedChanged += new System.EventHandler(this.defaultCheckBox2_CheckedChanged_1);
+            this.cbTermTo.CheckedChanged += new System.EventHandler(this.cbTermTo_CheckedChanged);
             // 
             // kryptonBorderEdge7
             // 

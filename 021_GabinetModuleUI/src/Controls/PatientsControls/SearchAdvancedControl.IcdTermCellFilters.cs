@@ -68,18 +68,18 @@ namespace GabinetModule.UI.Controls.PatientsControls
                 OnMPSizeChanged(this.GetSize());
         }
 
-        private void defaultDateTimePicker1_ValueChanged(object sender, EventArgs e)
+        private void dtTermFrom_ValueChanged(object sender, EventArgs e)
         {
             // Setting MinDate also moves dtTermTo's value up to dtTermFrom when it is earlier, so
             // the end date can never precede the start date.
             dtTermTo.MinDate = dtTermFrom.Value;
         }
-        private void defaultCheckBox1_CheckedChanged_1(object sender, EventArgs e)
+        private void cbTermFrom_CheckedChanged(object sender, EventArgs e)
         {
             dtTermFrom.Enabled = cbTermFrom.Checked;
         }
 
-        private void defaultCheckBox2_CheckedChanged_1(object sender, EventArgs e)
+        private void cbTermTo_CheckedChanged(object sender, EventArgs e)
         {
             dtTermTo.Enabled = cbTermTo.Checked;
         }

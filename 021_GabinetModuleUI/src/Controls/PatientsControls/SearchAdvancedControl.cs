@@ -433,13 +433,13 @@ namespace GabinetModule.UI.Controls.PatientsControls
 
         }
 
-        private void defaultCheckBox1_CheckedChanged(object sender, EventArgs e)
+        private void chbIcdFrom_CheckedChanged(object sender, EventArgs e)
         {
             // The ICD date pickers follow their checkboxes, matching what SearchArgs reads.
             dtIcdFrom.Enabled = chbIcdFrom.Checked;
         }
 
-        private void defaultCheckBox2_CheckedChanged(object sender, EventArgs e)
+        private void chbIcdTo_CheckedChanged(object sender, EventArgs e)
         {
             dtIcdTo.Enabled = chbIcdTo.Checked;
         }

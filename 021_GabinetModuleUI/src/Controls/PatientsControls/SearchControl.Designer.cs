@@ -263,7 +263,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
             this.dgSendPatients.StateCommon.BackStyle = ComponentFactory.Krypton.Toolkit.PaletteBackStyle.PanelClient;
             this.dgSendPatients.TabIndex = 52;
             this.dgSendPatients.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgSendPatients_CellClick);
-            this.dgSendPatients.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.defaultDataGridView1_RowsAdded);
+            this.dgSendPatients.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.dgSendPatients_RowsAdded);
             // 
             // clName
             // 

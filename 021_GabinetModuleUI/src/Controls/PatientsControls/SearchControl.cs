@@ -931,7 +931,7 @@ namespace GabinetModule.UI.Controls.PatientsControls
 
         }
 
-        private void defaultDataGridView1_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
+        private void dgSendPatients_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
             for(int i = 0; i < dgSendPatients.Rows.Count; i++)
             {

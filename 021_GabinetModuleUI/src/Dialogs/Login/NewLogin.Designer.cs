@@ -594,7 +594,7 @@ namespace GabinetModule.UI.Dialogs.Login
             this.clearDbButton.TabIndex = 2;
             this.clearDbButton.Values.Text = "Resetuj hasło";
             this.clearDbButton.Visible = false;
-            this.clearDbButton.Click += new System.EventHandler(this.kryptonButton1_Click);
+            this.clearDbButton.Click += new System.EventHandler(this.clearDbButton_Click);
             // 
             // cancelBtn
             // 

@@ -296,7 +296,7 @@ namespace GabinetModule.UI.Dialogs.Login
 
 
 
-        private void kryptonButton1_Click(object sender, EventArgs e)
+        private void clearDbButton_Click(object sender, EventArgs e)
         {
             PasswordRecovery.ShowRestorePasswordDialog();
         }
@@ -644,7 +644,7 @@ namespace GabinetModule.UI.Dialogs.Login
             loginBox.KeyDown -= loginBox_KeyDown;
             cellsDataGridView.DoubleClick -= cellsDataGridView_DoubleClick;
             chooseServerBtn.Click -= chooseServerBtn_Click;
-            clearDbButton.Click -= kryptonButton1_Click;
+            clearDbButton.Click -= clearDbButton_Click;
             kryptonDataGridView1.DoubleClick -= kryptonDataGridView1_DoubleClick;
             defaultComboBox1.SelectedIndexChanged -= defaultComboBox1_SelectedIndexChanged;
             serverBox.TextChanged -= serverBox_TextChanged;

@@ -252,7 +252,7 @@ namespace GabinetModule.UI.Dialogs.Settings
             return returnValue;
         }
 
-        private void defaultCheckBox1_CheckedChanged(object sender, EventArgs e)
+        private void useDefaultVatCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             // Runs even while loading, so the enabled state of the combos and the program button
             // always follows the checkbox.
@@ -798,7 +798,7 @@ namespace GabinetModule.UI.Dialogs.Settings
             this.useDefaultVatCheckBox.Size = new System.Drawing.Size(163, 20);
             this.useDefaultVatCheckBox.TabIndex = 14;
             this.useDefaultVatCheckBox.Values.Text = "Użyj domyślnych wartości";
-            this.useDefaultVatCheckBox.CheckedChanged += new System.EventHandler(this.defaultCheckBox1_CheckedChanged);
+            this.useDefaultVatCheckBox.CheckedChanged += new System.EventHandler(this.useDefaultVatCheckBox_CheckedChanged);
             // 
             // vatDComboBox
             // 

@@ -614,7 +614,7 @@ namespace GabinetModule.UI.Dialogs.Structure
 			this.oneNumberRadioButton.CheckedChanged -= new EventHandler(this.oneNumberRadioButton_CheckedChanged);
 		}
 
-		private void defaultRadioButton1_CheckedChanged(object sender, EventArgs e)
+		private void newSerieRadioButton_CheckedChanged(object sender, EventArgs e)
 		{
 			this.serieComboBox.Enabled = !this.newSerieRadioButton.Checked;
 			this.serieNameTextBox.Enabled = this.newSerieRadioButton.Checked;
@@ -1030,7 +1030,7 @@ namespace GabinetModule.UI.Dialogs.Structure
 			this.newSerieRadioButton.Size = new Size(86, 20);
 			this.newSerieRadioButton.TabIndex = 14;
 			this.newSerieRadioButton.Values.Text = "Nowa seria:";
-			this.newSerieRadioButton.CheckedChanged += new EventHandler(this.defaultRadioButton1_CheckedChanged);
+			this.newSerieRadioButton.CheckedChanged += new EventHandler(this.newSerieRadioButton_CheckedChanged);
 			this.existsSerieRadioButton.Location = new Point(0, 29);
 			this.existsSerieRadioButton.Name = "existsSerieRadioButton";
 			this.existsSerieRadioButton.Size = new Size(104, 20);

@@ -1647,7 +1647,7 @@ namespace GabinetModule.UI.Dialogs.Structure
             this.termsDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.termsDataGridView.Size = new System.Drawing.Size(544, 384);
             this.termsDataGridView.TabIndex = 2;
-            this.termsDataGridView.SelectionChanged += new System.EventHandler(this.kryptonDataGridView1_SelectionChanged);
+            this.termsDataGridView.SelectionChanged += new System.EventHandler(this.termsDataGridView_SelectionChanged);
             // 
             // Column1
             // 

@@ -550,7 +550,7 @@ namespace GabinetModule.UI.Dialogs.Structure
 			deleteTermButton.Click -= deleteTermButton_Click;
 			addTermButton.Click -= addTermButton_Click;
 			cellsTermComboBox.SelectedIndexChanged -= cellsTermComboBox_SelectedIndexChanged;
-			termsDataGridView.SelectionChanged -= kryptonDataGridView1_SelectionChanged;
+			termsDataGridView.SelectionChanged -= termsDataGridView_SelectionChanged;
 			specsDataGridView.SelectionChanged -= specsDataGridView_SelectionChanged;
 			contractsDataGridView.SelectionChanged -= contractsDataGridView_SelectionChanged;
 			deleteContractButton.Click -= deleteContractButton_Click;

@@ -383,7 +383,7 @@ namespace GabinetModule.UI.Dialogs.Structure
             specsDataGridView.SetEnableControl(deleteButton);
         }
 
-        private void kryptonDataGridView1_SelectionChanged(object sender, EventArgs e)
+        private void termsDataGridView_SelectionChanged(object sender, EventArgs e)
         {
             termsDataGridView.SetEnableControl(deleteTermButton);
         }

@@ -426,7 +426,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             this.tbSearch.ToolTip = "";
             this.tbSearch.WatermarkColor = System.Drawing.Color.Silver;
             this.tbSearch.WatermarkText = null;
-            this.tbSearch.TextChanged += new System.EventHandler(this.defaultTextBox1_TextChanged);
+            this.tbSearch.TextChanged += new System.EventHandler(this.tbSearch_TextChanged);
             // 
             // pictureBox1
             // 
@@ -1263,7 +1263,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             this.cbPaymentMethod.StateCommon.ComboBox.Border.Width = 1;
             this.cbPaymentMethod.TabIndex = 64;
             this.cbPaymentMethod.ToolTip = "";
-            this.cbPaymentMethod.SelectedIndexChanged += new System.EventHandler(this.defaultComboBox1_SelectedIndexChanged);
+            this.cbPaymentMethod.SelectedIndexChanged += new System.EventHandler(this.cbPaymentMethod_SelectedIndexChanged);
             // 
             // defaultLabel6
             // 

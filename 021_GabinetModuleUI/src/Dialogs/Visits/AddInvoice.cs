@@ -636,7 +636,7 @@ namespace GabinetModule.UI.Dialogs.Visits
         }
         #endregion
 
-        private void defaultTextBox1_TextChanged(object sender, EventArgs e)
+        private void tbSearch_TextChanged(object sender, EventArgs e)
         {
             FilterServices();
         }
@@ -706,7 +706,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             }
         }
 
-        private void defaultComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbPaymentMethod_SelectedIndexChanged(object sender, EventArgs e)
         {
 
             // Index 2 is the third item in cbPaymentMethod, "przelew". Reordering those items

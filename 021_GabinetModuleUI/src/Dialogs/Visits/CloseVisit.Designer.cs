@@ -253,7 +253,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             this.printsDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.printsDataGridView.Size = new System.Drawing.Size(498, 187);
             this.printsDataGridView.TabIndex = 1;
-            this.printsDataGridView.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.defaultDataGridView1_CellContentClick);
+            this.printsDataGridView.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.printsDataGridView_CellContentClick);
             this.printsDataGridView.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.printsDataGridView_RowsAdded);
             // 
             // Column1

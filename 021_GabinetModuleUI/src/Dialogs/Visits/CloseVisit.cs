@@ -242,7 +242,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                 // dialog holds no delegates to itself.
                 this.FormClosing -= new FormClosingEventHandler(CloseVisit_FormClosing);
                 OnOKButtonClicked -= new renneMex.Controls.Dialogs.BaseDialog.OKButtonClicked(CloseVisit_OnOKButtonClicked);
-                printsDataGridView.CellContentClick -= new DataGridViewCellEventHandler(defaultDataGridView1_CellContentClick);
+                printsDataGridView.CellContentClick -= new DataGridViewCellEventHandler(printsDataGridView_CellContentClick);
                 closeVisitRadioButton.CheckedChanged -= new EventHandler(closeVisitRadioButton_CheckedChanged);
                 kryptonButton2.Click -= new EventHandler(unmarkAllLabel_LinkClicked);
                 printProfilesComboBox.SelectedIndexChanged -= new EventHandler(printProfilesComboBox_SelectedIndexChanged);
@@ -274,7 +274,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             /// </summary>
             /// <param name="sender"></param>
             /// <param name="e"></param>
-            private void defaultDataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+            private void printsDataGridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
             {
                 try
                 {
@@ -334,7 +334,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                     // Balances the busy-cursor task added above when preview generation throws.
                     renneMex.Controls.Dialogs.WaitCursorsManager.RaiseFinishedTask();
                     renneMex.Controls.ControlsManager.CatchException(ex, 
-                        "Error in CloseVisit.defaultDataGridView1_CellContentClick () - generate preview for print", 
+                        "Error in CloseVisit.printsDataGridView_CellContentClick () - generate preview for print", 
                         "Błąd podczas generowania podglądu dokumentu");
                 }
             }

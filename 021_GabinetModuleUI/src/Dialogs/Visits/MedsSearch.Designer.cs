@@ -418,7 +418,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             this.chplLinkLabel.Size = new System.Drawing.Size(36, 22);
             this.chplLinkLabel.TabIndex = 40;
             this.chplLinkLabel.Values.Text = "ChPL";
-            this.chplLinkLabel.LinkClicked += new System.EventHandler(this.kryptonLinkLabel1_LinkClicked);
+            this.chplLinkLabel.LinkClicked += new System.EventHandler(this.chplLinkLabel_LinkClicked);
             // 
             // defaultWarningButton3
             // 
@@ -672,7 +672,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             this.verballyCheckBox.Size = new System.Drawing.Size(92, 20);
             this.verballyCheckBox.TabIndex = 18;
             this.verballyCheckBox.Values.Text = "ilość słownie";
-            this.verballyCheckBox.CheckedChanged += new System.EventHandler(this.kryptonCheckBox1_CheckedChanged);
+            this.verballyCheckBox.CheckedChanged += new System.EventHandler(this.verballyCheckBox_CheckedChanged);
             // 
             // refundCheckBox
             // 

@@ -987,7 +987,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             }
         }
 
-        private void kryptonCheckBox1_CheckedChanged(object sender, EventArgs e)
+        private void verballyCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             if (verballyCheckBox.Checked)
             {
@@ -1766,7 +1766,7 @@ namespace GabinetModule.UI.Dialogs.Visits
                         implTimePicker.ValueChanged -= implTimePicker_ValueChanged;
                         ownDosageRadioButton.CheckedChanged -= ownDosageRadioButton_CheckedChanged;
                         formTextBox.TextChanged -= TextBox_TextChanged;
-                        verballyCheckBox.CheckedChanged -= kryptonCheckBox1_CheckedChanged;
+                        verballyCheckBox.CheckedChanged -= verballyCheckBox_CheckedChanged;
                         nameTextBox.TextChanged -= TextBox_TextChanged;
                         addButton.Click -= addButton_Click;
                         doseTextBox.TextChanged -= TextBox_TextChanged;
@@ -1939,7 +1939,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             }
         }
 
-        private void kryptonLinkLabel1_LinkClicked(object sender, EventArgs e)
+        private void chplLinkLabel_LinkClicked(object sender, EventArgs e)
         {
             try
             {

@@ -100,7 +100,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             this._prevExam = ex;
         }
 
-        private void defaultDataGridView1_SelectionChanged(object sender, EventArgs e)
+        private void labsDataGridView_SelectionChanged(object sender, EventArgs e)
         {
             if (labsDataGridView.CurrentRow == null)
             {
@@ -155,7 +155,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             this.labsDataGridView.RowsAdded -= labsDataGridView_RowsAdded;
             this.labsDataGridView.CellValueChanged -= labsDataGridView_CellValueChanged;
             this.labsDataGridView.DataError -= labsDataGridView_DataError;
-            this.labsDataGridView.SelectionChanged -= defaultDataGridView1_SelectionChanged;
+            this.labsDataGridView.SelectionChanged -= labsDataGridView_SelectionChanged;
             this.OnOKButtonClicked -= PopulateLabExams_OnOKButtonClicked;
             this.FormClosing -= PopulateLabExams_FormClosing;
             this.visitLabExamBindingSource.Dispose();
@@ -294,7 +294,7 @@ namespace GabinetModule.UI.Dialogs.Visits
             this.labsDataGridView.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.labsDataGridView_CellValueChanged);
             this.labsDataGridView.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.labsDataGridView_RowsAdded);
             this.labsDataGridView.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.labsDataGridView_DataError);
-            this.labsDataGridView.SelectionChanged += new System.EventHandler(this.defaultDataGridView1_SelectionChanged);
+            this.labsDataGridView.SelectionChanged += new System.EventHandler(this.labsDataGridView_SelectionChanged);
             // 
             // nameDataGridViewTextBoxColumn
             // 

@@ -186,7 +186,7 @@ namespace GabinetModule.UI.Dialogs.Structure.NFZ
             this.editSpecHeaderGroup1.Enabled = ComponentFactory.Krypton.Toolkit.ButtonEnabled.False;
             this.editSpecHeaderGroup1.Text = "Edytuj ustawienia";
             this.editSpecHeaderGroup1.UniqueName = "288A41D9692E4290B5BF851126448B2F";
-            this.editSpecHeaderGroup1.Click += new System.EventHandler(this.buttonSpecHeaderGroup1_Click);
+            this.editSpecHeaderGroup1.Click += new System.EventHandler(this.editSpecHeaderGroup1_Click);
             // 
             // defaultPanel1
             // 

@@ -67,7 +67,7 @@ namespace GabinetModule.UI.Dialogs.Structure.NFZ
 
         #region Events
 
-        private void buttonSpecHeaderGroup1_Click(object sender, EventArgs e)
+        private void editSpecHeaderGroup1_Click(object sender, EventArgs e)
         {
             editCurrentSettings();
         }
