@@ -167,15 +167,6 @@ namespace LorveZo
                 }
                 try
                 {
-                    try
-                    {
-                        // Writing to HKLM needs administrator rights; without them the exception
-                        // is swallowed and startup goes on.
-                        Microsoft.Win32.Registry.SetValue(@"HKEY_LOCAL_MACHINE\SYSTEM\CurrentControlSet\Control\Lsa", "fipsalgorithmpolicy", 0);
-                    }
-                    catch
-                    {
-                    }
                     var profilesStore = ProfilesStore.GetProfilesStore();
                     if (profilesStore != null)
                     {
