@@ -26,7 +26,7 @@ namespace LorveZo
       DownloadingInProcess
     };
     
-    public const string UPDATE_LINK = "http://update-server.example/s/empendium/update/empendiummodules.xml";
+    public const string UPDATE_LINK = "https://update-server.example/s/empendium/update/empendiummodules.xml";
     public static UpdateWindow _updateWindow = null;
 
     private static bool _isInProgress = false;
