@@ -2236,7 +2236,7 @@ namespace LorveZo
                 if (url.StartsWith("http://downloadinstaller"))
                 {
                     e.Cancel = true;
-                    string InstallerUrl = "http://adst.publisher.example/s/empendium/setup/";
+                    string InstallerUrl = "https://adst.publisher.example/s/empendium/setup/";
                     string installerName = "eMPendiumSetupOnline.exe";
                     Activation.DownloadDialog dialog = new Activation.DownloadDialog(installerName, InstallerUrl);
                     if (dialog.ShowDialog() == DialogResult.OK)

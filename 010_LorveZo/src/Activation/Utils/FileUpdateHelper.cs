@@ -16,7 +16,7 @@ namespace LorveZo.Activation.Utils
     public class FileUpdateHelper
     {
 
-        private static string url = @"http://downloads.example/s/empendium/files/B{0}/";
+        private static string url = @"https://downloads.example/s/empendium/files/B{0}/";
         private static string filesListName = "files.xml";
         private bool working;
 
