@@ -321,6 +321,9 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                                     }
 
                                     ownElement.prescription_item = presItem;
+                                    ownElement.name = ContextManager.EncryptString(el.Name);
+                                    ownElement.number = ContextManager.EncryptString(el.Number);
+                                    ownElement.row_order = el.Order;
 
 
                                 }
