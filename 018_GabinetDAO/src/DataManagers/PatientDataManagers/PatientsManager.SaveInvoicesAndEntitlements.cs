@@ -92,10 +92,10 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                     foreach (InvoiceObject.InvoiceItem item in invo.InvoiceItems.CurrentList)
                     {
                         if (invo.InvoiceID >= 0 && !invo.InvoiceItems.AddedList.Contains(item)) { continue; }
-                        // The code is encrypted into both code and sww, while the constructor got
+                        // The code and the Pkwiu are encrypted into code and sww, while the constructor got
                         // the plain Pkwiu; the later assignments overwrite those plain values.
                         invoice_item ii = invoice_item.Createinvoice_item(-1, string.Empty, item.Pkwiu, item.GrossPrice, item.Name, item.NetPrice, item.Vat, false, true, ContextManager.EmptyTimeStamp, 0, new decimal(0));
-                        ii.code = ContextManager.EncryptString(item.Pkwiu);
+                        ii.code = ContextManager.EncryptString(item.Code);
                         ii.item_count = item.Quantity;
                         ii.net_value = item.NetValue;
                         ii.gross_price = item.GrossPrice;

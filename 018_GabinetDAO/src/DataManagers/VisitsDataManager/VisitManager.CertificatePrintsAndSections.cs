@@ -329,7 +329,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                 // Runs for every row, including the one that opened the invoice, so that row's
                 // item is not lost.
                 InvoiceObject.InvoiceItem actItem = new InvoiceObject.InvoiceItem();
-                actItem.Pkwiu = ContextManager.DecryptString(reader.GetStringValue("ITEMCODE"));
+                actItem.Code = ContextManager.DecryptString(reader.GetStringValue("ITEMCODE"));
                 actItem.Name = ContextManager.DecryptString(reader.GetStringValue("ITEMNAME"));
                 // Null prices, values, quantity and VAT become 0, and a null ITEMID becomes -1.
                 actItem.NetPrice = reader.GetDecimalWithDefaultValue("ITEMNETPRICE", 0);

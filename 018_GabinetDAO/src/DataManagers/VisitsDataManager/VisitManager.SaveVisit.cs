@@ -71,7 +71,7 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                             false, true, ContextManager.EmptyTimeStamp, 0, 0);
 
 
-                        db_item.code = ContextManager.EncryptString(item.Pkwiu);
+                        db_item.code = ContextManager.EncryptString(item.Code);
                         db_item.item_count = item.Quantity;
                         db_item.net_value = item.NetValue;
                         db_item.gross_price = item.GrossPrice;
