@@ -494,8 +494,8 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
             while (reader.Read())
             {                
                 var icd10 = new VisitIcd10Preview();                                
-                icd10.IsCoexisting = icd10.Code == visit.CoExistingIcd1 || icd10.Code == visit.CoExistingIcd2 || icd10.Code == visit.CoExistingIcd3;
                 icd10.CodeEncrypted = reader.GetStringValue("ICD10CODE");
+                icd10.IsCoexisting = icd10.Code == visit.CoExistingIcd1 || icd10.Code == visit.CoExistingIcd2 || icd10.Code == visit.CoExistingIcd3;
                 icd10.FromDate = reader.GetNullableDateTimeValue("ICDDATE");
                 icd10.IcdKindCode = reader.GetStringValue("ICD10KINDCODE");
                 icd10.NameEncrypted = reader.GetStringValue("ICDNAME");
