@@ -175,6 +175,14 @@ namespace LorveZo.Tests.GabinetDAO
             sanat.SelfMove = true;
             Assert.True(sanat.IsChanged());
 
+            // An edit of the nurse referral's orders is reported to its bindings and as a change.
+            var referral = new PrintNurseReferral();
+            var notified = new List<string>();
+            referral.PropertyChanged += (s, e) => notified.Add(e.PropertyName);
+            referral.Procedurs = "Zmiana opatrunku";
+            Assert.Equal(new[] { "Procedurs" }, notified);
+            Assert.True(referral.IsChanged());
+
             // A schedule range loaded as offline and then published online is saved.
             var schedule = new ScheduleToDisplay { IsOnlineSchedule = false };
             Assert.False(schedule.IsTimeChanged);

@@ -34,8 +34,7 @@ namespace GabinetDAO.UIObjects.Visits
         public string Procedurs
         {
             get { return _procedures; }
-            // This setter neither notifies bound views nor marks the referral as changed.
-            set { _procedures = value; }
+            set { if (_procedures != value) { _procedures = value; OnPropertyChanged("Procedurs"); } }
         }
 
           private string _proceduresOriginal;
