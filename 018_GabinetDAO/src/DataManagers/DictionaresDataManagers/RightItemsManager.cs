@@ -413,52 +413,51 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                     staff staffObject = entities.staff.Where(s => s.person_id == staffID).First();
                     foreach (AccessSettings acc in list)
                     {
-                        // Per-item rows are written only when useDefaultValues is true. When it is
-                        // false, the loop only sets the flag and saves once per item.
+                        // With useDefaultValues the personal rows are only deactivated, so the
+                        // group defaults apply; otherwise each item's own value is written.
                         if (useDefaultValues)
                         {                            
                             // A saved personal row exists, so it is deactivated and the group
-                            // default applies. This takes precedence over OwnNewValue.
+                            // default applies.
                             if (acc.OwnObject != null && acc.OwnObject.ObjectRightID > 0)
                             {
                                 object_right right = entities.object_right.Where(o => o.object_right_id == acc.OwnObject.ObjectRightID).First();
                                 right.active = false;
                             }
-                            else if (acc.OwnNewValue)
-                            {
-                                // Reached with OwnObject set only when its ID is zero or negative.
-                                // The lookup by that ID then has to find a matching row, or
-                                // First() throws.
-                                if (acc.OwnObject != null)
-                                {
-                                    object_right right = entities.object_right.Where(o => o.object_right_id == acc.OwnObject.ObjectRightID).First();
-                                    right.active = true;
-                                    right.value = true;
-                                }
-                                else
-                                {
-                                    // The -1 id and EmptyTimeStamp are placeholders for the new
-                                    // row. The database is expected to assign the real key on
-                                    // SaveChanges.
-                                    object_right right = object_right.Createobject_right(-1, true, acc.OwnNewValue, ContextManager.EmptyTimeStamp);
-                                    right.rights_item = GetByID(acc.RightsItem.RightItemID, entities);                                    
-                                    right.staff = staffObject;                                    
-                                    entities.AddToobject_right(right);
-                                }
-                            }
-                            else if (acc.OwnObject != null && acc.OwnObject.ObjectRightID > 0)
+                        }
+                        else if (acc.OwnNewValue)
+                        {
+                            // A saved personal row is reactivated with true; otherwise a new
+                            // row is created.
+                            if (acc.OwnObject != null)
                             {
                                 object_right right = entities.object_right.Where(o => o.object_right_id == acc.OwnObject.ObjectRightID).First();
-                                right.value = false;
                                 right.active = true;
+                                right.value = true;
                             }
                             else
                             {
+                                // The -1 id and EmptyTimeStamp are placeholders for the new
+                                // row. The database is expected to assign the real key on
+                                // SaveChanges.
                                 object_right right = object_right.Createobject_right(-1, true, acc.OwnNewValue, ContextManager.EmptyTimeStamp);
-                                right.rights_item = GetByID(acc.RightsItem.RightItemID, entities);                                                                
-                                right.staff = staffObject;                                
+                                right.rights_item = GetByID(acc.RightsItem.RightItemID, entities);                                    
+                                right.staff = staffObject;                                    
                                 entities.AddToobject_right(right);
                             }
+                        }
+                        else if (acc.OwnObject != null && acc.OwnObject.ObjectRightID > 0)
+                        {
+                            object_right right = entities.object_right.Where(o => o.object_right_id == acc.OwnObject.ObjectRightID).First();
+                            right.value = false;
+                            right.active = true;
+                        }
+                        else
+                        {
+                            object_right right = object_right.Createobject_right(-1, true, acc.OwnNewValue, ContextManager.EmptyTimeStamp);
+                            right.rights_item = GetByID(acc.RightsItem.RightItemID, entities);                                                                
+                            right.staff = staffObject;                                
+                            entities.AddToobject_right(right);
                         }
                         // SaveChanges runs inside the loop, once per item. Each item's changes
                         // reach the database before the next item is looked up, all within the
