@@ -234,6 +234,20 @@ namespace LorveZo.Tests.GabinetDAO
         }
 
         [Fact]
+        public void CalculatorResult_OfAnAndGroupNeedsItsUntypedValueToo()
+        {
+            var group = new Values { Kind = "and", Formula = "wynik" };
+            group.ResultValues.Add(new Value { ResultValue = "2" });
+            var calculator = new Calculator();
+            calculator.Results.ResultsList.Add(new Result { Title = "Dwa", Values = new List<Values> { group } });
+            var answers = new CalculatorResultsCollection();
+            answers.CalculatorResults.Add(1, new CalculatorStepResult { Values = { { "wynik", "3" } } });
+            Assert.Equal("", CalculatorsManager.GetReverseResult(calculator, answers).Single());
+            answers.CalculatorResults[1].Values["wynik"] = "2,0";
+            Assert.Equal("Dwa", CalculatorsManager.GetReverseResult(calculator, answers).Single());
+        }
+
+        [Fact]
         public void CalculatorSummaries_NameTheMissingLipidPanelAndTheCopdSeverity()
         {
             foreach (bool first in new[] { true, false })

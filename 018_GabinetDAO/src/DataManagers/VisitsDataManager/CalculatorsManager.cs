@@ -439,12 +439,11 @@ namespace GabinetDAO.DataManagers.VisitsDataManager
                             }
 
                             // Equality matches either as text or as the same number, e.g. "2" and
-                            // "2.0". Under "and" this branch never sets res, so a typed comparison
-                            // has to decide the group.
-                            if ((currentValue == val.ResultValue || (
-                                        currentNumber != -1 && isDecimal && resultNumber == currentNumber)) && !andCond)
+                            // "2.0".
+                            res = currentValue == val.ResultValue || (
+                                        currentNumber != -1 && isDecimal && resultNumber == currentNumber);
+                            if (res && !andCond)
                             {
-                                res = true;
                                 break;
                             }
 
