@@ -5,6 +5,7 @@ using System.Linq;
 using System.Xml.Serialization;
 using AlneLin.Data;
 using gabinet.data.importexport.empendiumFormat;
+using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.History;
 using GabinetDAO.DataManagers.ImportExport;
 using GabinetDAO.DataManagers.ImportExport.Extensions;
@@ -260,6 +261,14 @@ namespace LorveZo.Tests.GabinetDAO
             string copd = new PochpData { S8Level = "umiarkowany" }.GetAsString();
             Assert.Contains("Stopień ciężkości POChP: umiarkowany", copd);
             Assert.DoesNotContain("astmy", copd);
+        }
+
+        [Fact]
+        public void Icd9Search_FindsAChildByTextInCapitals()
+        {
+            var leaf = new Icd9 { Code = "89.52", Name = "Elektrokardiogram", Children = new List<Icd9>() };
+            var root = new Icd9 { Code = "89", Name = "Badania", Children = new List<Icd9> { leaf } };
+            Assert.Same(leaf, ICD9Manager.GetChilds(root, "ELEKTRO").Single());
         }
     }
 }

@@ -106,10 +106,10 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         {
             try
             {
-                var list = getChilds(icd, searchedText);
+                var list = getChilds(icd, searchedText.ToLower());
                 // getChilds already keeps ancestors of matches, and this filter drops those that
                 // do not match themselves, so only direct matches remain, sorted by code. A null
-                // searchedText throws here and the method returns null.
+                // searchedText throws and the method returns null.
                 return list.Where(i => i.Code.ToLower().Contains(searchedText.ToLower()) || i.Name.ToLower().Contains(searchedText.ToLower())).OrderBy(i => i.Code).ToList();
             }
             catch (Exception exc)
