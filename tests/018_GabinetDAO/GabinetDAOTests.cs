@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using System.Xml.Serialization;
 using AlneLin.Data;
 using gabinet.data.importexport.empendiumFormat;
@@ -269,6 +270,25 @@ namespace LorveZo.Tests.GabinetDAO
             var leaf = new Icd9 { Code = "89.52", Name = "Elektrokardiogram", Children = new List<Icd9>() };
             var root = new Icd9 { Code = "89", Name = "Badania", Children = new List<Icd9> { leaf } };
             Assert.Same(leaf, ICD9Manager.GetChilds(root, "ELEKTRO").Single());
+        }
+
+        [Fact]
+        public void DeclarationImport_RefusesAWellFormedFileThatIsNoDeclarationMessage()
+        {
+            string path = Path.GetTempFileName();
+            System.IO.File.WriteAllText(path, "<faktura/>");
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList().ForEach(f => f.Close());
+            timer.Start();
+            try
+            {
+                Assert.Null(DeclarationImportManager.LoadPatients(path));
+            }
+            finally
+            {
+                timer.Dispose();
+                System.IO.File.Delete(path);
+            }
         }
     }
 }

@@ -42,10 +42,16 @@ namespace GabinetDAO.DataManagers.ImportExport
             if (xmlDoc != null)
             {
                 // The path komunikat/spraw-rozlicz-dekl-poz must exist. If either element is
-                // missing, this throws, and the exception is not caught here. Declarations are
+                // missing, the file is refused like one that fails to parse. Declarations are
                 // nested three levels (deklaracje, personel-dekl, dekl-poz), and each dekl-poz
                 // yields exactly one patient.
-                IEnumerable<XElement> deklarations = xmlDoc.Element(NfzMessagesManager.MZ_NAMESPACE + "komunikat").Element(NfzMessagesManager.MZ_NAMESPACE + "spraw-rozlicz-dekl-poz").Elements(NfzMessagesManager.MZ_NAMESPACE + "deklaracje");
+                XElement message = xmlDoc.Element(NfzMessagesManager.MZ_NAMESPACE + "komunikat");
+                if (message == null || message.Element(NfzMessagesManager.MZ_NAMESPACE + "spraw-rozlicz-dekl-poz") == null)
+                {
+                    MpMessageBox.ShowError("Nieprawidłowy format pliku deklaracji");
+                    return null;
+                }
+                IEnumerable<XElement> deklarations = message.Element(NfzMessagesManager.MZ_NAMESPACE + "spraw-rozlicz-dekl-poz").Elements(NfzMessagesManager.MZ_NAMESPACE + "deklaracje");
                 foreach (XElement deklaration in deklarations)
                 {
                     IEnumerable<XElement> persons = deklaration.Elements(NfzMessagesManager.MZ_NAMESPACE + "personel-dekl");
