@@ -44,8 +44,10 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             try
             {
                 // Checked once outside the lock so the common path needs no lock, then checked
-                // again inside so only one thread loads.
-                if(_institutions == null)
+                // again inside so only one thread loads. The list is read once into a local, so a
+                // ClearData on another thread cannot empty it under the lookup.
+                List<CompetentInstitution> institutions = _institutions;
+                if(institutions == null)
                 {
                     lock (_syncObject)
                     {
@@ -53,12 +55,13 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                         {
                             CacheData();
                         }
+                        institutions = _institutions;
                     }
                 }
 
                 // The institution code is compared exactly, case included; the first match is
                 // returned or null.
-                return _institutions.Where(ins => ins.Code == code && (country == null || country.Code.ToLower() == ins.CountryCode.ToLower())).FirstOrDefault();
+                return institutions.Where(ins => ins.Code == code && (country == null || country.Code.ToLower() == ins.CountryCode.ToLower())).FirstOrDefault();
             }
             catch (Exception ex)
             {
