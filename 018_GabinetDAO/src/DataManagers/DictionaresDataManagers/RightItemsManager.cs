@@ -425,7 +425,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                                 right.active = false;
                             }
                         }
-                        else if (acc.OwnNewValue)
+                        else if (acc.OwnValue)
                         {
                             // A saved personal row is reactivated with true; otherwise a new
                             // row is created.
@@ -440,7 +440,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                                 // The -1 id and EmptyTimeStamp are placeholders for the new
                                 // row. The database is expected to assign the real key on
                                 // SaveChanges.
-                                object_right right = object_right.Createobject_right(-1, true, acc.OwnNewValue, ContextManager.EmptyTimeStamp);
+                                object_right right = object_right.Createobject_right(-1, true, acc.OwnValue, ContextManager.EmptyTimeStamp);
                                 right.rights_item = GetByID(acc.RightsItem.RightItemID, entities);                                    
                                 right.staff = staffObject;                                    
                                 entities.AddToobject_right(right);
@@ -454,7 +454,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
                         }
                         else
                         {
-                            object_right right = object_right.Createobject_right(-1, true, acc.OwnNewValue, ContextManager.EmptyTimeStamp);
+                            object_right right = object_right.Createobject_right(-1, true, acc.OwnValue, ContextManager.EmptyTimeStamp);
                             right.rights_item = GetByID(acc.RightsItem.RightItemID, entities);                                                                
                             right.staff = staffObject;                                
                             entities.AddToobject_right(right);
