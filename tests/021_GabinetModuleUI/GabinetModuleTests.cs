@@ -10,6 +10,7 @@ using AlneLin.Data;
 using AlneLin.String;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
+using GabinetDAO.UIObjects.Nfz;
 using GabinetDAO.UIObjects.Patients;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetDAO.UIObjects.Visits;
@@ -182,6 +183,22 @@ namespace LorveZo.Tests.GabinetModuleUI
                 Assert.Same(referrals, dialog.NewRefferals);
                 Assert.True(referrals[0].IsSelected);
             }
+        }
+
+        [Fact]
+        public void NfzArchiveImport_SavesIntoAStoredMonthThatCarriesATimeOfDay()
+        {
+            var stored = new NfzArchiveStatsData { Id = 3, PatientsNumber = 4, StatsStart = new DateTime(2011, 10, 1, 8, 30, 0) };
+            var list = new List<NfzArchiveStatsData> { stored };
+            using (var dialog = new NfzQueuesArchiveImport())
+            {
+                void set(string name, object value) => typeof(NfzQueuesArchiveImport).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dialog, value);
+                set("_stableQueue", new NfzQueue { QueueInitialized = new DateTime(2012, 3, 17) });
+                set("_stableArchiveList", list);
+                typeof(NfzQueuesArchiveImport).GetMethod("SetPatientsNumber", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { 5, "7" });
+            }
+            Assert.Equal(new[] { stored }, list);
+            Assert.Equal(7, stored.PatientsNumber);
         }
 
         [Fact]

@@ -174,7 +174,7 @@ namespace GabinetModule.UI.Dialogs.NFZ
             }
 
             var archiveData =
-                _stableArchiveList.Where(c => c.StatsStart == GetArchiveMonthStart(counter)).FirstOrDefault();
+                _stableArchiveList.Where(c => c.StatsStart.Date == GetArchiveMonthStart(counter)).FirstOrDefault();
             // A month with no stored entry gets a new one, so after saving the list holds an entry
             // for each of the five months, even those left blank.
             if (archiveData == null)
