@@ -8,10 +8,12 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using AlneLin.Data;
 using AlneLin.String;
+using GabinetDAO.Common;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Dictionaries;
 using GabinetDAO.UIObjects.Nfz;
 using GabinetDAO.UIObjects.Patients;
+using GabinetDAO.UIObjects.Schedule;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetDAO.UIObjects.Visits;
 using GabinetDAO.UIObjects.Visits.VisitSchemas;
@@ -22,6 +24,7 @@ using GabinetModule.UI.Dialogs.ImportBackups;
 using GabinetModule.UI.Dialogs.NFZ;
 using GabinetModule.UI.Dialogs.OnlineServices;
 using GabinetModule.UI.Dialogs.PatientDialogs;
+using GabinetModule.UI.Dialogs.Schedule;
 using PluginBase;
 using renneMex.Controls.Dialogs;
 using Xunit;
@@ -199,6 +202,27 @@ namespace LorveZo.Tests.GabinetModuleUI
             }
             Assert.Equal(new[] { stored }, list);
             Assert.Equal(7, stored.PatientsNumber);
+        }
+
+        [Fact]
+        public void NfzTermWizard_EnteringStep2Again_ListensToStaffAndDateChanges()
+        {
+            FieldInfo institute = typeof(GabinetCurrent).GetField("_currentInstitute", BindingFlags.NonPublic | BindingFlags.Static);
+            object before = institute.GetValue(null);
+            institute.SetValue(null, new InstituteBase());
+            try
+            {
+                // Step 2's data is already there, as after going back to step 1.
+                using (var dialog = new NfzTermAddDialog { TermInitData = new TermQueueInitData() })
+                {
+                    typeof(NfzTermAddDialog).GetMethod("showStep2", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, null);
+                    Assert.False((bool)typeof(NfzTermAddDialog).GetField("_isLoading", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog));
+                }
+            }
+            finally
+            {
+                institute.SetValue(null, before);
+            }
         }
 
         [Fact]

@@ -554,8 +554,8 @@ namespace GabinetModule.UI.Dialogs.Schedule
                 loadStaff();
                 _currentDate = DateTime.Now;
                 SearchTerms();
-                _isLoading = false;
             }
+            _isLoading = false;
             defaultNavigator1.SelectedPage = step2Page;
         }
 
