@@ -17,6 +17,7 @@ using GabinetDAO.UIObjects.Schedule;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetDAO.UIObjects.Visits;
 using GabinetDAO.UIObjects.Visits.VisitSchemas;
+using GabinetModule.UI.Controls.Settings;
 using GabinetModule.UI.Controls.Structure;
 using GabinetModule.UI.Controls.VisitControls;
 using GabinetModule.UI.Controls.VisitControls.Components;
@@ -87,6 +88,36 @@ namespace LorveZo.Tests.GabinetModuleUI
                 preview.SetExamination(new VisitExamBase { IsFilled = true, FilledBy = 0, FilledDate = new DateTime(2024, 3, 5) });
                 var lines = (List<string>)((ListBox)preview.Controls.Find("detailsListBox", true)[0]).DataSource;
                 Assert.EndsWith("data badania: -;\n", lines[1]);
+            }
+        }
+
+        [Fact]
+        public void TemplateEditor_OpenedWithATypeOnly_SavesANewTemplate()
+        {
+            var type = new TemplateType { Code = "W", Name = "Wywiad" };
+            FieldInfo staff = typeof(GabinetCurrent).GetField("_currentStaff", BindingFlags.NonPublic | BindingFlags.Static);
+            object before = staff.GetValue(null);
+            staff.SetValue(null, new global::GabinetDAO.UIObjects.Staff.Staff { StaffID = 7 });
+            try
+            {
+                using (var editor = new TemplateEditControl { BindingContext = new BindingContext() })
+                {
+                    // The tag tree and the type list as read before (no database answers here).
+                    T field<T>(string name) => (T)typeof(TemplateEditControl).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor);
+                    field<TreeView>("patternsView").Nodes.Add("Pacjent");
+                    field<BindingSource>("templatetypesBindingSource").DataSource = new List<TemplateType> { type };
+                    editor.LoadData(type);
+                    field<Control>("templateNameTextBox").Text = "Kontrola";
+                    field<Control>("templateRichTextBox").Text = "Bez zmian.";
+
+                    Assert.True(editor.SaveTemplate(false));
+                    Assert.Equal("Kontrola", editor.CurrentTemplate.Name);
+                    Assert.Same(type, editor.CurrentTemplate.TemplateType);
+                }
+            }
+            finally
+            {
+                staff.SetValue(null, before);
             }
         }
 

@@ -191,9 +191,13 @@ namespace GabinetModule.UI.Controls.Settings
 				}
 				return false;
 			}
-			// Values are written only into the existing object, and the caller persists it. With
-			// no template loaded this returns false without a message, even when validation
-			// passed.
+			// Values are written into the loaded template, or into a new one when LoadData was
+			// given only a type, and the caller persists it. With neither, this returns false
+			// without a message.
+			if (null == _template && null != _tempType)
+			{
+				_template = new GabinetDAO.UIObjects.Dictionaries.Template();
+			}
 			if (null != _template)
 			{
 				_template.TemplateContent = templateRichTextBox.Rtf;
