@@ -175,8 +175,8 @@ namespace GabinetModule.UI.Dialogs.NFZ
 
             var archiveData =
                 _stableArchiveList.Where(c => c.StatsStart.Date == GetArchiveMonthStart(counter)).FirstOrDefault();
-            // A month with no stored entry gets a new one, so after saving the list holds an entry
-            // for each of the five months, even those left blank.
+            // A month with no stored entry gets a new one, so the list handed to the save holds an
+            // entry for each of the five months, even those left blank.
             if (archiveData == null)
             {
                 archiveData = new NfzArchiveStatsData();
@@ -561,6 +561,9 @@ namespace GabinetModule.UI.Dialogs.NFZ
             {
                 NfzQueuesManager.SaveNfzQueueArchive(_urgentQueueId, _stableArchiveList);
             }
+            // Read back, so that the months just added carry their new ids and a second save
+            // updates them instead of adding them again.
+            LoadImportData();
 
             MpMessageBox.Show("Pomyślnie dodano dane archiwalne", "Gabinet", MessageBoxButtons.OK);
         }
