@@ -167,6 +167,11 @@ namespace GabinetModule.UI.Controls.ImportExport.Excell
                 ws.Cells.Add(1, i, "Powiat");
                 i++;
             }
+            if (communeCheckBox.Checked)
+            {
+                ws.Cells.Add(1, i, "Gmina");
+                i++;
+            }
             if (terytCheckBox.Checked)
             {
                 ws.Cells.Add(1, i, "Teryt");
@@ -210,6 +215,11 @@ namespace GabinetModule.UI.Controls.ImportExport.Excell
             if (forwardAddressCheckBox.Checked && countyCheckBox.Checked)
             {
                 ws.Cells.Add(1, i, "Powiat");
+                i++;
+            }
+            if (forwardAddressCheckBox.Checked && communeCheckBox.Checked)
+            {
+                ws.Cells.Add(1, i, "Gmina");
                 i++;
             }
             if (forwardAddressCheckBox.Checked && terytCheckBox.Checked)
@@ -319,6 +329,11 @@ namespace GabinetModule.UI.Controls.ImportExport.Excell
                 ws.Cells.Add(rowIndex, i, patient.County);
                 i++;
             }
+            if (communeCheckBox.Checked)
+            {
+                ws.Cells.Add(rowIndex, i, patient.Commune);
+                i++;
+            }
             if (terytCheckBox.Checked)
             {
                 ws.Cells.Add(rowIndex, i, patient.Terit);
@@ -362,6 +377,11 @@ namespace GabinetModule.UI.Controls.ImportExport.Excell
             if (forwardAddressCheckBox.Checked && countyCheckBox.Checked)
             {
                 ws.Cells.Add(rowIndex, i, patient.CountyForw);
+                i++;
+            }
+            if (forwardAddressCheckBox.Checked && communeCheckBox.Checked)
+            {
+                ws.Cells.Add(rowIndex, i, patient.CommuneForw);
                 i++;
             }
             if (forwardAddressCheckBox.Checked && terytCheckBox.Checked)
