@@ -270,10 +270,10 @@ namespace GabinetModule.UI.Controls.PatientsControls.MedicalDataControls
             foreach (DataGridViewRow row in imgDataGridView.SelectedRows)
             {
                 VisitImgExam exam = (VisitImgExam)row.DataBoundItem;
-                // The list is built from every selected row before the accepted check.
-                examList.Add(exam);
+                // Pending examinations open the result editor; accepted ones open a preview.
                 if (!exam.IsAccepted)
                 {
+                    examList.Add(exam);
                     using (PopulateImgExam pop = new PopulateImgExam())
                     {
                         if (pop.ShowPopulateImgExams(examList, this.TemplatesManager, false) == System.Windows.Forms.DialogResult.OK)
