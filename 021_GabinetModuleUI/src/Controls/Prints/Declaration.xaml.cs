@@ -59,6 +59,7 @@ namespace GabinetModule.UI.Controls.Prints
             // because BitmapImage reads from it.
             MemoryStream fstream = new MemoryStream();
             renneMex.Resources.Properties.Resources.d1.Save(fstream, System.Drawing.Imaging.ImageFormat.Png);
+            fstream.Position = 0;
             BitmapImage bi = new BitmapImage();
             bi.BeginInit();
             bi.StreamSource = fstream;
@@ -67,6 +68,7 @@ namespace GabinetModule.UI.Controls.Prints
 
             MemoryStream fstream2 = new MemoryStream();
             renneMex.Resources.Properties.Resources.d2.Save(fstream2, System.Drawing.Imaging.ImageFormat.Png);
+            fstream2.Position = 0;
             BitmapImage bi2 = new BitmapImage();
             bi2.BeginInit();
             bi2.StreamSource = fstream2;

@@ -57,6 +57,7 @@ namespace GabinetModule.UI.Controls.Prints
             // The stream is not disposed here and stays as the bitmap's StreamSource.
             var ms = new MemoryStream();
             renneMex.Resources.Properties.Resources.DeklDocpage1.Save(ms, ImageFormat.Png);
+            ms.Position = 0;
 
             var bi = new BitmapImage();
             bi.BeginInit();
@@ -67,6 +68,7 @@ namespace GabinetModule.UI.Controls.Prints
 
             ms = new MemoryStream();
             renneMex.Resources.Properties.Resources.DeklDocpage2.Save(ms, ImageFormat.Png);
+            ms.Position = 0;
 
             bi = new BitmapImage();
             bi.BeginInit();

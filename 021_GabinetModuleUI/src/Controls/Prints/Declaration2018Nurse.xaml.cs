@@ -44,6 +44,7 @@ namespace GabinetModule.UI.Controls.Prints
         {
             MemoryStream stream = new MemoryStream();
             renneMex.Resources.Properties.Resources.DeklNursepage1.Save(stream, ImageFormat.Png);
+            stream.Position = 0;
             BitmapImage im = new BitmapImage();
             im.BeginInit();
             im.StreamSource = stream;
@@ -52,6 +53,7 @@ namespace GabinetModule.UI.Controls.Prints
 
             MemoryStream stream2 = new MemoryStream();
             renneMex.Resources.Properties.Resources.DeklNursepage2.Save(stream2, ImageFormat.Png);
+            stream2.Position = 0;
             BitmapImage im2 = new BitmapImage();
             im2.BeginInit();
             im2.StreamSource = stream2;

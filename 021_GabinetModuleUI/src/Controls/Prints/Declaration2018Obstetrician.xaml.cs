@@ -61,6 +61,7 @@ namespace GabinetModule.UI.Controls.Prints
             // as its source.
             MemoryStream ms = new MemoryStream();
             renneMex.Resources.Properties.Resources.DeklObstetritianpage1.Save(ms, ImageFormat.Png);
+            ms.Position = 0;
             BitmapImage b = new BitmapImage();
             b.BeginInit();
             b.StreamSource = ms;
@@ -69,6 +70,7 @@ namespace GabinetModule.UI.Controls.Prints
 
             ms = new MemoryStream();
             renneMex.Resources.Properties.Resources.DeklObstetritianpage2.Save(ms, ImageFormat.Png);
+            ms.Position = 0;
             b = new BitmapImage();
             b.BeginInit();
             b.StreamSource = ms;
