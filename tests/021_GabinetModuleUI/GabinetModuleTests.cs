@@ -17,6 +17,7 @@ using GabinetDAO.UIObjects.Schedule;
 using GabinetDAO.UIObjects.UnitData;
 using GabinetDAO.UIObjects.Visits;
 using GabinetDAO.UIObjects.Visits.VisitSchemas;
+using GabinetModule.UI.Controls.Nfz.Messages;
 using GabinetModule.UI.Controls.Settings;
 using GabinetModule.UI.Controls.Structure;
 using GabinetModule.UI.Controls.VisitControls;
@@ -26,6 +27,8 @@ using GabinetModule.UI.Dialogs.NFZ;
 using GabinetModule.UI.Dialogs.OnlineServices;
 using GabinetModule.UI.Dialogs.PatientDialogs;
 using GabinetModule.UI.Dialogs.Schedule;
+using NfzMessages.Messages;
+using NfzMessages.Settlements;
 using PluginBase;
 using renneMex.Controls.Dialogs;
 using Xunit;
@@ -140,6 +143,17 @@ namespace LorveZo.Tests.GabinetModuleUI
             var items = new AddRemoveList<PrescriptionItem>(new List<PrescriptionItem> { new PrescriptionItem { Name = "Kwas acetylosalicylowy" } });
             using (var preview = new PrescriptionPreview { Presc = new Prescription(false, false, null, "15", items) })
                 Assert.Equal("15", preview.Presc.Number);
+        }
+
+        [Fact]
+        public void SettlementPositionPreview_ReloadedWithoutErrors_DropsThePreviousErrors()
+        {
+            using (var preview = new NfzSettlementPositionPreview())
+            {
+                preview.LoadData(new NfzConfirmPosition { Errors = new List<NfzMessageError> { new NfzMessageError { Code = "E1" } } });
+                preview.LoadData(new NfzConfirmPosition { Errors = new List<NfzMessageError>() });
+                Assert.Empty(preview.Controls.Find("defaultPanel1", true)[0].Controls);
+            }
         }
 
         [Fact]

@@ -29,9 +29,9 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
             // Matches defaultPanel1's top offset, so the error previews' heights are added below
             // it.
             _height = 35;
+            defaultPanel1.Controls.Clear();
             if (position.Errors.Count > 0)
             {
-                defaultPanel1.Controls.Clear();
                 foreach (var error in position.Errors)
                 {
                     var confirm = new NfzConfirmErrorPreview();
