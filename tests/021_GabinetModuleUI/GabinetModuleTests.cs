@@ -157,6 +157,18 @@ namespace LorveZo.Tests.GabinetModuleUI
         }
 
         [Fact]
+        public void SettlementPositionPreview_SizedAsItsListDoes_ShowsEveryError()
+        {
+            using (var preview = new NfzSettlementPositionPreview())
+            {
+                preview.LoadData(new NfzConfirmPosition { Errors = new List<NfzMessageError> { new NfzMessageError { Code = "E1" }, new NfzMessageError { Code = "E2" } } });
+                preview.Height = preview.MPHeight;
+                Control panel = preview.Controls.Find("defaultPanel1", true)[0];
+                Assert.All(panel.Controls.Cast<Control>(), error => Assert.True(error.Bottom <= panel.ClientSize.Height));
+            }
+        }
+
+        [Fact]
         public void ReferralPreview_ShowsAStructureWithoutAStaffMember()
         {
             using (var preview = new ReferralPreview())

@@ -83,6 +83,8 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
             // 
             // defaultPanel1
             // 
+            this.defaultPanel1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
             this.defaultPanel1.Location = new System.Drawing.Point(0, 35);
             this.defaultPanel1.Name = "defaultPanel1";
             this.defaultPanel1.Size = new System.Drawing.Size(441, 100);
