@@ -59,14 +59,14 @@ namespace NFZLiocz
                 foreach (NfzQueueWeeklyReport report in queue.WeeklyReports)
                 {
                     XElement firstFreeTermList = new XElement(NfzMessagesManager.MZ_NAMESPACE + "lista-oczek-pierw-wolny-termin");
-                    contentElement.Add(firstFreeTermList);
 
                     // The cell is looked up as of the message's creation date, so its codes follow
                     // the contract as it stood when the message was made.
                     NfzCell cell = message.ContractInDb.GetNfzCell(queue.CellID, message.CreatedDate);
-                    // Only cells whose ToKolce is false get codes, procedure, version and dates.
+                    // Only cells whose ToKolce is false get a list, with codes, procedure, version and dates.
                     if (cell.ToKolce == false)
                     {
+                        contentElement.Add(firstFreeTermList);
                         firstFreeTermList.Add(new XAttribute("kod-res-7", StringsManager.GetString(cell.ResCode7, 4)));
                         firstFreeTermList.Add(new XAttribute(NfzMessagesManager.NFZ_NAMESPACE + "id-tech-kom-org", cell.Code));
                         // kod-proc is left out when the queue has no procedure.
