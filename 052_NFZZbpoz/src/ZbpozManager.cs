@@ -90,14 +90,39 @@ namespace NFZZbpoz
                         // SaveMessage use UserQuantity as the reported value.
                         ret.Stats.ForEach(s => s.UserQuantity = s.Quantity);
 
-                        // Result sets must come in this order: visit stats, then exams, then visit
-                        // codes. Changing the procedure's output order breaks the reads below.
+                        // Result sets must come in this order: visit stats, then visit groups, then
+                        // exams, then visit codes. Changing the procedure's output order breaks the
+                        // reads below.
                         if (reader.NextResult())
                         {
                             Dictionary<String, NfzGroupVisit> groups = new Dictionary<string, NfzGroupVisit>();
+                            while (reader.Read())
+                            {
+                                // One group per visit code and exam pair; its first row gives the ids.
+                                String key = reader.GetStringValue("VCCODE") + reader.GetStringValue("VECODE");
+                                if (!groups.ContainsKey(key))
+                                {
+                                    groups.Add(key, new NfzGroupVisit()
+                                    {
+                                        VisitCode = new NfzVisitCode() { ID = reader.GetInt32Value("VCID"), Code = reader.GetStringValue("VCCODE") },
+                                        VisitCodeExam = new NfzVisitCodeExam() { ID = reader.GetInt32Value("VEID"), Code = reader.GetStringValue("VECODE"), Name = reader.GetStringValue("VENAME") },
+                                        Items = new List<NfzGroupStatVisitItem>()
+                                    });
+                                }
+                                groups[key].Items.Add(new NfzGroupStatVisitItem()
+                                {
+                                    NfzVisitId = reader.GetInt32Value("NFZVISITID"),
+                                    NfzVisitSetId = reader.GetInt32Value("NFZVISITSETID"),
+                                    VisitId = reader.GetInt32Value("VISITIDX"),
+                                    DateFrom = reader.GetDateTimeValue("DATEFROM"),
+                                    DateTo = reader.GetDateTimeValue("DATETO"),
+                                    SetExport = reader.GetBoolValue("SETEXPORT")
+                                });
+                            }
 
                             ret.Groups = groups.Values.ToList();
                             ret.Groups.ForEach(g => g.UserQuantity = g.Quantity);
+                            reader.NextResult();
 
 			    ret.Exams = NfzMessages.DataReaders.GetVisitCodeExams(reader);
                             // Moves past the exam result set so the visit codes are read from the
