@@ -10,6 +10,7 @@ using AlneLin.Data;
 using NfzMessages;
 using NfzMessages.Commons;
 using NfzMessages.Contracts;
+using NfzMessages.Group;
 using NfzMessages.Messages;
 using NfzMessages.Patients;
 using NfzMessages.Settlements;
@@ -208,6 +209,15 @@ namespace LorveZo.Tests.NfzMessages
             Assert.Equal(1.6m.ToString() + " - W3_MP", factor.CodeName);
             factor.SettlementDate = new DateTime(2019, 9, 30, 14, 0, 0);
             Assert.Equal(1.5m, factor.Value);
+        }
+
+        [Fact]
+        public void StatQuantity_OfACodeThatExcludesServices_LeavesOutVisitsOfExportedSets()
+        {
+            var stats = new List<NfzGroupStatVisitItem> { new NfzGroupStatVisitItem { SetExport = true }, new NfzGroupStatVisitItem(), new NfzGroupStatVisitItem() };
+
+            Assert.Equal(2, new NfzVisitStatItem { StatCode = new NfzVisitCodeStat { ExcludeSwiad = true }, Stats = stats }.Quantity);
+            Assert.Equal(3, new NfzVisitStatItem { StatCode = new NfzVisitCodeStat(), Stats = stats }.Quantity);
         }
 
         [Fact]

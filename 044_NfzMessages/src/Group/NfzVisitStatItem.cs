@@ -31,9 +31,9 @@ namespace NfzMessages.Group {
         /// </summary>
         public int Quantity {
             get {
-                // Both branches return the number of stats, so ExcludeSwiad does not change the
-                // count. Stats must be set before reading this.
-                return _statCode.ExcludeSwiad ? _stats.Count() : _stats.Count;
+                // With ExcludeSwiad, stats whose set is exported as a service are not counted.
+                // Stats must be set before reading this.
+                return _statCode.ExcludeSwiad ? _stats.Count(s => !s.SetExport) : _stats.Count;
             } 
         }
         
