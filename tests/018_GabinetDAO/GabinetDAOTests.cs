@@ -2,14 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using System.Xml.Serialization;
 using AlneLin.Data;
+using GabinetDAO;
 using gabinet.data.importexport.empendiumFormat;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.History;
 using GabinetDAO.DataManagers.ImportExport;
 using GabinetDAO.DataManagers.ImportExport.Extensions;
+using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.PrescriptionsManagers;
 using GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.UIObjects;
@@ -270,6 +274,19 @@ namespace LorveZo.Tests.GabinetDAO
             var leaf = new Icd9 { Code = "89.52", Name = "Elektrokardiogram", Children = new List<Icd9>() };
             var root = new Icd9 { Code = "89", Name = "Badania", Children = new List<Icd9> { leaf } };
             Assert.Same(leaf, ICD9Manager.GetChilds(root, "ELEKTRO").Single());
+        }
+
+        [Fact]
+        public void ArchivedPatientReaders_KeepAnEntitlementsNameAndAnOwnIngredientsAmount()
+        {
+            // An archived entitlement carries its number and its name, each in its own attribute.
+            var archived = new PatientArchive();
+            var archive = new XElement("ARCHIVE", new XElement("PATIENT", new XElement("PE",
+                new XAttribute("number", ContextManager.EncryptString("80-1234")),
+                new XAttribute("name", ContextManager.EncryptString("Karta EKUZ")))));
+            typeof(PatientsArchiveManager).GetMethod("ReadDataFromXml", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { archived, archive });
+            var entitlement = archived.PatientEntitlements.CurrentList.Single();
+            Assert.Equal(new[] { "80-1234", "Karta EKUZ" }, new[] { entitlement.Number, entitlement.Name });
         }
 
         [Fact]

@@ -503,7 +503,7 @@ namespace GabinetDAO.DataManagers.PatientDataManagers
                 if (entitleElement.Attribute("number") != null)
                     pe.NumberEncrypted = entitleElement.Attribute("number").Value;
                 if (entitleElement.Attribute("name") != null)
-                    pe.NumberEncrypted = entitleElement.Attribute("name").Value;
+                    pe.NameEncrypted = entitleElement.Attribute("name").Value;
 
                 if (entitleElement.Attribute("valid_to") != null)
                     pe.ValidTo = DateTime.Parse(entitleElement.Attribute("valid_to").Value);
