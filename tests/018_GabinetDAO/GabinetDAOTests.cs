@@ -7,12 +7,14 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using AlneLin.Data;
+using AlneLin.String;
 using GabinetDAO;
 using gabinet.data.importexport.empendiumFormat;
 using GabinetDAO.DataManagers.DictionaresDataManagers;
 using GabinetDAO.DataManagers.History;
 using GabinetDAO.DataManagers.ImportExport;
 using GabinetDAO.DataManagers.ImportExport.Extensions;
+using GabinetDAO.DataManagers.Migrations;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.PrescriptionsManagers;
 using GabinetDAO.DataManagers.VisitsDataManager;
@@ -287,6 +289,17 @@ namespace LorveZo.Tests.GabinetDAO
             typeof(PatientsArchiveManager).GetMethod("ReadDataFromXml", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { archived, archive });
             var entitlement = archived.PatientEntitlements.CurrentList.Single();
             Assert.Equal(new[] { "80-1234", "Karta EKUZ" }, new[] { entitlement.Number, entitlement.Name });
+
+            // A compounded medicine's own ingredient keeps its amount beside its substance.
+            var patient = new PatientToEdit { PatientMeds = new AddRemoveList<PatientMed>(new List<PatientMed>()) };
+            var med = new XElement("med", new XAttribute("medtype", "2"),
+                new XElement("ownelements", new XElement("ownel",
+                    new XAttribute("name", "Hydrocortisonum".Base64Encode()), new XAttribute("number", "0,5 g".Base64Encode()))));
+            foreach (var name in new[] { "dosage", "dose", "form", "lag", "pack", "name" })
+                med.Add(new XAttribute(name, "Maść".Base64Encode()));
+            typeof(EksportPatientManager).GetMethod("loadPatientMeds", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { new XElement("patient", new XElement("meds", med)), patient });
+            Assert.Equal(new KeyValuePair<string, string>("Hydrocortisonum", "0,5 g"), patient.PatientMeds.CurrentList.Single().OwnMedElements.Single());
         }
 
         [Fact]

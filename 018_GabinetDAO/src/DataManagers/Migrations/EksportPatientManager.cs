@@ -1634,9 +1634,9 @@ namespace GabinetDAO.DataManagers.Migrations
                     {
                         foreach (XElement p in m.Element("ownelements").Elements("ownel"))
                         {
-                            // Both the key and the value of each own element are taken from the
-                            // same "name" attribute.
-                            pm.OwnMedElements.Add(new KeyValuePair<String, String>(p.Attribute("name").Value.Base64Decode(), p.Attribute("name").Value.Base64Decode()));
+                            // The key of each own element is its "name" attribute, the value its
+                            // "number" (the amount), empty when absent.
+                            pm.OwnMedElements.Add(new KeyValuePair<String, String>(p.Attribute("name").Value.Base64Decode(), ((String)p.Attribute("number")).Base64Decode()));
                         }
                     }
                     patient.PatientMeds.AddObject(pm);
