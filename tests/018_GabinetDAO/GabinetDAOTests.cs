@@ -17,6 +17,7 @@ using GabinetDAO.DataManagers.ImportExport.Extensions;
 using GabinetDAO.DataManagers.Migrations;
 using GabinetDAO.DataManagers.PatientDataManagers;
 using GabinetDAO.DataManagers.PrescriptionsManagers;
+using GabinetDAO.DataManagers.UnitDataManagers;
 using GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.UIObjects;
 using GabinetDAO.UIObjects.Calculators;
@@ -300,6 +301,15 @@ namespace LorveZo.Tests.GabinetDAO
             typeof(EksportPatientManager).GetMethod("loadPatientMeds", BindingFlags.NonPublic | BindingFlags.Static)
                 .Invoke(null, new object[] { new XElement("patient", new XElement("meds", med)), patient });
             Assert.Equal(new KeyValuePair<string, string>("Hydrocortisonum", "0,5 g"), patient.PatientMeds.CurrentList.Single().OwnMedElements.Single());
+        }
+
+        [Fact]
+        public void CustomReferralsSave_ThatFails_IsReportedToTheCaller()
+        {
+            // No database is reachable here, so the save of a new template stops and says so.
+            var referrals = new AddRemoveList<CustomReferral>(new List<CustomReferral>());
+            referrals.AddObject(new CustomReferral { Name = "Kardiolog" });
+            Assert.False(new CustomReferralRepository().SaveCustomReferrals(referrals));
         }
 
         [Fact]

@@ -83,9 +83,9 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
         /// <summary>
         /// Ids of zero or less are new rows to insert; positive ids are updated only when marked
         /// Updated. Each change is saved separately, so if one fails, the changes saved before it
-        /// are kept.
+        /// are kept and false is returned.
         /// </summary>
-        public void SaveCustomReferrals(AddRemoveList<CustomReferral> referrals)
+        public bool SaveCustomReferrals(AddRemoveList<CustomReferral> referrals)
         {
             try
             {
@@ -127,10 +127,12 @@ namespace GabinetDAO.DataManagers.UnitDataManagers
                         }
                     }
                 }
+                return true;
             }
             catch (Exception e)
             {
                 SelteTix.SelteTix.LogError(e, "Error in CustomPrintsManager.SavePrintsWithFile()");
+                return false;
             }
         }
 
