@@ -43,8 +43,8 @@ namespace GabinetExport.Mappers
                 foreach (var us in userSchedule)
                 {
                     var appointments = MapPatientsAppointments(ExportPatients, us);
-                    // Falls back to 20 minutes when the schedule gives no visit length, so the
-                    // default is 20 minutes and the minimum computed below is 10.
+                    // Falls back to 20 minutes when neither the block nor its staff member gives a
+                    // visit length; the minimum computed below is half of it.
                     var visitDuration = TimeSpan.FromMinutes(us.VisitDuration ?? 20);
 
                     var workhour = new Workhours
@@ -91,6 +91,7 @@ namespace GabinetExport.Mappers
                         VisitKindCode = s.visitkinds == null ? string.Empty : s.visitkinds.code,
                         WorkFrom = s.work_from,
                         WorkTo = s.work_to,
+                        VisitDuration = s.visit_duration ?? s.staff_cells.staff.visit_time,
                         IsOnlineSchedule = s.is_available_online.HasValue ? s.is_available_online.Value : false,
                     })
                     .ToArray();
