@@ -118,7 +118,8 @@ namespace GabinetModule.UI.Dialogs.Settings
 
         private void SaveCustomPrintsList(AddRemoveList<CustomReferral> prints)
         {
-            _repository.SaveCustomReferrals(prints);
+            if (!_repository.SaveCustomReferrals(prints))
+                MpMessageBox.ShowError("Błąd podczas zapisywania danych");
         }
 
 
