@@ -7,6 +7,7 @@ using ComponentFactory.Krypton.Toolkit;
 using GabinetDAO.DataManagers.VisitsDataManager;
 using GabinetDAO.UIObjects.Calculators;
 using GabinetModule.UI.Dialogs.Visits.Calculators;
+using GabinetModule.UI.Dialogs.Visits.Calculators.Astma;
 using GabinetModule.UI.Dialogs.Visits.Calculators.Diabetes;
 using renneMex.Controls.Controls;
 using Xunit;
@@ -60,6 +61,21 @@ namespace LorveZo.Tests.GabinetModuleUI
                 stroke.Checked = false;
                 Assert.True(step.ValidateData());
                 Assert.Equal(new[] { hypertension.Text }, data.S16Diseases);
+            }
+        }
+
+        [Fact]
+        public void AsthmaExercise_AnsweredNo_StillStoresTheBronchodilatorFrequency()
+        {
+            var data = new AstmaData();
+            using (var step = new Step6 { Data = data })
+            {
+                ((DefaultRadioButton)Meds.MedsModuleTests.Private(step, "defaultRadioButton5")).Checked = true;
+                var frequency = (DefaultComboBox)Meds.MedsModuleTests.Private(step, "defaultComboBox2");
+                frequency.SelectedIndex = 0;
+                Assert.True(step.ValidateData());
+                Assert.Equal(false, data.S6phys);
+                Assert.Equal(frequency.SelectedItem.ToString(), data.S6physRange);
             }
         }
 

@@ -60,21 +60,21 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Astma
             {
                 AstmaData astmaData = (AstmaData)Data;
                 astmaData.S6phys = defaultRadioButton6.Checked;
+                astmaData.S6physRange =  defaultComboBox2.SelectedItem.ToString();
 
                 if(this.defaultRadioButton6.Checked)
                 {
                 astmaData.S6physFreq = defaultComboBox1.SelectedItem.ToString();
-                astmaData.S6physRange =  defaultComboBox2.SelectedItem.ToString();
                 }
             }
             else if (Data is PochpData)
             {
                 PochpData pochpData = (PochpData)Data;
                 pochpData.S6phys = defaultRadioButton6.Checked;
+                pochpData.S6physRange = defaultComboBox2.SelectedItem.ToString();
                 if(this.defaultRadioButton6.Checked)
                 {
                 pochpData.S6physFreq = defaultComboBox1.SelectedItem.ToString();
-                pochpData.S6physRange = defaultComboBox2.SelectedItem.ToString();
                 }
             }
 
