@@ -56,7 +56,7 @@ namespace GabinetModule.UI.Dialogs.Visits.Calculators.Astma
 		{
 			using (HelpMessageBox messageBox = new HelpMessageBox())
 			{
-				messageBox.ShowHelpDialog(IsAstma ? csHtmlAstmaSporadyczna : csHtmlPOChPCiezka);
+				messageBox.ShowHelpDialog(IsAstma ? csHtmlAstmaCiezka : csHtmlPOChPCiezka);
 			}
 		}
 
