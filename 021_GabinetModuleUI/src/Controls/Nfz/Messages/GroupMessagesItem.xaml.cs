@@ -151,10 +151,9 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
             {
                 int tag = (int)((Button)sender).Tag;
                 NfzXmlToDisplay file = UIManager.GetFile(tag);
-                // Sent with the POP server, port, SSL flag and account credentials from the
-                // contract's communication setting. The subject carries the file id, so tag 42
-                // gives "Komunikat 42".
-                SendMailManager.SendMail(Contract.CommunicationSetting.Email, "komunikaty@poczta.example", "Komunikat " + tag, "Wiadomość wysłana przez system Rennemex", false, Contract.CommunicationSetting.PopServer, Contract.CommunicationSetting.PopPort, Contract.CommunicationSetting.PopUseSsl, Contract.CommunicationSetting.AccountName, Contract.CommunicationSetting.AccountPassword);
+                // Needs a settings entry for the file's message code. Otherwise the indexer throws
+                // KeyNotFoundException.
+                NFZMessageSaver.sendMail(tag, Contract.CommunicationSetting.MessageSettings[file.MessageCode], Contract);
             }
             catch (Exception exception)
             {
