@@ -121,8 +121,7 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
                     verifDecl.Header= msg;
 
                     // Verification data is saved only after the user accepts the preview;
-                    // cancelling still returns true, so a cancelled preview counts as a handled
-                    // import.
+                    // cancelling returns false, as nothing was imported.
                     DialogResult result = NfzImportDeclVerificationDialog.ShowPreviewDialog(verifDecl);
                     if (result == DialogResult.OK)
                     {
@@ -131,8 +130,9 @@ namespace GabinetModule.UI.Controls.Nfz.Messages
                             renneMex.Controls.Dialogs.MpMessageBox.ShowError("Wystąpił błąd podczas zapisu danych");
                             return false;
                         }
+                        return true;
                     }
-                    return true;
+                    return false;
                 }
                 else if (msg.Header.Type == "Z_RDP")
                 {
