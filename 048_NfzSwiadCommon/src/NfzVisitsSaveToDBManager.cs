@@ -650,26 +650,26 @@ namespace NfzSwiad_Common
                                             }
                                         }
                                     }
-                                    // A batch is flushed after a set's visits are processed, once
-                                    // 50 or more distinct settlements are collected or the last
-                                    // confirmation set is reached, so the final partial batch is
-                                    // never dropped. The check is inside the set loop, so a batch
-                                    // can exceed 50 by however many IDs one set adds.
-                                    if (settlementsIDS.Count >= 50 || done >= all)
-                                    {
-                                        // The current lists are handed to the helper by reference;
-                                        // fresh lists are created below rather than cleared, so
-                                        // the queued batch keeps its contents.
-                                        setsToCopy.Add(new CopySettHelper() { SettlementsIDS = settlementsIDS, 
-                                                                              SettlementsMedNewVersionIDS = settlementsMedNewVersionIDS, 
-                                                                              SettlementsPositionsNewVersionIDS = settlementsPositionsNewVersionIDS, 
-                                                                              PositionsNewVersionIDS = positionsNewVersionIDS });
+                                }
+                                // A batch is flushed after a set's visits are processed, once
+                                // 50 or more distinct settlements are collected or the last
+                                // confirmation set is reached, so the final partial batch is
+                                // never dropped. The check is inside the set loop, so a batch
+                                // can exceed 50 by however many IDs one set adds.
+                                if (settlementsIDS.Count >= 50 || done >= all)
+                                {
+                                    // The current lists are handed to the helper by reference;
+                                    // fresh lists are created below rather than cleared, so
+                                    // the queued batch keeps its contents.
+                                    setsToCopy.Add(new CopySettHelper() { SettlementsIDS = settlementsIDS, 
+                                                                          SettlementsMedNewVersionIDS = settlementsMedNewVersionIDS, 
+                                                                          SettlementsPositionsNewVersionIDS = settlementsPositionsNewVersionIDS, 
+                                                                          PositionsNewVersionIDS = positionsNewVersionIDS });
 
-                                        settlementsIDS = new List<int>();
-                                        settlementsMedNewVersionIDS = new List<int>();
-                                        settlementsPositionsNewVersionIDS = new List<int>();
-                                        positionsNewVersionIDS = new List<int>();
-                                    }
+                                    settlementsIDS = new List<int>();
+                                    settlementsMedNewVersionIDS = new List<int>();
+                                    settlementsPositionsNewVersionIDS = new List<int>();
+                                    positionsNewVersionIDS = new List<int>();
                                 }
                             }
                         }
