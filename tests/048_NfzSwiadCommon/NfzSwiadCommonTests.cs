@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using System.Xml.Linq;
 using AlneLin.Data;
 using NfzMessages;
@@ -9,6 +11,7 @@ using NfzMessages.Jgp;
 using NfzMessages.Messages;
 using NfzMessages.Settlements;
 using NfzSwiad_Common;
+using NfzSwiad_Common.Controls;
 using Xunit;
 
 namespace LorveZo.Tests.NfzSwiadCommon
@@ -158,6 +161,34 @@ namespace LorveZo.Tests.NfzSwiadCommon
 
             Assert.Equal("5.30.00.0000011", suggested.ProductUnitCode);
             Assert.Equal(2, suggested.Count);
+        }
+
+        [Fact]
+        public void ChoosingAFactorWhoseSettlementTypeIsAlreadySelected_RecountsThePoints()
+        {
+            var data = new NfzContractData { Positions = new List<NfzPositionOfPlan> { PlanPosition(5, Month(3, Unit("5.01.00.0000089"))) } };
+            VisitSettlement visit = Visit(data);
+            visit.SettlementTypes = new List<NfzSettlementType> { new NfzSettlementType { ID = 1, Value = 100 }, new NfzSettlementType { ID = 15, Value = 100 } };
+            NfzCorrectingFactor.SetSettlementDateInValueDict(visit.StartDate);
+            using (var dialog = new AddPosition())
+            {
+                Func<string, object> field = name => typeof(AddPosition).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                typeof(AddPosition).GetField("_visit", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dialog, visit);
+                typeof(AddPosition).GetField("_contract", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dialog, new NfzContractInDB { SettlementKind = new NfzSettlementKind { Code = "1" } });
+                var types = (ComboBox)field("settlementTypesComboBox");
+                var factors = (ComboBox)field("correctingRatioComboBox");
+                dialog.Show();
+                types.DataSource = visit.SettlementTypes;
+                ((DataGridView)field("itemsDataGridView")).DataSource = NfzVisitsManager.GetPossiblePositions(visit, data);
+                factors.DataSource = new List<NfzCorrectingFactor> { NfzCorrectingFactor.ValueDict[3] };
+
+                // The user clears the factor, picks its settlement type by hand, then picks the factor again.
+                factors.SelectedIndex = -1;
+                types.SelectedIndex = 1;
+                factors.SelectedIndex = 0;
+
+                Assert.Equal(1.8m, decimal.Parse(((Control)field("pointsLabel")).Text));
+            }
         }
     }
 }

@@ -533,8 +533,8 @@ namespace NfzSwiad_Common.Controls
         /// <summary>
         /// This handler also runs on DataSourceChanged. When a factor is selected it forces the
         /// settlement type to the factor's own type, or to type 1 when the factor names none, and
-        /// returns early because changing the settlement type already triggers calculateSum. First
-        /// throws if the visit has no settlement type with that ID.
+        /// then recalculates, since a factor whose type is already selected changes no settlement
+        /// type. First throws if the visit has no settlement type with that ID.
         /// </summary>
         private void correctingRatioComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -549,7 +549,6 @@ namespace NfzSwiad_Common.Controls
                 {
                     settlementTypesComboBox.SelectedItem = _visit.SettlementTypes.First(st => st.ID == 1);
                 }
-                return;
             }
             else
             {
