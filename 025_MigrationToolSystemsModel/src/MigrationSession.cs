@@ -32,6 +32,7 @@ namespace MigrationTool.Systems.Model
         public List<PatientHospitalization> PatientHospitalizations { get; set; }
         public List<PatientLab> PatientLabs { get; set; }
         public List<Invoices> VisitInvoices { get; set; }
+        public List<InvoiceService> InvoiceServices { get; set; }
         public List<Prescriptions> VisitPrescriptions { get; set; }
         public Dictionary<int, List<Prescriptions>> VisitPrescriptionsDict { get; set; }
     }

@@ -6,6 +6,7 @@ using MigrationTool.Systems.Model;
 using MigrationTool.Systems.Model.Infrastructure.Config;
 using MigrationTool.Systems.Model.Infrastructure.NHibernateSessionManager;
 using MigrationTool.Systems.Model.ModernSystem.RepositoryFactory;
+using MigrationTool.Systems.Model.ObsoleteSystem.Repositories.InvoiceRepository;
 using MigrationTool.Systems.Model.ObsoleteSystem.Repositories.PatientsRepository;
 using MigrationTool.Systems.Model.ObsoleteSystem.RepositoryFactory;
 using NHibernate.Tool.hbm2ddl;
@@ -97,6 +98,21 @@ namespace LorveZo.Tests.Migration
 
             var correcting = new ServicesModernRepositoryFactory().GetInvoicesRepository().FindInvoiceBySeriesAndNo(1, 2);
             Assert.Equal(1, correcting.CorrectInvoice.No);
+        }
+
+        [Fact]
+        public void ASecondImport_ReadsTheInvoiceServicesAnew()
+        {
+            Execute(_obsolete,
+                "insert into Invoices (ID, Unit, Series, \"No\", IsInvoice, Amount, Paid, PayType) values (1, 1, 1, 1, 0, 50, 50, 0)",
+                "insert into Services (ID, Unit, Name, Price, Vat, Amount) values (1, 1, 'Porada', 50, 0, 1)",
+                "insert into InvoiceService (ID, Invoice, Service, Amount, Price, Vat) values (1, 1, 1, 1, 50, 0)");
+            Assert.Single(InvoiceServicesRepository.GetByInvoice(1));
+
+            Execute(_obsolete, "insert into InvoiceService (ID, Invoice, Service, Amount, Price, Vat) values (2, 1, 1, 1, 50, 0)");
+            MigrationSession.InitializeNewSession();
+
+            Assert.Equal(2, InvoiceServicesRepository.GetByInvoice(1).Count());
         }
 
         [Fact]

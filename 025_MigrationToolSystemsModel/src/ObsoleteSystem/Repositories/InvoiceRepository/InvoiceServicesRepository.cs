@@ -11,12 +11,6 @@ namespace MigrationTool.Systems.Model.ObsoleteSystem.Repositories.InvoiceReposit
 {
     public class InvoiceServicesRepository: AbstractNHibernateRepository<InvoiceService, int>, IInvoiceServicesRepository
     {
-        /// <summary>
-        /// Process-wide cache for GetByInvoice, filled on first use. It is static, so it outlives a
-        /// migration run and is never reset here.
-        /// </summary>
-        static IEnumerable<InvoiceService> _items = null;
-
         public InvoiceServicesRepository(DynamicDatabaseConfiguration sessionFactoryDynamicConfiguration)
             : base(sessionFactoryDynamicConfiguration)
         {
@@ -74,17 +68,17 @@ namespace MigrationTool.Systems.Model.ObsoleteSystem.Repositories.InvoiceReposit
         }
 
         /// <summary>
-        /// The first call loads every invoice service and keeps them in _items. Later calls filter
-        /// in memory, so rows added to the database afterwards are not seen.
+        /// The first call of a migration session loads every invoice service into the session.
+        /// Later calls filter in memory, so rows added to the database afterwards are not seen.
         /// </summary>
         public static IEnumerable<InvoiceService> GetByInvoice(int invoiceID)
         {
-            if(_items == null)
+            if(MigrationSession.CurrentSession.InvoiceServices == null)
             {
-                _items = new ServicesObsoleteRepositoryFactory().GetInvoideServicesReposoiotory().GetAll();
+                MigrationSession.CurrentSession.InvoiceServices = new ServicesObsoleteRepositoryFactory().GetInvoideServicesReposoiotory().GetAll();
             }
 
-            return _items.Where(i => i.Invoice.ID == invoiceID).ToList();
+            return MigrationSession.CurrentSession.InvoiceServices.Where(i => i.Invoice.ID == invoiceID).ToList();
         }
     }
 }
