@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using System.Xml.Linq;
 using AlneLin.Data;
 using NfzContract_Common;
@@ -127,6 +129,21 @@ namespace LorveZo.Tests.NfzContract
             stored.Nip = "5261020305";
             Assert.Equal(ValidationResult.Level.Error, InstituteValidationResult.ValidateInstitute(institute, stored).GetValidationResult());
             Assert.Equal(" - niepoprawny numer NIP - w umowie: 526-10-20-304, a w danych: 5261020305", institute.ValidationText);
+        }
+
+        [Fact]
+        public void RecheckingAnInstituteWhoseDataNowMatch_ShowsTheNewText()
+        {
+            NfzInstitute institute = NfzContractReader.ParseContract(ContractMessage()).Contract.Institute;
+            var stored = new NfzInstituteDataInDB { Name = "Przychodnia Zdrowie", Nip = "5261020305", Regon = "012345678" };
+            InstituteValidationResult result = InstituteValidationResult.ValidateInstitute(institute, stored);
+            Func<string, Control> control = name => (Control)typeof(InstituteValidationResult).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(result);
+
+            stored.Nip = "5261020304";
+            ((CheckBox)control("useNfzCheckButton")).Checked = true;
+
+            Assert.Equal(ValidationResult.Level.Ok, result.GetValidationResult());
+            Assert.Equal(institute.ValidationText, control("textWrapLabel").Text);
         }
 
         [Fact]

@@ -208,7 +208,6 @@ namespace NfzContract_Common.Validations
         private void validate()
         {
             var errorText = Validate(_nfzIns, _dbIns);
-            textWrapLabel.Text = _nfzIns.ValidationText;
             if (string.IsNullOrEmpty(errorText))
             {
                 _nfzIns.ValidationText = string.Format("Nazwa świadczeniodawcy: {0}\nNIP: {1}, Regon: {2}", _nfzIns.Name, _nfzIns.Nip, String.IsNullOrEmpty(_nfzIns.Regon)?"b.d.":_nfzIns.Regon);
@@ -223,6 +222,7 @@ namespace NfzContract_Common.Validations
                 // differences the level is Ok whatever its state.
                 Level = useNfzCheckButton.Checked ? ValidationResult.Level.NfzErrorOverDb : ValidationResult.Level.Error;
             }
+            textWrapLabel.Text = _nfzIns.ValidationText;
             setIcon();
             // Listeners are told after every re-check, including a plain toggle of the check
             // button.
