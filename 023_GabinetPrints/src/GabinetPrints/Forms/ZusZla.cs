@@ -265,14 +265,17 @@ namespace GabinetPrints.Forms
                 // filled.
                 _isLoading = true;
                 _printZusZla = value;
-                addInfCheckBox.Checked = _printZusZla.AffinitiLevel == PrintZusZla.AffinityLevels.NaN;
+                addInfCheckBox.Checked = _printZusZla.AffinitiLevel != PrintZusZla.AffinityLevels.NaN;
 
                 if (addInfCheckBox.Checked)
                 {
                     insuranceIn = _printZusZla.PatientInsuranceIn;
                     doctorIndications = _printZusZla.DoctorIndication;
                     if (_printZusZla.ChargeBirth != null)
+                    {
                         chargeDateTimePicker.Value = _printZusZla.ChargeBirth.Value;
+                        chargeDateTimePicker.Checked = true;
+                    }
                     else
                     {
                         chargeDateTimePicker.Value = DateTime.Now;
