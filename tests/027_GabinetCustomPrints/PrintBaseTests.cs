@@ -43,5 +43,15 @@ namespace LorveZo.Tests.GabinetCustomPrints
             print.CustomPrintData = new Dictionary<string, string>(data);
             Assert.True(print.IsChanged());
         }
+
+        [Fact]
+        public void CopyData_KeepsThePatientsCityApartFromThePrintsCity()
+        {
+            var source = new CustomPrintBase { City = "Opole", PatientCity = "Wieliczka" };
+            var target = new CustomPrintBase();
+            target.CopyData(source, target);
+            Assert.Equal("Wieliczka", target.PatientCity);
+            Assert.Equal("Opole", target.City);
+        }
     }
 }

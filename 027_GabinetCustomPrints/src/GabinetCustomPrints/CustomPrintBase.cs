@@ -106,8 +106,7 @@ namespace GabinetCustomPrints
             target.PatientHouseNumber = source.PatientHouseNumber;
             target.PatientFlatNumber = source.PatientFlatNumber;
             target.PatientTranscode = source.PatientTranscode;
-            // The patient city is taken from source.City, not from source.PatientCity.
-            target.PatientCity = source.City;
+            target.PatientCity = source.PatientCity;
             target.PatientAge = source.PatientAge;
             target.PatientName = source.PatientName;
             target.PatientFirstName = source.PatientName; //name, bo patient first name z tabeli vizit nie jest uzupelniane dla prywatnych
