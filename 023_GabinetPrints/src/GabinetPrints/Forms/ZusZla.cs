@@ -381,6 +381,11 @@ namespace GabinetPrints.Forms
                     case PrintZusZla.InsuranceIn.Other:
                         insuranceInComboBox.SelectedIndex = 2;
                         break;
+                    // "innym państwie - 4" of the longer list. The shorter list has no such item,
+                    // so there its last item, "inny - 3", is selected.
+                    case PrintZusZla.InsuranceIn.OtherAbroad:
+                        insuranceInComboBox.SelectedIndex = Math.Min(3, insuranceInComboBox.Items.Count - 1);
+                        break;
                 }
             }
         }
