@@ -125,8 +125,8 @@ namespace GabinetPrints.Prints
 
             this.payerNip.Text = this.getString(print.CompanyNip, 29);
             // Dashes are removed before the five-character cut, e.g. "00-950" → "00950". A null
-            // postcode throws here.
-            this.patientTranscode.Text = this.getString(print.PatientTranscode.Replace("-", ""), 5);
+            // postcode leaves the field empty.
+            this.patientTranscode.Text = this.getString((print.PatientTranscode ?? string.Empty).Replace("-", ""), 5);
             this.patientCity.Text = this.getString(print.PatientCity, 25);
             this.patientStreet.Text = this.getString(print.PatientStreet, 19);
             this.patientHouseNumber.Text = this.getString(print.PatientHouseNumber, 5);

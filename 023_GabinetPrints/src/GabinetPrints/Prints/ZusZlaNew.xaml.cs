@@ -41,9 +41,9 @@ namespace GabinetPrints.Prints {
         SetText("  ", "patientBirthMonth", spPBM, 2); //mscur
         SetText("    ", "patientBirthYear", spPBY, 4); //rokur
       }
-      // Replace runs before SetText's null check, so PatientTranscode must not be null. Dashes are
-      // dropped so that "12-345" fills the five boxes as "12345".
-      SetText(print.PatientTranscode.Replace("-", ""), "patientTranscode", spPT, 5); //kodpocza//za "-"
+      // A missing postal code leaves the boxes blank. Dashes are dropped so that "12-345" fills the
+      // five boxes as "12345".
+      SetText((print.PatientTranscode ?? string.Empty).Replace("-", ""), "patientTranscode", spPT, 5); //kodpocza//za "-"
       SetText(print.PatientCity, "patientCity", spPC, 25); //miejscows
       SetText(print.PatientStreet, "patientStreet", spPS, 19); //ul
       SetText(print.PatientHouseNumber, "patientHouseNumber", spPH, 5); //nrdomu
