@@ -283,6 +283,27 @@ namespace LorveZo.Tests.GabinetModuleUI
         }
 
         [Fact]
+        public void OtherStaffData_OpenedOnAStaffMemberOfTypeOther_KeepsThatType()
+        {
+            // The professional groups as read before (no database answers here).
+            FieldInfo groups = typeof(global::GabinetDAO.DataManagers.DictionaresDataManagers.StaffProfGroupManager).GetField("_currentList", BindingFlags.NonPublic | BindingFlags.Static);
+            object before = groups.GetValue(null);
+            groups.SetValue(null, new List<StaffProfGroup> { new StaffProfGroup { Code = "11" } });
+            try
+            {
+                using (var data = new OtherStaffData { BindingContext = new BindingContext() })
+                {
+                    data.Initialize(OtherInstitute.OtherInstitutionType.Other, new OtherStaff { Name = "Jan", Surname = "Nowak", Pesel = "", WorkNumber = "", StaffType = OtherStaff.OtherStaffType.Other });
+                    Assert.Equal(OtherStaff.OtherStaffType.Other, data.StaffMedType);
+                }
+            }
+            finally
+            {
+                groups.SetValue(null, before);
+            }
+        }
+
+        [Fact]
         public void XlsImport_OverwriteForAll_SavesAConflictedPatientOverItsMatch()
         {
             // The conflict that the file's patients meet in the database (no database answers here).

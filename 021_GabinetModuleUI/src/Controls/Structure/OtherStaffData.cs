@@ -74,7 +74,7 @@ namespace GabinetModule.UI.Controls.Structure
         public void Initialize(OtherInstitute.OtherInstitutionType insType, OtherStaff otherStaff)
         {
             // Order matters here. Both lists must be bound before loadStaff, because it sets the
-            // staff type to index 0 and looks the group up in _staffGroupsList.
+            // staff type's index and looks the group up in _staffGroupsList.
             SetInstituteType(insType);
             loadStaffTypes();
             loadStaffProfGroups();
@@ -254,7 +254,7 @@ namespace GabinetModule.UI.Controls.Structure
             {
                 staffNameTextBox.Text = _otherStaff.Name;
                 staffSurnameTextBox.Text = _otherStaff.Surname;
-                staffTypeComboBox.SelectedIndex = 0;
+                staffTypeComboBox.SelectedIndex = _otherStaff.StaffType == OtherStaff.OtherStaffType.Other ? 1 : 0;
                 staffPeselTextBox.Text = _otherStaff.Pesel;
                 staffWorkNumberTextBox.Text = _otherStaff.WorkNumber;
                 if (_otherStaff.StaffProfGroup != null)
