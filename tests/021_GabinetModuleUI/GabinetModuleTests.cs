@@ -304,6 +304,32 @@ namespace LorveZo.Tests.GabinetModuleUI
         }
 
         [Fact]
+        public void CertifyingDocuments_ForAnEntitlement_KeepTheSuggestedDocument()
+        {
+            // The document and form dictionaries as read before (no database answers here).
+            var card = new CertifyingDocument { ID = 2, Code = "karta", Name = "Karta" };
+            FieldInfo docs = typeof(global::GabinetDAO.DataManagers.DictionaresDataManagers.CertifyingDocumentsManager).GetField("_documents", BindingFlags.NonPublic | BindingFlags.Static);
+            FieldInfo forms = typeof(global::GabinetDAO.DataManagers.DictionaresDataManagers.EFormsManager).GetField("_eforms", BindingFlags.NonPublic | BindingFlags.Static);
+            object docsBefore = docs.GetValue(null), formsBefore = forms.GetValue(null);
+            docs.SetValue(null, new List<CertifyingDocument> { new CertifyingDocument { ID = 1, Code = "decyzja", Name = "Decyzja" }, card });
+            forms.SetValue(null, new List<E_Form>());
+            try
+            {
+                using (var control = new GabinetModule.UI.Controls.PatientsControls.PatientCertifyingDocumentsControl { BindingContext = new BindingContext() })
+                {
+                    control.SetData();
+                    control.Entitlement = new Entitlement { Code = "U", PossibleIDS = new List<int> { 1, 2 } };
+                    Assert.Same(card, typeof(GabinetModule.UI.Controls.PatientsControls.PatientCertifyingDocumentsControl).GetProperty("SelectedDocumentType", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control));
+                }
+            }
+            finally
+            {
+                docs.SetValue(null, docsBefore);
+                forms.SetValue(null, formsBefore);
+            }
+        }
+
+        [Fact]
         public void XlsImport_OverwriteForAll_SavesAConflictedPatientOverItsMatch()
         {
             // The conflict that the file's patients meet in the database (no database answers here).

@@ -140,14 +140,14 @@ namespace GabinetModule.UI.Controls.PatientsControls {
         }
 
         /// <summary>
-        /// Write-only. The hint is selected before the combo's list is reloaded, and reloadCombos
-        /// re-applies the visible fields afterwards.
+        /// Write-only. The combo's list is reloaded first, so that the hint selected afterwards is
+        /// kept, and selecting it re-applies the required and visible fields.
         /// </summary>
         public Entitlement Entitlement {
             set {
                 this._entitlement = value;
-                setHint();
                 reloadCombos();
+                setHint();
             }
         }
 
