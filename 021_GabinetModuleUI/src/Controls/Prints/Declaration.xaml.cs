@@ -152,11 +152,14 @@ namespace GabinetModule.UI.Controls.Prints
             }
             else
             {
-                // The birth-date labels are not cleared in this branch, so on a reused control
-                // they keep earlier values.
+                // Labels are cleared, birth date included, so a reused control does not keep an
+                // earlier declaration's person.
                 this.patientPersonPesel.Content = string.Empty;
                 this.patientPersonName.Content = string.Empty;
                 this.patientPersonSurName.Content = string.Empty;
+                this.patientPersonDay.Content = string.Empty;
+                this.patientPersonMonth.Content = string.Empty;
+                this.patientPersonYear.Content = string.Empty;
             }
 
 
