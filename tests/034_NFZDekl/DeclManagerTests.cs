@@ -1,12 +1,16 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using Nfz.Managers;
 using NfzMessages;
+using NfzMessages.Contracts;
 using NfzMessages.Declarations;
 using NfzMessages.Interfaces;
 using NfzMessages.Messages;
+using NfzMessages.Patients;
+using renneMex.Controls.Dialogs;
 using Xunit;
 
 namespace LorveZo.Tests.NfzDekl
@@ -36,6 +40,25 @@ namespace LorveZo.Tests.NfzDekl
         private static string Error(NfzMessageError e)
         {
             return e == null ? "-" : e.Code + " " + e.Description;
+        }
+
+        private static NfzDeclarationData Declaration(NfzDeclarationBase.NfzDeclarationType type, string pesel, NfzAddress address)
+        {
+            return new NfzDeclarationData { Id = 5, DeclarationType = type, Date = new DateTime(2016, 3, 1), NfzCell = new NfzCell { Code = 7 },
+                Patient = new NfzPatient { PatientName = "Jan", Surname = "Nowak", Pesel = pesel, SexCode = "M", Address = address, Entitlements = new List<NfzPatientEntitlement>() } };
+        }
+
+        private static NfzAddress Address(string zipCode)
+        {
+            return new NfzAddress { ZipCode = zipCode, City = "Opole", HouseNumber = "4", Teryt = "1661011" };
+        }
+
+        [Fact]
+        public void PatientWithoutPostalCode_IsWrittenWithoutIt()
+        {
+            XElement address = Load().ConvertToXml(Declaration(NfzDeclarationBase.NfzDeclarationType.Doctor, "44051401359", Address(null))).Descendants(Mz + "adres").Single();
+            Assert.Null(address.Attribute("kod-pocztowy"));
+            Assert.Equal("Opole", (string)address.Attribute("miejscowosc"));
         }
 
         [Fact]

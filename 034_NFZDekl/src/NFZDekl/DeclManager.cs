@@ -485,9 +485,9 @@ namespace NFZDekl
             if (decl.DeclarationType != NfzDeclarationBase.NfzDeclarationType.School)
             {
                 var adres = new XElement(_mz + "adres");
-                // A zip code made only of dashes or blanks is omitted. The written value is the
-                // original one, with dashes included.
-                if (!NfzMessagesManager.IsStringNullOrEmpty(decl.Patient.Address.ZipCode.Replace("-", "").Trim()))
+                // A missing zip code, or one made only of dashes or blanks, is omitted. The written
+                // value is the original one, with dashes included.
+                if (!NfzMessagesManager.IsStringNullOrEmpty((decl.Patient.Address.ZipCode ?? "").Replace("-", "").Trim()))
                 {
                     adres.Add(new XAttribute("kod-pocztowy", StringsManager.GetString(decl.Patient.Address.ZipCode, 6)));
                 }
