@@ -54,6 +54,14 @@ namespace LorveZo.Tests.NfzDekl
         }
 
         [Fact]
+        public void InvalidPeselWithoutBirthDate_IsAnError()
+        {
+            NfzDeclarationData decl = Declaration(NfzDeclarationBase.NfzDeclarationType.Doctor, "44051401358", Address("45-001"));
+            Load().ValidateDeclarationPatientData(decl);
+            Assert.Equal(ValidationResult.Level.Error, decl.ValidationDataResult);
+        }
+
+        [Fact]
         public void PatientWithoutPostalCode_IsWrittenWithoutIt()
         {
             XElement address = Load().ConvertToXml(Declaration(NfzDeclarationBase.NfzDeclarationType.Doctor, "44051401359", Address(null))).Descendants(Mz + "adres").Single();

@@ -200,8 +200,8 @@ namespace NFZDekl
                 data.ValidationResults = new List<ValidationResult>();
             }
 
-            // Birth date, sex and identifier checks apply only when PESEL is empty. A non-empty
-            // PESEL is not checksum-validated here.
+            // Birth date, sex and identifier checks apply when PESEL is empty. A non-empty PESEL
+            // that fails the checksum needs only the birth date, which the message then carries.
             if (NfzMessagesManager.IsStringNullOrEmpty(data.Patient.Pesel))
             {
                 if (data.Patient.BirthDate == null)
@@ -232,6 +232,10 @@ namespace NFZDekl
                         data.ValidationResults.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = "Brak możliwości zidentyfikowania pacjenta przez NFZ(pesel, druk-e, umowa dobrowolnego ubezpieczenia)." });
                     }
                 }
+            }
+            else if (data.Patient.BirthDate == null && !Validators_MP.PeselValidator.IsCorrectPeselNumber(data.Patient.Pesel))
+            {
+                data.ValidationResults.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = "W przypadku pacjentów z niepoprawnym numerem PESEL konieczne jest podanie daty urodzenia." });
             }
 
             // The pattern is not anchored, so any text that contains a "dd-ddd" group passes. For
