@@ -54,6 +54,14 @@ namespace LorveZo.Tests.NfzDekl
         }
 
         [Fact]
+        public void SchoolDeclaration_NeedsNoAddress()
+        {
+            NfzDeclarationData school = Declaration(NfzDeclarationBase.NfzDeclarationType.School, "44051401359", new NfzAddress());
+            Load().ValidateDeclarationPatientData(school);
+            Assert.Empty(school.ValidationResults);
+        }
+
+        [Fact]
         public void InvalidPeselWithoutBirthDate_IsAnError()
         {
             NfzDeclarationData decl = Declaration(NfzDeclarationBase.NfzDeclarationType.Doctor, "44051401358", Address("45-001"));

@@ -245,17 +245,17 @@ namespace NFZDekl
                 data.ValidationResults.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = "Błędny format kodu pocztowego w adresie zamieszkania pacjenta." });
             }
 
-            if (NfzMessagesManager.IsStringNullOrEmpty(data.Patient.Address.City))
+            if (data.DeclarationType != NfzDeclarationBase.NfzDeclarationType.School && NfzMessagesManager.IsStringNullOrEmpty(data.Patient.Address.City))
             {
                 data.ValidationResults.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = "W przypadku deklaracji innej niż medycyna szkolna konieczne jest podanie miejscowości zamieszkania." });
             }
 
-            if (NfzMessagesManager.IsStringNullOrEmpty(data.Patient.Address.HouseNumber))
+            if (data.DeclarationType != NfzDeclarationBase.NfzDeclarationType.School && NfzMessagesManager.IsStringNullOrEmpty(data.Patient.Address.HouseNumber))
             {
                 data.ValidationResults.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = "W przypadku deklaracji innej niż medycyna szkolna konieczne jest podanie adresu zamieszkania (adres oraz numer domu)." });
             }
 
-            if (NfzMessagesManager.IsStringNullOrEmpty(data.Patient.Address.Teryt))
+            if (data.DeclarationType != NfzDeclarationBase.NfzDeclarationType.School && NfzMessagesManager.IsStringNullOrEmpty(data.Patient.Address.Teryt))
             {
                 data.ValidationResults.Add(new ValidationResult { LevelResult = ValidationResult.Level.Error, Message = "W przypadku deklaracji innej niż medycyna szkolna konieczne jest podanie gminy zamieszkania(kod TERYT)." });
             }
