@@ -812,7 +812,7 @@ namespace NFZRef
 
                 // Positions of the corrected template are built only when that invoice has an
                 // original document number. They go to CorrectedInvoice.InvoicePositions, not to
-                // the new invoice's positions.
+                // the new invoice's positions, and do not count towards its amount.
                 if (data.CorrectedInvoice != null && !string.IsNullOrEmpty(data.CorrectedInvoice.NfzOriginalDocumentNumber))
                 {
                     foreach (var pos in data.CorrectedInvoice.TemplatePositions)
@@ -844,9 +844,6 @@ namespace NFZRef
                         invoicePosition.Discriminant = pos.Discriminant;
 
                         invoicePosition.Settlements.Add(invoicePositionSettlement);
-
-                        // These amounts are also added to the invoice amount.
-                        sumPrice += invoicePosition.RefundAccount;
 
                         data.CorrectedInvoice.InvoicePositions.Add(invoicePosition);
 
@@ -965,8 +962,6 @@ namespace NFZRef
                         invoicePosition.Discriminant = pos.Discriminant;
 
                         invoicePosition.Settlements.Add(invoicePositionSettlement);
-
-                        sumPrice += invoicePosition.RefundAccount;
 
                         data.CorrectedInvoice.InvoicePositions.Add(invoicePosition);
 

@@ -192,6 +192,22 @@ namespace LorveZo.Tests.NfzPlugins
         }
 
         [Fact]
+        public void CorrectionTemplate_GivesAnInvoiceOfItsOwnPositions_OnScreenAndInPrint()
+        {
+            NfzContractInDB contract = Contract();
+            NfzInvoiceTemplate template = Load(templates: true).ReadInvoiceTemplateMessages(TemplateMessage(2), contract).Templates.Single();
+            template.CorrectedInvoice.NfzOriginalDocumentNumber = "16/A";
+            template.CorrectedInvoice.TemplatePositions = new List<NfzTemplatePosition>
+            {
+                new NfzTemplatePosition { SettlementSetCode = "02.1500.001.02", Discriminant = 2, UnitPrice = 12.5m, Number = 3 }
+            };
+
+            IInvoices invoices = Load();
+            Assert.Equal(50m, invoices.GenerateInvoiceFromTemplate(template, contract).Amount);
+            Assert.Equal(50m, invoices.GenerateInvoiceFromTemplateForPrint(template, contract).Amount);
+        }
+
+        [Fact]
         public void CorrectingInvoice_IsSentAsK_WithTheCorrectedNumberAndItsFirstValues()
         {
             NfzContractInDB contract = Contract();
