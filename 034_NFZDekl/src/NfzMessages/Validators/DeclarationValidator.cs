@@ -308,15 +308,29 @@ namespace NfzMessages.Validators
 		private void LoadDeclarations()
 		{
 			List<NfzDeclarationData> decls = new List<NfzDeclarationData>();
-			foreach(var msgType in dbData.Messages)
+			foreach(var msgType in dbData.Messages.Select(m => m.Type).Distinct())
 			{
 
-				_declarationsData = DataReaders.GetDeclarationsData(GabinetCurrent.CurrentInstituteID, msgType.Type ,data.Year ,data.Month, contract ,-1);
-				foreach(var item in _declarationsData.Declarations)
+				var typeData = DataReaders.GetDeclarationsData(GabinetCurrent.CurrentInstituteID, msgType ,data.Year ,data.Month, contract ,-1);
+				if(_declarationsData == null)
+				{
+					_declarationsData = typeData;
+				}
+				else
+				{
+					foreach(var item in typeData.Declarations)
+					{
+						if(!_declarationsData.Declarations.ContainsKey(item.Key))
+							_declarationsData.Declarations.Add(item.Key, new List<NfzDeclarationData>());
+						_declarationsData.Declarations[item.Key].AddRange(item.Value);
+					}
+					_declarationsData.DeclarationsSpec.AddRange(typeData.DeclarationsSpec);
+				}
+				foreach(var item in typeData.Declarations)
 				{
 					decls.AddRange(item.Value);
 				}
-				decls.AddRange(_declarationsData.DeclarationsSpec);
+				decls.AddRange(typeData.DeclarationsSpec);
 			}
 			declarationsValidateList = new AdvancedList<NfzDeclarationData>(decls);
 		}
@@ -342,9 +356,8 @@ namespace NfzMessages.Validators
 				// Must follow getData, because the message-type check reads dbData.Messages, which
 				// getData fills.
 				validateHeader();
-				// Loads one batch per stored message type and concatenates them, so a declaration
-				// can appear more than once if two messages share a type. _declarationsData keeps
-				// only the last batch, and that batch is the object handed to the dialog.
+				// Loads one batch per declaration type of the stored messages and gathers them all
+				// into _declarationsData, the object handed to the dialog.
 				LoadDeclarations();
 				checkConfirmed();
 				checkSent();
