@@ -262,6 +262,47 @@ namespace LorveZo.Tests.GabinetModuleUI
         }
 
         [Fact]
+        public void NfzArchiveImport_AFileThatIsNotXml_IsShownAsAValidationError()
+        {
+            string file = Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "<terms><term>");
+            var shown = new List<Form>();
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                {
+                    // Mono's file dialog is a form of its OpenFileDialog: the file is typed in and opened.
+                    var owner = form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form) as FileDialog;
+                    if (owner != null)
+                    {
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner)).Text = file;
+                        typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, EventArgs.Empty });
+                    }
+                    else
+                    {
+                        shown.Add(form);
+                        form.DialogResult = DialogResult.OK;
+                    }
+                }
+            };
+            using (var dialog = new NfzQueuesArchiveImport())
+            {
+                timer.Start();
+                try
+                {
+                    typeof(NfzQueuesArchiveImport).GetMethod("defaultButton1_Click_1", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                }
+                finally
+                {
+                    timer.Stop();
+                    System.IO.File.Delete(file);
+                }
+            }
+            Assert.IsType<MpValidationDialog>(Assert.Single(shown));
+        }
+
+        [Fact]
         public void NfzTermWizard_EnteringStep2Again_ListensToStaffAndDateChanges()
         {
             FieldInfo institute = typeof(GabinetCurrent).GetField("_currentInstitute", BindingFlags.NonPublic | BindingFlags.Static);

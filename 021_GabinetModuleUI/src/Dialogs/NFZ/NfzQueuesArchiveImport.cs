@@ -215,13 +215,19 @@ namespace GabinetModule.UI.Dialogs.NFZ
 
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                var data = File.ReadAllText(dialog.FileName);
-
                 var validationResults = new List<ValidationResult>();
                 var terms = new List<TermImportElement>();
 
-                //Jezeli sie nie uda odczytac wczesniej pliku to tutaj rzuci wyjatek
-                var doc = XElement.Parse(data);
+                // A file that cannot be read or is not well-formed XML leaves doc null, which is
+                // reported below as a validation error.
+                XElement doc = null;
+                try
+                {
+                    doc = XElement.Parse(File.ReadAllText(dialog.FileName));
+                }
+                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is System.Xml.XmlException)
+                {
+                }
 
                 if (doc != null)
                 {
