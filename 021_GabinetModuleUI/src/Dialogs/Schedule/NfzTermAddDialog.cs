@@ -789,11 +789,10 @@ namespace GabinetModule.UI.Dialogs.Schedule
 
         Term GetEmptyTerm(StaffCell sc, DateTime tempStart)
         {
-            // A slot with no hour is placed at 23:00 on the chosen day. TermEnd is counted from
-            // the midnight date passed in, not from 23:00. For example, with a default time of 20
-            // minutes the start is 23:00 and the end is 00:20 on that day.
+            // A slot with no hour is placed at 23:00 on the chosen day and lasts the staff
+            // member's default visit time. For example, with 20 minutes it ends at 23:20.
             var term = new Term { TermStatus = Term.VisitStatus.New, TermStart = new DateTime(tempStart.Year, tempStart.Month, tempStart.Day, 23, 0, 0), ScheduleId = 0 };
-            term.TermEnd = tempStart.AddMinutes(StaffManager.GetDefaultVisitTimeByStaffCellID(sc.StaffCellID));
+            term.TermEnd = term.TermStart.AddMinutes(StaffManager.GetDefaultVisitTimeByStaffCellID(sc.StaffCellID));
             term.IsOnlineTerm = false;
             term.HasHour = false;
             term.DoctorName = sc.StaffName;
