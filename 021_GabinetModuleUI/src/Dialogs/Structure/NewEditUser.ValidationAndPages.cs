@@ -58,9 +58,9 @@ namespace GabinetModule.UI.Dialogs.Structure
                 MpMessageBox.Show("Niepoprawny adres główny");
                 return false;
             }
-            // This repeats the main address check on the same control, so with the box checked it
-            // can only fail when the check above has already returned.
-            if (copyFormAddressCheckBox.Checked && !addressEdit.IsValid)
+            // The correspondence address has its own editor, enabled and checked only while
+            // "jak wyżej" is unticked.
+            if (!copyFormAddressCheckBox.Checked && !addressForwEdit.IsValid)
             {
                 MpMessageBox.Show("Niepoprawny adres korespondencyjny");
                 return false;
