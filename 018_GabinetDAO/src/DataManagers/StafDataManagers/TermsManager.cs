@@ -1253,7 +1253,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                             t2.TermStatus = Term.VisitStatus.New;
                             t2.TermStart = new DateTime(slotStart.Year, slotStart.Month, slotStart.Day, 23, 0, 0);
                             t2.ScheduleId = sch.ScheduleID;
-                            t2.TermEnd = slotStart.AddMinutes(visitLength);
+                            t2.TermEnd = t2.TermStart.AddMinutes(visitLength);
                             t2.IsOnlineTerm = false;
                             t2.HasHour = false;
                             t2.DoctorName = sch.Name;
@@ -1568,7 +1568,7 @@ namespace GabinetDAO.DataManagers.StafDataManagers
                             t2.TermStatus = Term.VisitStatus.New;
                             t2.TermStart = new DateTime(slotStart.Year, slotStart.Month, slotStart.Day, 23, 0, 0);
                             t2.ScheduleId = sch.ScheduleID;
-                            t2.TermEnd = slotStart.AddMinutes(visitLength);
+                            t2.TermEnd = t2.TermStart.AddMinutes(visitLength);
                             t2.IsOnlineTerm = false;
                             t2.HasHour = false;
                             t2.DoctorName = sch.Name;
