@@ -84,6 +84,16 @@ namespace LorveZo.Tests.EhrImport.Export
         }
 
         [Fact]
+        public void SimulatedRepair_OfTwoMainDiagnoses_LeavesTheVisitsDiagnosesAsTheyAre()
+        {
+            var visit = new Visit { Diagnoses = new[] { new EHR.Import.Api.Orders.Diagnosis { Icd10Code = "J20", Type = DiagnosisType.Main }, new EHR.Import.Api.Orders.Diagnosis { Icd10Code = "I10", Type = DiagnosisType.Main } } };
+            var errors = new VisitsRepairer(new NoIcd10Names()).ValidateAndRepair(new ExportVisit(visit, 1, null), null, true);
+
+            Assert.Contains(errors, e => e.RepairWasSimulated && e.RepairDetails.Contains("Rozpoznanie I10 => Zamiana główne na współistniejące"));
+            Assert.All(visit.Diagnoses, d => Assert.Equal(DiagnosisType.Main, d.Type));
+        }
+
+        [Fact]
         public void VisitsRepairer_MovesOutOfRangeMeasurementIntoPhysicalExam()
         {
             var visit = new Visit { Measurements = new Measurements { Pulse = 320, Waist = 80 }, PhysicalInterview = "Osłuchowo bez zmian" };

@@ -24,10 +24,11 @@ namespace EDM2Export.Repairers.Visit
         public override ExportWarning SimulateRepair(ExportElement<EHR.Import.Api.Orders.Visit> element, ExportUser exportUser,
                                                      params PathElement[] path)
         {
-            // Simulation changes the Types in place through the shared method and does not store
-            // the new order.
+            // Simulation runs the shared method on copies of the diagnoses, so the visit's own Types
+            // and order stay as they are.
             if (element == null || element.Element == null || element.Element.Diagnoses == null) return null;
-            var changedDiagnoses = RepairMainAndCoexistingCount(element.Element.Diagnoses);
+            var changedDiagnoses = RepairMainAndCoexistingCount(element.Element.Diagnoses
+                .Select(d => new EHR.Import.Api.Orders.Diagnosis { Icd10Code = d.Icd10Code, Type = d.Type, StartDate = d.StartDate }).ToArray());
             return new ExportWarning(HowWasFixed.ChangedValue, GetChangedDisplay(changedDiagnoses), true);
         }
 
