@@ -84,6 +84,19 @@ namespace LorveZo.Tests.EhrImport.Export
         }
 
         [Fact]
+        public void PatientRepairer_ClearingABirthDateAfterTheDeathDate_SaysWhatItDid()
+        {
+            var patient = SamplePatient();
+            patient.Identifiers = null;
+            patient.BirthDate = new Date { Year = 2020, Month = 1, Day = 1 };
+            patient.DeathData = new DeathData { Date = new Date { Year = 2019, Month = 1, Day = 1 }, Cause = "I21" };
+            var errors = new PatientRepairer(new NoIcd10Names()).ValidateAndRepair(new ExportPatient(patient, 1, null, null), null, false);
+
+            Assert.Equal("Usunięcie daty urodzenia", errors.Single(e => e.ValidationError.Path.Display == "HasBirthDateAfterDeathDate").RepairDetails);
+            Assert.Null(patient.BirthDate);
+        }
+
+        [Fact]
         public void SimulatedRepair_OfTwoMainDiagnoses_LeavesTheVisitsDiagnosesAsTheyAre()
         {
             var visit = new Visit { Diagnoses = new[] { new EHR.Import.Api.Orders.Diagnosis { Icd10Code = "J20", Type = DiagnosisType.Main }, new EHR.Import.Api.Orders.Diagnosis { Icd10Code = "I10", Type = DiagnosisType.Main } } };

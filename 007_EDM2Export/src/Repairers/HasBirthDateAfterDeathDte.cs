@@ -17,7 +17,7 @@ namespace EDM2Export.Repairers
         {
         }
 
-        private readonly string _repairDescription;
+        private readonly string _repairDescription = "Usunięcie daty urodzenia";
 
         public override ExportWarning Repair(ExportElement<Patient> element, ExportUser exportUser, PathElement[] path)
         {
