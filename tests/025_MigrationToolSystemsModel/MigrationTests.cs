@@ -101,6 +101,24 @@ namespace LorveZo.Tests.Migration
         }
 
         [Fact]
+        public void AVisitWithoutUnit_WhoseStaffIsNotInTheNewSystem_GetsNoStaffCell()
+        {
+            new MigrationTool.Systems.Model.Migration.Migration(_modern, _obsolete).Execute();
+            Execute(_obsolete,
+                "insert into Staff (ID, Login, Name, Surname) values (2, 'jnowak', 'Jan', 'Nowak')",
+                "insert into VisitKind (ID, Code, Name) values (1, 'P', 'Porada')",
+                "insert into PatientVisits (ID, Patient, Staff, Unit, VisitKind) values (1, 1, 2, null, 1)");
+            MigrationSession.InitializeNewSession();
+
+            NHibernateSessionManager.Instance.BeginTransactionOn(_modern);
+            new MigrationTool.Systems.Model.Migration.Migration(_modern, _obsolete).PatientMigration();
+            NHibernateSessionManager.Instance.CommitTransactionOn(_modern);
+
+            Assert.Null(new PatientRepositoryFactory().GetPatientVisitsRepository().GetAll().Single().StaffCell);
+            Assert.All(new StaffRepositoryFactory().GetStaffCells().GetAll(), cell => Assert.NotNull(cell.Staff));
+        }
+
+        [Fact]
         public void ASecondImport_ReadsTheInvoiceServicesAnew()
         {
             Execute(_obsolete,

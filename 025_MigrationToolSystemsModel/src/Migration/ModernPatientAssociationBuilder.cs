@@ -191,8 +191,8 @@ namespace MigrationTool.Systems.Model.Migration
             /// Finds or creates the modern staff cell for a staff member and unit. The first choice
             /// is an existing cell matched by the staff member's login and the unit's name.
             /// Otherwise a new staff cell is created on the first cell found for the staff member's
-            /// name. Null is returned when no staff member is given, when no cell can be found, or,
-            /// if a unit is given, when the staff member is not found.
+            /// name. Null is returned when no staff member is given, when no cell can be found, or
+            /// when the staff member is not found.
             /// </summary>
             private StaffCellsModern GetStaffCell(ObsoleteSystem.Domain.StaffAssociation.Staff oldStaff, ObsoleteSystem.Domain.Units oldUnit)
             {
@@ -219,7 +219,7 @@ namespace MigrationTool.Systems.Model.Migration
                 {
                     IList<CellsModern> cells = new StaffRepositoryFactory().GetStaffCells().FindStaffCells(oldStaff.NameDecode);
                     StaffModern staff = new StaffRepositoryFactory().GetStaffRepository().FindStaff(oldStaff.Login);
-                    if(cells.Count > 0)
+                    if(cells.Count > 0 && staff != null)
                     {
                         StaffCellsModern newStaffCell = new StaffCellsModern(staff, cells[0], 1);
                         new StaffRepositoryFactory().GetStaffCells().Save(newStaffCell);
