@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Text;
 using CommonModule;
 using PluginBase;
 
@@ -34,7 +35,7 @@ namespace Books.Common.HelperClasses
         static private extern bool GetNextMovie(Int32 bookid, ref Int32 pos, ref MultimediaInfo info);
 
         [DllImport("server_dll", EntryPoint = "GetNextChapterHistory", CharSet = CharSet.Ansi)]
-        static private extern bool GetNextChapterHistory(ref Int32 pos, string chapter, ref uint time);
+        static private extern bool GetNextChapterHistory(ref Int32 pos, StringBuilder chapter, ref uint time);
 
         [DllImport("server_dll", EntryPoint = "SetBrowserWidth", CharSet = CharSet.Ansi)]
         public static extern void SetBrowserWidth(Int32 width);
@@ -110,7 +111,7 @@ namespace Books.Common.HelperClasses
         {
             return GetNextMovie(BOOKID, ref pos, ref info);
         }
-        public virtual bool BGetNextChapterHistory(ref Int32 pos, string chapter, ref UInt32 time)
+        public virtual bool BGetNextChapterHistory(ref Int32 pos, StringBuilder chapter, ref UInt32 time)
         {
             return GetNextChapterHistory(ref pos, chapter, ref time);
         }
