@@ -313,6 +313,15 @@ namespace LorveZo.Tests.GabinetDAO
         }
 
         [Fact]
+        public void TemplatesSave_ThatFails_IsReportedToTheCaller()
+        {
+            // No database is reachable here, so saving a new template fails.
+            var templates = new AddRemoveList<Template>(new List<Template>());
+            templates.AddObject(new Template { Name = "Wywiad", TemplateContent = "Bez dolegliwości" });
+            Assert.False(TemplatesManager.SaveTemplates(templates));
+        }
+
+        [Fact]
         public void DeclarationImport_RefusesAWellFormedFileThatIsNoDeclarationMessage()
         {
             string path = Path.GetTempFileName();

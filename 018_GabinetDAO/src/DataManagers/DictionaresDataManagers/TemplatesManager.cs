@@ -190,6 +190,8 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
 
                     //save context in database
                     entity.SaveChanges();
+                    // A new template keeps its id, so saving it again updates it.
+                    template.TemplateID = t.template_id;
                 }
 
                 return true;
@@ -224,9 +226,9 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
         }
 
         /// <summary>
-        /// Each save or delete catches its own errors and returns false, and those results are
-        /// ignored, so this method returns true even when some items failed. Saves run before
-        /// deletes, each in its own context.
+        /// Each save or delete catches its own errors and returns false; the first one that fails
+        /// stops the rest, and this method then returns false. Saves run before deletes, each in
+        /// its own context.
         /// </summary>
         public static bool SaveTemplates(AddRemoveList<Template> templatesList)
         {
@@ -234,12 +236,14 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             {
                 foreach (Template t in templatesList.CurrentList)
                 {
-                    SaveTemplate(t);
+                    if (!SaveTemplate(t))
+                        return false;
                 }
 
                 foreach (Template t in templatesList.DeletedList)
                 {
-                    DeleteTemplate(t);
+                    if (!DeleteTemplate(t))
+                        return false;
                 }
 
                 return true;
