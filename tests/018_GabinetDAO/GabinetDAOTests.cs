@@ -313,12 +313,13 @@ namespace LorveZo.Tests.GabinetDAO
         }
 
         [Fact]
-        public void TemplatesSave_ThatFails_IsReportedToTheCaller()
+        public void TemplatesAndCustomPrintSave_ThatFails_IsReportedToTheCaller()
         {
-            // No database is reachable here, so saving a new template fails.
+            // No database is reachable here, so saving a new template or custom print fails.
             var templates = new AddRemoveList<Template>(new List<Template>());
             templates.AddObject(new Template { Name = "Wywiad", TemplateContent = "Bez dolegliwości" });
             Assert.False(TemplatesManager.SaveTemplates(templates));
+            Assert.False(CustomPrintsManager.SaveCustomPrintsWithFile(new CustomPrint { Name = "Karta" }));
         }
 
         [Fact]

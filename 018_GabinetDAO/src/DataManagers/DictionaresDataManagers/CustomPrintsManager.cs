@@ -352,7 +352,8 @@ using AlneLin.Data;
         /// Saves modifications of a custom print and a file assigned to it
         /// </summary>
         /// <param name="print">Custom print to modify/save</param>
-        public static void SaveCustomPrintsWithFile(GabinetDAO.UIObjects.UnitData.CustomPrint print)
+        /// <returns>False when the print could not be saved</returns>
+        public static bool SaveCustomPrintsWithFile(GabinetDAO.UIObjects.UnitData.CustomPrint print)
         {
             try
             {
@@ -377,7 +378,7 @@ using AlneLin.Data;
                                                  where c.print_id == print.Id
                                                  select c).First();
                         if (printObj == null)
-                            return;
+                            return false;
 
                         if (!string.IsNullOrEmpty(print.LocalFilePath))
                         {
@@ -393,10 +394,12 @@ using AlneLin.Data;
                         entity.SaveChanges();
                     }
                 }
+                return true;
             }
             catch (Exception ex)
             {
                 SelteTix.LogError(ex, "Error in CustomPrintsManager.SavePrintsWithFile()");
+                return false;
             }
         }
 
@@ -420,7 +423,7 @@ using AlneLin.Data;
             catch (Exception ex)
             {
                 SelteTix.LogError(ex, "Error in CustomPrintsManager.GetCustomPrintOwner()");
-                return null;
+                throw;
             }
         }
 
