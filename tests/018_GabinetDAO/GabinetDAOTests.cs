@@ -280,6 +280,24 @@ namespace LorveZo.Tests.GabinetDAO
         }
 
         [Fact]
+        public void Icd9Tree_EditedByACaller_StaysWholeForTheNext()
+        {
+            var cache = typeof(ICD9Manager).GetField("_tree", BindingFlags.NonPublic | BindingFlags.Static);
+            var tree = new TreeNode();
+            tree.Nodes.Add("89 - Badania");
+            cache.SetValue(null, tree);
+            try
+            {
+                ICD9Manager.GetTree().Nodes.Clear();
+                Assert.Single(ICD9Manager.GetTree().Nodes);
+            }
+            finally
+            {
+                cache.SetValue(null, null);
+            }
+        }
+
+        [Fact]
         public void ArchivedPatientReaders_KeepAnEntitlementsNameAndAnOwnIngredientsAmount()
         {
             // An archived entitlement carries its number and its name, each in its own attribute.

@@ -158,7 +158,7 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
             {
                 if (_tree != null)
                 {
-                    return _tree;
+                    return (TreeNode)_tree.Clone();
                 }
 
                 if (_icd9List == null)
@@ -172,8 +172,8 @@ namespace GabinetDAO.DataManagers.DictionaresDataManagers
 
                 GetNewIcd9Tree(DateTime.Now).ForEach(icd9 => AddTreeNode(icd9, _tree));
 
-                // Only the first call returns a clone; later calls return the cached node itself,
-                // so a caller that edits it changes the shared tree.
+                // Every call returns a clone, so a caller that edits it leaves the shared tree as
+                // it is.
                 return (TreeNode)_tree.Clone();
             }
             catch (Exception exc)
