@@ -341,6 +341,13 @@ namespace LorveZo.Tests.GabinetDAO
         }
 
         [Fact]
+        public void PrescriptionItemRecommendation_IsWrittenForAnItemWithoutLag()
+        {
+            var item = new PrescriptionItem { Name = "Maść", Form = "maść", Dose = "1%", Pack = "30 g", Dosage = "2x dziennie" };
+            Assert.Equal("Maść maść,  1%, 30 g dawkowanie: 2x dziennie", item.TextToRecommendation);
+        }
+
+        [Fact]
         public void DeclarationImport_RefusesAWellFormedFileThatIsNoDeclarationMessage()
         {
             string path = Path.GetTempFileName();

@@ -373,9 +373,9 @@ namespace GabinetDAO.UIObjects
         {
             get
             {
-                // Lag must not be null here: it is lower-cased before any check and outside any
-                // try. This check ignores case, unlike GetLag.
-                if (this.Lag.ToLower().StartsWith("no"))
+                // A lag never set matches no prefix, and GetLag gives -1 for it. This check ignores
+                // case, unlike GetLag.
+                if ((this.Lag ?? string.Empty).ToLower().StartsWith("no"))
                 {
                     return string.Format("{0} {1}{2} {3}, dawkowanie: {4}", this.Name, this.Form, this.Lag, this.Dose, this.Dosage);
                 }
