@@ -266,6 +266,8 @@ namespace LorveZo.Tests.GabinetModuleUI
         {
             string file = Path.GetTempFileName();
             System.IO.File.WriteAllText(file, "<terms><term>");
+            // Mono's file dialog opens on the desktop folder and stops on a message when it is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             var shown = new List<Form>();
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
