@@ -6,6 +6,10 @@ using System.Linq;
 
 namespace MigrationTool.Systems.Model.ModernSystem.Repositories.PatientsRepository
 {
+    /// <summary>
+    /// Contract for patient records on the new system's side; it inherits the generic base
+    /// repository keyed by an int id.
+    /// </summary>
     public interface IPatientRepository : IBaseRepository<PatientModern, int>
     {
         /// <summary>

@@ -4,6 +4,9 @@ using System.Collections.Generic;
 
 namespace MigrationTool.Systems.Model.ModernSystem.Repositories.StaffRepository
 {
+    /// <summary>
+    /// Staff numbers on the new system's side.
+    /// </summary>
     public interface IStaffNumberRepository : IBaseRepository<StaffModernNumber, int>
     {
         /// <summary>

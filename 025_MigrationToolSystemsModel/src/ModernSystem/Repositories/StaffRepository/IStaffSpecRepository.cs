@@ -4,6 +4,9 @@ using System.Collections.Generic;
 
 namespace MigrationTool.Systems.Model.ModernSystem.Repositories.StaffRepository
 {
+    /// <summary>
+    /// Links between staff and specialities on the new system's side.
+    /// </summary>
     public interface IStaffSpecRepository : IBaseRepository<StaffModernSpec, int>
     {
         /// <summary>
