@@ -1,5 +1,9 @@
 namespace EDM2Export.Dictionaries.Icd10
 {
+    /// <summary>
+    /// A single lookup entry; Info holds the formatted description, with levels indented and
+    /// sections separated by blank lines.
+    /// </summary>
     public class Icd10CodeDoc
     {
         public string Code { get; set; }
