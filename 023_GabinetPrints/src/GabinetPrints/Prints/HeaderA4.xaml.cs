@@ -25,6 +25,9 @@ namespace GabinetPrints.Prints
             }
         }
 
+        /// <summary>
+        /// Copies the body's page width and side margins so both parts share one text width.
+        /// </summary>
         public void SetPreview(PrintBase direc, int pageWidth, int leftMargin, int rightMargin, int topMargin)
         {
             this.flowDocument.PageWidth = pageWidth;
@@ -39,6 +42,7 @@ namespace GabinetPrints.Prints
                 HeaderCity,
                 Header4,
                 direc.Unit,
+                // The day-and-month part is fixed to pl-PL. The year follows the current culture.
                 direc.Date.ToString("m",System.Globalization.CultureInfo.CreateSpecificCulture("pl-PL")) + " " + direc.Date.ToString("yyyy"),
                 direc.City,
                 (int)(flowDocument.PageWidth
