@@ -78,6 +78,16 @@ namespace LorveZo.Tests.NfzDekl
         }
 
         [Fact]
+        public void DecisionWithoutItsOwnDate_IsConfirmedFromItsFirstDay()
+        {
+            NfzDeclarationData decl = Declaration(NfzDeclarationBase.NfzDeclarationType.Doctor, "44051401359", Address("45-001"));
+            decl.Patient.Entitlements.Add(new NfzPatientEntitlement { EntitlementCode = "N", Documents = new List<NfzPatientEntitlementDocument> {
+                new NfzPatientEntitlementDocument { DocumentCode = "decyzja", DocumentNumber = "D/1", DateFrom = DateTime.Today.AddMonths(-1) } } });
+            XElement confirmation = Load().ConvertToXml(decl).Descendants(Nfz + "potw-uprawnien").Single();
+            Assert.Equal(DateTime.Today.AddMonths(-1).ToString("yyyy-MM-dd"), (string)confirmation.Attribute("data-potw-upraw"));
+        }
+
+        [Fact]
         public void ConfirmationIsReadWithTheErrorsOfItsDeclarationsAndGroups()
         {
             IDeclarations decl = Load();

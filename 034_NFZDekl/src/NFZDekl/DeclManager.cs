@@ -529,9 +529,8 @@ namespace NFZDekl
             //rwz5.1 - NFZ.PotwierdzaUprawnienia.data-potw-upraw;NFZ.PotwUprawDokeumentem.decyzja.data-od;NFZ.PotwUprawDokeumentem.decyzja.data-do;NFZ.PotwUprawDokeumentem.karta.data;NFZ.PotwUprawOswiadczeniem.data
 
             var uprawnieniaDekl = new XElement(_nfz + "potw-uprawnien");
-            // The confirming document's Date must be set here, because .Value is read without a
-            // check.
-            uprawnieniaDekl.Add(new XAttribute("data-potw-upraw", StringsManager.GetDateString(confirmationDocument.Date.Value)));
+            // The confirming document's Date, or for a document without one its DateFrom.
+            uprawnieniaDekl.Add(new XAttribute("data-potw-upraw", StringsManager.GetDateString((confirmationDocument.Date ?? confirmationDocument.DateFrom).Value)));
 
             var i = GetEntitlementCode(decl, entitlement, confirmationDocument);
 
