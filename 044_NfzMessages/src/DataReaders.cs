@@ -1297,7 +1297,7 @@ namespace NfzMessages
 
             while (reader.Read())
             {
-                int positionId = reader.GetInt32Value("ID");
+                int positionId = reader.GetInt32Value("POSITIONCONFID");
                 int? messageSendID = reader.GetNullableInt32Value("SENTMESSAGEID");
 
                 NfzConfirmPosition pos = positionConfirms.Where(vv => vv.ID == positionId && vv.MessageId == messageSendID).FirstOrDefault();
