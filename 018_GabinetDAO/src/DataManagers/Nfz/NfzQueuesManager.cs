@@ -348,11 +348,11 @@ namespace GabinetDAO.DataManagers.Nfz
                     if (period.AddMonths(1) >= DateTime.Now)
                         return "Wybrany okres rozliczeniowy jeszcze się nie zakończył";
 
-                    // The first report found for the queue is used; period does not take part in
-                    // the lookup.
+                    // The queue's report whose period starts within the month from period is used.
+                    DateTime periodEnd = period.AddMonths(1);
                     nfz_queues_reports reports =
                         context.nfz_queues_reports.Include("nfz_queue")
-                        .Where(c => c.nfz_queue.id == queueId).FirstOrDefault();
+                        .Where(c => c.nfz_queue.id == queueId && c.report_start_date >= period && c.report_start_date < periodEnd).FirstOrDefault();
 
                     if (reports == null)
                         return "Raport nie został wysłany";
