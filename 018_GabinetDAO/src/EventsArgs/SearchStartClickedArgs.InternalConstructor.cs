@@ -3,7 +3,7 @@ using GabinetDAO.UIObjects.OnlineServices;
 
 namespace GabinetDAO.EventsArgs
 {
-    public class SearchStartClickedArgs
+    public partial class SearchStartClickedArgs
     {
         /// <summary>
         /// The internal constructor means only this assembly can create these arguments.

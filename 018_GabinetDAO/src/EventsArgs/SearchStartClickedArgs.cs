@@ -3,7 +3,7 @@ using GabinetDAO.UIObjects.Dictionaries;
 
 namespace GabinetDAO.EventsArgs
 {
-    public class SearchStartClickedArgs : EventArgs
+    public partial class SearchStartClickedArgs : EventArgs
     {
         private String name;
         private String surname;
