@@ -95,6 +95,45 @@ namespace LorveZo.Tests.GabinetModuleUI
         }
 
         [Fact]
+        public void VisitDiagnoses_ExcludingASuspicion_ClosesItsDecision_AndAnnouncesIt()
+        {
+            var icd = new PatientIcd10Preview { Icd10Code = "J18", Icd10Name = "Zapalenie płuc", Icd10KindObject = new Icd10Kind { Code = "0", Name = "Ostre" }, IsSuspiction = true };
+            var visit = new VisitEdit { Icd10List = new AddRemoveList<PatientIcd10Preview>(new List<PatientIcd10Preview> { icd }) };
+            int announced = 0;
+            GabinetModule.Events.Delegates.Delegates.Icd10ListChanged listener = l => announced++;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (MpTwoTasksDialog dialog in Application.OpenForms.OfType<MpTwoTasksDialog>().Where(f => f.Visible).ToList())
+                    dialog.DontSaveBtn.PerformClick();
+            };
+            using (var form = new Form())
+            using (var section = new VisitPatientIcd10())
+            {
+                // SetVisitObject also registers the list's history, whose WPF types Mono lacks: the grid is bound as it does.
+                section.EditVisitObject = visit;
+                ((BindingSource)Meds.MedsModuleTests.Private(section, "patientIcd10PreviewBindingSource")).DataSource = visit.Icd10List.CurrentList;
+                form.Controls.Add(section);
+                form.Show();
+                Application.DoEvents();
+                GabinetModule.Events.GlobalEvents.OnIcd10ListChanged += listener;
+                try
+                {
+                    timer.Start();
+                    typeof(VisitPatientIcd10).GetMethod("setSuspicion", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(section, null);
+                    timer.Stop();
+                }
+                finally
+                {
+                    timer.Stop();
+                    GabinetModule.Events.GlobalEvents.OnIcd10ListChanged -= listener;
+                }
+                Assert.False(((Control)section.Controls.Find("setSuspicionButton", true)[0]).Enabled);
+                Assert.Equal(1, announced);
+            }
+        }
+
+        [Fact]
         public void TemplateEditor_OpenedWithATypeOnly_SavesANewTemplate()
         {
             var type = new TemplateType { Code = "W", Name = "Wywiad" };

@@ -361,11 +361,13 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
                     // which disables setSuspicionButton for it.
                     case DialogResult.No: //Nie potwierdz
 
+                        icd.IsSuspiction = true;
+                        icd.SuspicionDecision = PatientIcd10Preview.SuspicionDecisions.NotComfirmed;
+
                         _adding = true;
                         patientIcd10PreviewBindingSource.ResetBindings(false);
 
-                        icd.IsSuspiction = true;
-                        icd.SuspicionDecision = PatientIcd10Preview.SuspicionDecisions.NotComfirmed;
+                        Icd10ListChanged();
 
                         _adding = false;
 
@@ -373,20 +375,22 @@ namespace GabinetModule.UI.Controls.VisitControls.Components
 
                     case DialogResult.Yes: //Potwierdź jako rozpoznanie
 
+                        icd.IsSuspiction = false;
+                        icd.SuspicionDecision = PatientIcd10Preview.SuspicionDecisions.Comfirmed;
+
                         _adding = true;
                         patientIcd10PreviewBindingSource.ResetBindings(false);
 
-                        // Icd10ListChanged carries only the main and coexisting flags, so the
-                        // suspicion fields set below are not part of its payload.
+                        // Icd10ListChanged refreshes only the main and coexisting flags; the
+                        // suspicion fields set above reach listeners on the items themselves.
                         Icd10ListChanged();
-
-                        icd.IsSuspiction = false;
-                        icd.SuspicionDecision = PatientIcd10Preview.SuspicionDecisions.Comfirmed;
 
                         _adding = false;
 
                         break;
                 }
+
+                checkButtons();
             }
             catch (Exception exc)
             {
