@@ -29,8 +29,14 @@ namespace GabinetModule.UI.Controls.HistoryChanges
         /// <param name="showBase">Określa czy ma zostać wczytana podstawowa informacja o zmianie (data/pracownik/powód)</param>
         public void LoadData<T>(FieldChange<T> fc, bool showBase)
         {
+            // A bool field (the visit's closing) is no RTF: its FieldName holds both labels as
+            // "true label:false label", and the one for its value is shown without a title.
+            if (fc.Track.IsBool)
+            {
+                changedTo.Text = fc.FieldName.Split(':')[(bool)(object)fc.Current ? 0 : 1];
+            }
             // A null value shows a light grey placeholder instead of being parsed.
-            if (fc.Current == null)
+            else if (fc.Current == null)
             {
                 changedTo.Text = "[ Puste pole ]";
                 changedTo.Foreground = new SolidColorBrush(Colors.LightGray);
@@ -41,7 +47,7 @@ namespace GabinetModule.UI.Controls.HistoryChanges
                 rtBox.Rtf = fc.Current.ToString();
                 changedTo.Text = rtBox.Text;
             }
-            TitleLabel.Content = fc.FieldName;
+            TitleLabel.Content = fc.Track.IsBool ? string.Empty : fc.FieldName;
 
             if (showBase)
                 changeBase1.LoadDataBase(fc);
